@@ -1,0 +1,44 @@
+namespace Pelratia.AdvancedServices.Core
+{
+    /// <summary>
+    /// This lists the ways a user can log in.
+    /// </summary>
+    public enum AuthenticationMethods
+    {
+        /// <summary>
+        /// Hauliers login using a unique manager id and password (GO and GO MP)
+        /// </summary>
+        Classic = 0,
+
+        /// <summary>
+        /// Hauliers login using an email address and password (GO and GO MP)
+        /// </summary>
+        EmailAddress = 1,
+
+        /// <summary>
+        /// Hauliers login using the same email address and password as TMS applications
+        /// </summary>
+        Subcontractor = 2,
+
+        /// <summary>
+        /// Webservices login
+        /// </summary>
+        Basic = 3,
+
+        /// <summary>
+        /// Hauliers login using the same email address and password as GO MP. This is the standard login method
+        /// for all driver logins.
+        /// </summary>
+        Driver = 4,
+
+        /// <summary>
+        /// Logging in as a Pelratia user
+        /// </summary>
+        PelratiaEmployee = 5,
+
+        /// <summary>
+        /// Hauliers login using a unique user name and password
+        /// </summary>
+        Staff = 6,
+    }
+}

@@ -1,0 +1,4 @@
+namespace Pelratia.AdvancedServices.Drivers;
+public class ManifestLoadRoutingCollection : Pelratia.Base.ObjectModel.BaseObjectCollection<ManifestLoadRouting>
+{
+}

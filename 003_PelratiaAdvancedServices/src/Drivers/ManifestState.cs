@@ -1,0 +1,28 @@
+namespace Pelratia.AdvancedServices.Drivers
+{
+    /// <summary>
+    /// Describes the current state of the manifest
+    /// </summary>
+    public enum ManifestState
+    {
+        /// <summary>
+        /// The driver has seen and acknowledged the manifest
+        /// </summary>
+        Acknowledged = 0, 
+
+        /// <summary>
+        /// The manifest has been deleted by the haulier
+        /// </summary>
+        Deleted = 1,
+
+        /// <summary>
+        /// The manifest has been amended after the driver has seen and acknowledged it
+        /// </summary>
+        Amended = 2,
+
+        /// <summary>
+        /// The manifest has not yet been seen by the driver
+        /// </summary>
+        New = 3
+    }
+}

@@ -1,0 +1,4 @@
+namespace Pelratia.AdvancedServices.Drivers;
+public class ManifestSummaryCollection : Pelratia.Base.ObjectModel.BaseObjectCollection<ManifestSummary>
+{
+}

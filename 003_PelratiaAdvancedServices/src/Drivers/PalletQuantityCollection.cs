@@ -1,0 +1,6 @@
+namespace Pelratia.AdvancedServices.Drivers;
+
+
+public class PalletQuantityCollection : Pelratia.Base.ObjectModel.BaseObjectCollection<PalletQuantity>
+{
+}

@@ -1,0 +1,13 @@
+namespace Pelratia.AdvancedServices.Jobs
+{
+    /// <summary>
+    /// This is the job field that a search value is matched against.
+    /// </summary>
+    public enum JobSearchParameterType
+    {
+        JobId = 0, 
+        CustRef = 1,
+        Ref2 = 2,
+        Ref3 = 3
+    }
+}

@@ -1,0 +1,11 @@
+namespace Pelratia.AdvancedServices.Jobs
+{
+    /// <summary>
+    /// This tells whether a search is by delivery or by collection.
+    /// </summary>
+    public enum JobSearchType
+    {
+        Delivery = 0, 
+        Collection = 1
+    }
+}

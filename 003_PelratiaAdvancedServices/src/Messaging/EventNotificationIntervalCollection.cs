@@ -1,0 +1,13 @@
+using Pelratia.Base.DataAccess;
+using Pelratia.Base.ObjectModel;
+
+
+namespace Pelratia.AdvancedServices.Messaging
+{
+  /// <summary>
+  /// Typed collection of notification intervals. It adds nothing to the base collection.
+  /// </summary>
+  public class EventNotificationIntervalCollection : BaseObjectCollection<EventNotificationInterval>
+  {
+  }
+}

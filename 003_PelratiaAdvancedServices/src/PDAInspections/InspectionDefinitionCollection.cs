@@ -1,0 +1,17 @@
+using Pelratia.Base.ObjectModel;
+
+namespace Pelratia.AdvancedServices.PDAInspections
+{
+    /// <summary>
+    /// Collection of InspectionDefinition objects.
+    /// </summary>
+    public class InspectionDefinitionCollection : BaseObjectCollection<InspectionDefinition>
+    {
+        public InspectionDefinitionCollection()
+            : base()
+        {
+        }
+
+
+    }
+}

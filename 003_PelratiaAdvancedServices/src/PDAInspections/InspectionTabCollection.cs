@@ -1,0 +1,18 @@
+using Pelratia.Base.SQL;
+using Pelratia.Base.ObjectModel;
+
+
+namespace Pelratia.AdvancedServices.PDAInspections
+{
+    /// <summary>
+    /// Collection of InspectionTab objects.
+    /// </summary>
+    public class InspectionTabCollection : BaseObjectCollection<InspectionTab>
+    {
+        public InspectionTabCollection()
+            : base()
+        {
+        }
+
+    }
+}

@@ -1,0 +1,48 @@
+using System.Data;
+using Pelratia.Base.DataAccess;
+using Pelratia.Base.ObjectModel;
+
+namespace Pelratia.AdvancedServices.Questionnaires
+{
+    /// <summary>
+    /// Represents a collection of ResponseAdditional.
+    /// </summary>
+    public class ResponseAdditionalCollection : BaseObjectCollection<ResponseAdditional>
+    {        
+        #region Constructors
+        public ResponseAdditionalCollection(): base()
+        {
+
+        }
+        #endregion
+        /// <summary>
+        /// ResponseAdditionals
+        /// </summary>
+        /// <param name="responseIdentifier">The responseIdentifier</param>
+        /// <returns>A populated instance of ResponseAdditionalCollection.</returns>
+        public static ResponseAdditionalCollection FillByResponseIdentifier(string responseIdentifier)
+        {
+            // Returns every additional stored for the response, in no defined order, since the
+            // query has no ORDER BY.
+            using (IDbCommand cmd = DatabaseCommand.Create())
+            {
+                cmd.CommandText = "SELECT * FROM QST_ResponseAdditionals WHERE ResponseIdentifier = @ResponseIdentifier";
+                DatabaseCommand.Add(cmd.Parameters, "@ResponseIdentifier", SqlDbType.NVarChar, 100).Value = responseIdentifier;
+                return Fill<ResponseAdditionalCollection>(cmd);
+            }
+        }
+
+        /// <summary>
+        /// Delete all items in collection.
+        /// </summary>
+        public override void ClearCache()
+        {
+            using (IDbCommand cmd = DatabaseCommand.Create())
+            {
+                // Empties the whole table regardless of which items this collection holds.
+                cmd.CommandText = "DELETE FROM QST_ResponseAdditionals;";                
+                DatabaseCommand.ExecuteNonQuery(cmd, this.Transaction);
+            }
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using Pelratia.Base;
+using Pelratia.Base.DataAccess;
+using Pelratia.Base.ObjectModel;
+using Pelratia.Base.Query;
+using Pelratia.AdvancedServices.Core.Query;
+using Pelratia.AdvancedServices.Core.ObjectModel;
+
+
+namespace Pelratia.AdvancedServices.Settings
+{
+    /// <summary>
+    /// AlertKeywordCollection
+    /// This class in inherited from BaseObjectCollection
+    /// </summary>
+    public class AlertKeywordCollection : BaseObjectCollection<AlertKeyword>
+    {
+        
+    }
+}

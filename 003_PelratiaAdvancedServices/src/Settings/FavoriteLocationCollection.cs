@@ -1,0 +1,12 @@
+namespace Pelratia.AdvancedServices.Settings
+{
+	/// <summary>
+	/// Collection of favourite locations.
+	/// </summary>
+	public class FavoriteLocationCollection : Pelratia.Base.ObjectModel.BaseObjectCollection<FavoriteLocation>
+	{
+        			
+	}
+
+
+}

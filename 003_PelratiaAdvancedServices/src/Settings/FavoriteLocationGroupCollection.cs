@@ -1,0 +1,12 @@
+namespace Pelratia.AdvancedServices.Settings
+{
+	/// <summary>
+	/// Collection of favourite location groups.
+	/// </summary>
+	public class FavoriteLocationGroupCollection : Pelratia.Base.ObjectModel.BaseObjectCollection<FavoriteLocationGroup>
+	{
+        			
+	}
+
+
+}

@@ -1,0 +1,12 @@
+namespace Pelratia.AdvancedServices.Settings
+{
+	/// <summary>
+	/// Collection of import specifications.
+	/// </summary>
+	public class ImportSpecificationCollection : Pelratia.Base.ObjectModel.BaseObjectCollection<ImportSpecification>
+	{
+        			
+	}
+
+
+}

@@ -1,0 +1,18 @@
+using System.Xml.Serialization;
+
+using Pelratia.AdvancedServices.Core.ObjectModel;
+using Pelratia.Base.ObjectModel;
+using Pelratia.Base.Utilities.BaseManager;
+
+namespace Pelratia.AdvancedServices.Settings
+{
+	/// <summary>
+	/// Holds JargonKey items; it adds nothing to the base collection.
+	/// </summary>
+	public class JargonKeyCollection : BaseObjectCollection<JargonKey>
+	{
+		public JargonKeyCollection()
+		{
+		}
+	}
+}

@@ -1,0 +1,7 @@
+using Pelratia.Base.ObjectModel;
+namespace Pelratia.AdvancedServices.Settings
+{
+	public class MapDefaultViewCollection : BaseObjectCollection<MapDefaultView>
+	{
+	}
+}

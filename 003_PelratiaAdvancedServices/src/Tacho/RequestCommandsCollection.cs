@@ -1,0 +1,14 @@
+using Newtonsoft.Json;
+
+using Pelratia.Base.Json;
+using Pelratia.Base.ObjectModel;
+
+namespace Pelratia.AdvancedServices.Tacho
+{
+	/// <summary>
+	/// This is an object collection for RequestCommands
+	/// </summary> 
+	public class RequestCommandsCollection : BaseObjectCollection<RequestCommands>
+	{
+	}
+}

@@ -1,0 +1,12 @@
+using Pelratia.Base.Extensions;
+using Pelratia.Base.ObjectModel;
+
+namespace Pelratia.AdvancedServices.Tracking
+{
+	public class PointCollection : BaseObjectCollection<Point>
+	{
+		public PointCollection()
+		{
+		}
+	}
+}

@@ -1,0 +1,22 @@
+using Pelratia.Base ;
+using Pelratia.Base.Enum ;
+using Pelratia.Base.ObjectModel ;
+using Pelratia.Base.Validation ;
+using Pelratia.Base.Maths ;
+using Pelratia.AdvancedServices.Core.ImportExport ;
+
+namespace Pelratia.AdvancedServices.TradeLedger
+{
+    /// <summary>
+    /// Holds layout fields; it adds nothing to the base collection.
+    /// </summary>
+    public class LayoutFieldCollection : BaseObjectCollection<LayoutField>
+    {
+        #region Constructors
+        public LayoutFieldCollection()
+        {
+        }
+        #endregion Constructors
+
+    }
+}

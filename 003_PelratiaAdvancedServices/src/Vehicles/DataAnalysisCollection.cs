@@ -1,0 +1,6 @@
+namespace Pelratia.AdvancedServices.Vehicles
+{
+    public class DataAnalysisCollection : Base.ObjectModel.BaseObjectCollection<DataAnalysis>
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace Pelratia.AdvancedServices.Vehicles
+{
+    /// <summary>
+    /// Chooses between the old and new tachograph rule set.
+    /// </summary>
+    public enum TachoRuleSet
+    {
+        Old = 0,
+        New = 1,
+    }
+}

@@ -1,0 +1,15 @@
+using Xamarin.Essentials;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using Pelratia.AdvancedServices.ViewModels.Behaviour;
+using Pelratia.AdvancedServices.Behaviour.Settings;
+using Pelratia.Base.Applications;
+using Pelratia.Base.Core.Framework.UniversalTypes;
+using Pelratia.Base.DataModel;
+using Pelratia.Common.UI;
+namespace Pelratia.AdvancedServices.UserInterface.Behaviour
+{
+    public partial class LeagueTablePage : BasicPage
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using Pelratia.AdvancedServices.Behaviour;
+using Pelratia.AdvancedServices.PCL.Utils;
+using Pelratia.AdvancedServices.ViewModels.Behaviour;
+using Pelratia.Common.UI;
+
+namespace Pelratia.AdvancedServices.UserInterface.Behaviour
+{
+    public partial class PeerReviewPage : BasicPage
+    {
+    }
+}

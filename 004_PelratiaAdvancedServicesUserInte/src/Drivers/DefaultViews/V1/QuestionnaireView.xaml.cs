@@ -1,0 +1,18 @@
+using Pelratia.AdvancedServices.ViewModels.Drivers;
+using Pelratia.Common.UI.Event;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+
+namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V1
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class QuestionnaireView
+    {
+        public QuestionnaireView()
+        {
+            // Named elements such as scrollView and listView stay null until this runs.
+            InitializeComponent();
+        }
+    }
+}

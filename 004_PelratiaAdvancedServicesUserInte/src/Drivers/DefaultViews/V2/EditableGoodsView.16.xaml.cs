@@ -1,0 +1,20 @@
+using Pelratia.Base.DataAnnotations;
+using Pelratia.Base.Extensions;
+using Pelratia.AdvancedServices.Drivers;
+using Pelratia.AdvancedServices.Extensions;
+using Pelratia.AdvancedServices.TradeLedger;
+using Pelratia.AdvancedServices.ViewModels.Resources;
+
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+
+using Telerik.XamarinForms.Input;
+
+namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
+{
+	[XamlCompilation(XamlCompilationOptions.Compile)]
+	public partial class EditableGoodsView : ContentView
+	{
+	}
+}

@@ -1,0 +1,10 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
+{
+      [XamlCompilation(XamlCompilationOptions.Compile)]
+      public partial class WasteWaterCollectionView : ContentView
+      {
+      }
+}

@@ -1,0 +1,174 @@
+#region File Header
+/****************************************************************************
+** GradePolygonRenderer.cs
+**
+**    Renderer for the GradePolygon control on Android.
+**
+**	A control that displays a shape with a text value centered over the shape.
+*****************************************************************************/
+#endregion //File Header
+
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using Android.Content;
+using Android.Graphics;
+using Android.Graphics.Drawables;
+using Android.Views;
+using Android.Widget;
+using Pelratia.Base.Drawing;
+using Pelratia.Common.UI;
+using Xamarin.Forms.Platform.Android;
+
+namespace Pelratia.Base.Support
+{
+	public class GradePolygonRenderer : ViewRenderer<GradePolygon, ImageView>
+	{		
+		private bool isDisposed;
+
+		/// <summary>
+		/// Shared by all instances, so identical polygons are drawn once; entries are never
+		/// removed.
+		/// </summary>
+		private static Dictionary<String, Android.Graphics.Bitmap> polygonCache = new Dictionary<string, Bitmap>();
+
+		public GradePolygonRenderer(Context context): base(context)
+		{
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (this.isDisposed)
+			{
+				return;
+			}
+
+			this.isDisposed = true;
+
+			// Recycling here frees the bitmap of this view, which may also be a shared cache
+			// entry; the cache lookup skips recycled entries and redraws them.
+			if (disposing && (this.Control != null))
+			{
+				var bitmapDrawable = this.Control.Drawable as BitmapDrawable;
+				if (bitmapDrawable != null)
+				{
+					// clean up your drawable
+					var bitmap = bitmapDrawable.Bitmap;
+					if (bitmap != null)
+					{
+						bitmap.Recycle();
+						bitmap.Dispose();
+					}
+				}
+			}
+
+			base.Dispose(disposing);
+		}
+
+		protected override void OnElementChanged(ElementChangedEventArgs<GradePolygon> e)
+		{
+			base.OnElementChanged(e);
+
+			if (e.OldElement == null)
+			{
+				SetNativeControl(new ImageView(PelratiaEnvironment.Context));
+			}
+			// Runs on every element change, so a swapped element is redrawn in the existing image
+			// view.
+			UpdateBitmap();
+		}
+
+		protected override void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
+		{
+			base.OnElementPropertyChanged(sender, e);
+
+			// Only Text changes trigger a redraw; other property changes keep the current image.
+			if (e.PropertyName == GradePolygon.TextProperty.PropertyName)
+			{
+				this.UpdateBitmap();
+			}
+		}
+		private void UpdateBitmap()
+		{
+      		// Ensure de-reference of previously rendered bitmap or risk OutOfMemory exception after numerous rotation events
+			Control.SetImageResource(Android.Resource.Color.Transparent);
+
+			// The key holds every input to the drawing; colour channels are joined with no
+			// separator, so different colours can share a key, e.g. 1,11 and 11,1 both give "111".
+			var key = ((GradePolygon)Element).WidthRequest.ToString() + " " + ((GradePolygon)Element).HeightRequest.ToString() + " " +
+				((GradePolygon)Element).Fill.R.ToString()  + ((GradePolygon)Element).Fill.G.ToString()  + ((GradePolygon)Element).Fill.B.ToString() + ((GradePolygon)Element).Fill.A.ToString() + " " +
+						  ((GradePolygon)Element).TextColor.R.ToString()  + ((GradePolygon)Element).TextColor.G.ToString()  + ((GradePolygon)Element).TextColor.B.ToString()  + ((GradePolygon)Element).TextColor.A.ToString() + " " +
+						  ((GradePolygon)Element).Stroke.R.ToString()  + ((GradePolygon)Element).Stroke.G.ToString()  + ((GradePolygon)Element).Stroke.B.ToString()  + ((GradePolygon)Element).Stroke.A.ToString() + " " +
+							((GradePolygon)Element).PointCount.ToString() + " " + ((GradePolygon)Element).InnerRadius.ToString() + " " +
+							((GradePolygon)Element).Text.ToString() + " " + ((GradePolygon)Element).FontSize.ToString() + " ";
+
+
+			bool cacheAvailable = false;
+
+			try
+			{
+				// A recycled entry counts as a miss and is drawn again, replacing the stale bitmap
+				// under the same key.
+				if (polygonCache.ContainsKey(key) && polygonCache[key] != null)
+				{
+					if (polygonCache[key].IsRecycled == false)
+					{
+						cacheAvailable = true;
+					}
+					else
+					{
+						cacheAvailable = false;
+					}
+				}
+				else
+				{
+					cacheAvailable = false;
+				}
+			}
+			catch
+			{
+				cacheAvailable = false;
+			}
+
+			try
+			{
+				if (cacheAvailable)
+				{
+					Control.SetImageBitmap(polygonCache[key]);
+				}
+				else
+				{
+					RegularPolygon pl = new RegularPolygon();
+
+					pl.LogicalBounds = new Pelratia.Base.Drawing.ImageRenderBase.Rect() { Width = Element.WidthRequest, Height = Element.HeightRequest };
+
+					pl.ShapeBackgroundColor = Element.Fill;
+					pl.TextColor = Element.TextColor;
+					pl.ShapeBorderColor = Element.Stroke;
+					pl.PointCount = Element.PointCount;
+					pl.InnerRadius = Element.InnerRadius;
+					pl.Grade = Element.Text;
+					pl.FontSize = Element.FontSize;
+
+					Bitmap b = pl.GetBitmap();
+
+					// Replaces a recycled or null entry rather than adding, since Add would throw
+					// on an existing key.
+					if (polygonCache.ContainsKey(key))
+					{
+						polygonCache[key] = b;
+					}
+					else
+					{
+						polygonCache.Add(key, b);
+					}
+
+					Control.SetImageBitmap(b);
+				}
+			}
+			catch (Exception)
+			{
+			}
+		}
+	}
+}

@@ -1,0 +1,14 @@
+using System;
+namespace Pelratia.Common.UI
+{
+    /// <summary>
+    /// Outcome of one barcode scan, with its format, decoded text, success flag and time.
+    /// </summary>
+    public class ScanResult
+    {
+        public BarcodeFormat Format { get; set; }
+        public string Barcode { get; set; }
+        public bool Success { get; set; }
+        public DateTime Timestamp { get; set; }
+    }
+}
