@@ -23,13 +23,13 @@ namespace Pelratia.AdvancedServices
 
         #region GenerateInsert string
 
-        public static string GenerateInsert(XElement element, Dictionary<object, Type> properties)
+        public static string GenerateInsert(XElement element, Dictionary<object, Type> mapping)
         {
             var builder = new StringBuilder();
             var isFirst = true;
             var type = (Type)null;
             var value = string.Empty;
-            foreach (var key in properties.Keys)
+            foreach (var key in mapping.Keys)
             {
                 try
                 {
@@ -41,7 +41,7 @@ namespace Pelratia.AdvancedServices
                     {
                         var property = key as string;
                         value = string.Empty;
-                        type = properties[property];
+                        type = mapping[property];
                         if (property.Contains("."))
                         {
                             var subElement = element;

@@ -86,12 +86,12 @@ namespace Pelratia.Base
             return dateTime.ToString("g");
         }
 
-        public static string DateTimeIncludingSecondsString(DateTime dateTime)
+        public static string DateTimeIncludingSecondsString(this DateTime dateTime)
         {
             return dateTime.ToString("G");
         }
 
-        public static string DateString(DateTime dateTime)
+        public static string DateString(this DateTime dateTime)
         {
             return dateTime.ToString("d");
         }
@@ -112,7 +112,7 @@ namespace Pelratia.Base
             }
         }
 
-        public static string TimeString(DateTime dateTime)
+        public static string TimeString(this DateTime dateTime)
         {
             return dateTime.ToString("t");
         }

@@ -16,7 +16,7 @@ namespace Pelratia.Base
         /// <param name="timeSpan"></param>
         /// <param name="displayMode"></param>
         /// <returns></returns>
-        public static String ToFormattedString(this TimeSpan timeSpan, TimeSpanDisplayMode displayMode)
+        public static String ToFormattedString(this TimeSpan timeSpan, TimeSpanDisplayMode displayMode = TimeSpanDisplayMode.Short)
         {
             // Total hours, not the hours component, so 26 hours stays 26 rather than 2; the cast
             // truncates toward zero.

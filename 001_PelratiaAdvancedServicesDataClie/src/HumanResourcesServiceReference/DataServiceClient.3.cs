@@ -5,8 +5,6 @@ namespace Pelratia.AdvancedServices.DataClient.HumanResourcesServiceReference {
     using System.Xml.Serialization;
     
         
-            [System.Diagnostics.DebuggerStepThroughAttribute()]
-            [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
             public partial class DataServiceClient : System.ServiceModel.ClientBase<IDataService>, IDataService {
         
         private System.IAsyncResult OnBeginSaveLeaveDescription(object[] inValues, System.AsyncCallback callback, object asyncState) {

@@ -2,8 +2,6 @@
 
 namespace Pelratia.AdvancedServices.DataClient.JobDataServiceReference {
     /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class JobDataServiceClient : System.ServiceModel.ClientBase<IJobDataService>, IJobDataService {
         /// <remarks/>
         public void FetchDriverDateRangeManifestsByDriverAsync(int companyId, string driver, System.DateTime fromDate, System.DateTime toDate, object userState) {

@@ -1,7 +1,5 @@
 namespace Pelratia.AdvancedServices.DataClient.JobDataServiceReference
 {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class JobDataServiceClient : System.ServiceModel.ClientBase<JobDataServiceReference.IJobDataService>, JobDataServiceReference.IJobDataService {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

@@ -70,7 +70,7 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
         public event System.EventHandler<FetchShortTermLeadJobCollectionCompletedEventArgs> FetchShortTermLeadJobCollectionCompleted;
 
-        public event System.EventHandler<FetchSuttonJobRevenuePerTonCollectionCompletedEventArgs> FetchSuttonJobRevenuePerTonCollectionCompleted;
+        public event System.EventHandler<FetchMelbebexJobRevenuePerTonCollectionCompletedEventArgs> FetchMelbebexJobRevenuePerTonCollectionCompleted;
 
         public event System.EventHandler<FetchDriverShiftCalendarCollectionCompletedEventArgs> FetchDriverShiftCalendarCollectionCompleted;
 

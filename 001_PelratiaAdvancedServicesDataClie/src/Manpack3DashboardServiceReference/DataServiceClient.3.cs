@@ -1,6 +1,4 @@
 namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class DataServiceClient : System.ServiceModel.ClientBase<IDataService>, IDataService {
         public void FetchManpackDriverCollectionAsync(object userState) {
             if ((this.onBeginFetchManpackDriverCollectionDelegate == null)) {

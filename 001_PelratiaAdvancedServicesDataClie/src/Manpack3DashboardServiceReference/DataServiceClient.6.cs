@@ -1,6 +1,4 @@
 namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference {
-    [System.Diagnostics.DebuggerStepThrough()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class DataServiceClient : System.ServiceModel.ClientBase<IDataService>, IDataService {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.IAsyncResult IDataService.BeginFetchDeliveryTypeRevenueCollectionByDelTypeDateRangeDepot(int searchType, System.DateTime fromDate, System.DateTime toDate, string delTypes, string depot, bool includeZeroValueJobs, System.AsyncCallback callback, object asyncState) {

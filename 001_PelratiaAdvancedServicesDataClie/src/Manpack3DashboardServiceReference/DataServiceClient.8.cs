@@ -1,8 +1,6 @@
 namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference {
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class DataServiceClient : System.ServiceModel.ClientBase<Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference.IDataService>, Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference.IDataService {
         public void FetchTurnAroundTimeCollectionAsync(System.DateTime fromDate, System.DateTime toDate, object userState) {
             if ((this.onBeginFetchTurnAroundTimeCollectionDelegate == null)) {

@@ -385,32 +385,6 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
         /// <summary>
         /// Initializes a new instance of the <see cref="DataServiceClient"/> class.
         /// </summary>
-        /// <param name="endpointConfigurationName">The endpoint configuration name.</param>
-        public DataServiceClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-
-        /// <summary>
-        /// Initializes a new instance of the <see cref="DataServiceClient"/> class.
-        /// </summary>
-        /// <param name="endpointConfigurationName">Name of the endpoint configuration.</param>
-        /// <param name="remoteAddress">The remote address.</param>
-        public DataServiceClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-
-        /// <summary>
-        /// Initializes a new instance of the <see cref="DataServiceClient"/> class.
-        /// </summary>
-        /// <param name="endpointConfigurationName">The endpoint configuration name.</param>
-        /// <param name="remoteAddress">The remote address.</param>
-        public DataServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-
-        /// <summary>
-        /// Initializes a new instance of the <see cref="DataServiceClient"/> class.
-        /// </summary>
         /// <param name="binding">The binding.</param>
         /// <param name="remoteAddress">The remote address.</param>
         public DataServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 

@@ -1,7 +1,5 @@
 namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class DataServiceClient : System.ServiceModel.ClientBase<IDataService>, IDataService {
         private System.IAsyncResult OnBeginFetchFuelDropTrackingEvents(object[] inValues, System.AsyncCallback callback, object asyncState) {
             long unitId = ((long)(inValues[0]));

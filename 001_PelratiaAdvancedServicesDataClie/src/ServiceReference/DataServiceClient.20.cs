@@ -1,6 +1,4 @@
 namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class DataServiceClient : System.ServiceModel.ClientBase<IDataService>, IDataService {
         public void FetchStatusDurationCollectionAsync(long unitId, Pelratia.AdvancedServices.Behaviour.BandedField bandedField, System.DateTime fromDate, System.DateTime toDate, object userState) {
             if ((this.onBeginFetchStatusDurationCollectionDelegate == null)) {

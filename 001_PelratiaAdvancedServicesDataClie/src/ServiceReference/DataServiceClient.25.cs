@@ -4,7 +4,6 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         /// Implementation of the <see cref="ServiceReference.IDataService" /> contract:
         /// This proxy class can be used to call operations on the WCF service.
         /// </summary>
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0"), System.Diagnostics.DebuggerStepThroughAttribute()]
         public partial class DataServiceClient : System.ServiceModel.ClientBase<IDataService>, IDataService {
 
             private void OnFetchQuestionnaireResponsesByUserCompleted(object state) {

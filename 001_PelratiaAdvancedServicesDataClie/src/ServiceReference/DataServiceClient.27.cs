@@ -4,8 +4,6 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class DataServiceClient : System.ServiceModel.ClientBase<IDataService>, IDataService {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

@@ -1,6 +1,4 @@
 namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class DataServiceClient : System.ServiceModel.ClientBase<IDataService>, IDataService {
 
         private object[] OnEndFetchHelpArticleCollection(System.IAsyncResult result) {

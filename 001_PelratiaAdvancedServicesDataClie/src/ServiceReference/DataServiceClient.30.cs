@@ -1,8 +1,6 @@
 namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
     using System;
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class DataServiceClient : System.ServiceModel.ClientBase<Pelratia.AdvancedServices.DataClient.ServiceReference.IDataService>, Pelratia.AdvancedServices.DataClient.ServiceReference.IDataService {
         public void FetchJobStageDetailAsync(string jobId, object userState) {
             if ((this.onBeginFetchJobStageDetailDelegate == null)) {

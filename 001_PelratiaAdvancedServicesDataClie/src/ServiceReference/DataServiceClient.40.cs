@@ -1,8 +1,6 @@
 #pragma warning disable 1591
 
 namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class DataServiceClient : global::System.ServiceModel.ClientBase<IDataService>, IDataService {        
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         string IDataService.EndFetchWeeklyScoreCardCollection(global::System.IAsyncResult result) {

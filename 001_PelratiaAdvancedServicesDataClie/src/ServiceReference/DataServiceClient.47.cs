@@ -2,8 +2,6 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
     using System;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class DataServiceClient : System.ServiceModel.ClientBase<IDataService>, IDataService {
         
         public void DeleteStandardAddressConfigAsync(Pelratia.AdvancedServices.Jobs.StandardAddressConfig standardAddressConfig, object userState) {

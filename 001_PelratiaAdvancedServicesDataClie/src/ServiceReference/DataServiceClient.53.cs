@@ -4,8 +4,6 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
     /// <summary>
     /// This is a portable client proxy class of the underlying call to the service.
     /// </summary>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class DataServiceClient : System.ServiceModel.ClientBase<IDataService>, IDataService {
         /// <summary>
         /// Implementation code for the FetchIceCompanyUsedProductsForJob operation.

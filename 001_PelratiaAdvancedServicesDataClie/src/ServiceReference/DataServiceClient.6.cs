@@ -3,8 +3,6 @@
 namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class DataServiceClient : System.ServiceModel.ClientBase<IDataService>, IDataService {
         
         public void FetchNortetecDistributionHubAsync(long id, object userState) {

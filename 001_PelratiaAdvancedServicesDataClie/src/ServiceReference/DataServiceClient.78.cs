@@ -1,8 +1,6 @@
 namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class DataServiceClient : System.ServiceModel.ClientBase<IDataService>, IDataService {
         
         public void DeleteRetrictedAccessGroupAsync(Pelratia.AdvancedServices.Settings.RestrictedAccessGroup group, object userState) {

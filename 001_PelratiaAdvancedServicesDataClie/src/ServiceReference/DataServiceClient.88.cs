@@ -4,8 +4,6 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
     /// <summary>
     ///Client for DataService service
     ///</summary>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class DataServiceClient : System.ServiceModel.ClientBase<IDataService>, IDataService {
         private partial class DataServiceClientChannel : System.ServiceModel.ClientBase<IDataService>.ChannelBase<IDataService>, IDataService {
             public void EndCancelCalririaOrderLine(System.IAsyncResult result) {

@@ -22,30 +22,6 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         }
         
         /// <summary>
-        /// Picks the named endpoint from configuration, which lets one configuration file hold
-        /// several bindings for the same contract.
-        /// </summary>
-        public DataServiceClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        /// <summary>
-        /// Takes the binding and behaviours from the named configuration but overrides the address,
-        /// so one configured binding can point at different servers.
-        /// </summary>
-        public DataServiceClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        /// <summary>
-        /// Same as the string overload, but takes an EndpointAddress that can also carry identity
-        /// and headers.
-        /// </summary>
-        public DataServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        /// <summary>
         /// Builds the endpoint purely in code with no configuration lookup. For the CookieContainer
         /// property to work, the binding passed here must include an
         /// HttpCookieContainerBindingElement.

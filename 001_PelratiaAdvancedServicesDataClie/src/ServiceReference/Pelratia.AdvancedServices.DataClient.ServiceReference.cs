@@ -2,8 +2,6 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SecureDataServiceClient : System.ServiceModel.ClientBase<ISecureDataService>, ISecureDataService {
         
             private object[] OnEndChangeEmployeePassword(System.IAsyncResult result) {

@@ -7,7 +7,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [ServiceContractAttribute(Namespace="http://dataservices.example/", ConfigurationName="ServiceReference.ISecureDataService")]
-    public interface ISecureDataService {
+    public partial interface ISecureDataService {
         
         [OperationContractAttribute(AsyncPattern=true, Action="http://dataservices.example/IDataService/FetchUnitBandedFieldCurrentSetti" +
             "ngCollection", ReplyAction="http://dataservices.example/IDataService/FetchUnitBandedFieldCurrentSetti" +
@@ -360,8 +360,6 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
     public interface ISecureDataServiceChannel : ISecureDataService, System.ServiceModel.IClientChannel {
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SecureDataServiceClient : System.ServiceModel.ClientBase<ISecureDataService>, ISecureDataService {
         
         private partial class SecureDataServiceClientChannel : System.ServiceModel.ClientBase<ISecureDataService>.ChannelBase<ISecureDataService>, ISecureDataService {

@@ -1,8 +1,6 @@
 namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SecureDataServiceClient : System.ServiceModel.ClientBase<ISecureDataService>, ISecureDataService {
         public void FetchNortetecBulkJobSettingCollectionAsync(int companyId, object userState) {
             if ((this.onBeginFetchNortetecBulkJobSettingCollectionDelegate == null)) {

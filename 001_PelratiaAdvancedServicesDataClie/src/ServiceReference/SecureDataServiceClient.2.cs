@@ -6,8 +6,6 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
     using System.Diagnostics;
     using System.ServiceModel;
 
-    [DebuggerStepThrough()]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
     public partial class SecureDataServiceClient : System.ServiceModel.ClientBase<ISecureDataService>, ISecureDataService
     {
         public event EventHandler<FetchReportDefinitionCompletedEventArgs> FetchReportDefinitionCompleted;
@@ -113,9 +111,9 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
         public event EventHandler<AsyncCompletedEventArgs> DeleteHelpLibraryCompleted;
         public event EventHandler<FetchHelpLibraryViaSessionCompletedEventArgs> FetchHelpLibraryViaSessionCompleted;
         public event EventHandler<SearchHelpTopicsCompletedEventArgs> SearchHelpTopicsCompleted;
-        public event EventHandler<FetchMorrisonJobsForDayCompletedEventArgs> FetchMorrisonJobsForDayCompleted;
-        public event EventHandler<FetchMorrisonOrderLineCompletedEventArgs> FetchMorrisonOrderLineCompleted;
-        public event EventHandler<SaveMorrisonOrderLineCompletedEventArgs> SaveMorrisonOrderLineCompleted;
+        public event EventHandler<FetchCalririaJobsForDayCompletedEventArgs> FetchCalririaJobsForDayCompleted;
+        public event EventHandler<FetchCalririaOrderLineCompletedEventArgs> FetchCalririaOrderLineCompleted;
+        public event EventHandler<SaveCalririaOrderLineCompletedEventArgs> SaveCalririaOrderLineCompleted;
         public event EventHandler<AsyncCompletedEventArgs> DeleteTrackingUnitCompleted;
         public event EventHandler<FetchTrackingUnitTypesCompletedEventArgs> FetchTrackingUnitTypesCompleted;
         public event EventHandler<FetchTrackingUnitTestersCompletedEventArgs> FetchTrackingUnitTestersCompleted;

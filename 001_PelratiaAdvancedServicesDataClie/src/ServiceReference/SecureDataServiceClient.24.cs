@@ -1,7 +1,5 @@
 namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class SecureDataServiceClient : System.ServiceModel.ClientBase<ISecureDataService>, ISecureDataService {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         global::System.IAsyncResult ISecureDataService.BeginFetchCompanyTheme(int companyId, long id, global::System.AsyncCallback callback, object asyncState) {

@@ -3,8 +3,6 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
 
     using Pelratia.AdvancedServices.Settings;
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SecureDataServiceClient : System.ServiceModel.ClientBase<ISecureDataService>, ISecureDataService {
         private void OnFetchTimedReportCollectionCompleted(object state) {
             if ((this.FetchTimedReportCollectionCompleted != null)) {

@@ -1,5 +1,4 @@
 using Pelratia.AdvancedServices.Behaviour;
-using Pelratia.AdvancedServices.Client;
 using Pelratia.AdvancedServices.Fuel;
 using Pelratia.AdvancedServices.Tracking;
 using System;

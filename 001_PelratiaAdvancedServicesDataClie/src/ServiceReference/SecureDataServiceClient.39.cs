@@ -3,13 +3,8 @@ using System.ComponentModel;
 using System.CodeDom.Compiler;
 using System.ServiceModel;
 using Pelratia.AdvancedServices;
-using Pelratia.AdvancedServices.QueryResult;
-using Pelratia.AdvancedServices.Communications;
-using Pelratia.AdvancedServices.Communications.SignalR;
-using Pelratia.AdvancedServices.Communications.IModem;
 using Pelratia.AdvancedServices.Settings;
 using Pelratia.AdvancedServices.TrackerConfiguration;
-using Pelratia.AdvancedServices.TrackerConfiguration.MDI;
 
 namespace Pelratia.AdvancedServices.DataClient.ServiceReference
 {

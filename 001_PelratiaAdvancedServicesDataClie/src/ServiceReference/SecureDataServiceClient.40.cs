@@ -6,8 +6,6 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
     using System.ServiceModel;
 
 
-    [DebuggerStepThroughAttribute()]
-    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SecureDataServiceClient : System.ServiceModel.ClientBase<ISecureDataService>, ISecureDataService {
 
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]

@@ -6,8 +6,6 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
     using System.ServiceModel;
 
         /// <remarks/>
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         public partial class SecureDataServiceClient : System.ServiceModel.ClientBase<ISecureDataService>, ISecureDataService {
             
             private void OnFetchMessageQueueItemsForVehicleCompleted(object state) {

@@ -1,7 +1,5 @@
 namespace Pelratia.AdvancedServices.DataClient.ServiceReference
 {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SecureDataServiceClient : System.ServiceModel.ClientBase<ISecureDataService>, ISecureDataService {
         public void FetchLocationFavouritesForCompanyWithBoundariesWithinRadiusAsync(int companyId, double latitude, double longitude, int radius) {
             this.FetchLocationFavouritesForCompanyWithBoundariesWithinRadiusAsync(companyId, latitude, longitude, radius, null);

@@ -1,7 +1,5 @@
 namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class SecureDataServiceClient : System.ServiceModel.ClientBase<ISecureDataService>, ISecureDataService {
         /// <remarks/>
         private object[] OnEndFetchProductCollection(System.IAsyncResult result) {

@@ -11,7 +11,6 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
     /// <summary>
     /// Contract interface for operations on user specific data.   User authorization is required.
     /// </summary>
-    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0"), DebuggerStepThroughAttribute()]
     public partial class SecureDataServiceClient : System.ServiceModel.ClientBase<ISecureDataService>, ISecureDataService
     {
         private void OnFetchUnitProximitiesByCountCompleted(object state)

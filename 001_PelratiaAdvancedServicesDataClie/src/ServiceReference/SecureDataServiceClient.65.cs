@@ -3,8 +3,6 @@
 namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SecureDataServiceClient : System.ServiceModel.ClientBase<ISecureDataService>, ISecureDataService {
         public void SaveVehicleOffRoadAsync(int companyId, Pelratia.AdvancedServices.Vehicles.VehicleOffRoad instance, object userState) {
             if ((this.onBeginSaveVehicleOffRoadDelegate == null)) {

@@ -1,6 +1,4 @@
 namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SecureDataServiceClient : System.ServiceModel.ClientBase<ISecureDataService>, ISecureDataService {
         private object[] OnEndFetchMT2DataAnalysisForVehicle(System.IAsyncResult result) {
             string retVal = ((ISecureDataService)(this)).EndFetchMT2DataAnalysisForVehicle(result);

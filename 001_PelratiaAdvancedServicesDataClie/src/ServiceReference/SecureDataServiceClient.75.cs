@@ -2,8 +2,6 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
     using System.ServiceModel;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SecureDataServiceClient : System.ServiceModel.ClientBase<ISecureDataService>, ISecureDataService {
         
         private System.IAsyncResult OnBeginFetchCustomCutOffAvailableFieldValues(object[] inValues, System.AsyncCallback callback, object asyncState) {

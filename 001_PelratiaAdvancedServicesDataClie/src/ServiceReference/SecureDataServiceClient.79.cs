@@ -5,8 +5,6 @@ using System.Diagnostics;
 
 namespace Pelratia.AdvancedServices.DataClient.ServiceReference
 {
-    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [DebuggerStepThroughAttribute()]
     public partial class SecureDataServiceClient : System.ServiceModel.ClientBase<ISecureDataService>, ISecureDataService
     {
         private void OnFetchNavigationStartupInformationCompleted(object state)

@@ -1,8 +1,6 @@
 namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
     using Pelratia.AdvancedServices;
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SecureDataServiceClient : System.ServiceModel.ClientBase<ISecureDataService>, ISecureDataService {
         private void OnFetchVehiclesForImeiCompleted(object state) {
             if ((this.FetchVehiclesForImeiCompleted != null)) {
@@ -466,7 +464,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             return new SecureDataServiceClientChannel(this);
         }
         
-        private class SecureDataServiceClientChannel : System.ServiceModel.ClientBase<ISecureDataService>.ChannelBase<ISecureDataService>, ISecureDataService {
+        private partial class SecureDataServiceClientChannel : System.ServiceModel.ClientBase<ISecureDataService>.ChannelBase<ISecureDataService>, ISecureDataService {
             public SecureDataServiceClientChannel(System.ServiceModel.ClientBase<ISecureDataService> client) : 
                     base(client) {
             }

@@ -1,6 +1,4 @@
 namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SecureDataServiceClient : System.ServiceModel.ClientBase<ISecureDataService>, ISecureDataService {
         private partial class SecureDataServiceClientChannel : System.ServiceModel.ClientBase<ISecureDataService>.ChannelBase<ISecureDataService>, ISecureDataService {
             public System.IAsyncResult BeginDeletePDAInspectionLocation(int companyId, Pelratia.AdvancedServices.PDAInspections.InspectionLocation instance, System.AsyncCallback callback, object asyncState) {

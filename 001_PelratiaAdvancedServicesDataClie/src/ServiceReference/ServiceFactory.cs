@@ -4,7 +4,6 @@ using System.ServiceModel.Channels;
 using Microsoft.AspNet.SignalR.Client;
 using Pelratia.AdvancedServices.DataClient;
 using Pelratia.Base.DataAccess;
-using Pelratia.Base.MessageInspector;
 using Pelratia.Common.Reporting;
 using Pelratia.AdvancedServices.DataClient.SyncronisationServiceReference;
 using Pelratia.AdvancedServices.DataClient.TrackingBoxManagerServiceReference;

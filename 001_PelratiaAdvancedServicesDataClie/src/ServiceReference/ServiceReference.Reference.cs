@@ -1,8 +1,6 @@
 namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
     
     /// <remarks/>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class DataServiceClient : System.ServiceModel.ClientBase<IDataService>, IDataService {
         public void FetchNewsDisplayCollectionAsync(int companyId, int creatorId, System.DateTime forDay, object userState) {
             // Each of the three delegates is created on the first call and cached on this client

@@ -8,8 +8,6 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class DataServiceClient : System.ServiceModel.ClientBase<IDataService>, IDataService {
         public void DeleteGeofenceAlertNotificationAsync(Pelratia.AdvancedServices.Geofencing.AlertNotification alertNotification, object userState) {
             if ((this.onBeginDeleteGeofenceAlertNotificationDelegate == null)) {

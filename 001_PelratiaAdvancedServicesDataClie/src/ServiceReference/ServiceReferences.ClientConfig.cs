@@ -1,8 +1,6 @@
 #pragma warning disable 1591
 
 namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
-    [System.Diagnostics.DebuggerStepThrough()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SecureDataServiceClient : System.ServiceModel.ClientBase<ISecureDataService>, ISecureDataService
     {
         public void SaveQuestionnaireSelectionRuleAsync(int companyId, Pelratia.AdvancedServices.Questionnaires.QuestionnaireSelectionRule instance, object userState) {

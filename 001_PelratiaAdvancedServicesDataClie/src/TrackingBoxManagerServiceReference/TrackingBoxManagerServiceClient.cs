@@ -174,18 +174,6 @@ namespace Pelratia.AdvancedServices.DataClient.TrackingBoxManagerServiceReferenc
         public TrackingBoxManagerServiceClient() {
         }
         
-        public TrackingBoxManagerServiceClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public TrackingBoxManagerServiceClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public TrackingBoxManagerServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
         public TrackingBoxManagerServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }

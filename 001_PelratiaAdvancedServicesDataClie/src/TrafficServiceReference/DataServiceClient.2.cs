@@ -14,18 +14,6 @@ namespace Pelratia.AdvancedServices.DataClient.TrafficServiceReference {
         public DataServiceClient() {
         }
         
-        public DataServiceClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public DataServiceClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public DataServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
         /// <summary>
         /// The binding given here decides whether CookieContainer works. Without a cookie manager
         /// on the channel, the getter returns null and the setter throws.

@@ -3,8 +3,6 @@ namespace Pelratia.AdvancedServices.DataClient.TrafficServiceReference {
     using Pelratia.AdvancedServices.Vehicles;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class DataServiceClient : System.ServiceModel.ClientBase<IDataService>, IDataService {
         public void SaveRevenueAnalysisAsync(RevenueAnalysis instance) {
             this.SaveRevenueAnalysisAsync(instance, null);

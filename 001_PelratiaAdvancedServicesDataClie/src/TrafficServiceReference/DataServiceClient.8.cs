@@ -2,30 +2,7 @@ namespace Pelratia.AdvancedServices.DataClient.TrafficServiceReference {
     using System.Xml.Serialization;
     using System;
     using System.ComponentModel;
-    using Pelratia.API.CanonicalModel;
-    using Pelratia.API.CanonicalModel.BookingInterface;
-    using Pelratia.API.CanonicalModel.CrewInterface;
-    using Pelratia.API.CanonicalModel.CRMInterface;
-    using Pelratia.API.CanonicalModel.EnvelopeInterface;
-    using Pelratia.API.CanonicalModel.ExportInterface;
-    using Pelratia.API.CanonicalModel.GeocodingInterface;
-    using Pelratia.API.CanonicalModel.ImportInterface;
-    using Pelratia.API.CanonicalModel.MessageInterface;
-    using Pelratia.API.CanonicalModel.MessagingInterface;
-    using Pelratia.API.CanonicalModel.PaymentInterface;
-    using Pelratia.API.CanonicalModel.RoutingInterface;
-    using Pelratia.API.CanonicalModel.sf;
-    using Pelratia.API.CanonicalModel.TariffInterface;
-    using Pelratia.API.CanonicalModel.TestInterface;
-    using Pelratia.API.CanonicalModel.TrackingInterface;
-    using Pelratia.API.CanonicalModel.VehicleDiagnostics.Private;
-    using Pelratia.API.CanonicalModel.VehicleDiagnostics.Public;
-    using Pelratia.API.CanonicalModel.VoucherInterface;
-    using Pelratia.AdvancedServices.Finance;
     using Pelratia.AdvancedServices.Traffic;
-    using Pelratia.AdvancedServices.Traffic.Billing;
-    using Pelratia.AdvancedServices.Traffic.Operations;
-    using Pelratia.AdvancedServices.Traffic.Search;
     using System.ServiceModel;
 
     public partial class DataServiceClient : System.ServiceModel.ClientBase<IDataService>, IDataService {

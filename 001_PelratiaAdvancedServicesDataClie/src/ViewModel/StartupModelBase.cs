@@ -172,42 +172,42 @@ namespace Pelratia.AdvancedServices.DataClient.ViewModel
 
             // Get the cache item relating to the specific applications
             ApplicationInterface applicationInterface;
-            // Identifiers that match no case fall back to None, and the page hint and form
+            // Identifiers that match no case fall back to Classic, and the page hint and form
             // requests are still sent with that value.
             switch (MasApplication.Current.ApplicationIdentifier)
             {
                 case "com.pelratia.advancedservices.behaviourhub":
-                    applicationInterface = ApplicationInterface.BehaviourHub;
+                    applicationInterface = ApplicationInterface.FleetDrive;
                     break;
                 case "com.pelratia.dashboards.client":
                     applicationInterface = ApplicationInterface.Dashboards;
                     break;
                 case "com.pelratia.advancedservices.manifesthub":
-                    applicationInterface = ApplicationInterface.ManifestHub;
+                    applicationInterface = ApplicationInterface.Manifests;
                     break;
                 case "com.pelratia.advancedservices.drivertraininghub":
-                    applicationInterface = ApplicationInterface.DriverTrainingHub;
+                    applicationInterface = ApplicationInterface.SmartDrive;
                     break;
                 case "com.pelratia.advancedservices.locationtracker":
-                    applicationInterface = ApplicationInterface.LocationTracker;
+                    applicationInterface = ApplicationInterface.MTSmart;
                     break;
                 case "com.pelratia.advancedservices.subcontractorhub":
-                    applicationInterface = ApplicationInterface.SubcontractorHub;
+                    applicationInterface = ApplicationInterface.Subcontractors;
                     break;
                 case "com.pelratia.advancedservices.customerserviceshub":
-                    applicationInterface = ApplicationInterface.CustomerServicesHub;
+                    applicationInterface = ApplicationInterface.TrackAndTrace;
                     break;
                 case "com.pelratia.advancedservices.applicationhub":
-                    applicationInterface = ApplicationInterface.ApplicationHub;
+                    applicationInterface = ApplicationInterface.Tracking;
                     break;
                 case "com.pelratia.advancedservices.inspectionshub":
-                    applicationInterface = ApplicationInterface.InspectionsHub;
+                    applicationInterface = ApplicationInterface.VehicleChecks;
                     break;
                 case "com.pelratia.advancedservices.desktopclient":
-                    applicationInterface = ApplicationInterface.DesktopClient;
+                    applicationInterface = ApplicationInterface.WebServices;
                     break;
                 default:
-                    applicationInterface = ApplicationInterface.None;
+                    applicationInterface = ApplicationInterface.Classic;
                     break;
             }
             

@@ -10,8 +10,6 @@ using Pelratia.AdvancedServices.Tracking;
 using Pelratia.AdvancedServices.Behaviour.Settings;
 using Pelratia.AdvancedServices.Behaviour.Base;
 using Pelratia.AdvancedServices.Core;
-using Pelratia.Base.Sql;
-using Pelratia.Base.Services;
 
 namespace Pelratia.AdvancedServices.Behaviour
 {
@@ -186,9 +184,9 @@ namespace Pelratia.AdvancedServices.Behaviour
         /// </summary>
         public int EngineOnTime { get { return ScoreCardHelper.EngineOnTime(fieldDurationCollection.ToBaseTypeCollection()); } }
         public int SpeedingTime { get { return ScoreCardHelper.SpeedingTime(fieldDurationCollection.ToBaseTypeCollection()); } }
-        public int DrivingTime { get { return ScoreCardHelper.GetDuration(StatusDurationCode.Driving, statusDurationCollection.ToBaseTypeCollection()); } }
-        public int IdlingTime { get { return ScoreCardHelper.GetDuration(StatusDurationCode.Idling, statusDurationCollection.ToBaseTypeCollection()); } }
-        public int IgnitionOnTime { get { return ScoreCardHelper.GetDuration(StatusDurationCode.Ignition, statusDurationCollection.ToBaseTypeCollection()); } }
+        public int DrivingTime { get { return ScoreCardHelper.GetDuration((int)UnitStatusType.IsTraveling, statusDurationCollection.ToBaseTypeCollection()); } }
+        public int IdlingTime { get { return ScoreCardHelper.GetDuration((int)UnitStatusType.IsIdling, statusDurationCollection.ToBaseTypeCollection()); } }
+        public int IgnitionOnTime { get { return ScoreCardHelper.GetDuration((int)UnitStatusType.IsPowered, statusDurationCollection.ToBaseTypeCollection()); } }
         public int HarshBrakingTime { get { return ScoreCardHelper.HarshDecelerationTime(fieldDurationCollection.ToBaseTypeCollection()); } }
         public int HarshAccelerationTime { get { return ScoreCardHelper.HarshAccelerationTime(fieldDurationCollection.ToBaseTypeCollection()); } }
         public int ExcessiveSpeedingTime { get { return ScoreCardHelper.ExcessiveSpeedingTime(fieldDurationCollection.ToBaseTypeCollection()); } }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Base.DataAccess;
-using Pelratia.Base.Sql;
 using Pelratia.Base;
 
 namespace Pelratia.AdvancedServices.Behaviour

@@ -8,17 +8,13 @@ using Pelratia.Base.ObjectModel;
 
 using Pelratia.AdvancedServices.Core;
 
-using Pelratia.Base.Constants;
 using Pelratia.AdvancedServices.Behaviour.Base;
-using Pelratia.AdvancedServices.Behaviour.Constants;
 
 using Pelratia.AdvancedServices.Behaviour.Settings;
-using Pelratia.AdvancedServices.Behaviour.Settings.Constants;
 
 using Pelratia.AdvancedServices.Vehicles;
 
 using Pelratia.AdvancedServices.Tracking;
-using Pelratia.AdvancedServices.Tracking.Constants;
 
 namespace Pelratia.AdvancedServices.Behaviour
 {
@@ -204,7 +200,7 @@ namespace Pelratia.AdvancedServices.Behaviour
         {
             get
             {
-                return ScoreCardHelper.GetDuration((int)StatusRecord.Driving, statusDurationCollection.ToBaseTypeCollection());
+                return ScoreCardHelper.GetDuration((int)UnitStatusType.IsTraveling, statusDurationCollection.ToBaseTypeCollection());
             }
         }
 
@@ -212,7 +208,7 @@ namespace Pelratia.AdvancedServices.Behaviour
         {
             get
             {
-                return ScoreCardHelper.GetDuration((int)StatusRecord.Idling, statusDurationCollection.ToBaseTypeCollection());
+                return ScoreCardHelper.GetDuration((int)UnitStatusType.IsIdling, statusDurationCollection.ToBaseTypeCollection());
             }
         }
 
@@ -220,7 +216,7 @@ namespace Pelratia.AdvancedServices.Behaviour
         {
             get
             {
-                return ScoreCardHelper.GetDuration((int)StatusRecord.IgnitionOn, statusDurationCollection.ToBaseTypeCollection());
+                return ScoreCardHelper.GetDuration((int)UnitStatusType.IsPowered, statusDurationCollection.ToBaseTypeCollection());
             }
         }
 

@@ -1,10 +1,8 @@
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.Core.ObjectModel;
-using Pelratia.AdvancedServices.DataAccess.SearchCriterias;
 using Pelratia.Base;
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.Sorting;
 
 namespace Pelratia.AdvancedServices.Behaviour
 {

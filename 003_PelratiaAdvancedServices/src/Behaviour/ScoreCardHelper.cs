@@ -1,11 +1,10 @@
 using Pelratia.AdvancedServices.Behaviour.Base;
 using Pelratia.AdvancedServices.Behaviour.Settings;
-using Pelratia.AdvancedServices.Compliance.TachoGraph;
-using Pelratia.AdvancedServices.Core.Licence;
 using Pelratia.AdvancedServices.Tracking;
 using Pelratia.Base;
 using System.Collections.Generic;
 using System.Linq;
+using StatusDuration = Pelratia.AdvancedServices.Behaviour.Base.StatusDuration;
 
 namespace Pelratia.AdvancedServices.Behaviour
 {
@@ -308,7 +307,7 @@ namespace Pelratia.AdvancedServices.Behaviour
             int result = 0;
             // Unlike the other lookups, this sums every idle entry, so duplicates are added
             // together instead of throwing.
-            foreach (var item in statusDurationCollection.Where(o => o.StatusNumber == (int)UnitStatus.Idle).ToList())
+            foreach (var item in statusDurationCollection.Where(o => o.StatusNumber == (int)UnitStatusType.IsIdling).ToList())
             {
                 result += item.Duration;
             }

@@ -1,6 +1,4 @@
 using Pelratia.AdvancedServices.Behaviour;
-using Pelratia.AdvancedServices.Framework;
-using Pelratia.Base.Framework;
 
 namespace Pelratia.AdvancedServices.Behaviour
 

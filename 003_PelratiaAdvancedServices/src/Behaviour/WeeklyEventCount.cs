@@ -1,8 +1,6 @@
 using Pelratia.AdvancedServices.Behaviour.Base;
 using Pelratia.AdvancedServices.Core;
-using Pelratia.AdvancedServices.Framework;
 using Pelratia.Base.DataAccess;
-using Pelratia.Base.Framework;
 using Pelratia.Base.ObjectModel;
 using System;
 using System.Collections.Generic;

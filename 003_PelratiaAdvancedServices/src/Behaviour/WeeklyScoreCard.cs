@@ -147,15 +147,15 @@ namespace Pelratia.AdvancedServices.Behaviour
         }
         public int DrivingTime
         {
-            get { return ScoreCardHelper.GetDuration((int)MotionState.Moving, statusDurationCollection.ToBaseTypeCollection()); }
+            get { return ScoreCardHelper.GetDuration((int)UnitStatusType.IsTraveling, statusDurationCollection.ToBaseTypeCollection()); }
         }
         public int IdlingTime
         {
-            get { return ScoreCardHelper.GetDuration((int)MotionState.Idling, statusDurationCollection.ToBaseTypeCollection()); }
+            get { return ScoreCardHelper.GetDuration((int)UnitStatusType.IsIdling, statusDurationCollection.ToBaseTypeCollection()); }
         }
         public int IgnitionOnTime
         {
-            get { return ScoreCardHelper.GetDuration((int)MotionState.Ignition_Key_On, statusDurationCollection.ToBaseTypeCollection()); }
+            get { return ScoreCardHelper.GetDuration((int)UnitStatusType.IsPowered, statusDurationCollection.ToBaseTypeCollection()); }
         }
         public int HarshBrakingTime
         {

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Pelratia.AdvancedServices.Behaviour.Base;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Base.DataAccess;
-using Pelratia.Base.File;
 namespace Pelratia.AdvancedServices.Behaviour
 {
     public class YearlyStatusDurationCollection :

@@ -8,8 +8,6 @@ using Pelratia.AdvancedServices.Drivers;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.Synchronisation;
 
-using Pelratia.Common.Data;
-using Pelratia.Common.Data.Storage;
 using Pelratia.Base;
 using Pelratia.Base.DataAccess;
 using Pelratia.Common.UI;

@@ -1,7 +1,6 @@
 namespace Pelratia.AdvancedServices.CompanyLogic {
     using System.Collections.Generic;
     using System.Linq;
-    using Pelratia.Base.Interface;
     using Xamarin.Forms;
     using System;
     using System.Data;
@@ -9,11 +8,11 @@ namespace Pelratia.AdvancedServices.CompanyLogic {
     using Pelratia.Common.UI;
     using Pelratia.AdvancedServices.Core;
     using Pelratia.Base.DataAccess;
-    using Pelratia.AdvancedServices.Setup;
     using Pelratia.Base.ObjectModel;
     using Pelratia.AdvancedServices.Jobs;
     using Pelratia.AdvancedServices.Questionnaires;
     using Pelratia.AdvancedServices.Drivers;
+    using Manifest = Pelratia.AdvancedServices.Drivers.Manifest;
     
     /// <summary>
     /// Shows site-rule reminders for certain customers when a driver sets an arrival status.

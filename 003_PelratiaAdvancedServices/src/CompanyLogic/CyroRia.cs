@@ -14,6 +14,8 @@ using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Common.UI;
 using Xamarin.Forms;
+using Application = Pelratia.AdvancedServices.Core.Application;
+using Manifest = Pelratia.AdvancedServices.Drivers.Manifest;
 using Environment = System.Environment;
 
 namespace Pelratia.AdvancedServices.CompanyLogic

@@ -3,10 +3,8 @@ using Pelratia.AdvancedServices.Drivers;
 using Pelratia.AdvancedServices.Jobs;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.Common.UI;
-using Pelratia.AdvancedServices.Expenses;
 using Pelratia.Base.DataAccess;
 using Pelratia.AdvancedServices.Synchronisation;
-using Pelratia.Base.Configuration;
 
 
 namespace Pelratia.AdvancedServices.CompanyLogic

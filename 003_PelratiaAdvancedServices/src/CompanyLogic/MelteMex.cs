@@ -12,6 +12,7 @@ namespace Pelratia.AdvancedServices.CompanyLogic {
     using Pelratia.AdvancedServices.Synchronisation;
     using Pelratia.AdvancedServices.Drivers;
     using Pelratia.AdvancedServices.Questionnaires;
+    using Manifest = Pelratia.AdvancedServices.Drivers.Manifest;
     using Application = Pelratia.AdvancedServices.Core.Application;
     
     /// <summary>

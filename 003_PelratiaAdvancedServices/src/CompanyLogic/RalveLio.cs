@@ -5,6 +5,7 @@ using Pelratia.AdvancedServices.Drivers;
 using Pelratia.AdvancedServices.Jobs;
 using Pelratia.Common.UI;
 using Xamarin.Forms;
+using Manifest = Pelratia.AdvancedServices.Drivers.Manifest;
 using Application = Pelratia.AdvancedServices.Core.Application;
 
 namespace Pelratia.AdvancedServices.CompanyLogic

@@ -4,7 +4,6 @@ using Pelratia.AdvancedServices.Core;
 using Pelratia.Common.UI;
 using Pelratia.Base.DataAccess;
 using Pelratia.AdvancedServices.Synchronisation;
-using Pelratia.Base.Configuration;
 using Pelratia.AdvancedServices.Drivers;
 using Pelratia.Base.ObjectModel;
 using Xamarin.Forms;

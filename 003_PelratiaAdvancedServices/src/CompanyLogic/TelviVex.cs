@@ -5,10 +5,10 @@ using Pelratia.Common.UI;
 using Pelratia.Base;
 using Pelratia.Base.DataAccess;
 using Pelratia.AdvancedServices.Synchronisation;
-using Pelratia.Base.Configuration;
 using Pelratia.AdvancedServices.Drivers;
 using Pelratia.Base.ObjectModel;
 using Xamarin.Forms;
+using Manifest = Pelratia.AdvancedServices.Drivers.Manifest;
 
 
 namespace Pelratia.AdvancedServices.CompanyLogic

@@ -4,11 +4,8 @@ using System.Data;
 using Pelratia.AdvancedServices.Synchronisation;
 using Pelratia.AdvancedServices.Drivers;
 using Pelratia.AdvancedServices.Core;
-using Pelratia.AdvancedServices.Enums;
 
 using Pelratia.Base.DataAccess;
-using Pelratia.Common.Data;
-using Pelratia.Common.Data.Storage;
 using Pelratia.Common.UI;
 using Pelratia.Base;
 

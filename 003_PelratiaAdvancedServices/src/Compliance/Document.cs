@@ -2,13 +2,11 @@ using System;
 using System.Data;
 using System.Xml.Serialization;
 using Pelratia.AdvancedServices.Core.ObjectModel;
-using Pelratia.AdvancedServices.Reporting;
 using Pelratia.Base;
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Base.Security;
 using System.Xml.Linq;
-using Pelratia.Base.Logger;
 using Xamarin.Forms;
 
 namespace Pelratia.AdvancedServices.Compliance

@@ -6,10 +6,8 @@ using Pelratia.Base;
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Base.Security;
-using Pelratia.Base.Localisation;
 
 using System.Xml.Linq;
-using Pelratia.Base.Logger;
 
 namespace Pelratia.AdvancedServices.Compliance
 {

@@ -1,7 +1,6 @@
 using System.Data;
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Common.DataAccess;
 
 namespace Pelratia.AdvancedServices.Compliance
 {

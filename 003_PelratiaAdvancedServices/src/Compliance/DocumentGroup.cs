@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.Base;
 using Pelratia.Base.DataAccess;
-using Pelratia.Common.ObjectModel;
 using Xamarin.Forms;
 using Pelratia.Base.ObjectModel;
 

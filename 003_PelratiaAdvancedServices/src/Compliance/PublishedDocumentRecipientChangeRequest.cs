@@ -150,31 +150,31 @@ namespace Pelratia.AdvancedServices.Compliance
             base.InitializeBusinessRules();
 
             AddBusinessRule(new BusinessRule("AvailableFrom", "Invalid date.",
-                () =>
+                new DelegateBusinessRule(() =>
             {
                 if (changeAvailableFrom && availableFrom.HasValue == false)
                     return false;
 
                 return true;
-            }));
+            })));
 
             AddBusinessRule(new BusinessRule("WarningsOn", "Invalid date.",
-                () =>
+                new DelegateBusinessRule(() =>
             {
                 if (changeWarningsOn && warningsOn.HasValue == false)
                     return false;
 
                 return true;
-            }));
+            })));
 
             AddBusinessRule(new BusinessRule("Deadline", "Invalid date.",
-                () =>
+                new DelegateBusinessRule(() =>
             {
                 if (changeDeadline && deadline.HasValue == false)
                     return false;
 
                 return true;
-            }));
+            })));
         }
     }
 }

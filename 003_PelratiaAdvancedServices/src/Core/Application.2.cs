@@ -9,9 +9,6 @@ using Pelratia.AdvancedServices.Settings;
 using Pelratia.AdvancedServices.Settings.UI;
 using Pelratia.AdvancedServices.Behaviour.Settings;
 using Pelratia.AdvancedServices.Behaviour;
-using Pelratia.AdvancedServices.Behaviour.DailyAggregate;
-using Pelratia.AdvancedServices.Behaviour.WeeklyAggregate;
-using Pelratia.AdvancedServices.Behaviour.MonthlyAggregate;
 using Pelratia.AdvancedServices.Dashboards;
 using Pelratia.AdvancedServices.Core.UI;
 using Pelratia.AdvancedServices.Traffic;
@@ -154,7 +151,7 @@ namespace Pelratia.AdvancedServices.Core
                 SubcontractorPartnerDetail.ClearTableCommand(),
                 MobileJobOwner.ClearTableCommand(),
                 Job.ClearTableCommand(),
-                GoodsLine.ClearTableCommand(),
+                Pelratia.AdvancedServices.Jobs.GoodsLine.ClearTableCommand(),
                 JobReferences.ClearTableCommand(),
                 ExtraField.ClearTableCommand(),
                 Restriction.ClearTableCommand(),
@@ -240,7 +237,7 @@ namespace Pelratia.AdvancedServices.Core
                 MessageHeader.ClearTableCommand(),
                 MessageParticipant.ClearTableCommand(),
                 MessageText.ClearTableCommand(),
-                Recipient.ClearTableCommand(),
+                Pelratia.AdvancedServices.Messaging.Recipient.ClearTableCommand(),
                 User.ClearTableCommand(),
                 NavigationPlace.ClearTableCommand(),
                 NavigationSettings.ClearTableCommand(),

@@ -357,6 +357,7 @@ namespace Pelratia.AdvancedServices.Core
         public static void SelectLanguage(LanguageManager languageManager)
         {
             Application.languageManager = languageManager;
+            CurrentLanguageManager.SetLanguageManager(languageManager);
         }
 
         public static void LoadMyCustomers(IEnumerable<MyCustomer> list)

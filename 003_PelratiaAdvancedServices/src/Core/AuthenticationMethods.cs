@@ -40,5 +40,10 @@ namespace Pelratia.AdvancedServices.Core
         /// Hauliers login using a unique user name and password
         /// </summary>
         Staff = 6,
+
+        /// <summary>
+        /// Users log in through the app's own login form (user name and password)
+        /// </summary>
+        FormsBased = 7,
     }
 }

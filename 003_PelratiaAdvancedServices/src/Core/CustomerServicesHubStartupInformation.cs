@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Xml.Linq;
-using Pelratia.CustomerServices.DataAccess;
 using Pelratia.Base;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Base.DataAccess;

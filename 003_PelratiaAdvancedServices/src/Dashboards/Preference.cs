@@ -1,7 +1,6 @@
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using System;
 using System.Data;
-using Pelratia.Base.ComponentModel;
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
 

@@ -3,10 +3,8 @@ using System.Collections.ObjectModel;
 using System.Data;
 using System.Xml.Serialization;
 using Pelratia.AdvancedServices.Core;
-using Pelratia.AdvancedServices.Core.Global;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.Base.DataAccess;
-using Pelratia.Base.Extensions;
 using Xamarin.Forms;
 using Application = Pelratia.AdvancedServices.Core.Application;
 

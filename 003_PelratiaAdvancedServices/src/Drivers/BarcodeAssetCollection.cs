@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using Pelratia.AdvancedServices.Core.Global;
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
 

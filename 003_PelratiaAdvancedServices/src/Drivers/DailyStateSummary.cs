@@ -1,10 +1,7 @@
 using System;
 using System.Data;
-using Pelratia.Base.Core;
-using Pelratia.Base.Communicator;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Base.DataAccess;
-using Pelratia.Common.Xamarin;
 using Pelratia.AdvancedServices.Core;
 
 namespace Pelratia.AdvancedServices.Drivers

@@ -1,11 +1,8 @@
 using System;
 using System.Linq;
 using System.Data;
-using Pelratia.Base.Core;
-using Pelratia.Base.Communicator;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Base.DataAccess;
-using Pelratia.Common.Xamarin;
 using Pelratia.AdvancedServices.Core;
 
 namespace Pelratia.AdvancedServices.Drivers

@@ -1,9 +1,6 @@
 using System;
-using Pelratia.Base.Core;
-using Pelratia.Base.Communicator;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Base.DataAccess;
-using Pelratia.Common.Xamarin;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.AdvancedServices.Jobs;
 using Pelratia.AdvancedServices.TradeLedger;

@@ -13,11 +13,8 @@ using Pelratia.Base.Drawing;
 using Pelratia.Base.ObjectModel;
 using Xamarin.Forms;
 using Manpack3Functions = Pelratia.AdvancedServices.Core.ObjectModel.Manpack3Functions;
-using Pelratia.Base.ObjectModel.Extensions;
 using Pelratia.Base;
 using Pelratia.Common;
-using Pelratia.AdvancedServices.Mobile;
-using Pelratia.Common.Drawing;
 using Pelratia.Common.UI;
 using Pelratia.AdvancedServices.Traffic;
 

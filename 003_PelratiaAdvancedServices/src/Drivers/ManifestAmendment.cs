@@ -4,7 +4,6 @@ using System.Text.RegularExpressions;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.ServiceContracts;
 
 namespace Pelratia.AdvancedServices.Drivers
 {

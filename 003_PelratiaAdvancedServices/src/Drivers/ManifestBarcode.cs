@@ -13,6 +13,7 @@ using Pelratia.Base.ObjectModel;
 using Pelratia.Base.Spatial;
 using Pelratia.Common.UI;
 using Xamarin.Forms;
+using Index = Pelratia.AdvancedServices.Aldanor.Index;
 
 namespace Pelratia.AdvancedServices.Drivers
 {

@@ -3,6 +3,7 @@ using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.Jobs;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Base.Spatial;
+using Address = Pelratia.AdvancedServices.Core.Address;
 
 namespace Pelratia.AdvancedServices.Drivers
 {

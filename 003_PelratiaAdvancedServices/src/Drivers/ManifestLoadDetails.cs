@@ -3,7 +3,6 @@ namespace Pelratia.AdvancedServices.Drivers
   using System;
   using System.Data;
   using Base.DataAccess;
-  using Base.Helpers;
   using Base.ObjectModel;
   using Core;
   using Core.ObjectModel;

@@ -18,6 +18,7 @@ using Pelratia.Base.Spatial;
 using Pelratia.Common.UI;
 using Newtonsoft.Json;
 using Xamarin.Forms;
+using Index = Pelratia.AdvancedServices.Aldanor.Index;
 
 namespace Pelratia.AdvancedServices.Drivers
 {

@@ -2,12 +2,8 @@ using System;
 using System.ComponentModel.DataAnnotations;
 
 using Pelratia.Base.DataAccess;
-using Pelratia.Base.Exceptions;
-using Pelratia.Base.Managers;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Base.Spatial;
-using Pelratia.Base.Globalisation;
-using Pelratia.AdvancedServices.Core.Managers;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 
 namespace Pelratia.AdvancedServices.Geofencing

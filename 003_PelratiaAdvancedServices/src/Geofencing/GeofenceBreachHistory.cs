@@ -1,10 +1,7 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using Pelratia.Base.DataAccess;
-using Pelratia.Base.Exceptions;
-using Pelratia.Base.Managers;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.Globalisation;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 
 namespace Pelratia.AdvancedServices.Geofencing

@@ -1,10 +1,7 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using Pelratia.Base.DataAccess;
-using Pelratia.Base.Exceptions;
-using Pelratia.Base.Managers;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.Globalisation;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 
 namespace Pelratia.AdvancedServices.Geofencing
@@ -208,8 +205,8 @@ namespace Pelratia.AdvancedServices.Geofencing
 
 			// The turnaround rule only applies once a turnaround event is chosen. For example,
 			// event 5 with time 0 fails, while event 0 with time 0 passes.
-			this.AddBusinessRule(new BusinessRule("TurnaroundTime", "A turnaround time must be specified.", delegate() { return this.OnValidateTurnaroundTime(); }));
-			this.AddBusinessRule(new BusinessRule("Description", "A description must be specified.", delegate() { return this.OnValidateDescription(); }));
+			this.AddBusinessRule(new BusinessRule("TurnaroundTime", "A turnaround time must be specified.", new DelegateBusinessRule(delegate() { return this.OnValidateTurnaroundTime(); })));
+			this.AddBusinessRule(new BusinessRule("Description", "A description must be specified.", new DelegateBusinessRule(delegate() { return this.OnValidateDescription(); })));
 		}
 
 		private bool OnValidateTurnaroundTime()

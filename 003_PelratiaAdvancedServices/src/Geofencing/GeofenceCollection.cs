@@ -1,4 +1,3 @@
-using Pelratia.Base.Exceptions;
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
 using Pelratia.AdvancedServices.Core.ObjectModel;

@@ -1,6 +1,5 @@
 using System.CodeDom;
 
-using Pelratia.Base.Exceptions;
 using Pelratia.Base.ObjectModel;
 
 namespace Pelratia.AdvancedServices.Geofencing

@@ -1,5 +1,4 @@
 using Pelratia.AdvancedServices.Core;
-using Pelratia.AdvancedServices.Core.Localization;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.AdvancedServices.Traffic;
 using Pelratia.AdvancedServices.Traffic.Waste;
@@ -14,6 +13,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.Xml.Linq;
 using System.Xml.Serialization;
+using Address = Pelratia.AdvancedServices.Core.Address;
 
 namespace Pelratia.AdvancedServices.Geofencing
 {

@@ -62,7 +62,7 @@ namespace Pelratia.AdvancedServices.Geofencing
 
             // The rule fails while the name is null or empty. A new instance is therefore invalid
             // until a name is set.
-            AddBusinessRule(new BusinessRule("CategoryName", "The category cannot be blank", delegate { return ValidateCategory(); }));
+            AddBusinessRule(new BusinessRule("CategoryName", "The category cannot be blank", new DelegateBusinessRule(delegate { return ValidateCategory(); })));
         }
 
         private bool ValidateCategory()

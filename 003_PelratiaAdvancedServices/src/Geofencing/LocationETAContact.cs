@@ -1,5 +1,4 @@
 using Pelratia.AdvancedServices.Core.ObjectModel;
-using Pelratia.AdvancedServices.CustomerOrders;
 using Pelratia.Base.ObjectModel;
 using System;
 
@@ -187,23 +186,23 @@ namespace Pelratia.AdvancedServices.Geofencing
 
             // Zero, the constructor default, fails this rule, so a customer must be assigned
             // before the contact is valid.
-            AddBusinessRule(new BusinessRule("CustomerId", "The customer ID must be set.", delegate { return customerId > 0; }));
+            AddBusinessRule(new BusinessRule("CustomerId", "The customer ID must be set.", new DelegateBusinessRule(delegate { return customerId > 0; })));
 
-            AddBusinessRule(new BusinessRule("ContactName", "The contact name cannot be blank.", delegate { return !string.IsNullOrEmpty(contactName); }));
+            AddBusinessRule(new BusinessRule("ContactName", "The contact name cannot be blank.", new DelegateBusinessRule(delegate { return !string.IsNullOrEmpty(contactName); })));
 
             // The same check is registered under both ContactEmail and ContactTelephone so the
             // error appears on either field. Filling in just one of them clears the error on both.
-            AddBusinessRule(new BusinessRule("ContactEmail", "The contact e-mail and the contact telephone cannot both be blank.", delegate { return OnValidateContactDetails(); }));
-            AddBusinessRule(new BusinessRule("ContactTelephone", "The contact e-mail and the contact telephone cannot both be blank.", delegate { return OnValidateContactDetails(); }));
+            AddBusinessRule(new BusinessRule("ContactEmail", "The contact e-mail and the contact telephone cannot both be blank.", new DelegateBusinessRule(delegate { return OnValidateContactDetails(); })));
+            AddBusinessRule(new BusinessRule("ContactTelephone", "The contact e-mail and the contact telephone cannot both be blank.", new DelegateBusinessRule(delegate { return OnValidateContactDetails(); })));
 
             // The length rules assume the strings are never null. The constructor sets them to "",
             // but setting a field to null through its property would make the rule throw.
-            AddBusinessRule(new BusinessRule("ContactName", "The contact name cannot exceed 100 characters.", delegate { return contactName.Length <= 100; }));
-            AddBusinessRule(new BusinessRule("ContactEmail", "The contact e-mail cannot exceed 1000 characters.", delegate { return contactEmail.Length <= 1000; }));
-            AddBusinessRule(new BusinessRule("ContactTelephone", "The contact telephone cannot exceed 1000 characters.", delegate { return contactTelephone.Length <= 1000; }));
-            AddBusinessRule(new BusinessRule("Additional1", "Additional one cannot exceed 1000 characters.", delegate { return additional1.Length <= 1000; }));
-            AddBusinessRule(new BusinessRule("Additional2", "Additional two cannot exceed 1000 characters.", delegate { return additional2.Length <= 1000; }));
-            AddBusinessRule(new BusinessRule("Additional3", "Additional three cannot exceed 1000 characters.", delegate { return additional3.Length <= 1000; }));
+            AddBusinessRule(new BusinessRule("ContactName", "The contact name cannot exceed 100 characters.", new DelegateBusinessRule(delegate { return contactName.Length <= 100; })));
+            AddBusinessRule(new BusinessRule("ContactEmail", "The contact e-mail cannot exceed 1000 characters.", new DelegateBusinessRule(delegate { return contactEmail.Length <= 1000; })));
+            AddBusinessRule(new BusinessRule("ContactTelephone", "The contact telephone cannot exceed 1000 characters.", new DelegateBusinessRule(delegate { return contactTelephone.Length <= 1000; })));
+            AddBusinessRule(new BusinessRule("Additional1", "Additional one cannot exceed 1000 characters.", new DelegateBusinessRule(delegate { return additional1.Length <= 1000; })));
+            AddBusinessRule(new BusinessRule("Additional2", "Additional two cannot exceed 1000 characters.", new DelegateBusinessRule(delegate { return additional2.Length <= 1000; })));
+            AddBusinessRule(new BusinessRule("Additional3", "Additional three cannot exceed 1000 characters.", new DelegateBusinessRule(delegate { return additional3.Length <= 1000; })));
         }
 
         /// <summary>

@@ -1,5 +1,4 @@
 using Pelratia.AdvancedServices.Core.ObjectModel;
-using Pelratia.AdvancedServices.CustomerOrders;
 using Pelratia.AdvancedServices.Settings;
 using Pelratia.Base.ObjectModel;
 using System;
@@ -184,20 +183,20 @@ namespace Pelratia.AdvancedServices.Geofencing
 
             // Zero, the default, fails this rule, so a new message is invalid until a customer is
             // set.
-            AddBusinessRule(new BusinessRule("CustomerId", "The customer ID must be set.", delegate { return customerId > 0; }));
+            AddBusinessRule(new BusinessRule("CustomerId", "The customer ID must be set.", new DelegateBusinessRule(delegate { return customerId > 0; })));
 
             // The name, subject and details are all required, so a new message starts with three
             // blank-field errors.
-            AddBusinessRule(new BusinessRule("MessageName", "The message name cannot be blank.", delegate { return !string.IsNullOrEmpty(messageName); }));
+            AddBusinessRule(new BusinessRule("MessageName", "The message name cannot be blank.", new DelegateBusinessRule(delegate { return !string.IsNullOrEmpty(messageName); })));
 
-            AddBusinessRule(new BusinessRule("MessageSubject", "The message subject cannot be blank.", delegate { return !string.IsNullOrEmpty(messageSubject); }));
+            AddBusinessRule(new BusinessRule("MessageSubject", "The message subject cannot be blank.", new DelegateBusinessRule(delegate { return !string.IsNullOrEmpty(messageSubject); })));
 
-            AddBusinessRule(new BusinessRule("MessageDetails", "The message details cannot be blank.", delegate { return !string.IsNullOrEmpty(messageDetails); }));
+            AddBusinessRule(new BusinessRule("MessageDetails", "The message details cannot be blank.", new DelegateBusinessRule(delegate { return !string.IsNullOrEmpty(messageDetails); })));
 
             // These rules read Length directly and would throw if the property were set to null.
             // MessageDetails has a blank check but no length limit.
-            AddBusinessRule(new BusinessRule("MessageName", "The message name cannot exceed 100 characters.", delegate { return messageName.Length <= 100; }));
-            AddBusinessRule(new BusinessRule("MessageSubject", "The message subject cannot exceed 100 characters.", delegate { return messageSubject.Length <= 100; }));
+            AddBusinessRule(new BusinessRule("MessageName", "The message name cannot exceed 100 characters.", new DelegateBusinessRule(delegate { return messageName.Length <= 100; })));
+            AddBusinessRule(new BusinessRule("MessageSubject", "The message subject cannot exceed 100 characters.", new DelegateBusinessRule(delegate { return messageSubject.Length <= 100; })));
 
         }
 

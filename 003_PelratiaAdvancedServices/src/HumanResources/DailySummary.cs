@@ -1,13 +1,8 @@
-using Pelratia.AdvancedServices.Charges;
 using Pelratia.AdvancedServices.Core;
-using Pelratia.AdvancedServices.Core.Application;
-using Pelratia.AdvancedServices.Financial;
 using Pelratia.AdvancedServices.Settings;
 using Pelratia.Base;
 using Pelratia.Base.DataAccess;
-using Pelratia.Common.DTO;
 using Pelratia.Common.UI;
-using Pelratia.Common.UI.HumanResources;
 using System;
 using System.Data;
 using System.ComponentModel;
@@ -15,7 +10,6 @@ using System.ComponentModel.DataAnnotations;
 using Pelratia.AdvancedServices.Settings.UI;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Xamarin.Forms;
-using Pelratia.AdvancedServices.Resources.AppLanguages;
 using Pelratia.Base.ObjectModel;
 using System.Net.Http;
 using System.Text;
@@ -286,11 +280,11 @@ namespace Pelratia.AdvancedServices.HumanResources
 				{
 					if (hasTimesheet == false)
 					{
-						result = LanguageManager.GetString("DiaryDaySelectionNoTimesheet");
+						result = Core.Application.LanguageManager.GetString("DiaryDaySelectionNoTimesheet");
 					}
 					else if (timesheetMinutes == 0)
 					{
-						result = LanguageManager.GetString("DiaryDaySelectionNoActivities");
+						result = Core.Application.LanguageManager.GetString("DiaryDaySelectionNoActivities");
 					}
 					else if (timesheetMinutes >= 60)
 					{
@@ -298,9 +292,9 @@ namespace Pelratia.AdvancedServices.HumanResources
 						// minutes" using the localised words.
 						result = string.Format("{0} {1} {2} {3}",
 							this.TimesheetMinutesTimeSpan.Hours,
-                            this.TimesheetMinutesTimeSpan.Hours == 1 ? LanguageManager.GetString("DiaryDaySelectionHour") : LanguageManager.GetString("DiaryDaySelectionHours"),
+                            this.TimesheetMinutesTimeSpan.Hours == 1 ? Core.Application.LanguageManager.GetString("DiaryDaySelectionHour") : Core.Application.LanguageManager.GetString("DiaryDaySelectionHours"),
 							this.TimesheetMinutesTimeSpan.Minutes,
-							this.TimesheetMinutesTimeSpan.Minutes == 1 ? LanguageManager.GetString("DiaryDaySelectionMinute") : LanguageManager.GetString("DiaryDaySelectionMinutes"));
+							this.TimesheetMinutesTimeSpan.Minutes == 1 ? Core.Application.LanguageManager.GetString("DiaryDaySelectionMinute") : Core.Application.LanguageManager.GetString("DiaryDaySelectionMinutes"));
 					}
 					else
 					{
@@ -308,7 +302,7 @@ namespace Pelratia.AdvancedServices.HumanResources
 						// minutes".
 						result = string.Format("{0} {1}",
 							this.TimesheetMinutesTimeSpan.Minutes,
-							this.TimesheetMinutesTimeSpan.Minutes == 1 ? LanguageManager.GetString("DiaryDaySelectionMinute") : LanguageManager.GetString("DiaryDaySelectionMinutes"));
+							this.TimesheetMinutesTimeSpan.Minutes == 1 ? Core.Application.LanguageManager.GetString("DiaryDaySelectionMinute") : Core.Application.LanguageManager.GetString("DiaryDaySelectionMinutes"));
 					}
 				}
 				catch (Exception ex)
@@ -331,7 +325,7 @@ namespace Pelratia.AdvancedServices.HumanResources
 				{
 					// Usage can be fractional. 0.5 gives "0.5 days", and only exactly 1 uses the
 					// singular word.
-					result = String.Format("{0} {1}", this.holidayUsage, this.holidayUsage == 1 ? LanguageManager.GetString("DiaryDaySelectionDay") : LanguageManager.GetString("DiaryDaySelectionDays"));
+					result = String.Format("{0} {1}", this.holidayUsage, this.holidayUsage == 1 ? Core.Application.LanguageManager.GetString("DiaryDaySelectionDay") : Core.Application.LanguageManager.GetString("DiaryDaySelectionDays"));
 				}
 				catch (Exception ex)
 				{
@@ -358,12 +352,12 @@ namespace Pelratia.AdvancedServices.HumanResources
 						}
 					}
 
-					return LanguageManager.GetString("DiaryDaySelectionNoHolidays");
+					return Core.Application.LanguageManager.GetString("DiaryDaySelectionNoHolidays");
 				}
 				catch (Exception ex)
 				{
 					ErrorLogger.WriteLog(ex);
-					return LanguageManager.GetString("DiaryDaySelectionNoHolidays");
+					return Core.Application.LanguageManager.GetString("DiaryDaySelectionNoHolidays");
 				}
 			}
 		}
@@ -380,13 +374,13 @@ namespace Pelratia.AdvancedServices.HumanResources
 				{
 					if (this.claims == 0)
 					{
-						result = LanguageManager.GetString("DiaryDaySelectionNoClaims");
+						result = Core.Application.LanguageManager.GetString("DiaryDaySelectionNoClaims");
 					}
 					else
 					{
 						// For example, 3 gives "3 claims", and only exactly 1 uses the singular
 						// word.
-						result = String.Format("{0} {1}", claims, claims == 1 ? LanguageManager.GetString("DiaryDaySelectionClaim") : LanguageManager.GetString("DiaryDaySelectionClaims"));
+						result = String.Format("{0} {1}", claims, claims == 1 ? Core.Application.LanguageManager.GetString("DiaryDaySelectionClaim") : Core.Application.LanguageManager.GetString("DiaryDaySelectionClaims"));
 					}
 				}
 				catch (Exception ex)

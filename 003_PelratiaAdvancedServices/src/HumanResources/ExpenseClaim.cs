@@ -16,6 +16,7 @@ using Pelratia.Common.UI;
 using System.Data;
 using System.Collections.Generic;
 using System.Xml.Linq;
+using Index = Pelratia.AdvancedServices.Aldanor.Index;
 
 namespace Pelratia.AdvancedServices.HumanResources
 {

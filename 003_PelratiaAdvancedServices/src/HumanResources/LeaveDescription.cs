@@ -7,7 +7,6 @@ using Xamarin.Forms;
 
 using Pelratia.Base;
 using Pelratia.Base.DataAccess;
-using Pelratia.Base.Extensions;
 using Pelratia.Base.ObjectModel;
 
 using Pelratia.Common.UI;

@@ -6,7 +6,6 @@ using Xamarin.Forms;
 
 using Pelratia.Base;
 using Pelratia.Base.DataAccess;
-using Pelratia.Base.Extensions;
 
 using Pelratia.Common.UI;
 

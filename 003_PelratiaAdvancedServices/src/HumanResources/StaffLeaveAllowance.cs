@@ -1,13 +1,10 @@
 using System;
 using System.Data;
-using Pelratia.Base.Collections;
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
 using Pelratia.AdvancedServices.Core.ObjectModel;
-using Pelratia.AdvancedServices.Core.ServiceModel;
 using Xamarin.Forms;
 using Pelratia.Common.UI;
-using Pelratia.AdvancedServices.Core.Enums;
 
 namespace Pelratia.AdvancedServices.HumanResources
 {

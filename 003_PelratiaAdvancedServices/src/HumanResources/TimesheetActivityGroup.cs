@@ -5,7 +5,6 @@ using Pelratia.Base.DataAccess;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Common.UI;
-using Pelratia.Base.Collections;
 using System.Xml.Serialization;
 
 namespace Pelratia.AdvancedServices.HumanResources

@@ -5,7 +5,6 @@ using System.Linq;
 
 using Pelratia.AdvancedServices.Accounts;
 using Pelratia.AdvancedServices.Core;
-using Pelratia.AdvancedServices.Core.Helpers;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.AdvancedServices.Drivers;
 using Pelratia.Base;
@@ -14,12 +13,6 @@ using Xamarin.Forms;
 
 namespace Pelratia.AdvancedServices.HumanResources
 {
-    public enum ActivitySource
-    {
-        Activity,
-        FreeType
-    }
-
     public class TimesheetActivityRecord : CompanyDataObject
     {
         #region const

@@ -4,7 +4,6 @@ using System.Data;
 using System.Xml.Linq;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.Base.DataAccess;
-using Pelratia.Common.DataAccess;
 
 namespace Pelratia.AdvancedServices.Jobs
 {

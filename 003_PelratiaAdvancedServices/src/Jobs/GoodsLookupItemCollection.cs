@@ -2,7 +2,6 @@ using System.Data;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Common.DataAccess;
 
 namespace Pelratia.AdvancedServices.Jobs
 {

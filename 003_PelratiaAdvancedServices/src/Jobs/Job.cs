@@ -4,7 +4,6 @@ using Pelratia.Base.DataAccess;
 using System.Data;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.ExtensionMethods;
 using System.Xml.Serialization;
 using Pelratia.Base.Drawing;
 using Pelratia.AdvancedServices.Core.ObjectModel;

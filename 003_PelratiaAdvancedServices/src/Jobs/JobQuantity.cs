@@ -1,6 +1,5 @@
 using System;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.Utility;
 
 namespace Pelratia.AdvancedServices.Jobs
 {

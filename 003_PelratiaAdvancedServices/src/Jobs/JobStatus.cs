@@ -567,7 +567,7 @@ namespace Pelratia.AdvancedServices.Jobs
 		{
 			get
 			{
-				if (requiresBarcodeScanningType == ScanMode.NoScanning)
+				if (requiresBarcodeScanningType == ScanMode.None)
 				{
 					return false;
 				}
@@ -817,7 +817,7 @@ namespace Pelratia.AdvancedServices.Jobs
                 if (OnPropertyChanging(requiresBarcodeScanningType, value))
                 {
                     requiresBarcodeScanningType = value;
-                    if (requiresBarcodeScanningType == ScanMode.NoScanning)
+                    if (requiresBarcodeScanningType == ScanMode.None)
                     {
                         this.ReceiptAvailable = false;
                         this.RequiresAssetScanning = false;

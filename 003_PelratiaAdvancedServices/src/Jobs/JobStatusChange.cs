@@ -14,6 +14,7 @@ using Pelratia.Base;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using Pelratia.AdvancedServices.Aldanor;
+using Index = Pelratia.AdvancedServices.Aldanor.Index;
 
 namespace Pelratia.AdvancedServices.Jobs
 {

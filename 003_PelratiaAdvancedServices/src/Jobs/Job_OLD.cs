@@ -1,9 +1,9 @@
 using Pelratia.Base.ObjectModel;
 using Pelratia.Common;
 using Pelratia.AdvancedServices.Core;
-using Pelratia.AdvancedServices.Manifests;
 using System;
 using Pelratia.Base.Spatial;
+using Address = Pelratia.AdvancedServices.Core.Address;
 
 namespace Pelratia.AdvancedServices.Jobs
 {

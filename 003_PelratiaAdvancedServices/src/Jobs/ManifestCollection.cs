@@ -1,8 +1,6 @@
 using System;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Common;
-using Pelratia.Common.Debug;
-using Pelratia.Common.Exceptions;
 
 namespace Pelratia.AdvancedServices.Jobs
 {

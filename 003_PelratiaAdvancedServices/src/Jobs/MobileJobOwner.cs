@@ -4,10 +4,7 @@ using System.Data.SqlTypes;
 using Pelratia.Base;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Base.DataAccess;
-using Pelratia.Base.Authorisation;
 using Pelratia.Base.Security;
-using Pelratia.Base.Validation;
-using Pelratia.AdvancedServices.ObjectModel;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.AdvancedServices.Settings;
 

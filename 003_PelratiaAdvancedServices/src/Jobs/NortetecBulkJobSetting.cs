@@ -1,5 +1,4 @@
 using Pelratia.AdvancedServices.Core.ObjectModel;
-using Pelratia.Base.Core.Service;
 using Pelratia.Base.DataAccess;
 using Pelratia.AdvancedServices.Core;
 

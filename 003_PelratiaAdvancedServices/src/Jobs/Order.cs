@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Pelratia.Base;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.Validation;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 
 namespace Pelratia.AdvancedServices.Jobs

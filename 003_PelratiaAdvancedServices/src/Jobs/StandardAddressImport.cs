@@ -157,7 +157,7 @@ namespace Pelratia.AdvancedServices.Jobs
             AddBusinessRule(new BusinessRule(
                 "Value",
                 "Value is required",
-                () =>
+                new DelegateBusinessRule(() =>
                 {
                     // The rule fails only when the mapping is required and Value has no number;
                     // for example, required true with a null Value fails, while required false
@@ -170,7 +170,7 @@ namespace Pelratia.AdvancedServices.Jobs
                     // Any number passes, including zero or a negative one; the rule checks only
                     // that a value is present.
                     return true;
-                }));
+                })));
         }
 
         #endregion Methods

@@ -1,13 +1,9 @@
 using System;
-using Pelratia.AdvancedServices.Core.BusinessRules;
 using Pelratia.AdvancedServices.Core.ObjectModel;
-using Pelratia.AdvancedServices.Driver;
 using Pelratia.AdvancedServices.Tracking;
-using Pelratia.AdvancedServices.Utility.Security;
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.Spatial;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.Utility;
 using Pelratia.AdvancedServices.Core;
 
 namespace Pelratia.AdvancedServices.Messaging

@@ -212,8 +212,8 @@ namespace Pelratia.AdvancedServices.Messaging
 		{
 			base.InitializeBusinessRules();
 			// Add Business Rules
-			AddBusinessRule(new BusinessRule("Description", "A description must be entered.", delegate { return OnValidateDescription(); }));
-			AddBusinessRule(new BusinessRule("EventTypeId", "An event type must be selected", delegate { return OnValidateEventType(); }));
+			AddBusinessRule(new BusinessRule("Description", "A description must be entered.", new DelegateBusinessRule(delegate { return OnValidateDescription(); })));
+			AddBusinessRule(new BusinessRule("EventTypeId", "An event type must be selected", new DelegateBusinessRule(delegate { return OnValidateEventType(); })));
 		}
 
 		private bool OnValidateDescription()

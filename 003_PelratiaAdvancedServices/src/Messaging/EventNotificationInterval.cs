@@ -3,7 +3,6 @@ using System.Collections.ObjectModel;
 using System.Xml.Serialization;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.Base.DataAccess;
-using Pelratia.Base.Localization;
 
 
 namespace Pelratia.AdvancedServices.Messaging

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.Base.DataAccess;
-using Pelratia.Base.Localization;
 
 
 namespace Pelratia.AdvancedServices.Messaging

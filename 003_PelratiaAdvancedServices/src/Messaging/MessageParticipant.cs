@@ -5,7 +5,6 @@ using System;
 using System.Data;
 using System.IO;
 using System.Resources;
-using Pelratia.Base.Resources;
 
 namespace Pelratia.AdvancedServices.Messaging
 {

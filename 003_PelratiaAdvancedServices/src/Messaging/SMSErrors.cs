@@ -1,7 +1,4 @@
-using Pelratia.Base.Classes;
 using Pelratia.Base.DataAccess;
-using Pelratia.Base.Extensions;
-using Pelratia.Base.Messaging;
 using Pelratia.Base.ObjectModel;
 using System;
 

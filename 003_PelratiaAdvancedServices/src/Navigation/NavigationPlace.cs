@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.Base;
 using Pelratia.Base.DataAccess;
-using Pelratia.Base.Logging;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Base.Spatial;
 using Xamarin.Forms;

@@ -3,7 +3,6 @@ using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.Base;
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.Logging;
 using System.Windows;
 
 namespace Pelratia.AdvancedServices.Navigation

@@ -7,7 +7,6 @@ using Pelratia.AdvancedServices.Settings;
 using Pelratia.Base;
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.Logging;
 using System.Windows;
 
 namespace Pelratia.AdvancedServices.Navigation

@@ -2,7 +2,6 @@ namespace Pelratia.AdvancedServices.OnlineHelp
 {
 	using Core.ObjectModel;
 	using Base;
-    using Base.Global;
     using Base.DataAccess;
 	using Base.ObjectModel;
 

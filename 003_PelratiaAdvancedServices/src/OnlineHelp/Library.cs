@@ -4,7 +4,6 @@ namespace Pelratia.AdvancedServices.OnlineHelp
     using Core.ObjectModel;
 	using Base.ObjectModel;
     using Base;
-    using Base.Global;
 
 	/// <summary>
 	/// Represents a OnlineHelp Library from the database table eHL_Library

@@ -1,7 +1,6 @@
 using System;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.Interfaces;
 
 namespace Pelratia.AdvancedServices.PDA {
     /// <summary>

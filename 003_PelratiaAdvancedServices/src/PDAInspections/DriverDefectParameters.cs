@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Collections.ObjectModel;
 
 //---------------------------------------------------------------
-using Pelratia.Base.SQL;
 //---------------------------------------------------------------
 using Pelratia.Base;
 using Pelratia.Base.ObjectModel;

@@ -1,5 +1,4 @@
 using System;
-using Pelratia.Base.SQL;
 using Pelratia.Base.ObjectModel;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 

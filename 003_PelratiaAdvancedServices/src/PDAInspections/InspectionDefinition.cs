@@ -1,5 +1,4 @@
 using System.Collections.ObjectModel;
-using Pelratia.Base.SQL;
 using Pelratia.Base.ObjectModel;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.Core.ObjectModel;

@@ -1,6 +1,4 @@
-using Pelratia.Base.SQL;
 using Pelratia.Base.ObjectModel;
-using Pelratia.AdvancedServices.Utilities.ObjectModel;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.AdvancedServices.Core;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.ObjectModel;
-using Pelratia.Base.SQL;
 using Pelratia.Base.ObjectModel;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 

@@ -1,4 +1,3 @@
-using Pelratia.Base.SQL;
 using Pelratia.Base.ObjectModel;
 
 

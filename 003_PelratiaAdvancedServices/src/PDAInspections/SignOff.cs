@@ -162,11 +162,11 @@ namespace Pelratia.AdvancedServices.PDAInspections
 
 			// This rule fails only when SignedOff is true and Name is null or empty. An unsigned
 			// record is always valid.
-			AddBusinessRule(new BusinessRule("Name", "Name cannot be empty when signed off", () =>
+			AddBusinessRule(new BusinessRule("Name", "Name cannot be empty when signed off", new DelegateBusinessRule(() =>
 			{
 				// Valid when not signed off, or signed off with a name
 				return (!String.IsNullOrEmpty(name) && signedOff) || !signedOff;
-			}));
+			})));
 		}
 		#endregion
 	}

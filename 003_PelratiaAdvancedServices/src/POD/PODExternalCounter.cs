@@ -1,7 +1,5 @@
 using System;
 using Pelratia.AdvancedServices.Core.ObjectModel;
-using Pelratia.AdvancedServices.ObjectModel.Attributes;
-using Pelratia.AdvancedServices.ObjectModel.Attributes.Enumerations;
 using Newtonsoft.Json;
 
 namespace Pelratia.AdvancedServices.POD

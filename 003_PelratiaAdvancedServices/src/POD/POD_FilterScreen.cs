@@ -1,6 +1,4 @@
 using Pelratia.AdvancedServices.Core.ObjectModel;
-using Pelratia.AdvancedServices.ObjectModel.Attributes;
-using Pelratia.AdvancedServices.ObjectModel.Attributes.Enumerations;
 using Newtonsoft.Json;
 
 namespace Pelratia.AdvancedServices.POD

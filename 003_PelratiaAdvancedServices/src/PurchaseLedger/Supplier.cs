@@ -1,8 +1,6 @@
 using System;
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.Resources;
-using Pelratia.Base.Extensions.String;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.Traffic;
 using System.Xml.Serialization;

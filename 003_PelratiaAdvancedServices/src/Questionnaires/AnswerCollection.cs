@@ -1,4 +1,3 @@
-using Pelratia.Base.Common;
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
 using System.Data;

@@ -8,8 +8,6 @@ using System.Xml.Serialization;
 
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.AdvancedServices.Core;
-using Pelratia.AdvancedServices.Core.DataAccess;
-using Pelratia.AdvancedServices.Communication;
 using Pelratia.AdvancedServices.Settings;
 
 using Pelratia.Base;
@@ -19,7 +17,6 @@ using System.Collections.ObjectModel;
 using Pelratia.Common.UI;
 using Pelratia.Base.Drawing;
 using Pelratia.AdvancedServices.Jobs;
-using Pelratia.AdvancedServices.Integration;
 using Pelratia.Base.IO;
 using System.IO;
 

@@ -3,10 +3,6 @@ using System.Linq;
 
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Common.Types;
-using Pelratia.Common.Extensions;
-using Pelratia.Common.EventManager;
-using Pelratia.Common.LogManager;
 
 
 namespace Pelratia.AdvancedServices.Questionnaires

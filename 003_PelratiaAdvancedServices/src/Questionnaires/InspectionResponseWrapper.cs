@@ -1,5 +1,4 @@
 using Pelratia.Base.ObjectModel;
-using Pelratia.Common.Types;
 
 namespace Pelratia.AdvancedServices.Questionnaires
 {

@@ -1,6 +1,5 @@
 using Pelratia.Base.ObjectModel;
 using Pelratia.Base.DataAccess;
-using Pelratia.Common.DataPackets;
 
 using Pelratia.AdvancedServices;
 

@@ -1,16 +1,12 @@
-using Pelratia.Common.Interfaces.AdvancedServices.Data.Sql;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Data;
 using System.Web;
 using Pelratia.AdvancedServices.Core;
-using Pelratia.AdvancedServices.Core.DataAccess;
 using Pelratia.AdvancedServices.Core.ObjectModel;
-using Pelratia.AdvancedServices.Questionnaires.Helpers;
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Common.Interfaces.AdvancedServices.Data;
 
 namespace Pelratia.AdvancedServices.Questionnaires
 {

@@ -510,19 +510,19 @@ namespace Pelratia.AdvancedServices.Questionnaires
             {
                 case InputType.NumericUpDown:
                     AddBusinessRule(new BusinessRule("NumericResponse", $"{label} can only be between {minimumRange} and {maximumRange} ",
-                        () => OnValidateNumericUpDownResponse()));
+                        new DelegateBusinessRule(() => OnValidateNumericUpDownResponse())));
                     break;
 
                 case InputType.nTextBox:
                     var decimalText = maxDecimals == 1 ? "decimal" : "decimals";
 
                     AddBusinessRule(new BusinessRule("TextResponse", $"{label} can only contain {maxDecimals} {decimalText}",
-                        () => OnValidateNTextBoxResponse()));
+                        new DelegateBusinessRule(() => OnValidateNTextBoxResponse())));
                     break;
 
                 case InputType.MultiInputDynamic:
                     AddBusinessRule(new BusinessRule("MultiInputResponse", $"{label} is empty",
-                        () => OnValidateMultiInputResponse()));
+                        new DelegateBusinessRule(() => OnValidateMultiInputResponse())));
                     break;
 
                 default:
@@ -531,7 +531,7 @@ namespace Pelratia.AdvancedServices.Questionnaires
                     if (isRequired)
                     {
                         AddBusinessRule(new BusinessRule("TextResponse", $"{label} is empty",
-                        () => OnValidateResponse()));
+                        new DelegateBusinessRule(() => OnValidateResponse())));
                     }
                     break;
             }

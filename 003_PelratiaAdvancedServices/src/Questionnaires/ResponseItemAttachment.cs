@@ -8,7 +8,6 @@ namespace Pelratia.AdvancedServices.Questionnaires
     using Pelratia.Base;
     using Pelratia.Base.DataAccess;
     using Pelratia.Base.ObjectModel;
-	using Pelratia.Base.Reporting;
 	using Pelratia.Base.IO;
     using Pelratia.Common.UI;
 

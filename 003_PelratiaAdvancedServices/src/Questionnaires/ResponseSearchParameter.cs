@@ -4,9 +4,7 @@ namespace Pelratia.AdvancedServices.Questionnaires
     using System.Collections.Generic;
     using System.Xml.Serialization;
     using Pelratia.Base;
-    using Pelratia.Base.Attributes;
     using Pelratia.Base.ObjectModel;
-    using Pelratia.Base.SmartSearch;
     using System.Linq.Expressions;
 
     /// <summary>

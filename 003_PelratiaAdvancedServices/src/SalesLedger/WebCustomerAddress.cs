@@ -2,7 +2,6 @@ using System;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.AdvancedServices.TradeLedger;
 using Pelratia.Base;
-using Pelratia.Base.Collections;
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Base.Spatial;

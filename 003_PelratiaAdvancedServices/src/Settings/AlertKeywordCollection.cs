@@ -1,8 +1,6 @@
 using Pelratia.Base;
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.Query;
-using Pelratia.AdvancedServices.Core.Query;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 
 

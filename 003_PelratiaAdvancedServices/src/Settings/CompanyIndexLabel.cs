@@ -3,10 +3,6 @@ using System.CodeDom;
 using System.CodeDom.Compiler;
 using System.ComponentModel.DataAnnotations;
 using Pelratia.AdvancedServices.Core.ObjectModel;
-using Pelratia.Base.CodeDom;
-using Pelratia.Base.Serialization.Common;
-using Pelratia.Base.Serialization.Common.Attributes;
-using Pelratia.Base.Serialization.Json.Attributes;
 
 namespace Pelratia.AdvancedServices.Settings {
     //--- Entity "CompanyIndexLabel" ---

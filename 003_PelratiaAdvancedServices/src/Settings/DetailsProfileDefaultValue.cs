@@ -1,6 +1,5 @@
 using Pelratia.Base.ObjectModel;
 using Pelratia.AdvancedServices.Core.ObjectModel;
-using Pelratia.AdvancedServices.Core.DataAccess;
 
 namespace Pelratia.AdvancedServices.Settings
 {

@@ -3,13 +3,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Xml.Linq;
-using Pelratia.Base.Abstract;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Base.DataAccess;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using System.Xml.Serialization;
-using Pelratia.AdvancedServices.Core.DataAccess;
 using Pelratia.AdvancedServices.Traffic;
 
 namespace Pelratia.AdvancedServices.Settings
@@ -341,8 +339,8 @@ namespace Pelratia.AdvancedServices.Settings
         /// </summary>
         public override void InitializeBusinessRules()
         {
-            AddBusinessRule(new BusinessRule("MenuOrder", "The position on menu must be between 1 and 999", ValidateMenuOrder));
-            AddBusinessRule(new BusinessRule("Val", "The value cannot be blank.", ValidateVal));
+            AddBusinessRule(new BusinessRule("MenuOrder", "The position on menu must be between 1 and 999", new DelegateBusinessRule(ValidateMenuOrder)));
+            AddBusinessRule(new BusinessRule("Val", "The value cannot be blank.", new DelegateBusinessRule(ValidateVal)));
         }
 
         private bool ValidateMenuOrder()

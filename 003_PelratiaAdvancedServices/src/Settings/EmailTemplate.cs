@@ -1,6 +1,5 @@
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.AdvancedServices.Core;
-using Pelratia.AdvancedServices.DataAccess.Exceptions;
 using System.Xml.Serialization;
 
 namespace Pelratia.AdvancedServices.Settings

@@ -4,6 +4,7 @@ using Pelratia.Base.Spatial;
 using Pelratia.Base.ObjectModel;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.AdvancedServices.Core;
+using Address = Pelratia.AdvancedServices.Core.Address;
 
 namespace Pelratia.AdvancedServices.Settings
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using Pelratia.AdvancedServices.Core.ObjectModel;
-using Pelratia.Base.Entity;
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
 

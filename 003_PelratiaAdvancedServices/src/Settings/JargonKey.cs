@@ -1,6 +1,4 @@
 using Pelratia.AdvancedServices.Core.ObjectModel;
-using Pelratia.AdvancedServices.Core.ObjectModelAttributes;
-using Pelratia.Base.Utilities.BaseManager;
 namespace Pelratia.AdvancedServices.Settings
 {
     /// <summary>

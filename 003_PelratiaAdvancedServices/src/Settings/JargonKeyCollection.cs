@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.Utilities.BaseManager;
 
 namespace Pelratia.AdvancedServices.Settings
 {

@@ -1,7 +1,6 @@
 using System;
 
 using Pelratia.AdvancedServices.Core.ObjectModel;
-using Pelratia.AdvancedServices.Core.ObjectModelAttributes;
 
 namespace Pelratia.AdvancedServices.Settings
 {

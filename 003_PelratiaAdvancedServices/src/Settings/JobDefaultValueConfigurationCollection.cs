@@ -1,6 +1,5 @@
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.Utilities.BaseManager;
 
 namespace Pelratia.AdvancedServices.Settings
 {

@@ -3,8 +3,6 @@ using System;
 #endif
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.Validators;
-using Pelratia.Base.Resources;
 
 namespace Pelratia.AdvancedServices.Settings
 {

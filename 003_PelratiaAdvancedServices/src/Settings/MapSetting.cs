@@ -1,7 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Resources;
-using Pelratia.AdvancedServices.Core.Helpers;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using System.Xml.Serialization;
 

@@ -1,6 +1,5 @@
 using Pelratia.Base.ObjectModel;
 using System.ComponentModel.DataAnnotations;
-using Pelratia.Resources;
 using System.Xml.Serialization;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 

@@ -1,7 +1,6 @@
 using System;
 using Pelratia.Base.ObjectModel;
 using System.ComponentModel.DataAnnotations;
-using Pelratia.Resources;
 using System.Xml.Serialization;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 

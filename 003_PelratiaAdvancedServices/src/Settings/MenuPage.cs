@@ -1,7 +1,6 @@
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.Base.ObjectModel;
 using System.ComponentModel.DataAnnotations;
-using Pelratia.Resources;
 
 namespace Pelratia.AdvancedServices.Settings
 {

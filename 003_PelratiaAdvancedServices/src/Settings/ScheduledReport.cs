@@ -1,7 +1,6 @@
 using System;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.Meta;
 using Pelratia.AdvancedServices.Core;
 
 namespace Pelratia.AdvancedServices.Settings
@@ -408,58 +407,58 @@ namespace Pelratia.AdvancedServices.Settings
 
             AddBusinessRule(new BusinessRule("Description", "The description cannot be blank.",
 
-                delegate
+                new DelegateBusinessRule(delegate
                 {
                     return !string.IsNullOrEmpty(description);
-                }));
+                })));
 
             AddBusinessRule(new BusinessRule("Description", "The description cannot be longer than 50 characters.",
 
-                delegate
+                new DelegateBusinessRule(delegate
                 {
                     // This rule assumes description is not null. A null assigned through the
                     // setter makes Length throw here rather than merely failing the blank rule
                     // above.
                     return description.Length <= 50;
-                }));
+                })));
 
             AddBusinessRule(new BusinessRule("Recipients", "The email must have at least one recipient.",
 
-                delegate
+                new DelegateBusinessRule(delegate
                 {
                     return !string.IsNullOrEmpty(recipients);
-                }));
+                })));
 
             AddBusinessRule(new BusinessRule("EmailSubject", "The email subject cannot be blank.",
 
-                delegate
+                new DelegateBusinessRule(delegate
                 {
                     return !string.IsNullOrEmpty(emailSubject);
-                }));
+                })));
 
             // The same check is registered under both date properties, so the error shows against
             // whichever field the user edits.
             AddBusinessRule(new BusinessRule("NextFromDate", "Invalid date range.",
 
-                delegate
+                new DelegateBusinessRule(delegate
                 {
                     return OnValidateDateRange();
-                }));
+                })));
 
             AddBusinessRule(new BusinessRule("NextToDate", "Invalid date range.",
 
-                delegate
+                new DelegateBusinessRule(delegate
                 {
                     return OnValidateDateRange();
-                }));
+                })));
 
             AddBusinessRule(new BusinessRule("RepeatEveryPeriod", "Invalid repeat interval.",
 
-                delegate
+                new DelegateBusinessRule(delegate
                 {
                     // Only zero is treated as invalid.
                     return repeatEveryPeriod != 0;
-                }));
+                })));
         }
 
         private bool OnValidateDateRange()

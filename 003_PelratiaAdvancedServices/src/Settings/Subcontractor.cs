@@ -1,5 +1,4 @@
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.Meta;
 
 namespace Pelratia.AdvancedServices.Settings
 {

@@ -6,7 +6,6 @@ using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.AdvancedServices.Settings;
 using Pelratia.Base.DataAccess;
-using Pelratia.Base.Meta;
 using Pelratia.Base.ObjectModel;
 
 namespace Pelratia.AdvancedServices.Settings

@@ -1,8 +1,6 @@
 using System.Xml.Serialization;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.Core.ObjectModel;
-using Pelratia.Base.Meta;
-using Pelratia.AdvancedServices.Input;
 
 
 namespace Pelratia.AdvancedServices.Settings

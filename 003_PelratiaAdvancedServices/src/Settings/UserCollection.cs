@@ -4,7 +4,6 @@ namespace Pelratia.AdvancedServices.Settings
     using System.Xml.Serialization;
 
     using Pelratia.Base.ObjectModel;
-    using Pelratia.Base.Services;
     using Pelratia.Base.DataAccess;
     using System.Data;
 

@@ -5,9 +5,6 @@ namespace Pelratia.AdvancedServices.Settings
     using Pelratia.Base.DataAccess;
     using Pelratia.Base.ObjectModel;
 
-    using Pelratia.Base.ValidationRules;
-    using Pelratia.Base.Services;
-    using Pelratia.AdvancedServices.Core.DataAccess;
 
     /// <summary>
     /// Collection of UserIndex entries with no behaviour beyond the base collection.

@@ -4,8 +4,6 @@ using Newtonsoft.Json;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using Pelratia.Base;
-using Pelratia.Base.Serialisation;
-using Pelratia.Base.Json;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Common;
 

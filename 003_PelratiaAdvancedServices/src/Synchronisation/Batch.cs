@@ -8,6 +8,7 @@ using System.IO;
 using System.Collections.Generic;
 using Xamarin.Forms;
 using Pelratia.Base.IO;
+using Application = Pelratia.AdvancedServices.Core.Application;
 
 namespace Pelratia.AdvancedServices.Synchronisation
 {

@@ -9,9 +9,9 @@ using System.Data;
 using System.Text;
 using Xamarin.Forms;
 using Pelratia.Base.IO;
-using Pelratia.Base.IO.Configuration;
 using System.Threading.Tasks;
 using System.Threading;
+using Application = Pelratia.AdvancedServices.Core.Application;
 
 namespace Pelratia.AdvancedServices.Synchronisation
 {

@@ -1,6 +1,5 @@
 using System;
 using Pelratia.AdvancedServices.Core.ObjectModel;
-using Pelratia.Base.PushNotifications;
 using Pelratia.Base.ObjectModel;
 
 namespace Pelratia.AdvancedServices.Synchronisation

@@ -1,11 +1,9 @@
 using Pelratia.AdvancedServices.Core;
-using Pelratia.AdvancedServices.Core.ClientService;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.AdvancedServices.Drivers;
 using Pelratia.Base;
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.Services;
 using Newtonsoft.Json;
 using Xamarin.Forms;
 

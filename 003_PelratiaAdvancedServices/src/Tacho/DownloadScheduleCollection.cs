@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 
-using Pelratia.Base.Json;
 using Pelratia.Base.ObjectModel;
 
 namespace Pelratia.AdvancedServices.Tacho

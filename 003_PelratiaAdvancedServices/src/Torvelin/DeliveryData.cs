@@ -2,8 +2,6 @@ using System;
 using Pelratia.Base.Spatial;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.Core.ObjectModel;
-using Pelratia.Values;
-using Pelratia.Base.Mapping;
 using Pelratia.Base.ObjectModel;
 
 namespace Pelratia.AdvancedServices.Torvelin

@@ -5,8 +5,6 @@ namespace Pelratia.AdvancedServices.Torvelin
     using Pelratia.Base.Spatial;
     using Pelratia.AdvancedServices.Core.ObjectModel;
     using Pelratia.AdvancedServices.Drivers;
-    using Pelratia.Values;
-    using Pelratia.Base.Mapping;
     using Pelratia.AdvancedServices.Core;
 
     /// <summary>

@@ -4,7 +4,6 @@ namespace Pelratia.AdvancedServices.Torvelin
     using System.ComponentModel;
     using System.Linq;
     using Pelratia.AdvancedServices.Core.ObjectModel;
-    using Pelratia.AdvancedServices.Values;
     using Pelratia.Base.ObjectModel;
     using System.Xml.Serialization;
     using Pelratia.Base.Drawing;

@@ -3,14 +3,11 @@ namespace Pelratia.AdvancedServices.Torvelin
     using System;
     using System.Collections.Generic;
     using Pelratia.Base.ObjectModel;
-    using Pelratia.Base.Localisation;
     using Pelratia.Base.Spatial;
     using Pelratia.AdvancedServices.Drivers;
     using Pelratia.AdvancedServices.Core;
-    using Pelratia.AdvancedServices.Values;
     using System.Xml.Serialization;
     using Pelratia.AdvancedServices.Core.ObjectModel;
-    using Pelratia.Values;
     using System.Reflection;
     using Pelratia.Base.Drawing;
 

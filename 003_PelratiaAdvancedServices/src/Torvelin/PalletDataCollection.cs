@@ -1,7 +1,6 @@
 namespace Pelratia.AdvancedServices.Torvelin
 {
     using Pelratia.Base.ObjectModel;
-    using Pelratia.AdvancedServices.Core.Localisation;
 
     /// <summary>
     /// Typed collection of PalletData.

@@ -3,8 +3,6 @@ namespace Pelratia.AdvancedServices.Torvelin
     using System.ComponentModel.DataAnnotations;
     using Pelratia.AdvancedServices.Core.ObjectModel;
     using Pelratia.AdvancedServices.Drivers;
-    using Pelratia.Values;
-    using Pelratia.Base.Mapping;
     using Pelratia.AdvancedServices.Core;
 
     /// <summary>

@@ -5,14 +5,11 @@ using System.Text;
 using System.Reflection;
 using Pelratia.Base.ObjectModel;
 using Pelratia.AdvancedServices.Core;
-using Pelratia.AdvancedServices.Core.Application;
 using Pelratia.AdvancedServices.Drivers;
 using Pelratia.AdvancedServices.Jobs;
-using Pelratia.AdvancedServices.Locations;
-using Pelratia.AdvancedServices.Authentication;
 using System.Collections.ObjectModel;
-using Pelratia.AdvancedServices.Workflow;
 using Pelratia.Base;
+using Manifest = Pelratia.AdvancedServices.Drivers.Manifest;
 
 namespace Pelratia.AdvancedServices.Torvelin
 {
@@ -310,7 +307,7 @@ namespace Pelratia.AdvancedServices.Torvelin
                         {
                             // Format arguments: {0} job number, {1} reason, {2} newline, so each
                             // error can end its own line.
-                            errorMessage += string.Format(LanguageManager.GetString("JobListTorvelinInvalid"), manifest.JobNumber, isTorvelinManifestResult.ErrorMessage, Environment.NewLine);
+                            errorMessage += string.Format(Core.Application.LanguageManager.GetString("JobListTorvelinInvalid"), manifest.JobNumber, isTorvelinManifestResult.ErrorMessage, Environment.NewLine);
                         }
                     }
                 }

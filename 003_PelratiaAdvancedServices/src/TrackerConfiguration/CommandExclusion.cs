@@ -2,8 +2,6 @@ using Pelratia.Base;
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
 using Pelratia.AdvancedServices.Core.ObjectModel;
-using Pelratia.AdvancedServices.Core.DataAccess;
-using Pelratia.AdvancedServices.Core.Tracker.Commands;
 namespace Pelratia.AdvancedServices.TrackerConfiguration
 {
     /// <summary>

@@ -3,7 +3,6 @@ using Pelratia.Base;
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
 using Pelratia.AdvancedServices.Core.ObjectModel;
-using Pelratia.AdvancedServices.Core.DataAccess;
 namespace Pelratia.AdvancedServices.TrackerConfiguration
 {
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 
 using Pelratia.Base;
-using Pelratia.Base.Membership;
 using Pelratia.Base.ObjectModel;
 
 namespace Pelratia.AdvancedServices.Tracking

@@ -1,4 +1,3 @@
-using Pelratia.Common.Utility;
 using System;
 
 namespace Pelratia.AdvancedServices.Tracking

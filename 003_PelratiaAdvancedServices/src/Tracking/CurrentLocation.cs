@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 
 using Pelratia.Base;
-using Pelratia.Base.Utilities;
-using Pelratia.Base.Membership;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Base.DataAccess;
 

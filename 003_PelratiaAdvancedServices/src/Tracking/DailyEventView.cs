@@ -1,5 +1,4 @@
 using Pelratia.Base;
-using Pelratia.Base.Membership;
 using Pelratia.Base.ObjectModel;
 
 namespace Pelratia.AdvancedServices.Tracking

@@ -3,7 +3,6 @@ using System.ComponentModel.DataAnnotations;
 
 using Pelratia.Base;
 using Pelratia.Base.DataAccess;
-using Pelratia.Base.Membership;
 using Pelratia.Base.ObjectModel;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Pelratia.AdvancedServices.Core.ObjectModel;
-using Pelratia.Common.ObjectModel;
 using Pelratia.Base.ObjectModel;
 
 namespace Pelratia.AdvancedServices.Tracking

@@ -3,12 +3,9 @@ using System.Runtime.Serialization;
 using Pelratia.AdvancedServices.Behaviour;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.Core.ObjectModel;
-using Pelratia.AdvancedServices.Geography;
 using Pelratia.Base.DataAccess;
-using Pelratia.Common.ObjectModel;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Base;
-using Pelratia.Base.ExceptionHandling;
 using System.Data;
 
 namespace Pelratia.AdvancedServices.Tracking

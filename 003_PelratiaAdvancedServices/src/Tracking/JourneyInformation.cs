@@ -8,6 +8,7 @@ using Pelratia.Base;
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Base.Spatial;
+using Address = Pelratia.AdvancedServices.Core.Address;
 
 namespace Pelratia.AdvancedServices.Tracking
 {

@@ -1,7 +1,5 @@
 using System;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.Services;
-using Pelratia.Base.PCL.Services;
 using Pelratia.Base;
 using Pelratia.Common;
 

@@ -10,7 +10,6 @@ using Pelratia.AdvancedServices.Vehicles;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.AdvancedServices.Jobs;
-using Pelratia.Base.DataObjects;
 using System.Xml.Serialization;
 
 #endregion

@@ -1,4 +1,3 @@
-using Pelratia.AdvancedServices.Core.Data;
 using Pelratia.Base.ObjectModel;
 
 namespace Pelratia.AdvancedServices.Tracking

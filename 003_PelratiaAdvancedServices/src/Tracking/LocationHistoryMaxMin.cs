@@ -1,7 +1,6 @@
 using System;
 
 using Pelratia.AdvancedServices.Core;
-using Pelratia.AdvancedServices.Core.Data;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.Base.DataAccess;
 

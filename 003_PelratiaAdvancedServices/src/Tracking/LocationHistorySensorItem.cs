@@ -5,7 +5,6 @@ using System.Linq;
 
 
 using Pelratia.AdvancedServices;
-using Pelratia.Base.Extensions;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Base.Spatial;
 using Pelratia.AdvancedServices.Core;

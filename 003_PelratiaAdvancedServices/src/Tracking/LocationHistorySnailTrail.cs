@@ -4,7 +4,6 @@ using System;
 using Pelratia.AdvancedServices;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.Core.ObjectModel;
-using Pelratia.Base.Extensions;
 using Pelratia.Base.ObjectModel;
 
 namespace Pelratia.AdvancedServices.Tracking

@@ -1,4 +1,3 @@
-using Pelratia.Base.Extensions;
 using Pelratia.Base.ObjectModel;
 
 

@@ -1,6 +1,5 @@
 #region using
 
-using Pelratia.AdvancedServices.ISOFleet;
 using Pelratia.AdvancedServices.Vehicles;
 using Pelratia.Base.DataAccess;
 using System.Collections.Generic;

@@ -1,11 +1,8 @@
 using System;
 using System.Data;
-using Pelratia.AdvancedServices.Logging;
-using Pelratia.AdvancedServices.Trace;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.AdvancedServices.Geofencing;
 using Pelratia.Base.DataAccess;
-using Pelratia.Base.Reflection;
 
 
 namespace Pelratia.AdvancedServices.Tracking

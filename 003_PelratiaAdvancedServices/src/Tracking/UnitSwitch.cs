@@ -1,10 +1,7 @@
 using System;
-using Pelratia.AdvancedServices.Logging;
-using Pelratia.AdvancedServices.Trace;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.AdvancedServices.Geofencing;
 using Pelratia.Base.DataAccess;
-using Pelratia.Base.Reflection;
 using Pelratia.Base.ObjectModel;
 
 

@@ -1,7 +1,6 @@
 using System;
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.Reflection;
 
 
 namespace Pelratia.AdvancedServices.Tracking

@@ -12,7 +12,6 @@ using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.AdvancedServices.Vehicles;
 using Pelratia.AdvancedServices.Settings;
-using Pelratia.AdvancedServices.Jobs.Services;
 
 namespace Pelratia.AdvancedServices.Tracking
 {

@@ -4,18 +4,12 @@ using Pelratia.AdvancedServices.Core;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Base.DataAccess;
 using Pelratia.AdvancedServices.Core.ObjectModel;
-using Pelratia.AdvancedServices.Core.Utilities;
-using Pelratia.AdvancedServices.Core.Validation;
-using Pelratia.AdvancedServices.Core.Model;
 using System;
-using Pelratia.AdvancedServices.CoreObjects;
 
 namespace Pelratia.AdvancedServices.TradeLedger
 {
   using Pelratia.Base.ObjectModel;
   using Pelratia.AdvancedServices.Core.ObjectModel;
-  using Pelratia.AdvancedServices.Core.Utilities;
-  using Pelratia.Base.Utilities;
   using Pelratia.Base;
 
   /// <summary>

@@ -5,8 +5,6 @@ using System.Timers;
 using System.Xml.Linq;
 using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations;
-using System.Web.Services;
-using System.Web.Services.Protocols;
 using System.Data;
 
 using Pelratia.Base;
@@ -14,7 +12,6 @@ using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
 using Pelratia.AdvancedServices;
 using Pelratia.AdvancedServices.Core;
-using Pelratia.AdvancedServices.Core.Messages;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 
 

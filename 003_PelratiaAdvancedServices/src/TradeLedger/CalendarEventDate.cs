@@ -2,8 +2,6 @@ using System;
 using System.Timers;
 using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations;
-using System.Web.Services;
-using System.Web.Services.Protocols;
 using System.Data;
 
 using Pelratia.Base;
@@ -11,7 +9,6 @@ using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
 using Pelratia.AdvancedServices;
 using Pelratia.AdvancedServices.Core;
-using Pelratia.AdvancedServices.Core.Messages;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 
 

@@ -188,7 +188,7 @@ namespace Pelratia.AdvancedServices.TradeLedger
             base.InitializeBusinessRules();
             // The message gives 9999999 as the upper limit, but ValidateRate also accepts
             // fractions up to 9999999.999999.
-            AddBusinessRule(new BusinessRule("ExchangeRate", "The exchange rate has to be in the range 0 to 9999999", ValidateRate));
+            AddBusinessRule(new BusinessRule("ExchangeRate", "The exchange rate has to be in the range 0 to 9999999", new DelegateBusinessRule(ValidateRate)));
         }
 
         public bool ValidateRate()

@@ -1,8 +1,5 @@
 using Pelratia.Base ;
-using Pelratia.Base.Enum ;
 using Pelratia.Base.ObjectModel ;
-using Pelratia.Base.Validation ;
-using Pelratia.Base.Maths ;
 using Pelratia.AdvancedServices.Core.ImportExport ;
 
 namespace Pelratia.AdvancedServices.TradeLedger

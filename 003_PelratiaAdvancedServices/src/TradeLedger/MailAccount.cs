@@ -1,6 +1,4 @@
 using Pelratia.Base ;
-using Pelratia.Base.Permissions ;
-using Pelratia.Base.Validation ;
 using Pelratia.AdvancedServices.Core.ObjectModel ;
 
 

@@ -1,6 +1,5 @@
 using Pelratia.Base ;
 using Pelratia.Base.ObjectModel ;
-using Pelratia.Base.Validation ;
 using Pelratia.AdvancedServices.TradeLedger;
 
 namespace Pelratia.AdvancedServices.TradeLedger

@@ -6,9 +6,6 @@ using Pelratia.Common;
 using Pelratia.Base; 
 using Pelratia.Base.ObjectModel; 
 using Pelratia.AdvancedServices.Core; 
-using Pelratia.AdvancedServices.Administration; 
-using Pelratia.AdvancedServices.Reference; 
-using Pelratia.AdvancedServices.Security; 
 using Pelratia.AdvancedServices.Traffic; 
 
 namespace Pelratia.AdvancedServices.TradeLedger 

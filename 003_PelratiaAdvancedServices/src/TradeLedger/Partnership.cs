@@ -1,8 +1,6 @@
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.AdvancedServices.Traffic;
-using Pelratia.AdvancedServices.Traffic.Cartage;
 using Pelratia.AdvancedServices.Traffic.Partnerships;
-using Pelratia.AdvancedServices.Traffic.Tariff.CostingPolicy.Prototype;
 using Pelratia.Base.ObjectModel;
 using System;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Pelratia.Base;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.Reporting;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.AdvancedServices.Traffic;
 using Pelratia.Common;

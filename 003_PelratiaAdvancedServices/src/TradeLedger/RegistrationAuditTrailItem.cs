@@ -1,7 +1,5 @@
 #region Using Statements
 
-using Pelratia.AdvancedServices.Diagnostics;
-using Pelratia.AdvancedServices.AppCore.ObjectModel;
 using Pelratia.AdvancedServices.TradeLedger;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 #endregion

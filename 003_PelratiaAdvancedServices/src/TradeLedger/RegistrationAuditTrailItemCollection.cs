@@ -1,6 +1,5 @@
 #region Using Statements
 
-using Pelratia.AdvancedServices.AppCore.ObjectModel;
 using Pelratia.AdvancedServices.TradeLedger;
 using Pelratia.Base.ObjectModel;
 #endregion

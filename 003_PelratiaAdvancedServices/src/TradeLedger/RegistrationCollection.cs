@@ -1,9 +1,5 @@
 #region Using Statements
-using Pelratia.AdvancedServices.AppCore.ObjectModel;
 using Pelratia.AdvancedServices.TradeLedger;
-using Pelratia.AdvancedServices.Authentication;
-using Pelratia.AdvancedServices.Marketplace;
-using Pelratia.AdvancedServices.Diagnostics;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.Base.ObjectModel;
 #endregion

@@ -1,6 +1,5 @@
 #region Using Statements
 
-using Pelratia.AdvancedServices.AppCore.ObjectModel;
 using Pelratia.AdvancedServices.TradeLedger;
 #endregion
 namespace Pelratia.AdvancedServices.TradeLedger

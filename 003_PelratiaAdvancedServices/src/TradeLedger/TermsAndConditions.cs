@@ -1,10 +1,5 @@
 #region Using Statements
-using Pelratia.AdvancedServices.AppCore.ObjectModel;
 using Pelratia.AdvancedServices.TradeLedger;
-using Pelratia.AdvancedServices.Authentication;
-using Pelratia.AdvancedServices.Marketplace;
-using Pelratia.AdvancedServices.Diagnostics;
-using Pelratia.AdvancedServices.Core.DataProtocol;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 #endregion
 namespace Pelratia.AdvancedServices.TradeLedger

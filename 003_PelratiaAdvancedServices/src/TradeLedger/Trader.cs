@@ -1,13 +1,7 @@
 #region Using Statements
 using System.Collections.Generic;
-using Pelratia.AdvancedServices.AppCore.ObjectModel;
 using Pelratia.AdvancedServices.TradeLedger;
-using Pelratia.AdvancedServices.Authentication;
-using Pelratia.AdvancedServices.Marketplace;
-using Pelratia.AdvancedServices.Diagnostics;
-using Pelratia.AdvancedServices.Core.Data;
 using Pelratia.AdvancedServices.Core.ObjectModel;
-using Pelratia.AdvancedServices.Core.DataProtocol;
 using Pelratia.Base.ObjectModel;
 #endregion
 namespace Pelratia.AdvancedServices.TradeLedger

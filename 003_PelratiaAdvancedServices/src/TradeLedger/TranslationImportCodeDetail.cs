@@ -1,8 +1,6 @@
 #region Using Statements
 
-using Pelratia.AdvancedServices.AppCore.ObjectModel;
 using Pelratia.AdvancedServices.TradeLedger;
-using Pelratia.AdvancedServices.Diagnostics;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 #endregion
 namespace Pelratia.AdvancedServices.TradeLedger

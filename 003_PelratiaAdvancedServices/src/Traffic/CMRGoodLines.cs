@@ -2,7 +2,6 @@ using System;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Base.DataAccess;
 using System.Runtime.Serialization.Json;
-using Pelratia.Base.Reporting;
 using System.Linq.Expressions;
 using System.Windows.Input;
 using Pelratia.Base.ViewModel;

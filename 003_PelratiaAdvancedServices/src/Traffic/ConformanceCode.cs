@@ -1,7 +1,6 @@
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.AdvancedServices.Settings;
-using Pelratia.AdvancedServices.Settings.ObjectModel;
 using Pelratia.AdvancedServices.TradeLedger;
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;

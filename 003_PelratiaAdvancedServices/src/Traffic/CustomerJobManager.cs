@@ -7,18 +7,14 @@ using Pelratia.AdvancedServices.Core.ObjectModel;
 using Data = Pelratia.AdvancedServices.Core.Data;
 using UserInterface = Pelratia.AdvancedServices.Core.UserInterface;
 using System.Runtime.Serialization.Json;
-using Pelratia.Base.Reporting;
 using System.Linq.Expressions;
 using Pelratia.Base.ViewModel;
 using System.Security.Cryptography;
 using Pelratia.AdvancedServices.Settings;
 using System.Net.Http;
-using System.Web.Services;
-using Pelratia.Base.Logging;
 using Pelratia.AdvancedServices.TradeLedger;
 using System.Runtime.CompilerServices;
 using Newtonsoft.Json;
-using Pelratia.Common.PCL;
 
 namespace Pelratia.AdvancedServices.Traffic
 {

@@ -199,7 +199,7 @@ namespace Pelratia.AdvancedServices.Traffic
 
 			// Description is the only field checked here. A null or empty string fails, but
 			// whitespace passes.
-			AddBusinessRule(new BusinessRule("Description", "Schedule description cannot be empty.", delegate { return !string.IsNullOrEmpty(Description); }));
+			AddBusinessRule(new BusinessRule("Description", "Schedule description cannot be empty.", new DelegateBusinessRule(delegate { return !string.IsNullOrEmpty(Description); })));
 		}
 
 		#endregion
@@ -300,10 +300,10 @@ namespace Pelratia.AdvancedServices.Traffic
 		{
 			base.InitializeBusinessRules();
 
-			AddBusinessRule(new BusinessRule("RatePer", "Rate per cannot be empty.", delegate { return (RatePer != null); }));
+			AddBusinessRule(new BusinessRule("RatePer", "Rate per cannot be empty.", new DelegateBusinessRule(delegate { return (RatePer != null); })));
 			// Rate type is only optional when LimitType is 1. Every other limit type needs a
 			// RowRateType.
-			AddBusinessRule(new BusinessRule("RowRateType", "Rate type cannot be empty.", delegate { if (LimitType == 1) { return true; } return (RowRateType != null); }));
+			AddBusinessRule(new BusinessRule("RowRateType", "Rate type cannot be empty.", new DelegateBusinessRule(delegate { if (LimitType == 1) { return true; } return (RowRateType != null); })));
 		}
 
 		#endregion

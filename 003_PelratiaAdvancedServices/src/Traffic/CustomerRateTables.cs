@@ -428,7 +428,7 @@ namespace Pelratia.AdvancedServices.Traffic
 		{
 			base.InitializeBusinessRules();
 
-			AddBusinessRule(new BusinessRule("SelectedRevenueAnalysis", "Invalid revenue analysis code", delegate
+			AddBusinessRule(new BusinessRule("SelectedRevenueAnalysis", "Invalid revenue analysis code", new DelegateBusinessRule(delegate
 			{
 				// A selection that is missing, or is a new unsaved object, fails. Both revenue
 				// analysis and VAT code must point at existing records.
@@ -438,9 +438,9 @@ namespace Pelratia.AdvancedServices.Traffic
 				}
 
 				return true;
-			}));
+			})));
 
-			AddBusinessRule(new BusinessRule("SelectedVATCode", "Invalid VAT code", delegate
+			AddBusinessRule(new BusinessRule("SelectedVATCode", "Invalid VAT code", new DelegateBusinessRule(delegate
 			{
 				if (CollectionMethods.IsNullOrNew(selectedVATCode))
 				{
@@ -448,7 +448,7 @@ namespace Pelratia.AdvancedServices.Traffic
 				}
 
 				return true;
-			}));
+			})));
 		}
 
 		#endregion

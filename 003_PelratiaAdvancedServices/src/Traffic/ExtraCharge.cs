@@ -3,7 +3,6 @@ using Pelratia.Base.ObjectModel;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.AdvancedServices.TradeLedger;
-using Pelratia.Base.Language;
 using System.Xml.Serialization;
 
 namespace Pelratia.AdvancedServices.Traffic
@@ -447,18 +446,18 @@ namespace Pelratia.AdvancedServices.Traffic
             // Both codes must be picked and must be existing records, not null or new, before the
             // charge is valid.
             AddBusinessRule(new BusinessRule("SelectedRevenueAnalysis", "Invalid revenue analysis code",
-                                            () =>
+                                            new DelegateBusinessRule(() =>
                                             {
                                                 if (CollectionMethods.IsNullOrNew(selectedRevenueAnalysis)) return false;
                                                 return true;
-                                            }));
+                                            })));
 
             AddBusinessRule(new BusinessRule("SelectedVATCode", "Invalid VAT code",
-                                            () =>
+                                            new DelegateBusinessRule(() =>
                                             {
                                                 if (CollectionMethods.IsNullOrNew(selectedVATCode)) return false;
                                                 return true;
-                                            }));
+                                            })));
         }
     }
 }

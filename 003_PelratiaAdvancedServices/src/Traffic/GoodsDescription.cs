@@ -4,11 +4,9 @@ using System.Data;
 using System.Text;
 
 using Pelratia.Base.DataAccess;
-using Pelratia.Base.Extensions;
 using Pelratia.Base.ObjectModel;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.Core.ObjectModel;
-using Pelratia.AdvancedServices.Core.IO;
 using System.Xml.Linq;
 using Pelratia.AdvancedServices.Traffic.Waste;
 

@@ -2,8 +2,6 @@ using System;
 
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.App;
-using Pelratia.AdvancedServices.App;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using System.Xml.Serialization;
 using Pelratia.AdvancedServices.Traffic.Waste;

@@ -1,13 +1,8 @@
 using System;
 using System.Data;
 using Pelratia.AdvancedServices.Core.ObjectModel;
-using Pelratia.Base.App;
-using Pelratia.Base.Core;
 using Pelratia.Base.DataAccess;
-using Pelratia.Base.Log;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.Rule;
-using Pelratia.Base.Utility;
 
 namespace Pelratia.AdvancedServices.Traffic
 {

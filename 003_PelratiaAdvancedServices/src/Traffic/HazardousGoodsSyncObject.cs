@@ -1,5 +1,4 @@
 using System;
-using Pelratia.Base.Core;
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Pelratia.Base.Core;
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
 

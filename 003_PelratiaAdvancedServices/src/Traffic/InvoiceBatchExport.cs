@@ -6,6 +6,7 @@ using Pelratia.AdvancedServices.TradeLedger;
 using Pelratia.AdvancedServices.Accounts.Xero;
 using Pelratia.AdvancedServices.Accounts.QuickBooks;
 using Pelratia.AdvancedServices.Accounts.Sterling;
+using Posting = Pelratia.AdvancedServices.Accounts.Sterling.Posting;
 
 namespace Pelratia.AdvancedServices.Traffic
 {

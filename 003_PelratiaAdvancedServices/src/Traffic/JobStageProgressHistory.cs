@@ -3,7 +3,6 @@ using System.Data.Common;
 using Newtonsoft.Json;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.Core.ObjectModel;
-using Pelratia.AdvancedServices.Core.Data;
 
 namespace Pelratia.AdvancedServices.Traffic
 {

@@ -409,7 +409,7 @@ namespace Pelratia.AdvancedServices.Traffic
 
             // The line fails validation unless a VAT code has been picked and it is not a new,
             // unsaved object, as CollectionMethods.IsNullOrNew decides.
-            AddBusinessRule(new BusinessRule("SelectedVATCode", "Invalid VAT code", delegate() { if (CollectionMethods.IsNullOrNew(selectedVATCode)) return false; return true; }));
+            AddBusinessRule(new BusinessRule("SelectedVATCode", "Invalid VAT code", new DelegateBusinessRule(delegate() { if (CollectionMethods.IsNullOrNew(selectedVATCode)) return false; return true; })));
         }
 
 

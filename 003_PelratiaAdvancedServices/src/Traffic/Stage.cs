@@ -3,9 +3,7 @@ using System.Collections.ObjectModel;
 using System.Runtime.Serialization;
 
 using Pelratia.Base;
-using Pelratia.Base.Logging;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Common.Object;
 
 using Pelratia.AdvancedServices;
 using Pelratia.AdvancedServices.Core.ObjectModel;

@@ -3,12 +3,10 @@ using System;
 using Pelratia.Base;
 using Pelratia.Base.ObjectModel;
 
-using Pelratia.Common.Object;
 
 using Pelratia.AdvancedServices;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 
-using Pelratia.Base.Logging;
 using System.Runtime.Serialization;
 using Pelratia.Base.Spatial;
 

@@ -4,9 +4,7 @@ using System.Xml.Serialization;
 using Newtonsoft.Json;
 
 using Pelratia.Base.ObjectModel;
-using Pelratia.AdvancedServices.Core.DataManagement;
 using Pelratia.AdvancedServices.Core.ObjectModel;
-using Pelratia.AdvancedServices.Core.Configuration;
 
 namespace Pelratia.AdvancedServices.Traffic
 {

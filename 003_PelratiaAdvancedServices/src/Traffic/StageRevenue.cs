@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 
 using Pelratia.Base.ObjectModel;
-using Pelratia.AdvancedServices.Core.DataManagement;
 using Pelratia.AdvancedServices.Core.ObjectModel;
-using Pelratia.AdvancedServices.Core.Configuration;
 using Pelratia.AdvancedServices.PurchaseLedger;
 
 namespace Pelratia.AdvancedServices.Traffic

@@ -1,5 +1,4 @@
 using Pelratia.Base.ObjectModel;
-using Pelratia.AdvancedServices.Core.DataManagement;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 
 namespace Pelratia.AdvancedServices.Traffic

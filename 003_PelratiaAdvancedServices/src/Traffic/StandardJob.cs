@@ -7,13 +7,7 @@ using System.Web;
 using System.Net.Http;
 using Pelratia.Base;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.Rest;
-using Pelratia.Base.Json;
-using Pelratia.Base.XML;
 using Pelratia.AdvancedServices.Core.ObjectModel;
-using Pelratia.AdvancedServices.Maintenance;
-using Models.Transactions;
-using Pelratia.Common.Enums;
 
 namespace Pelratia.AdvancedServices.Traffic
 {

@@ -5,9 +5,6 @@ using System.Web;
 using System.Net.Http;
 using Pelratia.Base;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.Rest;
-using Pelratia.Base.Json;
-using Pelratia.Base.XML;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.AdvancedServices.Traffic;
 using Pelratia.AdvancedServices.TradeLedger;
@@ -486,7 +483,7 @@ namespace Pelratia.AdvancedServices.Traffic
 
 			//Add rules
 			this.AddBusinessRule(new BusinessRule("SelectedRevenueAnalysis", "Invalid revenue analysis code",
-								() =>
+								new DelegateBusinessRule(() =>
 								{
 									// The rule checks the selected object, not the id. A line
 									// loaded with only RevenueAnalysisId set fails until
@@ -497,10 +494,10 @@ namespace Pelratia.AdvancedServices.Traffic
 										return false;
 									}
 									return true;
-								}));
+								})));
 
 			this.AddBusinessRule(new BusinessRule("SelectedVATCode", "Invalid VAT code",
-								() =>
+								new DelegateBusinessRule(() =>
 								{
 									// The same rule applied to the VAT code selection. VatCodeId
 									// alone does not satisfy it.
@@ -509,7 +506,7 @@ namespace Pelratia.AdvancedServices.Traffic
 										return false;
 									}
 									return true;
-								}));
+								})));
 		}
 		#endregion
 	}

@@ -5,7 +5,6 @@ using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.AdvancedServices.Traffic.Waste;
 using Pelratia.Base;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Common.ValidationAttributes;
 
 namespace Pelratia.AdvancedServices.Traffic
 {

@@ -3,7 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Common.ValidationAttributes;
 
 
 namespace Pelratia.AdvancedServices.Traffic

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.Base;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Common.ValidationAttributes;
 
 namespace Pelratia.AdvancedServices.Traffic
 {

@@ -209,33 +209,33 @@ namespace Pelratia.AdvancedServices.Traffic
             base.InitializeBusinessRules();
 
             AddBusinessRule(new BusinessRule("SelectedRateScheduleA", "From value cannot be empty.",
-                delegate { return !string.IsNullOrEmpty(SelectedRateScheduleA); }));
+                new DelegateBusinessRule(delegate { return !string.IsNullOrEmpty(SelectedRateScheduleA); })));
 
             AddBusinessRule(new BusinessRule("SelectedRateScheduleB", "To value cannot be empty.",
-                delegate { return !string.IsNullOrEmpty(SelectedRateScheduleB); }));
+                new DelegateBusinessRule(delegate { return !string.IsNullOrEmpty(SelectedRateScheduleB); })));
 
             AddBusinessRule(new BusinessRule("SelectedRateTableA", "From value cannot be empty.",
-                delegate { return !string.IsNullOrEmpty(SelectedRateTableA); }));
+                new DelegateBusinessRule(delegate { return !string.IsNullOrEmpty(SelectedRateTableA); })));
 
             AddBusinessRule(new BusinessRule("SelectedRateTableB", "To value cannot be empty.",
-                delegate { return !string.IsNullOrEmpty(SelectedRateTableB); }));
+                new DelegateBusinessRule(delegate { return !string.IsNullOrEmpty(SelectedRateTableB); })));
 
             AddBusinessRule(new BusinessRule("Value", "Value cannot be zero.",
-                delegate { return Value != 0; }));
+                new DelegateBusinessRule(delegate { return Value != 0; })));
 
             AddBusinessRule(new BusinessRule("RoundTo", "Round to cannot be zero.",
-                delegate { return RoundTo >= 0; }));
+                new DelegateBusinessRule(delegate { return RoundTo >= 0; })));
 
             // string.CompareTo uses culture-sensitive comparison, so "A10" sorts before "A9".
             // Renaming schemes that rely on numeric order need care.
             AddBusinessRule(new BusinessRule("SelectedRateScheduleA",
-                "The from value must be less than or equal to the to value", delegate { return selectedRateScheduleA.CompareTo(selectedRateScheduleB) <= 0; }));
+                "The from value must be less than or equal to the to value", new DelegateBusinessRule(delegate { return selectedRateScheduleA.CompareTo(selectedRateScheduleB) <= 0; })));
 
             AddBusinessRule(new BusinessRule("SelectedRateTableA",
-                "The from value must be less than or equal to the to value", delegate { return selectedRateTableA.CompareTo(selectedRateTableB) <= 0; }));
+                "The from value must be less than or equal to the to value", new DelegateBusinessRule(delegate { return selectedRateTableA.CompareTo(selectedRateTableB) <= 0; })));
 
             AddBusinessRule(new BusinessRule("RoundTo", "Round to value must be between 0-3",
-                delegate { return rountTo >= 0 && rountTo <= 3; }));
+                new DelegateBusinessRule(delegate { return rountTo >= 0 && rountTo <= 3; })));
         }
     }
 }

@@ -365,15 +365,15 @@ namespace Pelratia.AdvancedServices.Traffic
             AddBusinessRule(new BlankStringRule("ContactTelephone", "The contact telephone cannot be empty"));
             // An empty email fails here, because the MailAddress constructor throws on empty
             // input.
-            AddBusinessRule(new BusinessRule("ContactEmail", "Contact email is not valid", delegate(){return ValidateEmail(contactEmail);}));
+            AddBusinessRule(new BusinessRule("ContactEmail", "Contact email is not valid", new DelegateBusinessRule(delegate(){return ValidateEmail(contactEmail);})));
 
             // Both stop rules dereference collection and delivery. Assigning a null Stop makes
             // them throw rather than fail.
             AddBusinessRule(new AddressBusinessRule("Collection", "At least one collection address line and the postcode must be complete", delegate(){return ValidateStopAddress(collection.Address);}));
             AddBusinessRule(new AddressBusinessRule("Delivery", "At least one delivery address line and the postcode must be complete", delegate(){return ValidateStopAddress(delivery.Address);}));
 
-            AddBusinessRule(new BusinessRule("GoodsLineCollection", "At least one goods line must be included", delegate(){return ValidateGoodsLineAtLeastOne(goodsLineCollection);}));
-            AddBusinessRule(new BusinessRule("GoodsLineCollection", "All goods lines must include a description", delegate(){return ValidateGoodsLineDescriptions(goodsLineCollection);}));
+            AddBusinessRule(new BusinessRule("GoodsLineCollection", "At least one goods line must be included", new DelegateBusinessRule(delegate(){return ValidateGoodsLineAtLeastOne(goodsLineCollection);})));
+            AddBusinessRule(new BusinessRule("GoodsLineCollection", "All goods lines must include a description", new DelegateBusinessRule(delegate(){return ValidateGoodsLineDescriptions(goodsLineCollection);})));
         }
 
         /// <summary>

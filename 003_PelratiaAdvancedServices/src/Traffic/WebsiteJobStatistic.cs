@@ -8,7 +8,6 @@ using Pelratia.AdvancedServices.Core.ObjectModel;
 
 using SuspendableObservableCollection = Pelratia.Base.ObjectModel.SuspendableObservableCollection<Pelratia.AdvancedServices.Traffic.WebsiteJobStatistic>;
 
-using Pelratia.AdvancedServices.Core.DataAccess;
 
 namespace Pelratia.AdvancedServices.Traffic
 {

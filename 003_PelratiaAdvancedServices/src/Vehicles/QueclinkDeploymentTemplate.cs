@@ -6,7 +6,6 @@ using Pelratia.Base.ObjectModel;
 using Pelratia.AdvancedServices;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.AdvancedServices.TrackerConfiguration;
-using Pelratia.AdvancedServices.TrackerConfiguration.Queclink;
 
 namespace Pelratia.AdvancedServices.Vehicles
 {

@@ -11,9 +11,7 @@ using Pelratia.Base.Security;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Xamarin.Forms;
-using Pelratia.Base.Settings;
 using Pelratia.Base;
-using Pelratia.AdvancedServices.Core.Mapping;
 
 namespace Pelratia.AdvancedServices.Vehicles
 {

@@ -1,9 +1,7 @@
 using System.Data;
 using Pelratia.AdvancedServices.Core;
-using Pelratia.AdvancedServices.Core.Services;
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.Services;
 
 namespace Pelratia.AdvancedServices.Vehicles
 {

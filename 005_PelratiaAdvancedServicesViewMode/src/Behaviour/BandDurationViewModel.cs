@@ -4,15 +4,11 @@ using System.Linq;
 using System.Collections.Generic;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Base.ViewModel;
-using Pelratia.Base.Geo;
 using Pelratia.AdvancedServices.Behaviour;
-using Pelratia.AdvancedServices.ViewModels.FleetPlanning;
-using Pelratia.AdvancedServices.ViewModels.GPS;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.Tracking;
 using Pelratia.Base;
 using Pelratia.Base.DataAccess;
-using Pelratia.AdvancedServices.Climate;
 #endregion
 namespace Pelratia.AdvancedServices.ViewModels.Behaviour
 {

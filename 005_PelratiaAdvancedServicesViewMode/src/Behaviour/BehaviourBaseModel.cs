@@ -12,9 +12,7 @@ using Pelratia.AdvancedServices.Vehicles;
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.IO;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.Resources;
 using Pelratia.Base.ViewModel;
-using Pelratia.Base.Web;
 using Pelratia.Common.UI;
 using DataField = Pelratia.Base.DataAccess.DataField;
 

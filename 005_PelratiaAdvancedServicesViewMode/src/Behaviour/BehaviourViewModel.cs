@@ -435,7 +435,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
                 #region Filter
                 if (!Parameters.ComplexDateMethod)
                 {
-                    switch (Parameters.Frequency)
+                    switch ((Frequency)Parameters.Frequency)
                     {
                         case Frequency.Daily:
                             client.FetchDailyScoreCardCollectionAsync(
@@ -467,7 +467,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
                                 SelectedUnitIdCollection,
                                 Parameters.SelectedYear);
                             break;
-                        case Frequency.Range:
+                        case Frequency.DayRange:
                             client.FetchDailyRangeScoreCardCollectionAsync(
                                  Core.Application.CompanyId,
                                  Core.Application.UserId,
@@ -548,7 +548,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
         {
             if (e.Error == null)
             {
-                LoadData<DailyScoreCard>(e.Result, DrillDownLevel.Daily);
+                LoadData<DailyScoreCard>(e.Result, Frequency.Daily);
             }
             else
             {
@@ -563,7 +563,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
         {
             if (e.Error == null)
             {
-                LoadData<DailyScoreCard>(e.Result, DrillDownLevel.DailyRange);
+                LoadData<DailyScoreCard>(e.Result, Frequency.DayRange);
             }
             else
             {
@@ -577,7 +577,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
         {
             if (e.Error == null)
             {
-                LoadData<WeeklyScoreCard>(e.Result, DrillDownLevel.Weekly);
+                LoadData<WeeklyScoreCard>(e.Result, Frequency.Weekly);
             }
             else
             {
@@ -591,7 +591,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
         {
             if (e.Error == null)
             {
-                LoadData<MonthlyScoreCard>(e.Result, DrillDownLevel.Monthly);
+                LoadData<MonthlyScoreCard>(e.Result, Frequency.Monthly);
             }
             else
             {
@@ -605,7 +605,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
         {
             if (e.Error == null)
             {
-                LoadData<YearlyScoreCard>(e.Result, DrillDownLevel.Yearly);
+                LoadData<YearlyScoreCard>(e.Result, Frequency.Yearly);
             }
             else
             {
@@ -621,7 +621,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
         /// cards are graded, totalled and made current. The collections are changed off the UI
         /// thread; only the final download callback is sent through the dispatcher.
         /// </summary>
-        private void LoadData<T>(string compressedXml, DrillDownLevel level) where T : IScoreCard
+        private void LoadData<T>(string compressedXml, Frequency level) where T : IScoreCard
         {
             Task.Factory.StartNew(() =>
             {

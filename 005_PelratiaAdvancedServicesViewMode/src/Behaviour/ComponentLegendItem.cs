@@ -3,7 +3,6 @@ using Pelratia.Base;
 using Pelratia.Base.ObjectModel;
 using Pelratia.AdvancedServices.Vehicles;
 using Pelratia.AdvancedServices.Behaviour.Settings;
-using Pelratia.Base.Utils;
 
 namespace Pelratia.AdvancedServices.ViewModels.Behaviour
 {

@@ -8,7 +8,6 @@ using Pelratia.Base;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Base.ViewModel;
 using Pelratia.AdvancedServices.Tracking;
-using Pelratia.AdvancedServices.ViewModels.Standard;
 using System.Collections.ObjectModel;
 using Pelratia.AdvancedServices.DataClient.ServiceReference;
 using System.Linq;

@@ -5,7 +5,6 @@ using Pelratia.AdvancedServices.Behaviour;
 using Pelratia.AdvancedServices.Behaviour.Settings;
 using Pelratia.AdvancedServices.DataClient.ServiceReference;
 using Pelratia.AdvancedServices.DataClient.ViewModel;
-using Pelratia.AdvancedServices.MasterData;
 using Pelratia.Base;
 using System.Collections.ObjectModel;
 using Pelratia.AdvancedServices.Core;
@@ -266,7 +265,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour {
         /// </summary>
         void client_FetchDailyScoreCardCollectionCompleted(object sender, FetchDailyScoreCardCollectionCompletedEventArgs e) {
             if (e.Error == null) {
-                LoadData<DailyScoreCard>(e.Result, DrillDownLevel.Daily);
+                LoadData<DailyScoreCard>(e.Result, Frequency.Daily);
             }
             else {
                 NotifyError(e.Error, "FetchDailyScoreCardCollection");
@@ -276,7 +275,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour {
 
         void client_FetchWeeklyScoreCardCollectionCompleted(object sender, FetchWeeklyScoreCardCollectionCompletedEventArgs e) {
             if (e.Error == null) {
-                LoadData<WeeklyScoreCard>(e.Result, DrillDownLevel.Weekly);
+                LoadData<WeeklyScoreCard>(e.Result, Frequency.Weekly);
             }
             else {
                 NotifyError(e.Error, "FetchWeeklyScoreCardCollection");
@@ -286,7 +285,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour {
 
         void client_FetchMonthlyScoreCardCollectionCompleted(object sender, FetchMonthlyScoreCardCollectionCompletedEventArgs e) {
             if (e.Error == null) {
-                LoadData<MonthlyScoreCard>(e.Result, DrillDownLevel.Monthly);
+                LoadData<MonthlyScoreCard>(e.Result, Frequency.Monthly);
             }
             else {
                 NotifyError(e.Error, "FetchMonthlyScoreCardCollection");
@@ -298,7 +297,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour {
         /// Runs on a worker task, so the collections and the total are changed off the calling
         /// thread.
         /// </summary>
-        void LoadData<T>(string compressedXml, DrillDownLevel level) where T : IScoreCard {
+        void LoadData<T>(string compressedXml, Frequency level) where T : IScoreCard {
 
             Task.Factory.StartNew(() => {
 

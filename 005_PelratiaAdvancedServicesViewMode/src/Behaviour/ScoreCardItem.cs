@@ -18,7 +18,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
     public class ScoreCardItem: BaseModel, ICloneable 
     {
         private IScoreCard scoreCard;
-        private DrillDownLevel scoreCardLevel;
+        private Frequency scoreCardLevel;
         /// <summary>
         /// A positive value prints with two decimals, and a negative one prints its magnitude
         /// followed by a trailing minus, for example -3.5 gives "3.50-".
@@ -93,7 +93,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
 
 		public bool IsGraded { get; set; }
 
-		public DrillDownLevel ScoreCardLevel
+		public Frequency ScoreCardLevel
 		{
 			get { return scoreCardLevel; }
 			set { scoreCardLevel = value; }
@@ -738,18 +738,18 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
 				// cast yield null, and reading Date from it throws.
 				switch (scoreCardLevel)
 				{
-				case DrillDownLevel.Daily:
+				case Frequency.Daily:
 					client.FetchPreviousDailyScoreCardAsync(Application.CompanyId, Application.UserId, scoreCard.UnitId, (scoreCard as DailyScoreCard).Date);
 					break;
-				case DrillDownLevel.Weekly:
+				case Frequency.Weekly:
 					client.FetchPreviousWeeklyScoreCardAsync(Application.CompanyId, Application.UserId, scoreCard.UnitId, (scoreCard as WeeklyScoreCard).WeekNumber);
 					break;
-				case DrillDownLevel.Monthly:
+				case Frequency.Monthly:
 					client.FetchPreviousMonthlyScoreCardAsync(Application.CompanyId, Application.UserId, scoreCard.UnitId, (scoreCard as MonthlyScoreCard).MonthNumber);
 					break;
                 // DailyRange has no earlier-period request and reports no action, but BeginRefresh
                 // has already run above with no completion event to call Finished.
-                case DrillDownLevel.DailyRange:
+                case Frequency.DayRange:
                     actionRequired = false;
                     break;
                 default:
@@ -827,7 +827,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
 		/// </summary>
 		public ObservableCollection<IScoreCard> CollectionToIterate()
 		{
-            if(scoreCardLevel == DrillDownLevel.Daily)
+            if(scoreCardLevel == Frequency.Daily)
             {
                 return previousPeriodScoreCards;
             }

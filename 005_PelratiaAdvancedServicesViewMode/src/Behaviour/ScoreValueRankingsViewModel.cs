@@ -2,10 +2,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using Pelratia.Base.DataAccess;
-using Pelratia.Base.Extensions;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Base.ViewModel;
-using Pelratia.AdvancedServices.Resources;
 
 namespace Pelratia.AdvancedServices.ViewModels.Behaviour
 {

@@ -1,9 +1,6 @@
-using Pelratia.AdvancedServices.Base;
 using Pelratia.AdvancedServices.Core.ObjectModel;
-using Pelratia.AdvancedServices.Documents;
 using Pelratia.AdvancedServices.Drivers;
 using Pelratia.AdvancedServices.Torvelin;
-using Pelratia.Barcoding;
 using Pelratia.Base;
 using Pelratia.Base.ObjectModel;
 using System.Collections.Generic;

@@ -8,7 +8,6 @@ using System.Text;
 using Pelratia.AdvancedServices.Drivers;
 using Pelratia.Base.ViewModel;
 using Pelratia.AdvancedServices.ViewModels;
-using Pelratia.AdvancedServices.Tools;
 using Pelratia.Base;
 using Xamarin.Essentials;
 using Pelratia.Base.ObjectModel;

@@ -12,7 +12,6 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Forms;
 using Pelratia.AdvancedServices;
-using Pelratia.AdvancedServices.Core.Application;
 using Pelratia.AdvancedServices.DataClient;
 using Pelratia.AdvancedServices.Jobs;
 using Pelratia.Base.ObjectModel;

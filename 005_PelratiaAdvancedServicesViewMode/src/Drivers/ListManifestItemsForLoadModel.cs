@@ -1,5 +1,4 @@
 using Pelratia.AdvancedServices.Core;
-using Pelratia.AdvancedServices.Core.Application;
 using Pelratia.AdvancedServices.Drivers;
 using Pelratia.AdvancedServices.DataClient;
 using Pelratia.AdvancedServices.DataClient.ViewModel;
@@ -7,7 +6,6 @@ using Pelratia.AdvancedServices.Jobs;
 using Pelratia.AdvancedServices.Torvelin;
 using Pelratia.Base;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.Sorting;
 using Pelratia.Base.ViewModel;
 using Pelratia.Common.UI;
 using System;

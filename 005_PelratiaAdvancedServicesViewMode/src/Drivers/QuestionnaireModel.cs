@@ -2,7 +2,6 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
 {
     using Common.UI;
     using Pelratia.AdvancedServices.Core;
-    using Pelratia.AdvancedServices.Core.References;
     using Pelratia.AdvancedServices.Questionnaires;
     using Pelratia.Base;
     using Pelratia.Base.ObjectModel;

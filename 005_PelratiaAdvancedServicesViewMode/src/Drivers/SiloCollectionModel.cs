@@ -1,7 +1,5 @@
-using Pelratia.AdvancedServices.Core.Application;
 using Pelratia.AdvancedServices.Drivers;
 using Pelratia.AdvancedServices.Jobs;
-using Pelratia.AdvancedServices.Location;
 using Pelratia.AdvancedServices.Vehicles;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Base.ViewModel;

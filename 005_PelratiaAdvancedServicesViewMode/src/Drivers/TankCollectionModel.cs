@@ -1,8 +1,6 @@
 using Pelratia.AdvancedServices.Core;
-using Pelratia.AdvancedServices.Core.Application;
 using Pelratia.AdvancedServices.Drivers;
 using Pelratia.AdvancedServices.Jobs;
-using Pelratia.AdvancedServices.Location;
 using Pelratia.AdvancedServices.Vehicles;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Base.ViewModel;

@@ -1,19 +1,14 @@
 using System.Collections.Generic;
 using System.Windows.Input;
-using Pelratia.AdvancedServices.Client.WorkFlows;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.DataClient.ViewModel;
 using Pelratia.AdvancedServices.Jobs;
 using Pelratia.Base.ViewModel;
 using Pelratia.Common.UI;
-using Pelratia.AdvancedServices.Image;
 using Xamarin.Forms;
 using Telerik.XamarinForms.ConversationalUI;
 using Pelratia.Base;
-using Pelratia.AdvancedServices.WheelDiDevice;
-using Pelratia.AdvancedServices.Barcodes;
 using Pelratia.AdvancedServices.Torvelin;
-using Pelratia.AdvancedServices.Jobs.Validation;
 
 namespace Pelratia.AdvancedServices.ViewModels.Drivers
 {

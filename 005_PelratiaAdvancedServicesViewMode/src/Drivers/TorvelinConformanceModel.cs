@@ -1,7 +1,5 @@
 using System;
 using System.ComponentModel;
-using Pelratia.AdvancedServices.Common;
-using Pelratia.AdvancedServices.Communication;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.DataClient;
 using Pelratia.AdvancedServices.Drivers;

@@ -11,7 +11,6 @@ using Pelratia.Base;
 using Pelratia.AdvancedServices.Jobs;
 using Pelratia.AdvancedServices.Drivers;
 using Telerik.XamarinForms.ConversationalUI;
-using Telerik.XamarinForms.ConversationalUIPrimitives;
 
 namespace Pelratia.AdvancedServices.ViewModels.Drivers
 {

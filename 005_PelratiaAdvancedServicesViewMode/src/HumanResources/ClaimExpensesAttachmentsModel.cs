@@ -9,11 +9,9 @@ using Pelratia.AdvancedServices.HumanResources;
 using Pelratia.Base;
 using Pelratia.Base.ViewModel;
 using Pelratia.Base.IO;
-using Pelratia.Common.PCL;
 using Pelratia.Common.UI;
 using Pelratia.DIP;
 using Xamarin.Forms;
-using Pelratia.Base.DataStore;
 
 namespace Pelratia.AdvancedServices.ViewModels.HumanResources
 {

@@ -1,6 +1,5 @@
 namespace Pelratia.AdvancedServices.ViewModels.HumanResources
 {
-    using Core.Application;
     using DataClient.ViewModel;
     using Drivers;
     using Pelratia.AdvancedServices.HumanResources;

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Input;
 using Pelratia.AdvancedServices.Core;
 using CoreApplication = Pelratia.AdvancedServices.Core.Application;
-using Pelratia.AdvancedServices.Core.Interface;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.AdvancedServices.DataClient.HumanResourcesServiceReference;
 using Pelratia.AdvancedServices.DataClient.ServiceReference;

@@ -11,7 +11,6 @@ namespace Pelratia.AdvancedServices.ViewModels.HumanResources
     using Pelratia.Common.UI;
     using System;
     using System.Windows.Input;
-    using Core.Application;
 
     /// <summary>
     /// View model for the signing step: checks the declaration and signature, then saves and queues

@@ -1,8 +1,6 @@
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.DataClient.ViewModel;
 using Pelratia.AdvancedServices.HumanResources;
-using Pelratia.AdvancedServices.OffRoad;
-using Pelratia.AdvancedServices.Timesheet;
 using Pelratia.AdvancedServices.Vehicles;
 using Pelratia.Base;
 using Pelratia.Base.ObjectModel;

@@ -1,5 +1,4 @@
 using Pelratia.AdvancedServices.Core;
-using Pelratia.AdvancedServices.Core.DataPersistence;
 using Pelratia.AdvancedServices.Questionnaires;
 using Pelratia.Base;
 using Pelratia.Base.IO;

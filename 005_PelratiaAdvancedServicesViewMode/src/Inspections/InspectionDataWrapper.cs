@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Linq;
 using Pelratia.AdvancedServices.Core;
-using Pelratia.AdvancedServices.Core.DataPersistence;
 using Pelratia.AdvancedServices.DataClient.ViewModel;
 using Pelratia.AdvancedServices.Questionnaires;
 using Pelratia.AdvancedServices.Vehicles;

@@ -4,7 +4,6 @@ using Pelratia.AdvancedServices.DataClient;
 using Pelratia.AdvancedServices.DataClient.ViewModel;
 using Pelratia.AdvancedServices.Drivers;
 using Pelratia.AdvancedServices.Aldanor;
-using Pelratia.AdvancedServices.Local.Questionnaires;
 using Pelratia.AdvancedServices.Questionnaires;
 using Pelratia.AdvancedServices.Synchronisation;
 using Pelratia.Base;

@@ -1,8 +1,6 @@
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.AdvancedServices.Aldanor;
-using Pelratia.AdvancedServices.Hours.TimesheetManager;
 using Pelratia.AdvancedServices.Questionnaires;
-using Pelratia.AdvancedServices.Questionnaires.LinkedItems;
 using Pelratia.Base;
 using Pelratia.Base.IO;
 using Pelratia.Base.ViewModel;

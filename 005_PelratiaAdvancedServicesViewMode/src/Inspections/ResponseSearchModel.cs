@@ -5,7 +5,6 @@ using Pelratia.AdvancedServices.DataClient;
 using Pelratia.AdvancedServices.DataClient.JobAttachmentServiceReference;
 using Pelratia.AdvancedServices.DataClient.ViewModel;
 using Pelratia.AdvancedServices.Questionnaires;
-using Pelratia.AdvancedServices.RiskAssessments;
 using Pelratia.AdvancedServices.Vehicles;
 using Pelratia.Base;
 using Pelratia.Base.ViewModel;

@@ -1,4 +1,3 @@
-using Pelratia.AdvancedServices.Extensions;
 using Pelratia.AdvancedServices.Questionnaires;
 using Pelratia.Common.UI;
 using Xamarin.Forms;

@@ -1,15 +1,5 @@
-using Pelratia.Base.Constant;
-using Pelratia.Base.DataClient;
 using Pelratia.Base.IO;
-using Pelratia.Base.Log;
-using Pelratia.Base.Utilities;
 using Pelratia.Base.ViewModel;
-using Pelratia.Client.DataClient;
-using Pelratia.Client.IO;
-using Pelratia.DIP.Core.Entities;
-using Pelratia.DIP.Core.Entities.BLL;
-using Pelratia.DIP.Core.Entities.DAL.Public;
-using Pelratia.DIP.Core.Entities.DTO;
 using Pelratia.DIP.Aldanor;
 using System;
 using Xamarin.Forms;

@@ -26,7 +26,6 @@ using Pelratia.AdvancedServices.DataClient.JobAttachmentServiceReference;
 using Pelratia.AdvancedServices.Synchronisation;
 using Pelratia.Common.EmailService;
 using DelegateCommand = Pelratia.Base.ViewModel.DelegateCommand<object>;
-using Pelratia.Base.ObjectModel.Comparer;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Application = Pelratia.AdvancedServices.Core.Application;

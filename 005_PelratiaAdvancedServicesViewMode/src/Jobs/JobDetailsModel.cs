@@ -8,8 +8,6 @@ using Pelratia.AdvancedServices.Vehicles;
 using Pelratia.Base;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Base.ViewModel;
-using Pelratia.Common.Core;
-using Pelratia.Common.ServiceReference;
 using Pelratia.Common.UI;
 using System;
 using System.Collections.Generic;

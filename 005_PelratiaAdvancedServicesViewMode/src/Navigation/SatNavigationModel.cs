@@ -15,11 +15,9 @@ using Pelratia.Base.Net;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Base.Spatial;
 using Pelratia.Base.ViewModel;
-using Pelratia.Common.Events;
 using Pelratia.Common.UI;
 using Xamarin.Forms;
 using Pelratia.AdvancedServices.DataClient.ServiceReference;
-using Pelratia.Common.UI.ObjectModel;
 
 namespace Pelratia.AdvancedServices.ViewModels.Navigation
 {

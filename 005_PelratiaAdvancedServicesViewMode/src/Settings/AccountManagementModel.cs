@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Input;
 using Pelratia.AdvancedServices.Core;
-using Pelratia.AdvancedServices.Core.Application;
 using Pelratia.AdvancedServices.Core.AspBridge;
 using Pelratia.AdvancedServices.DataClient;
 using Pelratia.AdvancedServices.Settings;

@@ -3,7 +3,6 @@ using System.Collections.ObjectModel;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.AdvancedServices.DataClient.ViewModel;
-using Pelratia.AdvancedServices.SchemaTypes;
 using Pelratia.AdvancedServices.Settings;
 using Pelratia.AdvancedServices.Vehicles;
 using Pelratia.Base.DataAccess;

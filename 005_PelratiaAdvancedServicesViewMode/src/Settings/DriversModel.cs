@@ -1,5 +1,4 @@
 using Pelratia.AdvancedServices.Core;
-using Pelratia.AdvancedServices.Core.Application;
 using Pelratia.AdvancedServices.DataClient.ServiceReference;
 using Pelratia.AdvancedServices.DataClient.ViewModel;
 using Pelratia.AdvancedServices.Vehicles;

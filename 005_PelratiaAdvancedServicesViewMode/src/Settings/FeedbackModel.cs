@@ -1,5 +1,4 @@
 using System;
-using Pelratia.AdvancedServices.Core.Settings;
 using System.Windows.Input;
 using Pelratia.AdvancedServices.DataClient.ViewModel;
 using Pelratia.AdvancedServices.Core;

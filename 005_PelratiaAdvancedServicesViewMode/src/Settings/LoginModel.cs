@@ -1,5 +1,4 @@
 using Pelratia.Base;
-using Pelratia.Base.Console;
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.Net;
 using Pelratia.Base.ViewModel;
@@ -10,7 +9,6 @@ using Pelratia.AdvancedServices.DataClient.AuthenticationServiceReference;
 using Pelratia.AdvancedServices.DataClient.ServiceReference;
 using Pelratia.AdvancedServices.DataClient.ViewModel;
 using Pelratia.AdvancedServices.Settings;
-using Pelratia.AdvancedServices.Configuration;
 using Pelratia.Common.UI;
 using System;
 using System.Collections.Generic;
@@ -689,9 +687,9 @@ namespace Pelratia.AdvancedServices.ViewModels.Settings
                     MasApplication.Current.UserDetails.Save();
                 }
 
-                // The authentication call always goes to this fixed host. The real servers come
-                // from the response in ProcessAuthenticationResponse.
-                UriHelper.WebServer = "https://services.example";
+                // The authentication call goes to the web server picked on the login page. The
+                // real servers come from the response in ProcessAuthenticationResponse.
+                UriHelper.WebServer = webServer;
 
                 // Handlers are detached from the previous client before it is replaced, so a late
                 // reply from an earlier attempt does not reach this model through stale

@@ -8,7 +8,6 @@ using Pelratia.Base.IO;
 using Pelratia.Base.ViewModel;
 using Pelratia.Common.UI;
 using Pelratia.AdvancedServices.Jobs;
-using Pelratia.AdvancedServices.Core.Credentials;
 using Pelratia.Base;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.Base.ObjectModel;

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.DataClient.ViewModel;
 using Pelratia.AdvancedServices.DataClient;
-using Pelratia.AdvancedServices.Base.Enum;
-using Pelratia.AdvancedServices.Base.Helper;
 
 using Pelratia.AdvancedServices.Jobs;
 

@@ -7,7 +7,6 @@ using Pelratia.Base;
 using Pelratia.Base.Drawing;
 using Pelratia.Base.Spatial;
 using Pelratia.AdvancedServices.Navigation;
-using Pelratia.Common.Spatial.Location;
 using System.Linq;
 using Xamarin.Forms;
 using Pelratia.Common.UI;

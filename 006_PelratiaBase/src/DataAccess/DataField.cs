@@ -14,7 +14,7 @@ namespace Pelratia.Base.DataAccess
         /// <summary>
         /// Takes in a generic type to return
         /// </summary>
-        public static T GetValue<T>(object value)
+        public static T GetValue<T>(this object value)
         {
             // Conversions for the database. DBNull and null map to "" for string and to 0 or false
             // for value types, never to null. Nullable targets are handled the same way as plain

@@ -83,11 +83,27 @@ namespace Pelratia.Base.DataAccess
 
         #endregion
         /// <summary>
+        /// Uses the command to execute an insert, update or delete on its own connection.
+        /// </summary>
+        public static void ExecuteNonQuery(IDbCommand dbCommand)
+        {
+            ExecuteNonQuery(dbCommand, null);
+        }
+
+        /// <summary>
+        /// Uses the command to execute a single row, single column query on its own connection.
+        /// </summary>
+        public static object ExecuteScalar(IDbCommand dbCommand)
+        {
+            return ExecuteScalar(dbCommand, null);
+        }
+
+        /// <summary>
         /// Uses the command to execute an insert, update or delete.
         /// </summary>
-        public static void ExecuteNonQuery(IDbCommand command, IDbTransaction transaction)
+        public static void ExecuteNonQuery(this IDbCommand dbCommand, IDbTransaction transaction)
         {
-            if (command == null)
+            if (dbCommand == null)
                 throw new InvalidOperationException(valuecannotbenull);
 
             IDbConnection connection = null;
@@ -100,7 +116,7 @@ namespace Pelratia.Base.DataAccess
                 // The monitor is entered outside the try, so the finally only exits a monitor that
                 // was really entered.
                 Monitor.Enter(ConnectionLock);
-                ConnectionLock.IncreaseCount(command.CommandText);
+                ConnectionLock.IncreaseCount(dbCommand.CommandText);
 
                 try
                 {
@@ -108,13 +124,13 @@ namespace Pelratia.Base.DataAccess
 
                     connection.Open();
 
-                    command.Connection = connection;
+                    dbCommand.Connection = connection;
 
                     // DateTime parameters must be rewritten after the connection is set and before
                     // execution.
-                    command.FormatIDbCommand();
+                    dbCommand.FormatIDbCommand();
 
-                    command.ExecuteNonQuery();
+                    dbCommand.ExecuteNonQuery();
 
                     connection.Close();
                 }
@@ -144,12 +160,12 @@ namespace Pelratia.Base.DataAccess
                     //If not null then just execute the command on the connection
                     connection = transaction.Connection;
 
-                    command.Connection = connection;
-                    command.Transaction = transaction;
+                    dbCommand.Connection = connection;
+                    dbCommand.Transaction = transaction;
 
-                    command.FormatIDbCommand();
+                    dbCommand.FormatIDbCommand();
 
-                    command.ExecuteNonQuery();
+                    dbCommand.ExecuteNonQuery();
                 }
                 catch (Exception e)
                 {
@@ -161,7 +177,7 @@ namespace Pelratia.Base.DataAccess
         /// <summary>
         /// Uses the command to execute a single row, single column query such as a count query.
         /// </summary>
-        public static object ExecuteScalar(IDbCommand command, IDbTransaction transaction)
+        public static object ExecuteScalar(this IDbCommand command, IDbTransaction transaction)
         {
             if (command == null)
                 throw new InvalidOperationException(valuecannotbenull);
@@ -361,22 +377,22 @@ namespace Pelratia.Base.DataAccess
         /// <summary>
         /// Sets up the parameters on the IDbCommand based on the name of the parameter.
         /// </summary>
-        public static IDbDataParameter Add(this IDataParameterCollection parameters, string name, SqlDbType type)
+        public static IDbDataParameter Add(this IDataParameterCollection parameters, string parameterName, SqlDbType dbType)
         {
             // A size of 0 leaves the length up to the provider.
-            return DatabaseCommand.Add(parameters, name, type, 0);
+            return DatabaseCommand.Add(parameters, parameterName, dbType, 0);
         }
 
         /// <summary>
         /// Sets up the parameters on the IDbCommand based on the name of the parameter.
         /// </summary>
-        public static IDbDataParameter Add(this IDataParameterCollection parameters, string name, SqlDbType type, int size)
+        public static IDbDataParameter Add(this IDataParameterCollection parameters, string parameterName, SqlDbType dbType, int size)
         {
             // Parameters come from the same registered factory as commands, so both belong to the
             // same provider.
             IDbDataParameter param = DependencyService.Get<IDbFactory>(DependencyFetchTarget.GlobalInstance).CreateParameter();
-            param.DbType = ConvertSqlDbType(type);
-            param.ParameterName = name;
+            param.DbType = ConvertSqlDbType(dbType);
+            param.ParameterName = parameterName;
             param.Size = size;
 
             parameters.Add(param);

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using Pelratia.Base.Entity;
 using Pelratia.Base.ObjectModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

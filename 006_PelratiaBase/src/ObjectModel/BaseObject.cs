@@ -64,7 +64,7 @@ public abstract class BaseObject : NotifyableBase, IDisposable
         this.isDirty = true;
     }
 
-    protected override void OnPropertyChanged(string propertyName)
+    protected override void OnPropertyChanged([CallerMemberName] string propertyName = null)
     {
         if (this.isInitializing || this.isINotifyPropertyChangedSuspended)
             return;
@@ -245,9 +245,9 @@ public abstract class BaseObject : NotifyableBase, IDisposable
     public virtual void ShortLoadChildObjects()
     { }
 
-    protected static T Fetch<T>(IDbCommand command) where T : BaseObject
+    protected static T Fetch<T>(IDbCommand dbCommand) where T : BaseObject
     {
-        return Fetch<T>(command, false, null, null, null);
+        return Fetch<T>(dbCommand, false, null, null, null);
     }
 
     protected static T Fetch<T>(IDbCommand command, IDbTransaction transaction) where T : BaseObject
@@ -496,7 +496,7 @@ public abstract class BaseObject : NotifyableBase, IDisposable
     /// Called from a property setter, this method causes all business rules for that property to be checked.
     /// </summary>
     /// <param name="propertyName">The property name.</param>
-    public void OnValidateProperty(string propertyName)
+    public void OnValidateProperty([CallerMemberName] string propertyName = null)
     {
         if (string.IsNullOrEmpty(propertyName))
         {

@@ -182,11 +182,11 @@ namespace Pelratia.Base.ObjectModel
         /// <summary>
         /// Run an IDbCommand to fill collection
         /// </summary>
-        /// <param name="command">IDbCommand to fill collection</param>
+        /// <param name="dbCommand">IDbCommand to fill collection</param>
         /// <returns></returns>
-        protected static TBaseObjectCollection Fill<TBaseObjectCollection>(IDbCommand command) where TBaseObjectCollection : BaseObjectCollection<T>
+        protected static TBaseObjectCollection Fill<TBaseObjectCollection>(IDbCommand dbCommand) where TBaseObjectCollection : BaseObjectCollection<T>
         {
-            return Fill<TBaseObjectCollection>(command, false);
+            return Fill<TBaseObjectCollection>(dbCommand, false);
         }
 
         /// <summary>

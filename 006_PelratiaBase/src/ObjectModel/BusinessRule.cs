@@ -85,6 +85,7 @@ namespace Pelratia.Base.ObjectModel
         /// <param name="propertyName">Property name which is used for reflection calls for as appropriate within the rule.</param>
         /// <param name="errorMessage">Validation message for when validaion fails.</param>
         /// <param name="ruleDelegate">Delegate call that determines validation.</param>
+        [System.Runtime.CompilerServices.OverloadResolutionPriority(1)]
         public BusinessRule(string propertyName, string errorMessage, DelegateBusinessRule ruleDelegate)
         {
             this.propertyName = propertyName;

@@ -1,13 +1,20 @@
 using System;
 using System.Collections.Generic;
 using Pelratia.Base;
-using Pelratia.Base.Themes;
 using Xamarin.Forms;
 
 namespace Pelratia.Common.Styles
 {
     public static class ThemeManager
     {
+        /// <summary>
+        /// Applies the default theme, which takes the light colours.
+        /// </summary>
+        public static void Apply()
+        {
+            ThemeManager.Apply(ThemeMode.Default);
+        }
+
         public static void Apply(ThemeMode mode)
         {
             ThemeManager.Apply(mode, null);

@@ -11,7 +11,7 @@ using Xamarin.Forms;
 using Pelratia.Base.UI;
 using Pelratia.Common.Language;
 using System.Runtime.CompilerServices;
-using Pelratia.Common.Framework;
+using Xamarin.Forms.Xaml;
 
 namespace Pelratia.Common.UI
 {
@@ -110,7 +110,7 @@ namespace Pelratia.Common.UI
 
         async void ShowConfirmCloseDialog()
         {
-            if (await MessageWindow.ShowAsync(Resources.ConfirmCloseTitle, Resources.ConfirmCloseBody, MessageWindowButtonEnum.YesNo) == MessageWindow.ResultYes)
+            if (await MessageWindow.ShowAsync(Pelratia.Common.Language.Resources.ConfirmCloseTitle, Pelratia.Common.Language.Resources.ConfirmCloseBody, MessageWindowButtonEnum.YesNo) == MessageWindow.ResultYes)
             {
                 await WindowManager.PopAsync();
             }
@@ -731,12 +731,12 @@ namespace Pelratia.Common.UI
                     case ViewActionType.Error:
                         WindowManager.CloseProcessingWindow(); //Just in case?
                         WindowManager.ForceWaitDialogClosed();
-                        MessageWindow.Show(e.Message, Resources.ErrorActionTitle, MessageWindowIconEnum.Error);
+                        MessageWindow.Show(e.Message, Pelratia.Common.Language.Resources.ErrorActionTitle, MessageWindowIconEnum.Error);
                         break;
                     case ViewActionType.NoInternetError:
                         WindowManager.CloseProcessingWindow();
                         WindowManager.ForceWaitDialogClosed();
-                        MessageWindow.Show(e.Message, Resources.NoInternetActionTitle, MessageWindowIconEnum.Error);
+                        MessageWindow.Show(e.Message, Pelratia.Common.Language.Resources.NoInternetActionTitle, MessageWindowIconEnum.Error);
                         break;
                 }
             });

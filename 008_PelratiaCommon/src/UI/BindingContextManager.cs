@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.ServiceModel;
 using Pelratia.Base;
-using Pelratia.Base.Contracts;
 using Xamarin.Forms;
 
 namespace Pelratia.Common.UI

@@ -1,11 +1,7 @@
 using Pelratia.Base;
-using Pelratia.Base.Data;
 using Pelratia.Base.Net;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Base.ViewModel;
-using Pelratia.Common.Linq;
-using Pelratia.Common.Reference;
-using Pelratia.Common.ViewModel.Configuration;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -47,7 +47,7 @@ namespace Pelratia.Common.UI
             DataContext.EmailClient.SendEmailAsync(DataContext.GetCompressedEmail());
 
             WindowManager.PopAsync();
-            WindowManager.ShowToast(Resources.EmailFormSent, ToastLength.Long);
+            WindowManager.ShowToast(Pelratia.Common.Language.Resources.EmailFormSent, ToastLength.Long);
         }
 
         private async void buttonContacts_Clicked(object sender, EventArgs e)

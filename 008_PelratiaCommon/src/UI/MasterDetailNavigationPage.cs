@@ -4,7 +4,6 @@ namespace Pelratia.Common.UI
     using System.ComponentModel;
     using System.Threading.Tasks;
     using Pelratia.Base;
-    using Exceptions;
     using Xamarin.Forms;
     using Language;
 

@@ -1,7 +1,6 @@
 namespace Pelratia.Common.UI
 {
     using Pelratia.Base;
-    using Exceptions;
     using Xamarin.Forms;
     using System;
     using System.Linq;

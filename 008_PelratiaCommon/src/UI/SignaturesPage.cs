@@ -1,8 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using Pelratia.Base;
-using Pelratia.Base.Authentication;
-using Pelratia.Base.Models;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 namespace Pelratia.Common.UI

@@ -1,5 +1,4 @@
 using System;
-using Pelratia.Common.DataModel;
 using Xamarin.Forms;
 
 namespace Pelratia.Common.UI

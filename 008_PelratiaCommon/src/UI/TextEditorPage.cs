@@ -5,14 +5,11 @@ using System.Threading;
 using Xamarin.Forms.Xaml;
 using Pelratia.Base.ViewModel;
 using Pelratia.Base;
-using Pelratia.Base.DeviceEmbedded;
-using Pelratia.Base.Platform;
 using System.Runtime.CompilerServices;
 using Pelratia.Common.Language;
 
 namespace Pelratia.Common.UI
 {
-    [XamlFilePath("..\\..\\PCL\\Pelratia.Common.PCL\\UI\\TextEditorPage.xaml")]
     public partial class TextEditorPage : BasicPage
 	{
 		#region Factory

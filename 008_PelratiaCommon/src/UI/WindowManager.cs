@@ -4,7 +4,6 @@ using System.Linq;
 using System.Reflection;
 using System.Threading.Tasks;
 using Pelratia.Base;
-using Pelratia.Base.Authorization;
 using Pelratia.Base.ObjectModel;
 using Xamarin.Forms;
 
@@ -356,7 +355,7 @@ namespace Pelratia.Common.UI
 
                 NavigationPage.SetBackButtonTitle(page, Pelratia.Common.Language.Resources.WindowManagerBack);
 
-                Analytics.Insights.TrackPage(page);
+                Base.Analytics.Insights.TrackPage(page);
             }
             catch (Exception ex)
             {
@@ -603,7 +602,7 @@ namespace Pelratia.Common.UI
                 }
                 
 
-                Analytics.Insights.TrackPage(page);
+                Base.Analytics.Insights.TrackPage(page);
             }
             catch (Exception ex)
             {
@@ -636,6 +635,38 @@ namespace Pelratia.Common.UI
         }
 
         #endregion
+
+        #endregion
+
+        #region Keyboard
+
+        /// <summary>
+        /// Takes the focus from whichever input on the current page holds it, which closes the
+        /// on-screen keyboard.
+        /// </summary>
+        public static void HideOnScreenKeyboard()
+        {
+            CurrentDispatcher.BeginInvoke(() =>
+            {
+                if (navigationPage != null && navigationPage.CurrentPage != null)
+                {
+                    Unfocus(navigationPage.CurrentPage);
+                }
+            });
+        }
+
+        private static void Unfocus(Element element)
+        {
+            if (element is InputView && (element as InputView).IsFocused)
+            {
+                (element as InputView).Unfocus();
+            }
+
+            foreach (var child in ((IElementController)element).LogicalChildren)
+            {
+                Unfocus(child);
+            }
+        }
 
         #endregion
 

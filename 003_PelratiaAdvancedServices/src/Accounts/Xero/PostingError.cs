@@ -1,4 +1,3 @@
-using Pelratia.Core;
 using System;
 
 namespace Pelratia.AdvancedServices.Accounts.Xero

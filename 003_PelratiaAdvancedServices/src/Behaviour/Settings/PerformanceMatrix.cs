@@ -4,7 +4,6 @@ using Pelratia.AdvancedServices.Core.ObjectModel;
 using System.Data;
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.File;
 using System.Xml.Linq;
 
 namespace Pelratia.AdvancedServices.Behaviour.Settings
@@ -37,7 +36,7 @@ namespace Pelratia.AdvancedServices.Behaviour.Settings
         public override void InitializeBusinessRules()
         {
             base.InitializeBusinessRules();
-            AddBusinessRule(new BusinessRule("Code", "The code cannot be blank", ValidateCode));
+            AddBusinessRule(new BusinessRule("Code", "The code cannot be blank", new DelegateBusinessRule(ValidateCode)));
         }
 
         /// <summary>

@@ -1,6 +1,5 @@
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.ObjectModel.Validation;
 namespace Pelratia.AdvancedServices.Core.UI
 {
 	/// <summary>

@@ -1,6 +1,5 @@
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.ObjectModel.Validation;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 namespace Pelratia.AdvancedServices.Core.UI
 {

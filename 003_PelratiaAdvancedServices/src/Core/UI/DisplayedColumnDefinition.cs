@@ -1,14 +1,10 @@
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.ObjectModel.Validation;
-using Pelratia.Base.ServicesHost;
-using Pelratia.Authentication.Entity;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using System.Linq;
 using Pelratia.Base.ViewModel;
 using Pelratia.Base.UI;
 using System.Collections.Generic;
-using Pelratia.Base.Utilities;
 
 namespace Pelratia.AdvancedServices.Core.UI
 {

@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using Pelratia.Base;
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.Service;
 using Pelratia.Base.UI;
 
 namespace Pelratia.AdvancedServices.Core.UI

@@ -3,7 +3,6 @@ using System.Data;
 using System.Xml.Linq;
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.Serializer;
 namespace Pelratia.AdvancedServices.Settings.UI
 {
     /// <summary>

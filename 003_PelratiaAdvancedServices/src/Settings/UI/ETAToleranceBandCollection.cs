@@ -1,7 +1,6 @@
 using System.Data;
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.Serializer;
 
 
 namespace Pelratia.AdvancedServices.Settings.UI

@@ -9,7 +9,6 @@ using Pelratia.Base.ObjectModel;
 
 using Pelratia.AdvancedServices;
 using Pelratia.AdvancedServices.Jobs;
-using Pelratia.AdvancedServices.Jobs.Services;
 
 namespace Pelratia.AdvancedServices.Tracking.UI
 {

@@ -1,8 +1,4 @@
 using Xamarin.Forms;
-using Pelratia.Base.Log;
-using Pelratia.Common.Xml.Reader;
-using Pelratia.AdvancedServices.Common;
-using Pelratia.AdvancedServices.Tracking.Data;
 
 namespace Pelratia.AdvancedServices.Tracking.UI {
 	/// <summary>

@@ -4,9 +4,7 @@ using Pelratia.Base.ObjectModel;
 using Pelratia.AdvancedServices;
 using Pelratia.AdvancedServices.Jobs;
 using Pelratia.AdvancedServices.Core;
-using Pelratia.AdvancedServices.Jobs.Services;
 using Pelratia.AdvancedServices.Vehicles;
-using Pelratia.AdvancedServices.Vehicles.Services;
 
 namespace Pelratia.AdvancedServices.Tracking.UI
 {

@@ -5,7 +5,6 @@ using Pelratia.Base.Spatial;
 
 using Pelratia.AdvancedServices;
 using Pelratia.AdvancedServices.Jobs;
-using Pelratia.AdvancedServices.Jobs.Services;
 
 namespace Pelratia.AdvancedServices.Tracking.UI
 {

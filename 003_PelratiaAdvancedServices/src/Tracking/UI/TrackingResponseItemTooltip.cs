@@ -9,8 +9,6 @@ using Pelratia.AdvancedServices;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.Jobs;
 
-using Pelratia.AdvancedServices.Jobs.Services;
-using Pelratia.AdvancedServices.Vehicles.Services;
 
 namespace Pelratia.AdvancedServices.Tracking.UI
 {

@@ -5,8 +5,6 @@ using Pelratia.Base.ObjectModel;
 
 using Pelratia.AdvancedServices.Jobs;
 using Pelratia.AdvancedServices.Settings;
-using Pelratia.AdvancedServices.Jobs.Services;
-using Pelratia.AdvancedServices.Vehicles.Services;
 
 namespace Pelratia.AdvancedServices.Tracking.UI
 {

@@ -5,7 +5,6 @@ using Pelratia.AdvancedServices.Settings;
 using Pelratia.AdvancedServices.Jobs;
 using Pelratia.AdvancedServices.Vehicles;
 using Pelratia.AdvancedServices.Core.AspBridge;
-using Pelratia.AdvancedServices.Geofencing.UI;
 
 namespace Pelratia.AdvancedServices.Tracking.UI
 {

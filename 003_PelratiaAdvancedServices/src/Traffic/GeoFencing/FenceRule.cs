@@ -4,15 +4,11 @@ using Pelratia.AdvancedServices.Core.Security;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Base.DataAccess;
 using System.Data;
-using Pelratia.AdvancedServices.Core.Validation;
 using System.ComponentModel;
 using Pelratia.AdvancedServices.Core.ObjectModel;
-using Pelratia.AdvancedServices.Core.Utilities;
 using Pelratia.AdvancedServices.TradeLedger;
 using System.Data.SqlTypes;
 using System.Collections.ObjectModel;
-using Pelratia.AdvancedServices.Carriers.CarrierParcels;
-using Pelratia.AdvancedServices.Carriers.Evri;
 using Pelratia.AdvancedServices.Geofencing;
 using Pelratia.AdvancedServices.Traffic;
 

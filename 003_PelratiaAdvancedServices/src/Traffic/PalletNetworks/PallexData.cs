@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using Pelratia.AdvancedServices.Core.ObjectModel;
-using Pelratia.Base.Utility;
 using Pelratia.AdvancedServices.Traffic.PalletNetworks.Pallex;
 
 namespace Pelratia.AdvancedServices.Traffic.PalletNetworks

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using Pelratia.AdvancedServices.Core.ObjectModel;
-using Pelratia.Base.Utility;
 
 
 namespace Pelratia.AdvancedServices.Traffic.PalletNetworks

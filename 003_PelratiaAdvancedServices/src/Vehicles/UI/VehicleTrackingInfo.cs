@@ -10,14 +10,12 @@ using Pelratia.Base;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Base.ViewModel;
 
-using Pelratia.AdvancedServices.Base.ObjectModel;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.AdvancedServices.Jobs;
 using Pelratia.AdvancedServices.Tracking;
 
 using Xamarin.Forms;
-using Pelratia.AdvancedServices.Security;
 using Pelratia.Common.UI;
 
 namespace Pelratia.AdvancedServices.Vehicles.UI

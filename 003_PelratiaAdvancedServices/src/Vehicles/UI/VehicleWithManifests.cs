@@ -6,7 +6,6 @@ using System.Runtime.CompilerServices;
 
 using Pelratia.Base;
 using Pelratia.Base.ObjectModel;
-using Pelratia.AdvancedServices.Base.Security;
 
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.AdvancedServices.Jobs;

@@ -1,7 +1,6 @@
 namespace Pelratia.AdvancedServices.Traffic.PalletNetworks.Pallex
 {
  using System;
- using Pelratia.AdvancedServices.Traffic.Jobs;
  using Pelratia.AdvancedServices.Traffic.PalletNetworks;
  using Pelratia.Base.ObjectModel;
  using System.Runtime.CompilerServices;

@@ -1,6 +1,5 @@
 namespace Pelratia.AdvancedServices.Traffic.PalletNetworks.Pallex
 {
- using Pelratia.AdvancedServices.Traffic.Jobs;
  using Pelratia.AdvancedServices.Traffic.PalletNetworks;
  using Pelratia.Base.ObjectModel;
  using System.Runtime.CompilerServices;

@@ -7,19 +7,18 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 
-using Pelratia.SellaTix.CompanyLogic;
-using Pelratia.SellaTix.Core;
-using Pelratia.SellaTix.Core.ObjectModel;
-using Pelratia.SellaTix.DataClient;
-using Pelratia.SellaTix.Drivers;
-using Pelratia.SellaTix.Aldanor;
-using Pelratia.SellaTix.Jobs;
-using Pelratia.SellaTix.Torvelin;
-using Pelratia.SellaTix.Questionnaires;
-using Pelratia.SellaTix.Questionnaires.ObjectModel;
-using Pelratia.SellaTix.Synchronisation;
-using Pelratia.SellaTix.Vehicles;
-using Pelratia.SellaTix.ViewModels.Inspections;
+using Pelratia.AdvancedServices.CompanyLogic;
+using Pelratia.AdvancedServices.Core;
+using Pelratia.AdvancedServices.Core.ObjectModel;
+using Pelratia.AdvancedServices.DataClient;
+using Pelratia.AdvancedServices.Drivers;
+using Pelratia.AdvancedServices.Aldanor;
+using Pelratia.AdvancedServices.Jobs;
+using Pelratia.AdvancedServices.Torvelin;
+using Pelratia.AdvancedServices.Questionnaires;
+using Pelratia.AdvancedServices.Synchronisation;
+using Pelratia.AdvancedServices.Vehicles;
+using Pelratia.AdvancedServices.ViewModels.Inspections;
 using Pelratia.Base;
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
@@ -28,9 +27,9 @@ using Pelratia.Common.UI;
 
 using Xamarin.Forms;
 
-using Application = Pelratia.SellaTix.Core.Application;
+using Application = Pelratia.AdvancedServices.Core.Application;
 
-namespace Pelratia.SellaTix.ViewModels.Drivers
+namespace Pelratia.AdvancedServices.ViewModels.Drivers
 {
 	/// <summary>
 	/// Drivers helper class

@@ -1,0 +1,622 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using Newtonsoft.Json;
+using Pelratia.AdvancedServices.HumanResources;
+using Pelratia.AdvancedServices.Jobs;
+using Pelratia.AdvancedServices.Messaging;
+using Pelratia.AdvancedServices.Navigation;
+using Pelratia.AdvancedServices.PDAInspections;
+using Pelratia.AdvancedServices.Questionnaires;
+using Pelratia.AdvancedServices.Settings;
+using Pelratia.AdvancedServices.Torvelin;
+using Pelratia.AdvancedServices.Tracking;
+using Pelratia.AdvancedServices.Traffic;
+using Pelratia.AdvancedServices.Vehicles;
+using Pelratia.Base;
+using Pelratia.Base.Drawing;
+using Xamarin.Forms;
+
+namespace Pelratia.AdvancedServices.Core
+{
+    /// <summary>
+    /// Holds, for the running app, the data that the startup loads into the local database: each
+    /// member is read from its table on first use and kept until its Clear method or Logout drops
+    /// it, so the next read sees what a later startup saved.
+    /// </summary>
+    public static class ClientDataCache
+    {
+        #region Fields
+
+        private static bool languageLoaded;
+        private static CompanySettingCollection companySettings;
+        private static Jargon jargon;
+        private static JobStatusCollection jobStatusCollection;
+        private static DisplayMenuCollection displayMenuCollection;
+        private static EventMaskCollection eventMasks;
+        private static VehicleCollection vehicles;
+        private static DriverCollection drivers;
+        private static NavigationSettings currentNavigationSettings;
+        private static License license;
+        private static CompanyTheme companyTheme;
+        private static Staff staff;
+        private static TimesheetActivityCollection timesheetActivities;
+        private static LeaveDescriptionCollection leaveDescriptions;
+        private static ExpenseDescriptionCollection expenseDescriptions;
+        private static MessageGroupCollection messageGroupCollection;
+        private static DefectMaskCollection defectMasks;
+        private static DefinitionCollection questionnaireDefinitions;
+        private static ConformanceCodeCollection driverConformanceCodes;
+        private static TorvelinManager torvelinManager;
+        private static readonly Dictionary<string, ImageSource> images = new Dictionary<string, ImageSource>();
+
+        #endregion
+
+        #region Application state
+
+        /// <summary>
+        /// Raised when the language strings have been loaded, so screens built before can take the
+        /// new texts.
+        /// </summary>
+        public static event EventHandler LanguageUpdated;
+
+        /// <summary>
+        /// True once the platform has merged the language resources; setting it to true raises
+        /// LanguageUpdated.
+        /// </summary>
+        public static bool LanguageLoaded
+        {
+            get { return languageLoaded; }
+            set
+            {
+                languageLoaded = value;
+                if (value)
+                {
+                    LanguageUpdated?.Invoke(null, EventArgs.Empty);
+                }
+            }
+        }
+
+        public static bool FirstTimeInitalisationRunning { get; set; }
+
+        /// <summary>
+        /// The identifier of the running app (for example "com.pelratia.advancedservices.behaviourhub").
+        /// </summary>
+        public static string ApplicationIdentifier { get; set; }
+
+        #endregion
+
+        #region Company settings
+
+        public static CompanySettingCollection CompanySettings
+        {
+            get
+            {
+                if (companySettings == null)
+                    companySettings = CompanySettingCollection.Fill(Application.CompanyId);
+                return companySettings;
+            }
+        }
+
+        public static T GetCompanySettingToType<T>(string settingName)
+        {
+            return GetCompanySettingToType<T>(settingName, default(T));
+        }
+
+        /// <summary>
+        /// Returns the named setting of the logged-in company converted to T. The default comes
+        /// back when there is no such setting, its value is empty, or conversion fails; failures
+        /// are logged, not thrown.
+        /// </summary>
+        public static T GetCompanySettingToType<T>(string settingName, T defaultValue)
+        {
+            try
+            {
+                CompanySetting setting = CompanySettings.Where(o => o.SettingName == settingName).FirstOrDefault();
+
+                if (setting != null && !string.IsNullOrEmpty(setting.SettingValue))
+                {
+                    if (typeof(T).GetTypeInfo().IsEnum)
+                        return (T)Enum.Parse(typeof(T), setting.SettingValue);
+
+                    return (T)Convert.ChangeType(setting.SettingValue, typeof(T));
+                }
+
+                return defaultValue;
+            }
+            catch (Exception ex)
+            {
+                ErrorLogger.WriteLog(ex);
+                return defaultValue;
+            }
+        }
+
+        /// <summary>
+        /// As GetCompanySettingToType(settingName, defaultValue), but with readFromDatabase the
+        /// setting is read from its table (inside the transaction when one is given) rather than
+        /// from the cached collection.
+        /// </summary>
+        public static T GetCompanySettingToType<T>(string settingName, T defaultValue, bool readFromDatabase, IDbTransaction transaction)
+        {
+            if (!readFromDatabase)
+                return GetCompanySettingToType(settingName, defaultValue);
+
+            try
+            {
+                CompanySetting setting = CompanySetting.Fetch(Application.CompanyId, settingName, transaction);
+
+                if (setting != null && !setting.IsNew && !string.IsNullOrEmpty(setting.SettingValue))
+                {
+                    if (typeof(T).GetTypeInfo().IsEnum)
+                        return (T)Enum.Parse(typeof(T), setting.SettingValue);
+
+                    return (T)Convert.ChangeType(setting.SettingValue, typeof(T));
+                }
+
+                return defaultValue;
+            }
+            catch (Exception ex)
+            {
+                ErrorLogger.WriteLog(ex);
+                return defaultValue;
+            }
+        }
+
+        /// <summary>
+        /// The company plans its manifests by activity (setting ActivityBasedPlanningEnabledManifests).
+        /// </summary>
+        public static bool GetActivityBasedPlanning(IDbTransaction transaction)
+        {
+            return GetCompanySettingToType("ActivityBasedPlanningEnabledManifests", false, true, transaction);
+        }
+
+        /// <summary>
+        /// The company uses the alternative activity based planning (setting
+        /// ActivityBasedPlanningAlternativeEnabledManifests).
+        /// </summary>
+        public static bool GetActivityBasedPlanningAlternative(IDbTransaction transaction)
+        {
+            return GetCompanySettingToType("ActivityBasedPlanningAlternativeEnabledManifests", false, true, transaction);
+        }
+
+        /// <summary>
+        /// The company's TMS licence is held locally.
+        /// </summary>
+        public static bool TmsGoLicenseExists
+        {
+            get
+            {
+                if (license == null)
+                    license = License.Fetch(Application.CompanyId);
+                return license != null && !license.IsNew && license.Active;
+            }
+        }
+
+        #endregion
+
+        #region Language
+
+        /// <summary>
+        /// The company's wording for the device's language, as the last startup saved it.
+        /// </summary>
+        public static Jargon Jargon
+        {
+            get
+            {
+                if (jargon == null)
+                    jargon = Jargon.Fetch();
+                return jargon;
+            }
+        }
+
+        public static void ResetJargon()
+        {
+            jargon = null;
+        }
+
+        #endregion
+
+        #region Theme
+
+        /// <summary>
+        /// The theme chosen for the company (the ThemeMode setting; 3 is the company's own theme).
+        /// </summary>
+        public static ThemeMode AppThemeMode
+        {
+            get { return GetCompanySettingToType(CompanySetting.ThemeMode, ThemeMode.Default); }
+        }
+
+        /// <summary>
+        /// The brushes of the company's own theme, by resource key, as colour hex strings; empty
+        /// when the company has no theme or it holds no brushes.
+        /// </summary>
+        public static Dictionary<string, string> CompanyThemeBrushesAsDictionary
+        {
+            get
+            {
+                if (companyTheme == null)
+                    companyTheme = CompanyTheme.Fetch(Application.CompanyId);
+
+                var brushes = new Dictionary<string, string>();
+                if (companyTheme == null || companyTheme.IsNew || string.IsNullOrEmpty(companyTheme.BrushCollectionSerializedAsString))
+                    return brushes;
+
+                try
+                {
+                    brushes = JsonConvert.DeserializeObject<Dictionary<string, string>>(companyTheme.BrushCollectionSerializedAsString) ?? brushes;
+                }
+                catch (Exception ex)
+                {
+                    ErrorLogger.WriteLog(ex);
+                }
+                return brushes;
+            }
+        }
+
+        public static void ClearThemeCache()
+        {
+            companyTheme = null;
+        }
+
+        #endregion
+
+        #region Images and defect masks
+
+        /// <summary>
+        /// The image file of the app with this name, loaded once and shared.
+        /// </summary>
+        public static ImageSource FetchImage(string name)
+        {
+            ImageSource image;
+            if (!images.TryGetValue(name, out image))
+            {
+                image = ImageSource.FromFile(name);
+                images[name] = image;
+            }
+            return image;
+        }
+
+        public static DefectMaskCollection DefectMasks
+        {
+            get
+            {
+                if (defectMasks == null)
+                    defectMasks = DefectMaskCollection.Fill(Application.CompanyId);
+                return defectMasks;
+            }
+        }
+
+        /// <summary>
+        /// The defect mask of a failure level for a depot; the mask with no depot when the depot
+        /// has none of its own.
+        /// </summary>
+        private static DefectMask GetDefectMask(int failureLevel, string depot)
+        {
+            return DefectMasks.Where(o => o.Value == failureLevel && o.Depot == depot).FirstOrDefault()
+                ?? DefectMasks.Where(o => o.Value == failureLevel && string.IsNullOrEmpty(o.Depot)).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// The company sets its own colours for the defect levels of the manifest app (setting
+        /// CustomDefectLevelsEnabledManifests).
+        /// </summary>
+        public static bool CustomManifestsDefectLevelsEnabled
+        {
+            get { return GetCompanySettingToType("CustomDefectLevelsEnabledManifests", false); }
+        }
+
+        /// <summary>
+        /// The company's colour (hex) for a defect level of the manifest app (setting
+        /// CustomDefectLevel{level}ColourManifests); empty when it sets none.
+        /// </summary>
+        public static string GetCustomManifestsDefectLevel(int defectLevel)
+        {
+            return GetCompanySettingToType("CustomDefectLevel" + defectLevel + "ColourManifests", "");
+        }
+
+        public static Color DefectMaskFailureColor(int failureLevel, string depot)
+        {
+            DefectMask mask = GetDefectMask(failureLevel, depot);
+            return mask == null || string.IsNullOrEmpty(mask.HtmlColor) ? Color.Default : ColorManager.ColorFromHexValue(mask.HtmlColor);
+        }
+
+        public static string DefectMaskFailureString(int failureLevel, string depot)
+        {
+            DefectMask mask = GetDefectMask(failureLevel, depot);
+            return mask == null ? "" : mask.Description;
+        }
+
+        #endregion
+
+        #region Jobs, menus and tracking
+
+        public static JobStatusCollection GetJobStatusCollection()
+        {
+            if (jobStatusCollection == null)
+                jobStatusCollection = JobStatusCollection.Fill();
+            return jobStatusCollection;
+        }
+
+        /// <summary>
+        /// Reads inside the caller's transaction when the cache is empty.
+        /// </summary>
+        public static JobStatusCollection GetJobStatusCollection(IDbTransaction transaction)
+        {
+            if (jobStatusCollection == null)
+                jobStatusCollection = JobStatusCollection.Fill(transaction);
+            return jobStatusCollection;
+        }
+
+        /// <summary>
+        /// The lowest job status that marks the first stage as picked up; First throws when the
+        /// cache holds none.
+        /// </summary>
+        public static JobStatus FirstPickedUpJobStatus
+        {
+            get { return GetJobStatusCollection().Where(o => o.StageOnePickedUp).OrderBy(o => o.StatusCode).First(); }
+        }
+
+        public static DefinitionCollection QuestionnaireDefinitions
+        {
+            get
+            {
+                if (questionnaireDefinitions == null)
+                    questionnaireDefinitions = DefinitionCollection.Fill();
+                return questionnaireDefinitions;
+            }
+        }
+
+        /// <summary>
+        /// The stored questionnaire definition with this Id, or null.
+        /// </summary>
+        public static Definition GetQuestionnaireDefinition(long definitionId)
+        {
+            return QuestionnaireDefinitions.Where(o => o.Id == definitionId).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// The conformance codes a driver can give when progressing a job.
+        /// </summary>
+        public static ConformanceCodeCollection DriverConformanceCodes
+        {
+            get { return GetDriverConformanceCodes(null); }
+        }
+
+        /// <summary>
+        /// Reads inside the caller's transaction when the cache is empty.
+        /// </summary>
+        public static ConformanceCodeCollection GetDriverConformanceCodes(IDbTransaction transaction)
+        {
+            if (driverConformanceCodes == null)
+                driverConformanceCodes = transaction == null ? ConformanceCodeCollection.Fill() : ConformanceCodeCollection.Fill(transaction);
+            return driverConformanceCodes;
+        }
+
+        /// <summary>
+        /// The user interface version the app shows its driver screens in (company setting
+        /// UiVersion; 1 when the company sets none).
+        /// </summary>
+        public static int UiVersion(string applicationIdentifier)
+        {
+            return GetCompanySettingToType("UiVersion", 1);
+        }
+
+        /// <summary>
+        /// The pallet network (Torvelin) link of the company, set up from its PL_ settings.
+        /// </summary>
+        public static TorvelinManager TorvelinManager
+        {
+            get
+            {
+                if (torvelinManager == null)
+                {
+                    var manager = new TorvelinManager();
+                    manager.Enabled = GetCompanySettingToType(TorvelinManager.ENABLED_SETTING, false);
+                    manager.IdentifyingField = GetCompanySettingToType(TorvelinManager.IDENTIFYING_FIELD_SETTING, "");
+                    manager.IdentifyingValue = GetCompanySettingToType(TorvelinManager.IDENTIFYING_VALUE_SETTING, "");
+                    manager.PinField = GetCompanySettingToType(TorvelinManager.PIN_FIELD_SETTING, "");
+                    manager.QuantityField = GetCompanySettingToType(TorvelinManager.QUANTITY_FIELD_SETTING, "");
+                    manager.TelephoneField = GetCompanySettingToType(TorvelinManager.TELEPHONE_FIELD_SETTING, "");
+                    manager.VigoIdField = GetCompanySettingToType(TorvelinManager.VIGO_ID_FIELD_SETTING, "");
+                    long arrivedStatusId = GetCompanySettingToType(TorvelinManager.ARRIVED_STATUS_TRIGGER_SETTING, 0L);
+                    long droppedStatusId = GetCompanySettingToType(TorvelinManager.DROPPED_STATUS_TRIGGER_SETTING, 0L);
+                    manager.ArrivedStatusTrigger = GetJobStatusCollection().Where(o => o.Id == arrivedStatusId).FirstOrDefault();
+                    manager.DroppedStatusTrigger = GetJobStatusCollection().Where(o => o.Id == droppedStatusId).FirstOrDefault();
+                    manager.ConformedByDefault = GetCompanySettingToType(TorvelinManager.CONFORMED_BY_DEFAULT_SETTING, false);
+                    torvelinManager = manager;
+                }
+                return torvelinManager;
+            }
+        }
+
+        public static DisplayMenuCollection GetDisplayMenuCollection()
+        {
+            if (displayMenuCollection == null)
+                displayMenuCollection = DisplayMenuCollection.Fill();
+            return displayMenuCollection;
+        }
+
+        public static DisplayMenuCollection GetDisplayMenuCollection(IDbTransaction transaction)
+        {
+            if (displayMenuCollection == null)
+                displayMenuCollection = DisplayMenuCollection.Fill(transaction);
+            return displayMenuCollection;
+        }
+
+        public static EventMaskCollection EventMasks
+        {
+            get
+            {
+                if (eventMasks == null)
+                    eventMasks = EventMaskCollection.Fill();
+                return eventMasks;
+            }
+        }
+
+        public static NavigationSettings CurrentNavigationSettings
+        {
+            get
+            {
+                if (currentNavigationSettings == null)
+                    currentNavigationSettings = NavigationSettings.Fetch();
+                return currentNavigationSettings;
+            }
+        }
+
+        #endregion
+
+        #region Vehicles and drivers
+
+        public static VehicleCollection Vehicles
+        {
+            get
+            {
+                if (vehicles == null)
+                    vehicles = VehicleCollection.Fill(false);
+                return vehicles;
+            }
+        }
+
+        public static DriverCollection Drivers
+        {
+            get
+            {
+                if (drivers == null)
+                    drivers = DriverCollection.Fill();
+                return drivers;
+            }
+        }
+
+        public static Driver GetDriver(long driverId)
+        {
+            return Drivers.Where(o => o.Id == driverId).FirstOrDefault();
+        }
+
+        public static string GetDriverName(long driverId)
+        {
+            Driver driver = GetDriver(driverId);
+            return driver == null ? "" : driver.DriverName;
+        }
+
+        public static void DestroyVehicleCollections()
+        {
+            vehicles = null;
+            drivers = null;
+        }
+
+        #endregion
+
+        #region Team admin (human resources)
+
+        /// <summary>
+        /// The staff record of the logged-in user; the startup stores only that one.
+        /// </summary>
+        public static Staff Staff
+        {
+            get
+            {
+                if (staff == null)
+                    staff = StaffCollection.Fill().FirstOrDefault();
+                return staff;
+            }
+        }
+
+        public static bool TimesheetsEnabled
+        {
+            get { return Staff != null && Staff.AllowTimesheets; }
+        }
+
+        public static bool LeaveRequestsEnabled
+        {
+            get { return Staff != null && Staff.AllowLeaveRequests; }
+        }
+
+        public static bool ExpensesEnabled
+        {
+            get { return Staff != null && Staff.AllowExpenseClaims; }
+        }
+
+        public static TimesheetActivityCollection TimesheetActivities
+        {
+            get
+            {
+                if (timesheetActivities == null)
+                    timesheetActivities = TimesheetActivityCollection.Fill();
+                return timesheetActivities;
+            }
+        }
+
+        public static LeaveDescriptionCollection LeaveDescriptions
+        {
+            get
+            {
+                if (leaveDescriptions == null)
+                    leaveDescriptions = LeaveDescriptionCollection.Fill();
+                return leaveDescriptions;
+            }
+        }
+
+        public static ExpenseDescriptionCollection ExpenseDescriptions
+        {
+            get
+            {
+                if (expenseDescriptions == null)
+                    expenseDescriptions = ExpenseDescriptionCollection.Fill();
+                return expenseDescriptions;
+            }
+        }
+
+        public static void ClearTeamAdminCache()
+        {
+            staff = null;
+            timesheetActivities = null;
+            leaveDescriptions = null;
+            expenseDescriptions = null;
+        }
+
+        #endregion
+
+        #region Messaging
+
+        public static MessageGroupCollection MessageGroupCollection
+        {
+            get
+            {
+                if (messageGroupCollection == null)
+                    messageGroupCollection = MessageGroupCollection.Fill();
+                return messageGroupCollection;
+            }
+        }
+
+        public static void ClearMessagingCache()
+        {
+            messageGroupCollection = null;
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Drops everything cached, so the next user or company reads its own data.
+        /// </summary>
+        public static void Logout()
+        {
+            companySettings = null;
+            license = null;
+            ResetJargon();
+            jobStatusCollection = null;
+            questionnaireDefinitions = null;
+            driverConformanceCodes = null;
+            torvelinManager = null;
+            displayMenuCollection = null;
+            eventMasks = null;
+            defectMasks = null;
+            currentNavigationSettings = null;
+            DestroyVehicleCollections();
+            ClearThemeCache();
+            ClearTeamAdminCache();
+            ClearMessagingCache();
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using Xamarin.Forms;
+
+namespace Pelratia.Common.UI
+{
+    /// <summary>
+    /// A label whose text is HTML.
+    /// </summary>
+    public class HtmlLabel : Label
+    {
+        public HtmlLabel()
+        {
+            TextType = TextType.Html;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Pelratia.Common.UI
+{
+    /// <summary>
+    /// Whether a map feature (traffic, incidents) is shown.
+    /// </summary>
+    public enum MapFeature
+    {
+        None,
+        Off,
+        On,
+        All
+    }
+}

@@ -1,0 +1,11 @@
+namespace Pelratia.Common.UI
+{
+    /// <summary>
+    /// How long a toast stays on the screen.
+    /// </summary>
+    public enum ToastLength
+    {
+        Short,
+        Long
+    }
+}
