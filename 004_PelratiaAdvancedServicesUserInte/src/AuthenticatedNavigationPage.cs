@@ -61,6 +61,27 @@ namespace Pelratia.AdvancedServices.UserInterface
         public string DefaultPage { get; set; }
 
         /// <summary>
+        /// Attaches the handlers of the application's authentication and first-time initialisation events and of the
+        /// menu's flyout, and shows the login page until the user is authenticated
+        /// </summary>
+        public AuthenticatedNavigationPage()
+        {
+            MasApplication.Current.AuthenticationSuccess += Current_AuthenticationSuccess;
+            MasApplication.Current.AuthenticationFailure += Current_AuthenticationFailure;
+            MasApplication.Current.PerformFirstTimeInitialization += Current_PerformFirstTimeInitialization;
+            IsPresentedChanged += AuthenticatedNavigationPage_IsPresentedChanged;
+
+            if (MasApplication.Current.IsAuthenticated)
+            {
+                Current_AuthenticationSuccess(this, EventArgs.Empty);
+            }
+            else
+            {
+                this.RefreshDetail(new Settings.LoginPage());
+            }
+        }
+
+        /// <summary>
         /// The page is appearing
         /// </summary>
         protected override void OnAppearing()

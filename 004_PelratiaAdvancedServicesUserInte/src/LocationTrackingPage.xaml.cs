@@ -4,7 +4,6 @@ using System . Threading . Tasks ;
 using Pelratia . AdvancedServices . Core ;
 using Pelratia . AdvancedServices . UserInterface . LocationTracker ;
 using Pelratia . AdvancedServices . ViewModels . LocationTracker ;
-using Pelratia . Base . Logging ;
 using Pelratia . Base . ObjectModel ;
 using Pelratia . Base . ViewModel ;
 using Pelratia . Common . UI ;

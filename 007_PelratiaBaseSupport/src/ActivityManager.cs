@@ -8,7 +8,6 @@ using Android.Support.V4.App;
 using Android.Support.V4.Content;
 using Android.Widget;
 using Pelratia.AdvancedServices.Core;
-using Pelratia.Base.Support.Models;
 using System;
 using System.Collections.Generic;
 using System.Threading;

@@ -7,6 +7,7 @@ using System.Text;
 using Xamarin.Forms;
 using System.Net;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Pelratia.Base.Support.Analytics))]
 namespace Pelratia.Base.Support
 {
     public class Analytics : IAnalytics

@@ -5,6 +5,7 @@ using System;
 using Android.Net;
 using Pelratia.AdvancedServices.DataClient;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Pelratia.Base.Support.ApplicationSwitcher))]
 namespace Pelratia.Base.Support
 {
 	public class ApplicationSwitcher : IApplicationSwitcher

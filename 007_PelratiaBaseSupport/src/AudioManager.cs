@@ -4,6 +4,7 @@ using Android.OS;
 using Android.Util;
 using System;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Pelratia.Base.Support.AudioManager))]
 namespace Pelratia.Base.Support
 {
 	/// <summary>

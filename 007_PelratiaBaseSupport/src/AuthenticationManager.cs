@@ -9,6 +9,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Android.Hardware.Biometrics;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Pelratia.Base.Support.AuthenticationManager))]
 namespace Pelratia.Base.Support
 {
     public class AuthenticationManager : IAuthenticationManager

@@ -5,7 +5,6 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using Pelratia.Base.Support;
-using Pelratia.Common.PCL.ObjectModel;
 using Pelratia.Common.UI;
 using System;
 using System.Linq;

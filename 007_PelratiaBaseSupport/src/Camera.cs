@@ -22,6 +22,7 @@ using System.Threading;
 using AndroidContent = Android.Content;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Pelratia.Base.Support.Camera))]
 namespace Pelratia.Base.Support
 {
     /// <summary>

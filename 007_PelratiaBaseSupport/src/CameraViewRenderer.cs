@@ -26,6 +26,8 @@ using Point = System.Drawing.Point;
 using Emgu.CV.Util;
 using Pelratia.Common.UI;
 using Xamarin.Forms.Platform.Android;
+using CameraManager = Android.Hardware.Camera2.CameraManager;
+using Activity = Android.App.Activity;
 
 namespace Pelratia.Base.Support
 {
@@ -66,7 +68,7 @@ namespace Pelratia.Base.Support
         public Button Finish { get; set; }
         public SeekBar SharpnessSeekBar { get; set; }
         public SeekBar BrightnessSeekBar { get; set; }
-        public Switch GrayscaleSwitch { get; set; }
+        public Android.Widget.Switch GrayscaleSwitch { get; set; }
         public ImageView RotateRight { get; set; }
         public ImageView RotateLeft { get; set; }
 
@@ -123,7 +125,7 @@ namespace Pelratia.Base.Support
                 Finish = CameraPreviewResult.FindViewById<Button>(Resource.Id.camerapreviewresult_finish);
                 SharpnessSeekBar = CameraPreviewResult.FindViewById<SeekBar>(Resource.Id.camerapreviewresult_sharpnessseekbar);
                 BrightnessSeekBar = CameraPreviewResult.FindViewById<SeekBar>(Resource.Id.camerapreviewresult_brightnessbar);
-                GrayscaleSwitch = CameraPreviewResult.FindViewById<Switch>(Resource.Id.camerapreviewresult_grayscale);
+                GrayscaleSwitch = CameraPreviewResult.FindViewById<Android.Widget.Switch>(Resource.Id.camerapreviewresult_grayscale);
                 RotateRight = CameraPreviewResult.FindViewById<ImageView>(Resource.Id.camerapreviewresult_rotateright);
                 RotateLeft = CameraPreviewResult.FindViewById<ImageView>(Resource.Id.camerapreviewresult_rotateleft);
 

@@ -15,6 +15,7 @@ using System.Text;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Pelratia.Base.Support.Contacts))]
 namespace Pelratia.Base.Support
 {
     /// <summary>
@@ -94,7 +95,7 @@ namespace Pelratia.Base.Support
                 {
                     // errorMessage is only set by GetContactList when it finds no entries, which
                     // is the only case that reaches here.
-                    Toast.MakeText(PelratiaEnvironment.Context, errorMessage, ToastLength.Long).Show();
+                    Toast.MakeText(PelratiaEnvironment.Context, errorMessage, Android.Widget.ToastLength.Long).Show();
                 }
             }
             catch (Exception ex)

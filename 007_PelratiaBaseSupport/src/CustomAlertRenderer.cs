@@ -3,7 +3,6 @@ using System.Threading.Tasks;
 using Android.App;
 using AlertDialog = Android.App.AlertDialog;
 using Pelratia.AdvancedServices.DataClient;
-using Pelratia.AdvancedServices.Enums;
 using Pelratia.Base.Support;
 using Pelratia.Common.UI;
 using Xamarin.Forms;

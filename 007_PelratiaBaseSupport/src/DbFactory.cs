@@ -10,6 +10,7 @@ using Mono.Data.Sqlite;
 using File = System.IO.File;
 using Path = System.IO.Path;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Pelratia.Base.Support.DbFactory))]
 namespace Pelratia.Base.Support
 {
     /// <summary>

@@ -3,6 +3,7 @@ using Android.Net;
 using Android.OS;
 using Pelratia.Base.Net;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Pelratia.Base.Support.DetermineNetworkStatus))]
 namespace Pelratia.Base.Support
 {
     /// <summary>
@@ -32,7 +33,7 @@ namespace Pelratia.Base.Support
                 // NetworkInfo branch below.
                 if ((int)Build.VERSION.SdkInt >= 23)
                 {
-                    Network activeNetwork = ConnectivityManager.ActiveNetwork;
+                    Android.Net.Network activeNetwork = ConnectivityManager.ActiveNetwork;
                     // With no active network the code falls through to the final return of None.
                     if (activeNetwork != null)
                     {

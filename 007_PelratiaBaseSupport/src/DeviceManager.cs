@@ -1,5 +1,6 @@
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Pelratia.Base.Support.DeviceManager))]
 namespace Pelratia.Base.Support
 {
     /// <summary>

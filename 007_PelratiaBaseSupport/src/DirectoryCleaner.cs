@@ -2,6 +2,7 @@ using System.IO;
 using System.Collections.Generic;
 using System;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Pelratia.Base.Support.DirectoryCleaner))]
 namespace Pelratia.Base.Support
 {
     public class DirectoryCleaner : IDirectoryCleaner

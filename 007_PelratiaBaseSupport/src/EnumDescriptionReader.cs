@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Reflection;
 using Pelratia.Common.UI;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Pelratia.Base.Support.EnumDescriptionReader))]
 namespace Pelratia.Base.Support
 {
     public class EnumDescriptionReader : IEnumDescriptionReader

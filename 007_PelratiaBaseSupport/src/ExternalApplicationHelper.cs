@@ -4,6 +4,7 @@ using Android.Content;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.DataClient;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Pelratia.Base.Support.ExternalApplicationHelper))]
 namespace Pelratia.Base.Support
 {
     public class ExternalApplicationHelper : IExternalApplicationHelper

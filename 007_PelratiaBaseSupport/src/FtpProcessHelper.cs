@@ -1,3 +1,4 @@
+[assembly: Xamarin.Forms.Dependency(typeof(Pelratia.Base.Support.FtpProcessHelper))]
 namespace Pelratia.Base.Support
 {
     using System;

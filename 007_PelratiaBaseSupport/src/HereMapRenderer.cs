@@ -306,7 +306,7 @@ namespace Pelratia.Base.Support
             }
             catch (Exception)
             {
-                Toast.MakeText(PelratiaEnvironment.Context, "Current location unavailable", ToastLength.Long).Show();
+                Toast.MakeText(PelratiaEnvironment.Context, "Current location unavailable", Android.Widget.ToastLength.Long).Show();
             }
         }
 

@@ -11,6 +11,7 @@ using Android.Widget;
 using Pelratia.Base.Support;
 using Pelratia.Base.Support.Services;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Pelratia.Base.Support.LogWriter))]
 namespace Pelratia.Base.Support
 {
     public class LogWriter : ILogWriter

@@ -23,12 +23,12 @@ namespace Pelratia.Base.Support
         /// </summary>
         public void EndpointBehaviourAdd(ServiceEndpoint endPoint, IEndpointBehavior enpointBehaviour)
         {
-            endPoint.Behaviors.Add(enpointBehaviour);
+            endPoint.EndpointBehaviors.Add(enpointBehaviour);
         }
 
         public void ApplyClientBehavior(ClientRuntime clientRuntime, IClientMessageInspector clientMessageInspector)
         {
-            clientRuntime.MessageInspectors.Add(clientMessageInspector);
+            clientRuntime.ClientMessageInspectors.Add(clientMessageInspector);
         }
     }
 }

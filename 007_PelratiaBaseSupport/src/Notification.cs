@@ -6,6 +6,7 @@ using Android.OS;
 using Pelratia.AdvancedServices.DataClient;
 using Pelratia.Common.UI;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Pelratia.Base.Support.Notification))]
 namespace Pelratia.Base.Support
 {
     /// <summary>

@@ -36,6 +36,7 @@ using System.Text;
 using System.Net.NetworkInformation;
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Pelratia.Base.Support.PelratiaEnvironment))]
 namespace Pelratia.Base.Support
 {
     public class PelratiaEnvironment : IPelratiaEnvironment
@@ -221,7 +222,7 @@ namespace Pelratia.Base.Support
             });
         }
 
-        public static bool HasPermissions(string[] permissions)
+        public static bool HasPermissions(params string[] permissions)
         {
             return HasPermissions(Context, permissions);
         }

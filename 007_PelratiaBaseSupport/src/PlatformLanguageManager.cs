@@ -11,6 +11,7 @@ using Pelratia.AdvancedServices.Settings;
 using Pelratia.Base.ObjectModel;
 using Pelratia.AdvancedServices.Core;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Pelratia.Base.Support.PlatformLanguageManager))]
 namespace Pelratia.Base.Support
 {
 	public class PlatformLanguageManager : IPlatformLanguageManager

@@ -5,6 +5,7 @@ using Android.OS;
 using Android.Runtime;
 using Android.Views;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Pelratia.Base.Support.Screen))]
 namespace Pelratia.Base.Support
 {
     /// <summary>

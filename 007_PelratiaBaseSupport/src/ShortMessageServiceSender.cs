@@ -1,6 +1,7 @@
 using Android.Content;
 using Pelratia.Common.UI;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Pelratia.Base.Support.ShortMessageServiceSender))]
 namespace Pelratia.Base.Support
 {
 	/// <summary>

@@ -1,5 +1,6 @@
 using System;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Pelratia.Base.Support.Telephone))]
 namespace Pelratia.Base.Support
 {
     public class Telephone : ITelephone

@@ -7,6 +7,7 @@ using Pelratia.Common.UI;
 using Telerik.XamarinForms.Common.Android;
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Pelratia.Base.Support.ToastRenderer))]
 namespace Pelratia.Base.Support
 {
     /// <summary>

@@ -1,9 +1,9 @@
 using System;
 using Android.Content;
 using Pelratia.AdvancedServices.Core;
-using Pelratia.AdvancedServices.WebMethod.ServiceModel;
 using Application = Android.App.Application;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Pelratia.Base.Support.UnlockDialog))]
 namespace Pelratia.Base.Support
 {
     /// <summary>

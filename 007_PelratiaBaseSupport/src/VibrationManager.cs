@@ -1,6 +1,7 @@
 using Android.Content;
 using Android.OS;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Pelratia.Base.Support.VibrationManager))]
 namespace Pelratia.Base.Support
 {
     public class VibrationManager : IVibrationManager

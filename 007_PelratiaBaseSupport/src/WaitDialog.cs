@@ -2,10 +2,10 @@ using System;
 using Android.App;
 using Pelratia.AdvancedServices;
 using Pelratia.AdvancedServices.Core;
-using Pelratia.AdvancedServices.WebMethod.ServiceModel;
 using Pelratia.Common;
 using Application = Pelratia.AdvancedServices.Core.Application;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Pelratia.Base.Support.WaitDialog))]
 namespace Pelratia.Base.Support
 {
     /// <summary>

@@ -13,6 +13,7 @@ using Android.Widget;
 using Android.OS;
 using Android.Runtime;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Pelratia.Base.Support.ZipHelper))]
 namespace Pelratia.Base.Support
 {
     /// <summary>

@@ -47,6 +47,9 @@ namespace Pelratia.AdvancedServices.DataClient.HumanResourcesServiceReference {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         PowerPoint = 6,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        HTML = 7,
     }
 }
 #pragma warning restore 1591

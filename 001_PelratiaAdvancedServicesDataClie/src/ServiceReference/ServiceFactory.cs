@@ -80,13 +80,11 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
 
 		public static HelpFileServiceReference.HelpFileServiceClient CreateHelpServiceClient()
 		{
-			// The help service uses a fixed host, not UriHelper.WebServer. Only its scheme follows
-			// the shared security mode: Transport gives "https", anything else gives "http". No
-			// inspector is added, so its calls carry no session or company headers.
-			string mode = UriHelper.SecurityMode == BasicHttpSecurityMode.Transport ? "s" : "";
-
+			// The help service is on the web server the user signed in to (UriHelper.WebServer),
+			// so its scheme follows that server. No inspector is added, so its calls carry no
+			// session or company headers.
 			string endPointAddress = String.Format(
-				"http{0}://as.example/Advancedservices.Web/HelpFileService.svc", mode);
+				"{0}/Advancedservices.Web/HelpFileService.svc", UriHelper.WebServer);
 
 			var client = new HelpFileServiceReference.HelpFileServiceClient(UriHelper.Binding, new EndpointAddress(endPointAddress));
 			return client;

@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using System.Xml.Serialization;
 using Pelratia.AdvancedServices.Core;
-using Pelratia.AdvancedServices.Core.StaticServices;
 using Pelratia.AdvancedServices.Core.UI;
 using Pelratia.AdvancedServices.DataClient.ServiceReference;
 using Pelratia.Base;

@@ -69,6 +69,14 @@ namespace Pelratia.AdvancedServices.DataClient.ViewModel
 
         }
 
+        /// <summary>
+        /// Takes the id of the record to edit; each model loads its own type of record.
+        /// </summary>
+        public virtual void Initialize(long objectId)
+        {
+            ObjectId = objectId;
+        }
+
         private DelegateCommand<object> saveAction;
         public ICommand SaveAction
         {
@@ -104,6 +112,13 @@ namespace Pelratia.AdvancedServices.DataClient.ViewModel
                 }
                 return deleteAction;
             }
+        }
+
+        /// <summary>
+        /// Each model deletes its own type of record.
+        /// </summary>
+        public virtual void ExecuteDeleteAction(object arg)
+        {
         }
     }
 

@@ -1,8 +1,6 @@
 using System;
-using Pelratia.AdvancedServices.Core.Interfaces.Views;
 using Pelratia.Base;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.View;
 using Pelratia.Common;
 using Pelratia.Common.UI;
 using System.Collections.ObjectModel;

@@ -6,10 +6,8 @@ using Pelratia.AdvancedServices.Core.UI;
 using Pelratia.AdvancedServices.DataClient.ServiceReference;
 using Pelratia.AdvancedServices.Settings;
 using Pelratia.Base.DataAccess;
-using Pelratia.Base.View;
 using Pelratia.Common;
 using Pelratia.Common.UI;
-using Pelratia.Common.UI.Element;
 using Xamarin.Forms;
 using Application = Pelratia.AdvancedServices.Core.Application;
 

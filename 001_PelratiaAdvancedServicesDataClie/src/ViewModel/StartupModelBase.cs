@@ -1,17 +1,12 @@
 using System;
 using Pelratia.Base;
 using Pelratia.AdvancedServices.Core;
-using Pelratia.AdvancedServices.Core.Interfaces.Data;
 using Pelratia.AdvancedServices.Core.UI;
 using Pelratia.AdvancedServices.DataClient.ServiceReference;
-using Pelratia.AdvancedServices.DataClient.View;
-using Pelratia.AdvancedServices.Feed;
 using Pelratia.AdvancedServices.Settings;
 using Pelratia.Base.DataAccess;
-using Pelratia.Base.View;
 using Pelratia.Common;
 using Pelratia.Common.UI;
-using Pelratia.Common.UI.Element;
 using Xamarin.Forms;
 using Application = Pelratia.AdvancedServices.Core.Application;
 

@@ -4,7 +4,6 @@ using Pelratia.Base.ViewModel;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.DataClient;
 using Pelratia.Common;
-using Pelratia.Common.Localisation;
 using Xamarin.Forms;
 
 namespace Pelratia.AdvancedServices.HumanResourcesHub.Pages

@@ -6,7 +6,6 @@ using Pelratia.Base.ViewModel;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.DataClient;
 using Pelratia.Common;
-using Pelratia.Common.Localisation;
 using Xamarin.Forms;
 
 namespace Pelratia.AdvancedServices.HumanResourcesHub.Pages
@@ -122,7 +121,8 @@ namespace Pelratia.AdvancedServices.HumanResourcesHub.Pages
         }
 
         /// <summary>
-        /// Waiting actions match only the exact messages "Refreshing" and "Finished". Any other
+        /// Fetch actions (raised by MenuBaseModel when a synchronisation result arrives) match only
+        /// the exact messages "Refreshing" and "Finished". Any other
         /// message or action type is ignored.
         /// </summary>
         void MenuPage_ActionCompleted(object sender, ViewActionCompletedEventArgs e)
@@ -133,7 +133,7 @@ namespace Pelratia.AdvancedServices.HumanResourcesHub.Pages
                 {
                     this.OnNavigationRequired(e.Message);
                 }
-                else if (e.ActionType == ViewActionType.Waiting)
+                else if (e.ActionType == ViewActionType.Fetch)
                 {
                     if (e.Message == "Refreshing")
                     {

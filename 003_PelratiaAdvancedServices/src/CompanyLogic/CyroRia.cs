@@ -180,7 +180,7 @@ namespace Pelratia.AdvancedServices.CompanyLogic
 
                 if (Application.CompanyId == COMPANY_ID || Application.CompanyId == WEIGHTLIFTER_COMPANY_ID)
                 {
-                    if (selectedStatus.ProofDocumentRequiredType != ProofDocumentRequiredTypeEnum.NONE)
+                    if (selectedStatus.ProofDocumentRequiredType != ProofType.None)
                     {
                         foreach (StatusChange statusChange in statusChangeCollection)
                         {

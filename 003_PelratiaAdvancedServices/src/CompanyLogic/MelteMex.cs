@@ -50,7 +50,7 @@ namespace Pelratia.AdvancedServices.CompanyLogic {
                 // Only statuses that require a proof document are checked; other statuses pass
                 // without looking at the jobs.
                 if (((Application.CompanyId == COMPANY_ID) 
-                            && (selectedStatus.ProofDocumentRequiredType != ProofDocumentRequiredType.None))) {
+                            && (selectedStatus.ProofDocumentRequiredType != ProofType.None))) {
                     foreach (StatusChange statusChange in statusChangeCollection) {
                         // Both fields must be invalid to block; the single-field messages are not
                         // used here.

@@ -150,7 +150,7 @@ namespace Pelratia.AdvancedServices.Core
                 MobileUser.ClearTableCommand(),
                 SubcontractorPartnerDetail.ClearTableCommand(),
                 MobileJobOwner.ClearTableCommand(),
-                Job.ClearTableCommand(),
+                Pelratia.AdvancedServices.Jobs.Job.ClearTableCommand(),
                 Pelratia.AdvancedServices.Jobs.GoodsLine.ClearTableCommand(),
                 JobReferences.ClearTableCommand(),
                 ExtraField.ClearTableCommand(),

@@ -72,7 +72,7 @@ public class ActivityBasedPlanningStepCollection : BaseObjectCollection<Activity
 
             // The sequence holds two space-separated numbers, collection index first and delivery
             // index second; for example "2 5" gives collection at step 2 and delivery at step 5.
-            var sequence = DataField.GetValue<string>(manifest.Element("ActivityBasedPlanningSequence").Value, isCharacter: true).Split(' ');
+            var sequence = DataField.GetValue<string>(manifest.Element("ActivityBasedPlanningSequence").Value).Split(' ');
 
             var collectionIndex = Convert.ToInt32(sequence[0]);
             var deliveryIndex = Convert.ToInt32(sequence[1]);
@@ -94,12 +94,12 @@ public class ActivityBasedPlanningStepCollection : BaseObjectCollection<Activity
                         if (step.Index == collectionIndex)
                         {
                             containedCollectionSequence = true;
-                            step.CollectionIds.Add(DataField.GetValue<string>(manifest.Element("StageId"), isCharacter: true));
+                            step.CollectionIds.Add(DataField.GetValue<string>(manifest.Element("StageId")));
                         }
                         if (step.Index == deliveryIndex)
                         {
                             containedDeliverySequence = true;
-                            step.DeliveryIds.Add(DataField.GetValue<string>(manifest.Element("StageId"), isCharacter: true));
+                            step.DeliveryIds.Add(DataField.GetValue<string>(manifest.Element("StageId")));
                         }
                     }
                 }
@@ -113,7 +113,7 @@ public class ActivityBasedPlanningStepCollection : BaseObjectCollection<Activity
                 {
                     var tmpStep = ActivityBasedPlanningStep.CreateStepFromManifest(manifest, collectionIndex,
                         StopType.Collection);
-                    tmpStep.DeliveryIds.Add(DataField.GetValue<string>(manifest.Element("StageId"), isCharacter: true));
+                    tmpStep.DeliveryIds.Add(DataField.GetValue<string>(manifest.Element("StageId")));
                     this.Add(tmpStep);
                 }
                 else

@@ -575,8 +575,8 @@ namespace Pelratia.AdvancedServices.Drivers
                                         case ManifestState.Deleted:
                                             manifest.Delete();
                                             break;
-                                        case ManifestState.Manifested:
-                                        case ManifestState.Pending:
+                                        case ManifestState.New:
+                                        case ManifestState.Amended:
                                             manifest.Acknowledge();
                                             break;
                                     }

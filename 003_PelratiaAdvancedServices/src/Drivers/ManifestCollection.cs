@@ -13,6 +13,7 @@ using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Common.UI;
 using Xamarin.Forms;
+using INotification = Pelratia.Base.INotification;
 
 namespace Pelratia.AdvancedServices.Drivers {
     /// <summary>
@@ -1897,7 +1898,7 @@ namespace Pelratia.AdvancedServices.Drivers {
                             }
                             // Existing means BulkInsert found nothing to record, so no audit entry
                             // is made.
-                            if (returnedState != ManifestState.Existing) {
+                            if (returnedState != ManifestState.Acknowledged) {
                                 string loadReferenceCode = DataField.GetValue<string>(driverManifest.Element("LoadReference").Value, "");
                                 int traceId = DataField.GetValue<int>(driverManifest.Element("TraceId").Value, -1);
 

@@ -442,7 +442,7 @@ namespace Pelratia.AdvancedServices.Jobs
                 // FullStatus is read through its getter, which creates a default JobStatus when
                 // none is set, so this check does not meet a null status.
                 if (FullStatus.RequiresConformance || 
-					FullStatus.ProofDocumentRequiredType != ProofDocumentType.None || 
+					FullStatus.ProofDocumentRequiredType != ProofType.None || 
 					pod || 
 					conformed == "Y" )
                 {

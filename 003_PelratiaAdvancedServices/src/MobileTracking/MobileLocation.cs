@@ -312,7 +312,7 @@ namespace Pelratia.AdvancedServices.MobileTracking
                     }
                     // With no event, the status message flags whether a journey is open: "0" when
                     // the journey id is "-1", otherwise "1".
-                    if (trackingEventType == TrackingEventType.None)
+                    if (trackingEventType == TrackingEventType.Unknown)
                     {
                         if (currentJourneyId == "-1")
                         {

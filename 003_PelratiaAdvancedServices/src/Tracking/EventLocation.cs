@@ -306,7 +306,7 @@ namespace Pelratia.AdvancedServices.Tracking
                 {
                     return UnitStatusType.HarshDeceleration;
                 }
-                else if(bandNumber == BandedField.Speeding)
+                else if(bandNumber == BandedField.Speed)
                 {
                     return UnitStatusType.Overspeed;
                 }
@@ -329,7 +329,7 @@ namespace Pelratia.AdvancedServices.Tracking
 				int duration = 0;
 				switch(bandNumber)
 				{
-                    case BandedField.Speeding:
+                    case BandedField.Speed:
                     case BandedField.Acceleration:
                     case BandedField.Deceleration:
 						duration = bandInterval4 + bandInterval5 ;

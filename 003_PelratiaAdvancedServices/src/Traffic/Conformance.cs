@@ -3,8 +3,6 @@ using Pelratia.Base.ObjectModel;
 using Pelratia.Base.DataAccess;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.Core.ObjectModel;
-using Data = Pelratia.AdvancedServices.Core.Data;
-using UserInterface = Pelratia.AdvancedServices.Core.UserInterface;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
 using System.Linq.Expressions;

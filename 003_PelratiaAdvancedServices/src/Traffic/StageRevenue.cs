@@ -759,7 +759,7 @@ namespace Pelratia.AdvancedServices.Traffic
 
                 // A Sliding or Trailer split needs a saved vehicle. Null and unsaved vehicles both
                 // fail, and every other revenue type passes this rule.
-                if (revenueType == RevenueType.Sliding || revenueType == RevenueType.Trailer)
+                if (revenueType == RevenueType.Vehicle || revenueType == RevenueType.Trailer)
                 {
                     //if selected vehicle is null or new and current type is sliding or trailer
                     if (Pelratia.Base.ObjectModel.CollectionMethods.IsNullOrNew(selectedVehicle))

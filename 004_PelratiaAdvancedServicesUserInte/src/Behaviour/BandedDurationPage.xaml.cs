@@ -51,7 +51,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Behaviour
                 IconImageSource = ToolBarIconHelper.GetName("settings", ClientDataCache.ToolbarIconThemeMode),
                 Command = new Command(() =>
                 {
-                    SettingNavigator.Show<RankingsRangePage>(CurrentView, Title);
+                    SettingNavigator.Show<MatrixRangePage>(CurrentView, Title);
                 })
             });
 

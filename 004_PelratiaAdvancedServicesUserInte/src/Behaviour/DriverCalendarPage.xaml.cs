@@ -7,7 +7,6 @@ using Xamarin.Forms.Xaml;
 using Pelratia.AdvancedServices.ViewModels.Behaviour;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Common.Converters;
-using Pelratia.AdvancedServices.BackgroundServices;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.DataClient;
 using Pelratia.AdvancedServices.Behaviour;

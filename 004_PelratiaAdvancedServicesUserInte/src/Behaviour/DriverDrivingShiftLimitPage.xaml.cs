@@ -1,20 +1,7 @@
 using Xamarin.Forms;
 using Pelratia.Base;
-using Pelratia.Base.Resources;
 using Pelratia.Base.ViewModel;
 using Pelratia.Common.UI;
-using Pelratia.Common.Data;
-using Pelratia.Base.Map;
-using Pelratia.Base.InputRules;
-using Pelratia.Common.Map;
-using Pelratia.Common.ViewModels;
-using Pelratia.Common.DataClient;
-using Pelratia.Common.Behaviours;
-using Pelratia.Common.Models.ServiceMessages;
-using Pelratia.Common.Models;
-using Pelratia.Common.Models.Behaviours;
-using Pelratia.AdvancedServices.Models.ElockViolations;
-using Pelratia.AdvancedServices.Models.Behaviours;
 using Pelratia.AdvancedServices.UserInterface;
 using Pelratia.AdvancedServices.ViewModels;
 

@@ -11,7 +11,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Pelratia.Base.ViewModel;
 using Pelratia.Base.ObjectModel;
-using Pelratia.AdvancedServices.Core.Preferences;
 using Pelratia.AdvancedServices.Dashboards;
 
 namespace Pelratia.AdvancedServices.UserInterface.Behaviour
@@ -81,11 +80,11 @@ namespace Pelratia.AdvancedServices.UserInterface.Behaviour
                 // and not for a stale selection.
                 CurrentView.Refresh.Execute(null);
             }
-            else if (MasApplication.Current.AuthenticationMethod == AuthenticationMethods.Basic)
+            else if (MasApplication.Current.AuthenticationMethod == AuthenticationMethods.Basic || MasApplication.Current.AuthenticationMethod == AuthenticationMethods.FormsBased)
             {
                 (context as IDashboardModel).Id = CacheKey;
                 (context as IDashboardModel).OnResume(PagePreferences);
-                // Basic (office) logins restore the saved preferences unchanged and reload with
+                // Basic and forms-based (office) logins restore the saved preferences unchanged and reload with
                 // whatever drivers were stored.
                 CurrentView.Refresh.Execute(null);
             }

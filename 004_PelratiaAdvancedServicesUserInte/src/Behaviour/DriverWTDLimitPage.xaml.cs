@@ -1,7 +1,6 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Pelratia.AdvancedServices.DataClient;
-using Pelratia.Common.Resources;
 using Pelratia.Common.UI;
 using Telerik.XamarinForms.Input;
 using Xamarin.Essentials;

@@ -1,8 +1,5 @@
 using Pelratia.AdvancedServices.DataClient;
 using Pelratia.AdvancedServices.Tracking;
-using Pelratia.AdvancedServices.UserInterface.ViewModels;
-using Pelratia.Base.Database;
-using Pelratia.Base.Extensions;
 using Pelratia.Common.UI;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

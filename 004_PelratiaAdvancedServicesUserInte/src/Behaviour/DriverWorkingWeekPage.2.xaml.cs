@@ -4,7 +4,6 @@ namespace Pelratia.AdvancedServices.UserInterface.Behaviour
     using Pelratia.AdvancedServices.Tracking;
     using Pelratia.AdvancedServices.ViewModels.Behaviour;
     using Pelratia.Base.ObjectModel;
-    using Pelratia.Base.Tools;
     using Pelratia.Common.UI;
     using Telerik.XamarinForms.Chart;
     using Xamarin.Forms;

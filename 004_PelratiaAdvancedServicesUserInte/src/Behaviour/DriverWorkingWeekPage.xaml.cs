@@ -9,7 +9,6 @@ using Pelratia.Common.UI;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.DataClient;
 using Pelratia.AdvancedServices.DataClient.ViewModel;
-using Pelratia.AdvancedServices.Excel;
 using Pelratia.AdvancedServices.Tracking;
 using Pelratia.AdvancedServices.ViewModels.Behaviour;
 

@@ -3,10 +3,8 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-using System.Web.Services;
 
 
-using System.Web.Services.Protocols;
 
 
 using Pelratia.AdvancedServices;

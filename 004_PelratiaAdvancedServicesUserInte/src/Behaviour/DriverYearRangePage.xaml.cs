@@ -1,10 +1,8 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-using System.Web.Services;
 
 
-using System.Web.Services.Protocols;
 
 
 using Pelratia.AdvancedServices;

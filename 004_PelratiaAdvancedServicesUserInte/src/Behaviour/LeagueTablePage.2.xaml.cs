@@ -3,9 +3,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Pelratia.AdvancedServices.ViewModels.Behaviour;
 using Pelratia.AdvancedServices.Behaviour.Settings;
-using Pelratia.Base.Applications;
-using Pelratia.Base.Core.Framework.UniversalTypes;
-using Pelratia.Base.DataModel;
 using Pelratia.Common.UI;
 namespace Pelratia.AdvancedServices.UserInterface.Behaviour
 {

@@ -8,7 +8,6 @@ using Xamarin.Forms;
 using Pelratia.AdvancedServices.Behaviour.Settings;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.DataClient;
-using Pelratia.AdvancedServices.DataClient.Behaviour;
 using Pelratia.Common;
 using Pelratia.Common.Styles;
 using Color = Xamarin.Forms.Color;

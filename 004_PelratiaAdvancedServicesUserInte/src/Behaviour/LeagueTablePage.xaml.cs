@@ -10,14 +10,12 @@ using Pelratia.Base;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Common.UI;
 using Pelratia.AdvancedServices;
-using Pelratia.Common.Web;
 using Pelratia.Common;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.ViewModels.Behaviour;
 using Pelratia.AdvancedServices.Dashboards;
 using Pelratia.AdvancedServices.Behaviour;
 using Pelratia.AdvancedServices.ViewModels;
-using Pelratia.Base.ObjectModel.Animation;
 using Pelratia.AdvancedServices.Behaviour.Settings;
 
 namespace Pelratia.AdvancedServices.UserInterface.Behaviour

@@ -1,5 +1,4 @@
 using Pelratia.AdvancedServices.Behaviour;
-using Pelratia.AdvancedServices.PCL.Utils;
 using Pelratia.AdvancedServices.ViewModels.Behaviour;
 using Pelratia.Common.UI;
 

@@ -10,8 +10,6 @@ namespace Pelratia.AdvancedServices.UserInterface.Behaviour
  using Units;
  using Xamarin.Forms.Xaml;
  using Base;
- using Pelratia.AdvancedServices.PCL;
- using Pelratia.AdvancedServices.Common;
 
 
  using Telerik.XamarinForms.ImageEditor;

@@ -1,7 +1,6 @@
 using System;
 using System.Globalization;
 using Pelratia.AdvancedServices.Behaviour;
-using Pelratia.AdvancedServices.Telematics;
 using Pelratia.AdvancedServices.ViewModels;
 using Pelratia.Common.UI;
 using Telerik.XamarinForms.Chart;

@@ -1,5 +1,4 @@
 using Pelratia.AdvancedServices.Behaviour;
-using Pelratia.Common.Base;
 using Pelratia.Common.UI;
 using System.Dynamic;
 using System.Runtime.CompilerServices;

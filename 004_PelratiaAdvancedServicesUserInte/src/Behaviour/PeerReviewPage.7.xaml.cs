@@ -1,6 +1,5 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Pelratia.AdvancedServices.DataTransferObjects;
 using Pelratia.AdvancedServices.Behaviour;
 using Pelratia.Common.UI;
 namespace Pelratia.AdvancedServices.UserInterface.Behaviour

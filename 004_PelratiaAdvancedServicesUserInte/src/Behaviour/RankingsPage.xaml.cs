@@ -1,5 +1,4 @@
 using Pelratia.AdvancedServices.Dashboards;
-using Pelratia.AdvancedServices.Services;
 using Pelratia.AdvancedServices.ViewModels.Behaviour;
 using Pelratia.Base;
 using Pelratia.Base.Drawing;
@@ -68,7 +67,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Behaviour
             {
                 Text = "Settings",
                 IconImageSource = ToolBarIconHelper.GetName("settings", ClientDataCache.ToolbarIconThemeMode),
-                Command = new Command(() => SettingNavigator.Show<RankingsRangePage>(CurrentView, Title))
+                Command = new Command(() => SettingNavigator.Show<MatrixRangePage>(CurrentView, Title))
             });
 
 

@@ -6,7 +6,6 @@ using Pelratia.AdvancedServices.Behaviour;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using TR = Pelratia.Common.Resources.Text;
-using Pelratia.Common.Resources;
 
 namespace Pelratia.AdvancedServices.UserInterface.Behaviour
 {

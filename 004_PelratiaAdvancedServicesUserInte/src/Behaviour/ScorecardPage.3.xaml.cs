@@ -1,10 +1,6 @@
 using Pelratia.AdvancedServices.Behaviour;
 using Pelratia.AdvancedServices.ViewModels.Behaviour;
-using Pelratia.AdvancedServices.ViewModels.Configuration;
-using Pelratia.AdvancedServices.ViewModels.Session;
-using Pelratia.AdvancedServices.ViewModels.Version;
 using Pelratia.Base;
-using Pelratia.Common.Core.Base;
 using Pelratia.Common.UI;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,12 +1,7 @@
 using Pelratia.AdvancedServices.Behaviour.Settings;
-using Pelratia.AdvancedServices.DataClient.Behaviour;
-using Pelratia.AdvancedServices.ResourcesManager;
-using Pelratia.AdvancedServices.ServiceRequestManager;
 using Pelratia.AdvancedServices.UserInterface;
 using Pelratia.AdvancedServices.UserInterface.Behaviour;
-using Pelratia.AdvancedServices.UserInterface.Validation.Behaviour;
 using Pelratia.AdvancedServices.ViewModels.Behaviour;
-using Pelratia.AdvancedServices.ViewModels.Common;
 using Pelratia.Common.UI;
 using Telerik.XamarinForms.DataControls.ListView;
 using Xamarin.Forms;
@@ -14,7 +9,6 @@ using Xamarin.Forms.Internals;
 using Xamarin.Forms.Xaml;
 namespace Pelratia.AdvancedServices.UserInterface.Behaviour
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ScorecardPage : BasicPage
     {
     }

@@ -1,4 +1,3 @@
-using Pelratia.Base.Platform;
 using Telerik.XamarinForms.Chart;
 using Xamarin.Forms;
 using Device = Xamarin.Forms.Device;

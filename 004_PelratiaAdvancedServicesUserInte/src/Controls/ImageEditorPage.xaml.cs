@@ -1,4 +1,3 @@
-using Pelratia.AdvancedServices.Core.Application;
 using Pelratia.AdvancedServices.ViewModels.Controls;
 using Pelratia.Base.ViewModel;
 using Xamarin.Forms;

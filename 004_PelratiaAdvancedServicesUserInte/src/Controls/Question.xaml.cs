@@ -3,7 +3,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Pelratia.AdvancedServices.Questionnaires;
-using Pelratia.AdvancedServices.UserInterface.Inspections.Converters;
 using Pelratia.Base;
 using Pelratia.Common.UI;
 using Telerik.XamarinForms.Primitives;

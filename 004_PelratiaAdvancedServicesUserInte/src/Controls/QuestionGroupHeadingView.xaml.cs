@@ -1,5 +1,4 @@
 using System;
-using Pelratia.AdvancedServices.ViewModels.PCL.DataCollection;
 using Pelratia.Base;
 using Xamarin.Essentials;
 using Xamarin.Forms;

@@ -1,5 +1,4 @@
 using System.Threading.Tasks;
-using Pelratia.AdvancedServices.Core.Application;
 using Pelratia.Common.UI;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -5,14 +5,11 @@ using Xamarin.Forms;
 using Pelratia.AdvancedServices.ViewModels.Drivers;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.Base;
-using Pelratia.AdvancedServices.Core.Components;
-using Pelratia.AdvancedServices.Core.Components.Dependencies;
 using Pelratia.AdvancedServices.DataClient;
 using Telerik.XamarinForms.Primitives;
 using Telerik.XamarinForms.Input;
 using Pelratia.Base.ViewModel;
 using Application = Pelratia.AdvancedServices.Core.Application;
-using Pelratia.Common.Core.Language;
 using Pelratia.Base.IO;
 using Pelratia.AdvancedServices.UserInterface.Jobs;
 

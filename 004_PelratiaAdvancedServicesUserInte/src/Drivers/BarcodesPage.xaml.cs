@@ -4,7 +4,6 @@ using Pelratia.AdvancedServices.Drivers;
 using Pelratia.AdvancedServices.Jobs;
 using Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V1;
 using Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2;
-using Pelratia.AdvancedServices.ViewModels.Common;
 using Pelratia.AdvancedServices.ViewModels.Drivers;
 using Pelratia.Base;
 using Pelratia.Base.ObjectModel;

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using Pelratia.AdvancedServices.Base;
-using Pelratia.AdvancedServices.Core.Application;
+using static Pelratia.AdvancedServices.Core.Application;
 using Pelratia.AdvancedServices.DataClient;
-using Pelratia.AdvancedServices.Utilities;
 using Pelratia.AdvancedServices.ViewModels.Drivers;
 using Pelratia.AdvancedServices.Vehicles;
 using Pelratia.Base;

@@ -16,19 +16,15 @@ using Pelratia.Base.Drawing;
 using Pelratia.AdvancedServices.ViewModels.Drivers;
 using Pelratia.AdvancedServices.DataClient;
 using Pelratia.AdvancedServices.DataClient.ViewModel;
-using Pelratia.AdvancedServices.Storage;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.UserInterface.Shared;
 
-using Telerik.XamarinForms.DataControlsPrimitives;
 using Pelratia.AdvancedServices.Jobs;
 using Pelratia.AdvancedServices.TradeLedger;
 using Pelratia.Base.ViewModel;
 using Pelratia.AdvancedServices.ViewModels.Jobs;
 using Pelratia.AdvancedServices.Drivers;
-using Pelratia.Common.DataClient.ViewModel;
 using Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V1;
-using Pelratia.Common.Drivers;
 
 
 namespace Pelratia.AdvancedServices.UserInterface.Drivers

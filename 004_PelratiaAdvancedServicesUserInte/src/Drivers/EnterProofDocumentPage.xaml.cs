@@ -1,6 +1,6 @@
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.CompanyLogic;
-using Pelratia.AdvancedServices.CompanyLogic.TorroNia;
+using static Pelratia.AdvancedServices.CompanyLogic.TorroNia;
 using Pelratia.AdvancedServices.Drivers;
 using Pelratia.AdvancedServices.Jobs;
 using Pelratia.AdvancedServices.ViewModels.Drivers;

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using Pelratia.AdvancedServices.Core;
-using Pelratia.AdvancedServices.Core.Application;
+using static Pelratia.AdvancedServices.Core.Application;
 using Pelratia.AdvancedServices.DataClient;
 using Pelratia.AdvancedServices.DataClient.ViewModel;
 using Pelratia.AdvancedServices.Drivers;

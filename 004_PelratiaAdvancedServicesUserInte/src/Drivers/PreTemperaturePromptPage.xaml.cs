@@ -4,7 +4,6 @@ using Pelratia.AdvancedServices.ViewModels.Drivers;
 using Pelratia.Base;
 using Pelratia.Base.ViewModel;
 using Pelratia.AdvancedServices.DataClient;
-using Pelratia.AdvancedServices.PCL.ViewModels;
 using Pelratia.Common.UI;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

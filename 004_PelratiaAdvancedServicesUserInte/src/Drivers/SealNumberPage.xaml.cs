@@ -2,7 +2,6 @@ using System;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.ViewModels.Drivers;
 using Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2;
-using Pelratia.AdvancedServices.PCL.ViewModels;
 using Pelratia.Base;
 using Pelratia.Base.ViewModel;
 using Pelratia.Common.UI;

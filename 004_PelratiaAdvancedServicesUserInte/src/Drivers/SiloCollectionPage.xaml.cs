@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Pelratia.AdvancedServices.Core;
-using Pelratia.AdvancedServices.PCL.Services.Imaging;
 using Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2;
 using Pelratia.AdvancedServices.Drivers;
 using Pelratia.AdvancedServices.ViewModels.Drivers;

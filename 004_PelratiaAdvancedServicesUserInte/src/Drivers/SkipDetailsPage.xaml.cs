@@ -1,5 +1,5 @@
 using System;
-using Pelratia.AdvancedServices.Core.Application;
+using static Pelratia.AdvancedServices.Core.Application;
 using Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V1;
 using Pelratia.AdvancedServices.ViewModels.Drivers;
 using Pelratia.Base;

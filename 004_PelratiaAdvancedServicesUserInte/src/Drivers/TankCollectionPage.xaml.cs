@@ -7,7 +7,6 @@ using Pelratia.AdvancedServices.ViewModels.Drivers;
 using Pelratia.Base;
 using Pelratia.Base.ViewModel;
 using Pelratia.Common.UI;
-using Pelratia.Common.UI.Popups;
 using System;
 using System.Linq;
 using Xamarin.Forms;

@@ -5,8 +5,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
 	using Pelratia.Base;
 	using Pelratia.Common.UI;
 	using Pelratia.AdvancedServices.Core;
-	using Pelratia.AdvancedServices.Core.Application;
-	using Pelratia.AdvancedServices.Core.Dynamics;
+	using static Pelratia.AdvancedServices.Core.Application;
 	using Pelratia.AdvancedServices.DataClient;
 	using Pelratia.AdvancedServices.ViewModels.Drivers;
 	using Xamarin.Forms;

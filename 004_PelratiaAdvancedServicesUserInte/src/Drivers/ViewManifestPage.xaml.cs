@@ -1,4 +1,3 @@
-using Pelratia.AdvancedServices.ViewModels.Questionnaires;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,7 +10,6 @@ using Pelratia.AdvancedServices.DataClient.ViewModel;
 using Pelratia.AdvancedServices.UserInterface.Jobs;
 using Pelratia.AdvancedServices.DataClient;
 using Pelratia.AdvancedServices.Drivers;
-using Pelratia.Base.FileManagement;
 using Xamarin.Forms;
 using Pelratia.Base.IO;
 using Pelratia.AdvancedServices.Questionnaires;
@@ -32,9 +30,7 @@ using System.Windows.Input;
 using Pelratia.Base.UI;
 using Pelratia.Common;
 using Pelratia.AdvancedServices.UserInterface.Drivers.Favourites;
-using Pelratia.AdvancedServices.Extensions;
 using Pelratia.AdvancedServices.ViewModels.Jobs;
-using Pelratia.AdvancedServices.DataClient.Domain;
 
 namespace Pelratia.AdvancedServices.UserInterface.Drivers
 {

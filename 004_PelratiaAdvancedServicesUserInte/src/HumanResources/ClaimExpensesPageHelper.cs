@@ -8,7 +8,6 @@ using Pelratia.Base.ObjectModel;
 using Pelratia.Base.ViewModel;
 using Pelratia.AdvancedServices.UserInterface.Controls;
 using Pelratia.Common.UI;
-using Pelratia.AdvancedServices.Core.Application;
 using Pelratia.AdvancedServices.HumanResources;
 using Pelratia.AdvancedServices.ViewModels.HumanResources;
 

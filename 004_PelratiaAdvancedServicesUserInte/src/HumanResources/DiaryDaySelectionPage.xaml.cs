@@ -90,7 +90,7 @@ namespace Pelratia.AdvancedServices.UserInterface.HumanResources
          // The base handling runs before the page-specific navigation below.
          base.CurrentViewActionCompleted(sender, e);
 
-         if (e.ActionType == Base.ViewModel.ViewActionType.Navigate)
+         if (e.ActionType == Base.ViewModel.ViewActionType.ChangeView)
          {
             switch (e.Message)
             {

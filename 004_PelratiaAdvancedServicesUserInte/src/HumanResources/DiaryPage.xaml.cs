@@ -309,11 +309,11 @@ namespace Pelratia.AdvancedServices.UserInterface.HumanResources
          // Tag changes are ignored.
          if (e.PropertyName == "Tag" &&
              sender is ViewModels.Jobs.DayItem &&
-             (sender as ViewModels.Jobs.DayItem).Tag is Drivers.DailyStateSummary &&
+             (sender as ViewModels.Jobs.DayItem).Tag is AdvancedServices.Drivers.DailyStateSummary &&
              (sender as ViewModels.Jobs.DayItem).ParentView is DiaryCell)
          {
             var dayitem = sender as ViewModels.Jobs.DayItem;
-            var summary = dayitem.Tag as Drivers.DailyStateSummary;
+            var summary = dayitem.Tag as AdvancedServices.Drivers.DailyStateSummary;
             var cell = dayitem.ParentView as DiaryCell;
 
             UpdateEventDescriptions(cell, summary);
@@ -328,7 +328,7 @@ namespace Pelratia.AdvancedServices.UserInterface.HumanResources
          }
       }
 
-      private void UpdateEventDescriptions(DiaryCell cell, Drivers.DailyStateSummary summary)
+      private void UpdateEventDescriptions(DiaryCell cell, AdvancedServices.Drivers.DailyStateSummary summary)
       {
          try
          {

@@ -8,7 +8,6 @@ using Pelratia.Common.UI;
 using Pelratia.Base.ViewModel;
 
 using Pelratia.AdvancedServices.Core;
-using Pelratia.AdvancedServices.Base;
 using Pelratia.AdvancedServices.UserInterface.HumanResources.DefaultViews;
 using Pelratia.AdvancedServices.ViewModels.HumanResources;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;

@@ -1,5 +1,4 @@
 using Pelratia.AdvancedServices.ViewModels.Inspections;
-using Pelratia.AdvancedServices.ViewModels.Questionnaires.Services.Implementation;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.Base;
 using Pelratia.Base.ObjectModel;

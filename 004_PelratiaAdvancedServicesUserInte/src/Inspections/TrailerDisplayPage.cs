@@ -1,4 +1,3 @@
-using Pelratia.AdvancedServices.ViewModels.Inspections.Trailer;
 
 namespace Pelratia.AdvancedServices.UserInterface.Inspections
 {

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Input;
 using Pelratia.AdvancedServices.DataClient;
-using Pelratia.AdvancedServices.Inspections;
 using Pelratia.AdvancedServices.Questionnaires;
 using Pelratia.AdvancedServices.UserInterface.Inspections.DefaultViews;
 using Pelratia.AdvancedServices.ViewModels.Inspections;
@@ -11,7 +10,6 @@ using Pelratia.Base;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Base.ViewModel;
 using Pelratia.Common.UI;
-using Pelratia.Data;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
@@ -19,7 +17,6 @@ using Xamarin.Forms.Xaml;
 using DataFile = Pelratia.Base.ObjectModel.DataFile;
 using Point = System.Drawing.Point;
 using Size = System.Drawing.Size;
-using Pelratia.Base.Items;
 
 namespace Pelratia.AdvancedServices.UserInterface.Inspections
 {

@@ -1,13 +1,10 @@
-using Pelratia.AdvancedServices.Base.UI;
 using Pelratia.AdvancedServices.Core;
-using Pelratia.AdvancedServices.DatabaseAccess.BaseClasses;
 using Pelratia.AdvancedServices.DataClient;
 using Pelratia.AdvancedServices.DataClient.ViewModel;
 using Pelratia.AdvancedServices.Vehicles;
 using Pelratia.Base;
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.UI.Basic;
 using Pelratia.Base.ViewModel;
 using Pelratia.Common.UI;
 using System;

@@ -25,10 +25,10 @@ namespace Pelratia.AdvancedServices.UserInterface.Inspections
         {
             base.InitializeCompleted(context);
 
-            (context as ViewModels.Inspections.UnitIndexModel).UnitRangeMode = unitRangeMode;
+            (context as UnitIndexModel).UnitRangeMode = unitRangeMode;
 
             //Start the fetch process for the vehicles
-            (context as ViewModels.Inspections.UnitIndexModel).Fetch();
+            (context as UnitIndexModel).Fetch();
 
             //Attach the source to the List
             listViewItems.ItemsSource = BuildGroupedList();
@@ -181,11 +181,11 @@ namespace Pelratia.AdvancedServices.UserInterface.Inspections
         /// <summary>
         /// Returns the current data context as a view model.
         /// </summary>
-        public ViewModels.Inspections.UnitIndexModel CurrentView
+        public UnitIndexModel CurrentView
         {
             get
             {
-                return BindingContext as ViewModels.Inspections.UnitIndexModel;
+                return BindingContext as UnitIndexModel;
             }
         }
 
@@ -229,7 +229,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Inspections
         {
             // The view model context is created here. CurrentView is null until it is assigned,
             // and BuildGroupedList returns null in that case.
-            base.InitializeDataContextAsync<ViewModels.Inspections.UnitIndexModel>();
+            base.InitializeDataContextAsync<UnitIndexModel>();
 
             //Enable CancelButton as this will no longer happen in 'OnFetchCompleted' 
             buttonCancel.IsVisible = true;

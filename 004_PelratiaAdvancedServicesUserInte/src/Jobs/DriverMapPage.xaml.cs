@@ -10,7 +10,7 @@ using Geocoder = Xamarin.Forms.Maps.Geocoder;
 using Pelratia.Base;
 using Pelratia.Base.ViewModel;
 using Pelratia.Base.Spatial;
-using Pelratia.AdvancedServices.Core.Application;
+using static Pelratia.AdvancedServices.Core.Application;
 using System.Threading.Tasks;
 
 namespace Pelratia.AdvancedServices.UserInterface.Jobs

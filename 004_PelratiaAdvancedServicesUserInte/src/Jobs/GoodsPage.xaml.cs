@@ -1,5 +1,4 @@
 using Pelratia.AdvancedServices.DataClient;
-using Pelratia.AdvancedServices.DataClient.DataLoader;
 using Pelratia.AdvancedServices.DataClient.ViewModel;
 using Pelratia.AdvancedServices.Jobs;
 using Pelratia.AdvancedServices.ViewModels.Jobs;
@@ -10,9 +9,7 @@ using Pelratia.Common.UI;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-using Pelratia.AdvancedServices.DataClient.DataSourceNet;
 using Xamarin.Forms.Internals;
-using Pelratia.Base.Linq.Expressions;
 
 namespace Pelratia.AdvancedServices.UserInterface.Jobs
 {

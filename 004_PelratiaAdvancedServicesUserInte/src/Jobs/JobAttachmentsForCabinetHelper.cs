@@ -1,7 +1,6 @@
 using Pelratia.AdvancedServices.ViewModels.Jobs;
 using Pelratia.Base;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.Speech;
 using Pelratia.Base.ViewModel;
 using Pelratia.Common.UI;
 using Pelratia.DIP;

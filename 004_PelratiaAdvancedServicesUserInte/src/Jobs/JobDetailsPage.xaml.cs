@@ -1,5 +1,5 @@
 using Pelratia.AdvancedServices.Core;
-using Pelratia.AdvancedServices.Core.Application;
+using static Pelratia.AdvancedServices.Core.Application;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 using Pelratia.AdvancedServices.DataClient;
 using Pelratia.AdvancedServices.DataClient.ViewModel;

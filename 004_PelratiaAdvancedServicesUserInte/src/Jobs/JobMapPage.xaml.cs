@@ -2,17 +2,14 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-using Pelratia.AdvancedServices.DataClient.AreaOfOperation.Systems;
 using Pelratia.AdvancedServices.Jobs;
 using Pelratia.AdvancedServices.Tracking;
 using Pelratia.AdvancedServices.ViewModels.Jobs;
 using Pelratia.AdvancedServices.ViewModels.Tracking;
 using Pelratia.Base;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.Reporting;
 using Pelratia.Base.Spatial;
 using Pelratia.Base.ViewModel;
-using Pelratia.Common.Stacking;
 using Pelratia.Common.UI;
 using Pelratia.AdvancedServices.UserInterface.Jobs.DefaultViews;
 using Pelratia.AdvancedServices.UserInterface.Tracking;

@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 
 using Pelratia.Base.ObjectModel;
 using Pelratia.Common.UI;
-using Pelratia.Common.Contracts;
 using Pelratia.AdvancedServices.DataClient;
 using Pelratia.AdvancedServices.DataClient.ViewModel;
 using Pelratia.AdvancedServices.MobileTracking;

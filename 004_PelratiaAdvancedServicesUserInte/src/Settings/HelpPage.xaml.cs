@@ -7,7 +7,6 @@ using Pelratia.AdvancedServices.DataClient;
 using Pelratia.AdvancedServices.Settings;
 using Pelratia.AdvancedServices.TradeLedger;
 using Pelratia.Common.UI;
-using Pelratia.Common.UI.Modals;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xamarin.Forms.Xaml;

@@ -1,5 +1,4 @@
 using Pelratia.AdvancedServices.Core;
-using Pelratia.AdvancedServices.Core.Base;
 using Pelratia.AdvancedServices.DataClient;
 using Pelratia.AdvancedServices.ViewModels.Settings;
 using Pelratia.Base;

@@ -8,7 +8,7 @@ using Xamarin.Forms.Xaml;
 
 namespace Pelratia.AdvancedServices.UserInterface.Settings
 {
-  [XamlFilePath(@"..\..\PCL\Pelratia.AdvancedServices.UserInterface.PCL\Settings\LoginPage.xaml")]
+  [XamlCompilation(XamlCompilationOptions.Compile)]
   public partial class LoginPage : Common.UI.BasicPage
   {
     #region Properties

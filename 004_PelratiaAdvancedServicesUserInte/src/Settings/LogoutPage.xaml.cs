@@ -93,7 +93,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Settings
 			// Check the data
 			switch(e.ActionType)
 			{
-				case ViewActionType.Custom:
+				case ViewActionType.CloseDialog:
 					// The setup reruns only when the user picks "Yes". "No" or closing the dialog
 					// leaves everything as it is.
 					bool result = await MessageWindow.ShowAsync("Are you sure you want to rerun the first time setup?", "Confirm first time setup", "Yes", "No");

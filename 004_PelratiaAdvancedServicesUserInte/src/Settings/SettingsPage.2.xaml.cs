@@ -1,8 +1,4 @@
-using Pelratia.AdvancedServices.FieldUser.Common.Globalisation;
-using Pelratia.AdvancedServices.Helpers;
-using Pelratia.AdvancedServices.ViewModels.Common;
 using Pelratia.AdvancedServices.ViewModels.Settings;
-using Pelratia.Base.Services;
 using Pelratia.Common;
 using Pelratia.Common.UI;
 using Xamarin.Forms;

@@ -1,15 +1,11 @@
-using Pelratia.Base.PCL.Core;
 using Telerik.XamarinForms.Common;
 using Telerik.XamarinForms.Input;
 
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-using Pelratia.AdvancedServices.PCL.Core; 
-using Pelratia.AdvancedServices.PCL.DbClasses; 
 
 using Pelratia.Common.UI;
-using Pelratia.Common.PCL;
 
 namespace Pelratia.AdvancedServices.UserInterface.Settings
 {

@@ -1,4 +1,3 @@
-using Pelratia.Base.PCL.Core;
 using Pelratia.Common.UI;
 
 using Xamarin.Forms;

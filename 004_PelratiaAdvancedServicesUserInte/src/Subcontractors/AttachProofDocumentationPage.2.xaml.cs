@@ -182,14 +182,5 @@ namespace Pelratia.AdvancedServices.UserInterface.Subcontractors
 				Pelratia.Common.UI.ImageOrientation.ImageCentered);
 			return button;
 		}
-
-		/// <summary>
-		/// Handler is async void because the tap event cannot await; an exception thrown by
-		/// IndexSelection is not caught here.
-		/// </summary>
-		private async void IndexPicker_Tapped(object sender, EventArgs e)
-		{
-			await IndexSelection();
-		}
 	}
 }

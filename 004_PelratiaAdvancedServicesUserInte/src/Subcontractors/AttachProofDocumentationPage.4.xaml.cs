@@ -1,5 +1,4 @@
 using Pelratia.Common.UI;
-using Pelratia.Common.UI.ValueConverters;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Pelratia.Common;

@@ -15,7 +15,6 @@ using Pelratia.DIP.Aldanor;
 
 namespace Pelratia.AdvancedServices.UserInterface.Subcontractors
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class AttachProofDocumentationPage : BasicPage
     {
         public AttachProofDocumentationModel CurrentView { get { return BindingContext as AttachProofDocumentationModel; } }

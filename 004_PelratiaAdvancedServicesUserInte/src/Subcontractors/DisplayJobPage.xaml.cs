@@ -16,36 +16,6 @@ namespace Pelratia.AdvancedServices.UserInterface.Subcontractors
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class DisplayJobPage : BasicPage
     {
-        [GeneratedCode("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
-        private Xamarin.Forms.Label labelCancelled;
-
-        [GeneratedCode("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
-        private Xamarin.Forms.Label labelJobNoHeader;
-
-        [GeneratedCode("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
-        private Xamarin.Forms.Label labelJobNoValue;
-
-        [GeneratedCode("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
-        private Xamarin.Forms.Label labelOriginalJobNoHeader;
-
-        [GeneratedCode("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
-        private Xamarin.Forms.Label labelOriginalJobNoValue;
-
-        [GeneratedCode("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
-        private Pelratia.Common.UI.SignaturePad signature;
-
-        [GeneratedCode("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
-        private Pelratia.Common.UI.Map map;
-
-        [GeneratedCode("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
-        private Xamarin.Forms.BoxView boxViewTap;
-
-        [GeneratedCode("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
-        private Pelratia.Common.UI.ImageButton buttonStatusHistory;
-
-        [GeneratedCode("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
-        private Pelratia.Common.UI.ImageButton buttonAttachments;
-
         public DisplayJob CurrentView
         {
             get { return BindingContext as DisplayJob; }
@@ -173,7 +143,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Subcontractors
             }
         }
 
-        private Position CalculateCenterPoint(double latitude1, double longitude1, double latitude2, double longitude2)
+        private Xamarin.Forms.Maps.Position CalculateCenterPoint(double latitude1, double longitude1, double latitude2, double longitude2)
         {
             var lon1 = ConvertToRadians(longitude2 - longitude1);
 
@@ -186,7 +156,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Subcontractors
             var lat3 = Math.Atan2(Math.Sin(latitude1) + Math.Sin(latitude2), Math.Sqrt((Math.Cos(latitude1) + x) * (Math.Cos(latitude1) + x) + y * y));
             var lon3 = longitude1 + Math.Atan2(y, Math.Cos(latitude1) + x);
 
-            return new Position(RadianToDegree(lat3), RadianToDegree(lon3));
+            return new Xamarin.Forms.Maps.Position(RadianToDegree(lat3), RadianToDegree(lon3));
         }
 
         public double ConvertToRadians(double angle)

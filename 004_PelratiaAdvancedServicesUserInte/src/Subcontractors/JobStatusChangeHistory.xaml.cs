@@ -1,9 +1,7 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-using Pelratia.Common.Text;
 using Pelratia.Common.UI;
-using Pelratia.Common.Utilities;
 
 namespace Pelratia.AdvancedServices.UserInterface.Subcontractors
 {

@@ -4,19 +4,12 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.DataClient;
-using Pelratia.AdvancedServices.DataClient.ServiceClient;
-using Pelratia.AdvancedServices.DataClient.UI;
-using Pelratia.AdvancedServices.Depots;
 using Pelratia.AdvancedServices.Jobs;
-using Pelratia.AdvancedServices.Plants;
-using Pelratia.AdvancedServices.Sales;
 using Pelratia.AdvancedServices.Settings;
-using Pelratia.AdvancedServices.Settings.DeliveryTicketHeader;
 using Pelratia.AdvancedServices.Subcontractors;
 using Pelratia.AdvancedServices.ViewModels;
 using Pelratia.AdvancedServices.ViewModels.Subcontractors;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.ServiceModel.ObjectModel;
 using Pelratia.Common.UI;
 
 namespace Pelratia.AdvancedServices.UserInterface.Subcontractors

@@ -1,12 +1,8 @@
 using Pelratia.AdvancedServices.Core.ObjectModel;
-using Pelratia.AdvancedServices.Helpers;
 using Pelratia.AdvancedServices.Jobs;
-using Pelratia.AdvancedServices.LogReport;
-using Pelratia.AdvancedServices.Users;
 using Pelratia.AdvancedServices.Vehicles;
 using Pelratia.AdvancedServices.ViewModels.Jobs;
 using Pelratia.AdvancedServices.ViewModels.Tracking;
-using Pelratia.AdvancedServices.ViewModels.Vehicles;
 using Pelratia.Base;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Base.ViewModel;

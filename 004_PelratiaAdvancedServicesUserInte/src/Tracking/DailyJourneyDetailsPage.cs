@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using Pelratia.AdvancedServices.Exceptions;
 using Pelratia.AdvancedServices.Geofencing;
 using Pelratia.AdvancedServices.Tracking;
 using Pelratia.AdvancedServices.ViewModels.Tracking;
@@ -9,7 +8,6 @@ using Pelratia.Common.UI;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
 using Xamarin.Forms.Xaml;
-using Pelratia.AdvancedServices.UserInterface.Controls.Common.ItemTemplateSelectors;
 
 namespace Pelratia.AdvancedServices.UserInterface.Tracking
 {

@@ -9,7 +9,6 @@ using System.Windows.Input;
 using Pelratia.Base;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Base.Spatial;
-using Pelratia.Base.Timers;
 using Pelratia.Base.ViewModel;
 using Pelratia.AdvancedServices.Mapping.ObjectModel;
 using Pelratia.AdvancedServices.ViewModels.Tracking;

@@ -3,14 +3,12 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.ViewModels;
-using Pelratia.AdvancedServices.ViewModels.Core;
 using Pelratia.AdvancedServices.ViewModels.Tracking;
 using Pelratia.AdvancedServices.Vehicles;
 using Pelratia.AdvancedServices.Tracking;
 using Pelratia.Common.UI;
 using Pelratia.Base.ObjectModel;
 using System.Windows.Input;
-using Pelratia.AdvancedServices.ViewModels.Report;
 
 namespace Pelratia.AdvancedServices.UserInterface.Tracking
 {

@@ -2,7 +2,6 @@ using System;
 
 using Xamarin.Forms;
 using Pelratia.AdvancedServices.ViewModels.Settings;
-using Pelratia.AdvancedServices.Extensions;
 using Pelratia.Common.UI;
 
 namespace Pelratia.AdvancedServices.UserInterface.Vehicles

@@ -8,7 +8,6 @@ using Pelratia.Base.ViewModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using System.Windows.Input;
-using Pelratia.AdvancedServices.ViewModels.Mapping;
 using Pelratia.Base.DataAccess;
 using Pelratia.AdvancedServices.Vehicles;
 using Pelratia.AdvancedServices.ViewModels.Settings;

@@ -7,7 +7,6 @@ using Pelratia.Common.UI;
 using Pelratia.Base.ViewModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Pelratia.AdvancedServices.ViewModels.Mapping;
 using Pelratia.Base.DataAccess;
 using Pelratia.AdvancedServices.Vehicles;
 using Pelratia.AdvancedServices.ViewModels.Settings;

@@ -4,7 +4,9 @@ using Emgu.CV;
 using System;
 using System.Threading;
 using System.Threading.Tasks;
+using Pelratia.Common.UI;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Pelratia.Base.Support.DocumentScanning.DocumentScanner))]
 namespace Pelratia.Base.Support.DocumentScanning
 {
     public class DocumentScanner : IDocumentScanner
@@ -68,14 +70,14 @@ namespace Pelratia.Base.Support.DocumentScanning
         }
 
         [Obsolete("Use Pelratia.Common.UI.CameraManager")]
-        public Task<Pelratia.Base.Support.DocumentScanning.ScanResult> TakeImage()
+        public Task<ScanResult> TakeImage()
         {
             return Task.Factory.StartNew(() =>
             {
                 // Blocks this background task until the UI-thread callback has finished, whether
                 // or not a picture was taken.
                 ManualResetEvent resetEvent = new ManualResetEvent(false);
-                Pelratia.Base.Support.DocumentScanning.ScanResult returnResult = new Pelratia.Base.Support.DocumentScanning.ScanResult();
+                ScanResult returnResult = new ScanResult();
 
                 CurrentDispatcher.BeginInvoke(async () =>
                 {
@@ -183,7 +185,7 @@ namespace Pelratia.Base.Support.DocumentScanning
                 }
                 catch (Exception ex)
                 {
-                    Common.ErrorLogger.WriteLog("Error Cropping Image: " + ex.Message);
+                    ErrorLogger.WriteLog("Error Cropping Image: " + ex.Message);
 
                     bool gotImage = false;
                     if (nativeImage != null)

@@ -1,6 +1,7 @@
 using System;
 using Pelratia.Base.Security;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Pelratia.Base.Support.Security.EncryptionManager))]
 namespace Pelratia.Base.Support.Security
 {
     public class EncryptionManager : Pelratia.Base.Security.IEncryptionManager
@@ -52,7 +53,7 @@ namespace Pelratia.Base.Support.Security
             }
             catch (Exception ex)
             {
-                Pelratia.Base.DataAccess.ErrorLogger.WriteLog(ex);
+                Pelratia.Base.ErrorLogger.WriteLog(ex);
                 return fallbackValue;
             }
         }

@@ -3,7 +3,6 @@ using Android.App;
 using Android.Content;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.DataClient;
-using SharedModels;
 using Resource = Pelratia.Base.Support.Resource;
 using Pelratia.Base.Support.Services.Analytics;
 using Android.OS;

@@ -998,6 +998,15 @@ namespace Pelratia.Common.UI
             ErrorLogger.WriteLog(ex);
         }
 
+        /// <summary>
+        /// The grid that a page's XAML gives as its content; it becomes the page's Content.
+        /// </summary>
+        public Grid ContentGrid
+        {
+            get { return Content as Grid; }
+            set { Content = value; }
+        }
+
         public DeviceOrientation DeviceOrientation
         {
             get { return deviceOrientation; }

@@ -12,6 +12,10 @@ namespace Pelratia.Common.UI
 
         ICommand Refresh { get; }
 
+        bool IsBusy { get; }
+
+        void OnSuspend(NameValueItemCollection settings);
+
         void OnResume(NameValueItemCollection settings);
     }
 }

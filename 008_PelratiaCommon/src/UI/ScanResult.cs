@@ -12,5 +12,6 @@ namespace Pelratia.Common.UI
         public bool Success { get; set; }
         public DateTime Timestamp { get; set; }
         public object NativeImage { get; set; }
+        public string Filename { get; set; }
     }
 }

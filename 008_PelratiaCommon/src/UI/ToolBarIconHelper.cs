@@ -19,6 +19,11 @@ namespace Pelratia.Common.UI
 			return GetName (name, mode, false);
 		}
 
+		public static string GetName(string name)
+		{
+			return GetNameAutomaticTheme(name);
+		}
+
 		public static string GetNameAutomaticTheme(string name)
 		{
 			name = GetResultFromMode (name, GetModeFromColor(ResourceHelper.ToolbarColor.ToHex()));

@@ -346,6 +346,7 @@ namespace Android.App
                 case Context.CameraService: return new Android.Hardware.Camera2.CameraManager();
                 case Context.WindowService: return new WindowManager();
                 case Context.LayoutInflaterService: return new LayoutInflater(Application);
+                case Context.BatteryService: return new Android.OS.BatteryManager();
                 default: return null;
             }
         }

@@ -26,6 +26,7 @@ namespace Android.Content
         public const string WindowService = "window";
         public const string LayoutInflaterService = "layout_inflater";
         public const string TelephonyService = "phone";
+        public const string BatteryService = "batterymanager";
 
         public virtual string PackageName => DeviceHost.PackageName;
         public virtual ApplicationInfo ApplicationInfo => new ApplicationInfo { PackageName = PackageName };

@@ -158,6 +158,8 @@ namespace Android.Net.Wifi
         }
     }
 
+    public enum KeyManagementType { None = 0, WpaPsk = 1, WpaEap = 2, Ieee8021x = 3 }
+
     /// <summary>No Wi-Fi radio: configured networks are held, nothing connects.</summary>
     public class WifiManager : Java.Lang.Object
     {
@@ -275,6 +277,19 @@ namespace Android.Locations
         public const string NetworkProvider = "network";
         public IList<string> GetProviders(bool enabledOnly) => new List<string>();
         public bool IsProviderEnabled(string provider) => false;
+        /// <summary>Updates come only from providers, and the device has none.</summary>
+        public void RequestLocationUpdates(string provider, long minTime, float minDistance, ILocationListener listener) { }
+        public void RemoveUpdates(ILocationListener listener) { }
+    }
+
+    public enum Availability { OutOfService = 0, TemporarilyUnavailable = 1, Available = 2 }
+
+    public interface ILocationListener : Java.Lang.IJavaObject
+    {
+        void OnLocationChanged(Location location);
+        void OnProviderDisabled(string provider);
+        void OnProviderEnabled(string provider);
+        void OnStatusChanged(string provider, Availability status, Android.OS.Bundle extras);
     }
 }
 

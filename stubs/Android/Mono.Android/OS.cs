@@ -7,6 +7,29 @@ using System.Threading.Tasks;
 
 namespace Android.OS
 {
+    public enum BatteryProperty { ChargeCounter = 1, CurrentNow = 2, CurrentAverage = 3, Capacity = 4, EnergyCounter = 5 }
+
+    /// <summary>The machine's battery: its charge from /sys/class/power_supply; a machine without one is on mains (100%).</summary>
+    public class BatteryManager : Java.Lang.Object
+    {
+        public int GetIntProperty(int id)
+        {
+            if (id != (int)BatteryProperty.Capacity)
+                return int.MinValue;
+            const string supplies = "/sys/class/power_supply";
+            if (System.IO.Directory.Exists(supplies))
+            {
+                foreach (var dir in System.IO.Directory.GetDirectories(supplies))
+                {
+                    string capacity = System.IO.Path.Combine(dir, "capacity");
+                    if (System.IO.File.Exists(capacity) && int.TryParse(System.IO.File.ReadAllText(capacity).Trim(), out int percent))
+                        return percent;
+                }
+            }
+            return 100;
+        }
+    }
+
     public class Bundle : Java.Lang.Object
     {
         private readonly Dictionary<string, object> values = new Dictionary<string, object>();

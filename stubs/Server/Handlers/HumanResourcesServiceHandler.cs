@@ -152,7 +152,7 @@ namespace Pelratia.Stubs.Server.Handlers
 			return Single(HumanResources + "HolidayDaysResult", HolidayDays(companyId, staffId, fromTime, r => r.Int("Days") == requestedDays), "No holiday days stored for " + requestedDays + " days from " + fromTime.ToString("yyyy-MM-dd"));
 		}
 
-		/// <summary>The stored HolidayDaysResult for the staff member's request (the back end's calendar is not worked out here).</summary>
+		/// <summary>The stored HolidayDaysResult for the request (the back end's calendar is not worked out here); a record may name its staff member.</summary>
 		private XElement HolidayDays(int companyId, long staffId, DateTime fromTime, Func<XElement, bool> matches)
 		{
 			return OfCompany("HolidayDaysResult", companyId).FirstOrDefault(r => (r.Element("StaffId") == null || r.Long("StaffId") == staffId)

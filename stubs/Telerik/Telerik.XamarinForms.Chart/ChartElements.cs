@@ -1,6 +1,7 @@
 // Stand-in for Telerik UI for Xamarin (Telerik.XamarinForms.Chart): the parts of a chart (series,
 // axes, grid, palette, behaviours). They hold their settings and data; nothing is drawn. Each takes
 // the chart's binding context, so a series' ItemsSource binds to the page's view model.
+using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -468,6 +469,9 @@ namespace Telerik.XamarinForms.Chart
             get { return (ChartSelectionMode)GetValue(SeriesSelectionModeProperty); }
             set { SetValue(SeriesSelectionModeProperty, value); }
         }
+
+        /// <summary>Raised when the selected points change; this stand-in draws no points to tap, so nothing selects them.</summary>
+        public event EventHandler SelectionChanged;
 
         public IEnumerable<DataPoint> SelectedPoints
         {

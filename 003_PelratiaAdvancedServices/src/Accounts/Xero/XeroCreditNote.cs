@@ -28,7 +28,7 @@ namespace Pelratia.AdvancedServices.Accounts.Xero
                 ledger = value;
                 switch (ledger)
                 {
-                    case AccountingLedger.Purchases:
+                    case AccountingLedger.Purchase:
                         Type = "ACCPAYCREDIT";
                         break;
                     case AccountingLedger.Sales:

@@ -28,7 +28,7 @@ namespace Pelratia.AdvancedServices.Accounts.Xero
                 ledger = value;
                 switch (ledger)
                 {
-                    case AccountingLedger.Purchases:
+                    case AccountingLedger.Purchase:
                         Type = "ACCPAY";
                         break;
                     case AccountingLedger.Sales:

@@ -1,6 +1,3 @@
-using Pelratia.AdvancedServices.ViewModels.Interfaces;
-using Pelratia.Common.Base;
-using Pelratia.Common.Base.Interfaces;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Pelratia.Common.UI;

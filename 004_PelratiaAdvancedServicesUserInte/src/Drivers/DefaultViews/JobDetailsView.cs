@@ -2,7 +2,6 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Pelratia.Common.UI;
-using Pelratia.Common.UI.Converters;
 using Pelratia.AdvancedServices.ViewModels.Drivers;
 
 namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews

@@ -1,10 +1,6 @@
-using Pelratia.AdvancedServices.ViewModels.EventArguments;
-using Pelratia.AdvancedServices.ViewModels.JobViewModels;
-using Pelratia.Base.Device;
 using Pelratia.Common.UI;
 using System;
 using System.Text;
-using Telerik.XamarinForms.ListView;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

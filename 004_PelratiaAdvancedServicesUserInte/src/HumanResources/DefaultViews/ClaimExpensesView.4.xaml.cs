@@ -1,8 +1,5 @@
 using Pelratia.AdvancedServices.UserInterface.HumanResources.DefaultViews;
 using Pelratia.Common.UI;
-using Pelratia.Common.UI.Events;
-using Pelratia.Common.UI.Runtime;
-using Pelratia.Common.UI.Runtime.Views;
 using Telerik.XamarinForms.DataControls.ListView;
 using Telerik.XamarinForms.Primitives;
 using Xamarin.Forms;

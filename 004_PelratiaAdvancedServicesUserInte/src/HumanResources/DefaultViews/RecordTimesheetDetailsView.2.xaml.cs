@@ -2,8 +2,14 @@ namespace Pelratia.AdvancedServices.UserInterface.HumanResources.DefaultViews
 {
     using global::Xamarin.Forms;
 
+    [global::Xamarin.Forms.Xaml.XamlCompilation(global::Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
     public partial class RecordTimesheetDetailsView : ContentView
     {
+        public RecordTimesheetDetailsView()
+        {
+            InitializeComponent();
+        }
+
         private static DataTemplate CreateItemTemplate()
         {
             return new DataTemplate(() =>

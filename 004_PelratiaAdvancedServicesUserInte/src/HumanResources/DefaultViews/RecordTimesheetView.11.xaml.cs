@@ -1,5 +1,3 @@
-using Pelratia.AdvancedServices.ViewModels.HumanResources.Default;
-using Pelratia.Base.Models.Product;
 using Telerik.XamarinForms.DataControls.ListView;
 using Telerik.XamarinForms.Primitives;
 using Xamarin.Forms;

@@ -1,4 +1,3 @@
-using Pelratia.AdvancedServices.ViewModels.HumanResources.Timesheets;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -2,7 +2,6 @@ using Telerik.XamarinForms.DataControls.ListView;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Pelratia.AdvancedServices.ViewModels.Common;
 using Pelratia.Common.UI;
 
 

@@ -1,9 +1,6 @@
 namespace Pelratia.AdvancedServices.UserInterface.HumanResources.DefaultViews
 {
-	using System.Web.Services;
 
-	using Pelratia.AdvancedServices.Models.HumanResources;
-	using Pelratia.AdvancedServices.ViewModel.HumanResources.SupportClasses;
 	using Pelratia.Common;
 
 	using Xamarin.Forms;

@@ -1,8 +1,4 @@
 using Pelratia.AdvancedServices.HumanResources;
-using Pelratia.AdvancedServices.UserInterface.Base.Controls;
-using Pelratia.AdvancedServices.UserInterface.Base.Helpers;
-using Pelratia.AdvancedServices.UserInterface.Base.Views;
-using Pelratia.AdvancedServices.ViewModels.HumanResources.ListViewModels;
 using Pelratia.Base.UI;
 using System;
 using Xamarin.Forms;

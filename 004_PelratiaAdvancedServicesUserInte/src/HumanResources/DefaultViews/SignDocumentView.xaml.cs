@@ -1,10 +1,6 @@
-using Pelratia.AdvancedServices.Models.HumanResources;
-using Pelratia.AdvancedServices.ViewModels.Core;
 using Pelratia.AdvancedServices.ViewModels.HumanResources;
 using Pelratia.Base.UI;
 using Pelratia.Common.Converters;
-using Pelratia.Common.Extensions;
-using Pelratia.Common.Services;
 using Pelratia.Common.UI;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

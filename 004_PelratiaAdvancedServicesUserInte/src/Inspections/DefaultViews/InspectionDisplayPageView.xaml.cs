@@ -1,6 +1,5 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Pelratia.AdvancedServices.ViewModels.Interactions.UI;
 using Pelratia.AdvancedServices.ViewModels.Inspections;
 
 namespace Pelratia.AdvancedServices.UserInterface.Inspections.DefaultViews

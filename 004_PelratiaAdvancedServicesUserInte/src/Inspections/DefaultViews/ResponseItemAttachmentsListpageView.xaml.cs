@@ -1,9 +1,6 @@
 using System.Xml.Serialization;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Pelratia.Base.DBApi;
-using Pelratia.Base.Models;
-using Pelratia.Common.ServiceConnector;
 using Pelratia.Common.UI;
 using Pelratia.AdvancedServices.Questionnaires;
 using Xamarin.Essentials;

@@ -1,29 +1,8 @@
 using System.Xml.Serialization;
-using Pelratia.AdvancedServices.Diary;
-using Pelratia.AdvancedServices.Enums;
-using Pelratia.AdvancedServices.Implementation;
-using Pelratia.AdvancedServices.Jobs.Enums;
-using Pelratia.AdvancedServices.UserInterface.ParcelBreaker;
-using Pelratia.AdvancedServices.ViewModels.General;
-using Pelratia.AdvancedServices.ViewModels.Jobs.Enums;
-using Pelratia.AdvancedServices.ViewModels.Vehicle;
-using Pelratia.Base.SmartList;
 using Pelratia.Common;
-using Pelratia.Common.Bluetooth;
-using Pelratia.Common.Enums;
-using Pelratia.Common.Interface.Bluetooth;
-using Pelratia.Common.Interface.Printing;
-using Pelratia.Common.Printing;
 using Pelratia.Common.UI;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Pelratia.AdvancedServices.Configuration;
-using Pelratia.AdvancedServices.Implementation.MapProvider;
-using Pelratia.AdvancedServices.UserInterface.Jobs.DefaultViews.PartialView;
-using Pelratia.AdvancedServices.UserInterface.ActionView;
-using Pelratia.AdvancedServices.PCL.SmartList.UI;
-using Pelratia.AdvancedServices.UserInterface.Messaging;
-using Pelratia.AdvancedServices.Implementation.AddressBook;
 
 namespace Pelratia.AdvancedServices.UserInterface.Jobs.DefaultViews
 {

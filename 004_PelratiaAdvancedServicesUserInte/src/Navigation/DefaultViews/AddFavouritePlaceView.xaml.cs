@@ -1,4 +1,3 @@
-using Telerik.XamarinForms.ChartView;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xamarin.Forms.Xaml;

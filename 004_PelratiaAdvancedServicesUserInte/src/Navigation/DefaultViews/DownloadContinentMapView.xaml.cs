@@ -1,13 +1,10 @@
-using Pelratia.Common.UI.Helper;
 using Pelratia.AdvancedServices.Navigation;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Pelratia.AdvancedServices.ViewModels.Navigation;
 using Telerik.XamarinForms.DataControls.ListView;
 using Xamarin.Forms.Maps;
-using Pelratia.AdvancedServices.ViewModels.UIInterface;
 using Telerik.XamarinForms.DataControls;
-using Pelratia.Common.Base.Consts;
 
 namespace Pelratia.AdvancedServices.UserInterface.Navigation.DefaultViews
 {

@@ -1,8 +1,6 @@
 using Pelratia.AdvancedServices.Navigation;
 using Pelratia.AdvancedServices.ViewModels.Navigation;
-using Pelratia.AdvancedServices.ViewModels.RawDataInspector;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.ObjectModel.PCL.Tools;
 using Pelratia.Common.UI;
 using Telerik.XamarinForms.Primitives;
 using Xamarin.Forms;

@@ -1,5 +1,3 @@
-using Pelratia.AdvancedServices.ViewModels.NavigationViewModels;
-using Pelratia.Base.Definitions;
 using Pelratia.Common.UI;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

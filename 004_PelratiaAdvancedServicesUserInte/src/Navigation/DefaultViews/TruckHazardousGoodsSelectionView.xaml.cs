@@ -1,8 +1,6 @@
 using System.Runtime.CompilerServices;
 using Pelratia.AdvancedServices.Navigation;
-using Pelratia.AdvancedServices.UserInterface.Globalization;
 using Pelratia.AdvancedServices.ViewModels.Navigation;
-using Pelratia.Common.Globalization;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -9,7 +9,6 @@ using Telerik.XamarinForms.DataControls;
 
 namespace Pelratia.AdvancedServices.UserInterface.Tracking.DefaultViews
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class ArrivalsBoardView : ContentView
 	{
 		#region 1. Constructor

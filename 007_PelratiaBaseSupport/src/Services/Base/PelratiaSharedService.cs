@@ -521,17 +521,17 @@ namespace Pelratia.Base.Support.Services.Base
             }
         }
 
-        public Notification CreateNotification(string content)
+        public Android.App.Notification CreateNotification(string content)
         {
             return CreateNotification(content, "", Resource.Drawable.service_success, Color.Green.ToArgb(), false);
         }
 
-        public Notification CreateNotification(string content, int iconId, int color, bool colorBackground)
+        public Android.App.Notification CreateNotification(string content, int iconId, int color, bool colorBackground)
         {
             return CreateNotification(content, "", iconId, color, colorBackground);
         }
 
-        public Notification CreateNotification(string content, string largeContent)
+        public Android.App.Notification CreateNotification(string content, string largeContent)
         {
             return CreateNotification(content, largeContent, Resource.Drawable.service_success, Color.Green.ToArgb(), false);
         }
@@ -567,7 +567,7 @@ namespace Pelratia.Base.Support.Services.Base
             }
         }
 
-        public Notification CreateNotification(string content, string largeContent, int iconId, int color, bool colorBackground)
+        public Android.App.Notification CreateNotification(string content, string largeContent, int iconId, int color, bool colorBackground)
         {
             // One channel per app and service, e.g. "<appId>.Pelratia - Synchronisation
             // Servicechannel".

@@ -1,6 +1,5 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Pelratia.AdvancedServices.DataClient.PCL.UserAuth.V1;
 using Pelratia.AdvancedServices.UserInterface.Drivers.Resources.V1.Layouts;
 using Pelratia.AdvancedServices.UserInterface.Drivers.Resources.V1.Images;
 using Pelratia.AdvancedServices.UserInterface.Drivers.Resources.V1.Colours;
@@ -8,9 +7,7 @@ using Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V1;
 using Pelratia.AdvancedServices.UserInterface.Drivers.Utilities.V1;
 using Pelratia.AdvancedServices.UserInterface.Resources.V1.Texts;
 using Pelratia.AdvancedServices.UserInterface.Utilities.V1.Extensions;
-using Pelratia.AdvancedServices.ViewModels.V1;
 using Pelratia.Common.UI;
-using Pelratia.Common.Data.V1.Types;
 
 namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V1
 {

@@ -1,6 +1,5 @@
 using Pelratia.AdvancedServices.Drivers;
 using Pelratia.AdvancedServices.ViewModels.Drivers;
-using Pelratia.Base.Collections;
 using Pelratia.Base.IO;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

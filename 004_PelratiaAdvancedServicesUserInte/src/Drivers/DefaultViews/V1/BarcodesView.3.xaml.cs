@@ -4,7 +4,6 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V1
 
     using Xamarin.Forms;
 
-    using Pelratia.AdvancedServices.ComponentModel;
     using Pelratia.AdvancedServices.Drivers;
     using Pelratia.AdvancedServices.UserInterface.ComponentModel.Forms;
     using Pelratia.AdvancedServices.UserInterface.ComponentModel.Forms.Barcodes;

@@ -1,4 +1,3 @@
-using Pelratia.AdvancedServices.ViewModels.Core;
 using Pelratia.AdvancedServices.ViewModels.Drivers;
 
 using Xamarin.Forms;

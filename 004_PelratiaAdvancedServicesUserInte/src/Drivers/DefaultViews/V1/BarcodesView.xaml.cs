@@ -1,12 +1,7 @@
-using Pelratia.AdvancedServices.Constants;
-using Pelratia.AdvancedServices.DataHandlers.Drivers;
 using Pelratia.AdvancedServices.Drivers;
-using Pelratia.AdvancedServices.Implementation.AzureSystemDatabase;
 using Pelratia.AdvancedServices.UserInterface.Localization;
-using Pelratia.AdvancedServices.ViewModels.Base;
 using Pelratia.AdvancedServices.ViewModels.Drivers;
 using Pelratia.Base;
-using Pelratia.Common.Localization;
 using Pelratia.Common.UI;
 using Xamarin.Essentials;
 using Xamarin.Forms;
@@ -15,7 +10,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V1
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
 	[XamlFilePath("..\\..\\PCL\\Pelratia.AdvancedServices.UserInterface.PCL\\Drivers\\DefaultViews\\BarcodesView.xaml")]
 	public partial class BarcodesView : ContentView
 	{		

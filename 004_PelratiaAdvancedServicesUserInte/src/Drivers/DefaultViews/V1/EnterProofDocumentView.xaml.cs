@@ -3,10 +3,8 @@ using Xamarin.Forms.Xaml;
 using Xamarin.Essentials;
 
 using Pelratia.AdvancedServices.ViewModels.Drivers;
-using Pelratia.AdvancedServices.Interfaces.Services;
 using Pelratia.AdvancedServices.DataClient.ViewModel;
 using Pelratia.Common.UI;
-using Pelratia.Common.Interfaces;
 
 namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V1
 {

@@ -1,6 +1,4 @@
-using Pelratia.AdvancedServices.EnterpriseServices;
 using Pelratia.AdvancedServices.Settings;
-using Pelratia.AdvancedServices.Settings.Models;
 using Pelratia.AdvancedServices.UserInterface.Drivers.Pages;
 using Pelratia.AdvancedServices.ViewModels.Drivers;
 using Pelratia.Common.UI;

@@ -6,7 +6,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V1
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class ManifestItemsForLoadView : ContentView
 	{
 		#region Implementation

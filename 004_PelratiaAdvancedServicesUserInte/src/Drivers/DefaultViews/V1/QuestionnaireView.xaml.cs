@@ -1,5 +1,4 @@
 using Pelratia.AdvancedServices.ViewModels.Drivers;
-using Pelratia.Common.UI.Event;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -2,7 +2,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Pelratia.Base.ObjectModel;
 using Pelratia.AdvancedServices.ViewModels.Drivers;
-using Pelratia.AdvancedServices.Views.V2.Drivers;
 using Pelratia.AdvancedServices.Drivers;
 
 

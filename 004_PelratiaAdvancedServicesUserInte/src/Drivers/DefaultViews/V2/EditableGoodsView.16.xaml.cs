@@ -1,9 +1,5 @@
-using Pelratia.Base.DataAnnotations;
-using Pelratia.Base.Extensions;
 using Pelratia.AdvancedServices.Drivers;
-using Pelratia.AdvancedServices.Extensions;
 using Pelratia.AdvancedServices.TradeLedger;
-using Pelratia.AdvancedServices.ViewModels.Resources;
 
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -7,7 +7,6 @@ using Pelratia.AdvancedServices.Drivers;
 
 
 using Pelratia.Common;
-using Pelratia.Common.Drivers;
 using Pelratia.Common.UI;
 
 using Telerik.XamarinForms.DataControls.ListView;

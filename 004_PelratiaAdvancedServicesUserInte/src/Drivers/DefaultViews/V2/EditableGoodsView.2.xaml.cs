@@ -1,4 +1,3 @@
-using Pelratia.AdvancedServices.ViewModels.Common;
 using Pelratia.AdvancedServices.ViewModels.Drivers;
 using Pelratia.Common.UI;
 using Telerik.XamarinForms.DataControls.ListView;

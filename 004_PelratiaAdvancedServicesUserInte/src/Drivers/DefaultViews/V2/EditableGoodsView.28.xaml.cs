@@ -1,16 +1,12 @@
 using System.ComponentModel;
 using System.Windows.Input;
 using Pelratia.AdvancedServices.Drivers;
-using Pelratia.AdvancedServices.Drivers.DefaultViews;
-using Pelratia.AdvancedServices.Services;
 using Pelratia.AdvancedServices.UserInterface.Services;
-using Pelratia.Common.Database;
 using Pelratia.Common;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Telerik.XamarinForms.DataControls.ListView;
 
-using Pelratia.Common.Services;
 using Xamarin.Essentials;
 using Pelratia.AdvancedServices.UserInterface.Converters;
 using Pelratia.Common.UI;

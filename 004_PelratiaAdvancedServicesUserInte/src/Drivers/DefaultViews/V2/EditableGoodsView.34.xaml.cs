@@ -1,10 +1,5 @@
 using Pelratia.AdvancedServices.Drivers;
-using Pelratia.AdvancedServices.Drivers.ViewModels;
-using Pelratia.AdvancedServices.PCL.Drivers;
 using Pelratia.AdvancedServices.UserInterface.Persistence;
-using Pelratia.AdvancedServices.ViewModels.Goods;
-using Pelratia.AdvancedServices.ViewModels.Vehicles;
-using Pelratia.Common.ObjectModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

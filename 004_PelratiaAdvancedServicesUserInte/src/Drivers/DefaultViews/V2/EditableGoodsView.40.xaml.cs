@@ -1,5 +1,3 @@
-using Pelratia.Common.Attributes;
-using Pelratia.Common.Extensions;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Xamarin.Forms;

@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Threading.Tasks;
 using Pelratia.AdvancedServices.Drivers;
-using Pelratia.AdvancedServices.Drivers.ViewModels;
 using Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2.ResourceDictionaries;
 using Telerik.XamarinForms.Input;
 using Xamarin.Forms;

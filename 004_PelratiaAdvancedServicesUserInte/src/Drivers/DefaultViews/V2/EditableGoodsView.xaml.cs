@@ -1,7 +1,6 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Pelratia.AdvancedServices.ViewModels.Drivers;
-using Pelratia.AdvancedServices.Extensions;
 using Pelratia.AdvancedServices.Drivers;
 using Telerik.XamarinForms.DataControls.ListView;
 using Telerik.XamarinForms.DataControls;

@@ -1,7 +1,5 @@
 using Pelratia.AdvancedServices.Drivers;
 using Pelratia.AdvancedServices.ViewModels.Drivers;
-using Pelratia.Base.Globalisation;
-using Pelratia.Base.Helpers;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

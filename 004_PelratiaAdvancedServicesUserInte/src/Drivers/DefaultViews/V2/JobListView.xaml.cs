@@ -32,6 +32,8 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
 		/// Looks in the view's own resources first, then the application's; returns null when
 		/// neither holds the key, and bindings then get no converter.
 		/// </summary>
+		private object CreateItemTemplate() => new JobTemplate().LoadDataTemplate();
+
 		private IValueConverter LanguageConverter
 		{
 			get

@@ -1,6 +1,4 @@
-using Pelratia.AdvancedServices.Common;
 using Pelratia.AdvancedServices.DataClient;
-using Pelratia.AdvancedServices.DataClient.Enums;
 using Pelratia.AdvancedServices.Drivers;
 using Pelratia.AdvancedServices.ViewModels;
 using Pelratia.AdvancedServices.ViewModels.Drivers;

@@ -5,16 +5,11 @@ using Xamarin.Forms.Xaml;
 using Telerik.XamarinForms.DataControls.ListView;
 using Pelratia.AdvancedServices.ViewModels;
 using Telerik.XamarinForms.Chart;
-using Telerik.XamarinForms.Primitives.DataVisualization;
 using Telerik.XamarinForms.Common;
-using Pelratia.AdvancedServices.ViewModels.Models;
 using Telerik.XamarinForms.Input.Pickers;
 using Telerik.XamarinForms.Input;
 using Telerik.XamarinForms.ConversationalUI.TextPrompt;
 using Telerik.XamarinForms.ConversationalUI;
-using Pelratia.AdvancedServices.Services.PCL;
-using Pelratia.AdvancedServices.Utils.Maps;
-using Brilalin.Base.Transport.UI.Helper;
 
 namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
 {

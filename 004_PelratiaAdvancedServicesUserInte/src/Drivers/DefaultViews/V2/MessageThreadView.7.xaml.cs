@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Xamarin.Forms;
 
 using Pelratia.AdvancedServices.ViewModels.Drivers;
-using Pelratia.AdvancedServices.ViewModels.Interfaces;
 using Pelratia.Common.Converters;
 using Pelratia.Common.UI;
 using Telerik.XamarinForms.ConversationalUI;

@@ -16,6 +16,8 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
 			InitializeComponent ();
 		}
 
+		private object LoadMessageItemTemplate () => new MessageItemTemplate ().LoadDataTemplate ();
+
 		private void InitializeComponent ()
 		{
 			// Registered in this view's resources for item templates to look up; adding either key

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Pelratia.AdvancedServices.DataClient.ViewModel;
-using Pelratia.AdvancedServices.ViewModels.Drivers.V2;
-using Pelratia.AdvancedServices.DataClient.Status;
 using Pelratia.Common;
 
 namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2

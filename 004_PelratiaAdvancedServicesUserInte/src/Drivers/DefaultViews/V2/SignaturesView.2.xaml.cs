@@ -1,10 +1,7 @@
 using Pelratia.AdvancedServices.Drivers;
 using Pelratia.AdvancedServices.UserInterface.DataTemplates;
 using Pelratia.AdvancedServices.ViewModels.Drivers;
-using Pelratia.AdvancedServices.ViewModels.Drivers.Signatures;
-using Pelratia.Base.Collections;
 using Pelratia.Base.ObjectModel;
-using Pelratia.Base.UI.Conversions;
 using Pelratia.Base.ViewModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,9 +1,7 @@
 using Pelratia.AdvancedServices.UserInterface.ViewModels;
 using Xamarin.Forms;
 
-using Pelratia.Common.Extensions;
 using Pelratia.Common.UI;
-using Pelratia.Common.UI.Base;
 using Pelratia.AdvancedServices.ViewModels.Drivers;
 
 namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2

@@ -1,6 +1,4 @@
 using Pelratia.AdvancedServices.UserInterface.RESX;
-using Pelratia.Common.Constants;
-using Pelratia.AdvancedServices.Utilities.Ioc;
 using Pelratia.AdvancedServices.ViewModels.Drivers;
 using System;
 using Telerik.XamarinForms.Common;
@@ -119,7 +117,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
                     BackgroundColor = Color.Transparent,
                     BorderLocation = Location.None
                 },
-                ItemTemplate = new DataTemplate(LoadReadingTemplate)
+                ItemTemplate = new DataTemplate(LoadTemperatureReadingTemplate)
             };
             radListViewItems.SetBinding(RadListView.ItemsSourceProperty, new Binding("TemperatureAmendment.Readings"));
             Grid.SetRow(radListViewItems, 0);

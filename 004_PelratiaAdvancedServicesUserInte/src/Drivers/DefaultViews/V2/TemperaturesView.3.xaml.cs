@@ -10,7 +10,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class TemperaturesView : ContentView
 	{
 		/// <summary>
@@ -19,9 +18,6 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
 		/// </summary>
 		private const string TemperatureFormat = "{0:F1}°C";
 
-		public TemperaturesView()
-		{
-		}
 
 		private object LoadTemperatureReadingTemplate()
 		{

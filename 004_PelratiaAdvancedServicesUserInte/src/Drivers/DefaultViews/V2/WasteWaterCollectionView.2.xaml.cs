@@ -1,7 +1,5 @@
 using Pelratia.AdvancedServices.UserInterface.Converters;
 using Pelratia.AdvancedServices.ViewModels.Drivers;
-using Pelratia.Common.BarCodeScanner;
-using Pelratia.Common.Gps;
 using Telerik.XamarinForms.DataControls;
 using Telerik.XamarinForms.DataControls.ListView;
 using Telerik.XamarinForms.Input;

@@ -8,7 +8,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class WasteWaterCollectionView : ContentView
     {
         /// <summary>
