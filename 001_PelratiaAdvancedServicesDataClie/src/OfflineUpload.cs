@@ -227,7 +227,7 @@ namespace Pelratia.AdvancedServices.DataClient
                                 try
                                 {
                                     IZipHelper helper = DependencyService.Get<IZipHelper>();
-                                    // A file that is no longer on disk is marked Invalid rather
+                                    // A file that is no longer on disk is marked Error rather
                                     // than Pending, so it is not retried.
                                     if(helper.ZipExists(batchItem.Value))
                                     {
@@ -243,7 +243,7 @@ namespace Pelratia.AdvancedServices.DataClient
 
                                         if (await helper.Upload(uriBuilder.Uri, fs))
                                         {
-                                            batchItem.SetState(ProcessedState.Processed);
+                                            batchItem.SetState(ProcessedState.Complete);
                                             // The local zip is deleted only after the upload
                                             // reports success.
                                             helper.DeleteFile(System.IO.Path.GetFileName(batchItem.Value));
@@ -267,7 +267,7 @@ namespace Pelratia.AdvancedServices.DataClient
                                     }
                                     else
                                     {
-                                        batchItem.SetState(ProcessedState.Invalid);
+                                        batchItem.SetState(ProcessedState.Error);
                                     }
                                 }
                                 catch(Exception ex)
@@ -275,9 +275,9 @@ namespace Pelratia.AdvancedServices.DataClient
                                     result = -1;
                                     try
                                     {
-                                        // An item already marked Processed keeps that state even
+                                        // An item already marked Complete keeps that state even
                                         // if a later step, such as the delete, throws.
-                                        if (batchItem != null && batchItem.State != ProcessedState.Processed)
+                                        if (batchItem != null && batchItem.State != ProcessedState.Complete)
                                         {
                                             batchItem.SetState(ProcessedState.Pending);
                                             batchItem.UpdateUploadCount();
@@ -321,7 +321,7 @@ namespace Pelratia.AdvancedServices.DataClient
                         {
                             foreach (BatchItem batchItem in currentBatch.ItemCollection)
                             {
-                                if (batchItem.State != ProcessedState.Processed)
+                                if (batchItem.State != ProcessedState.Complete)
                                 {
                                     // Any unprocessed item makes the whole batch Pending and bumps
                                     // the counts once per such item.

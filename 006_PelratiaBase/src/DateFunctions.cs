@@ -81,7 +81,7 @@ namespace Pelratia.Base
             return dateTimeFormatInfo.AbbreviatedDayNames[(int)dayOfWeek];
         }
 
-        public static string DateTimeString(DateTime dateTime)
+        public static string DateTimeString(this DateTime dateTime)
         {
             return dateTime.ToString("g");
         }

@@ -13,6 +13,11 @@ namespace Pelratia.Base
     /// </summary>
     public interface IFileHelper
     {
+        /// <summary>
+        /// The character that separates the folders of a path on this platform.
+        /// </summary>
+        char DirectorySeparator => Path.DirectorySeparatorChar;
+
         string GetApplicationFileRootPath();
 
         string GetExternalStoragePublicDirectory();

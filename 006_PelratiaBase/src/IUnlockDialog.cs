@@ -7,6 +7,8 @@ namespace Pelratia.Base
     /// </summary>
     public interface IUnlockDialog
     {
+        event System.EventHandler<bool> Closed;
+
         void Show(string title, CodeType codeType);
     }
 }

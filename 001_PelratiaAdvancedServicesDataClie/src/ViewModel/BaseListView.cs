@@ -17,6 +17,7 @@ using Pelratia.Base.ObjectModel;
 using Pelratia.Base.ViewModel;
 using Pelratia.Common.UI;
 using Xamarin.Forms;
+using Application = Xamarin.Forms.Application;
 
 #pragma warning disable 4014
 
@@ -172,7 +173,7 @@ namespace Pelratia.AdvancedServices.DataClient.ViewModel
             {
                 CurrentDispatcher.BeginInvoke(new Action(() => {
                     MasApplication.Current.Logout();
-                    DependencyService.Get<Pelratia.Common.UI.INotification>().ShowNotification("Your session is no longer valid. Please log in again.");
+                    DependencyService.Get<INotification>().ShowNotification("Your session is no longer valid. Please log in again.");
                 }));
             }
             else

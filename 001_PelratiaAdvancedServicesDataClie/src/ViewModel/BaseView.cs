@@ -16,6 +16,7 @@ using Pelratia.Common.UI;
 using Xamarin.Forms;
 using DataServiceClient = Pelratia.AdvancedServices.DataClient.JobDataServiceReference.JobDataServiceClient;
 using FormMode = Pelratia.AdvancedServices.Core.FormMode;
+using Application = Xamarin.Forms.Application;
 
 namespace Pelratia.AdvancedServices.DataClient.ViewModel
 {
@@ -172,7 +173,7 @@ namespace Pelratia.AdvancedServices.DataClient.ViewModel
         }
 
         /// <summary>
-        /// Android gets -1 and ignores RequestedItemHeight, which is not declared in this file.
+        /// Android gets -1 and ignores RequestedItemHeight.
         /// </summary>
         public int ItemHeight
         {
@@ -187,6 +188,11 @@ namespace Pelratia.AdvancedServices.DataClient.ViewModel
                     return RequestedItemHeight;
                 }
             }
+        }
+
+        public virtual int RequestedItemHeight
+        {
+            get { throw new NotImplementedException("Requested item height was not been set"); }
         }
 
         /// <summary>

@@ -6,6 +6,7 @@ using Pelratia.Common.UI;
 using System.Collections.ObjectModel;
 using System.Windows.Input;
 using Pelratia.Base.ViewModel;
+using Pelratia.AdvancedServices.Synchronisation;
 using Xamarin.Forms;
 using Application = Pelratia.AdvancedServices.Core.Application;
 using Color = System.Drawing.Color;
@@ -147,7 +148,7 @@ namespace Pelratia.AdvancedServices.DataClient.ViewModel
         {
             get
             {
-                return SynchronisationResult.Result.GenerateColor();
+                return Color.FromArgb(SynchronisationResult.Result.GenerateColorArgb());
             }
             
         }
@@ -228,9 +229,9 @@ namespace Pelratia.AdvancedServices.DataClient.ViewModel
             this.OnPropertyChanged("SyncStateIcon");
             this.OnPropertyChanged("SyncStateIconColor");
 
-            // Succeeded raises "Refreshing" so the view reloads; every other state raises
+            // Success raises "Refreshing" so the view reloads; every other state raises
             // "Finished".
-            if (SynchronisationResult.Result.State == ResultType.Succeeded)
+            if (SynchronisationResult.Result.State == ResultType.Success)
             {
                 this.OnActionCompleted(ViewActionType.Fetch, "Refreshing");
             }

@@ -6,11 +6,15 @@ namespace Pelratia.AdvancedServices.Behaviour
     public enum BandedField
     {
         Unknown = -1,
+        None = Unknown,
         Speed = 0,
         EngineSpeed = 1,
         AcceleratorPosition = 2,
+        AcceleratorPedalPosition = AcceleratorPosition,
         Acceleration = 3,
         Deceleration = 4,
+        StatusDurationAggressiveAcceleration = Acceleration,
+        StatusDurationHarshBraking = Deceleration,
         CruiseControl = 5,
         RollingNotInGreenBand = 6,
         RollingNotInGreenBandExtra = 10,

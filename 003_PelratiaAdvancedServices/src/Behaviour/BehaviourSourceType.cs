@@ -6,6 +6,8 @@ namespace Pelratia.AdvancedServices.Behaviour
     public enum BehaviourSourceType
     {
         Driver = 0,
-        Unit = 1
+        Unit = 1,
+        Vehicle = Unit,
+        TripBehaviourDetailCollection = 2
     }
 }

@@ -417,7 +417,7 @@ namespace Pelratia.AdvancedServices.CompanyLogic
 
                 if (doUpdate)
                 {
-                    Int32 result = await MessageWindow.ShowAsync("Confirm upload", "Upload changes to containers?",
+                    string result = await MessageWindow.ShowAsync("Confirm upload", "Upload changes to containers?",
                                                         MessageWindowButtonEnum.YesNo);
 
                     if (result == MessageWindow.ResultYes)

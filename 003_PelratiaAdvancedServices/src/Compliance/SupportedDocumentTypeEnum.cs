@@ -12,6 +12,7 @@ namespace Pelratia.AdvancedServices.Compliance
         Word = 3,
         Text = 4,
         Excel = 5,
-        PowerPoint = 6
+        PowerPoint = 6,
+        HTML = 7
     }
 }

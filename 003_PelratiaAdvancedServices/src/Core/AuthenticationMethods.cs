@@ -42,8 +42,31 @@ namespace Pelratia.AdvancedServices.Core
         Staff = 6,
 
         /// <summary>
-        /// Users log in through the app's own login form (user name and password)
+        /// Users log in through the app's own login form (user name or email address and password)
         /// </summary>
-        FormsBased = 7,
+        FormsBased = EmailAddress,
+
+        /// <summary>
+        /// Company id, user name and password (FetchMobileAuthentication)
+        /// </summary>
+        SatNavMobile = Classic,
+
+        /// <summary>
+        /// The login asks for the company id as well (LogoutPage shows it)
+        /// </summary>
+        DetailsRequired = Classic,
+
+        ProfleextMobile = EmailAddress,
+
+        DriverTrainingMobile = Subcontractor,
+
+        SpectraTrak = Driver,
+
+        SpectraTrakHumanResources = Staff,
+
+        /// <summary>
+        /// Signs in without a password and without calling the server
+        /// </summary>
+        ManifestHub = 7,
     }
 }

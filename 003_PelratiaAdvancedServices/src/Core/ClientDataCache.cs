@@ -38,6 +38,17 @@ namespace Pelratia.AdvancedServices.Core
         private static EventMaskCollection eventMasks;
         private static VehicleCollection vehicles;
         private static DriverCollection drivers;
+        private static VehicleCollection vehiclesInFleetOrder;
+        private static Pelratia.AdvancedServices.Behaviour.Settings.PerformanceMatrixCollection performanceMatrixCollection;
+        private static UserCollection users;
+        private static Pelratia.AdvancedServices.Drivers.JobSelectionRuleCollection ruleSelectionCollection;
+        private static QuestionnaireSelectionRuleCollection questionnaireSelectionRulesCollection;
+        private static GoodsDescriptionCollection goodsDescriptionCollection;
+        private static Pelratia.AdvancedServices.Drivers.GoodsDescriptionSelectionRuleCollection goodsDescriptionSelectionCollection;
+        private static GoodsLookupItemCollection goodsLookupItemCollection;
+        private static Pelratia.AdvancedServices.TradeLedger.VATCodeCollection vatCodeCollection;
+        private static NavigationPlaceCollection favouritePlaceCollection;
+        private static TruckOptions truckOptions;
         private static NavigationSettings currentNavigationSettings;
         private static License license;
         private static CompanyTheme companyTheme;
@@ -258,6 +269,20 @@ namespace Pelratia.AdvancedServices.Core
         public static void ClearThemeCache()
         {
             companyTheme = null;
+        }
+
+        /// <summary>
+        /// Light or Dark by the brightness of the toolbar colour, so icons drawn on the toolbar
+        /// stay visible.
+        /// </summary>
+        public static ThemeMode IconThemeMode
+        {
+            get { return Pelratia.Common.UI.ToolBarIconHelper.GetModeFromColor(Pelratia.Common.UI.ResourceHelper.ToolbarColor.ToHex()); }
+        }
+
+        public static ThemeMode ToolbarIconThemeMode
+        {
+            get { return IconThemeMode; }
         }
 
         #endregion
@@ -504,6 +529,57 @@ namespace Pelratia.AdvancedServices.Core
         {
             vehicles = null;
             drivers = null;
+            vehiclesInFleetOrder = null;
+            performanceMatrixCollection = null;
+        }
+
+        /// <summary>
+        /// Every vehicle, each fleet preceded by a header row (VehicleCollection.VehicleCollectionInFleetOrder).
+        /// </summary>
+        public static VehicleCollection VehiclesInFleetOrder
+        {
+            get
+            {
+                if (vehiclesInFleetOrder == null)
+                    vehiclesInFleetOrder = VehicleCollection.VehicleCollectionInFleetOrder();
+                return vehiclesInFleetOrder;
+            }
+        }
+
+        /// <summary>
+        /// The registration of the vehicle, or else the name of the driver, that a score card's unit id names; "" when neither is cached.
+        /// </summary>
+        public static string GetUnitOrDriverDescription(long unitId)
+        {
+            Vehicle vehicle = Vehicles.Where(o => o.Id == unitId).FirstOrDefault();
+            if (vehicle != null)
+                return vehicle.Registration;
+            return GetDriverName(unitId);
+        }
+
+        /// <summary>
+        /// The fleet of the vehicle, or else the department of the driver, that a unit id names; "" when neither is cached.
+        /// </summary>
+        public static string GetUnitOrDriverGroup(long unitId)
+        {
+            Vehicle vehicle = Vehicles.Where(o => o.Id == unitId).FirstOrDefault();
+            if (vehicle != null)
+                return vehicle.FleetGroup == null ? "" : vehicle.FleetGroup.GroupName;
+            Driver driver = GetDriver(unitId);
+            return driver == null || driver.Department == null ? "" : driver.Department.DepartmentName;
+        }
+
+        /// <summary>
+        /// The company's performance matrices, as the startup stored them.
+        /// </summary>
+        public static Pelratia.AdvancedServices.Behaviour.Settings.PerformanceMatrixCollection PerformanceMatrixCollection
+        {
+            get
+            {
+                if (performanceMatrixCollection == null)
+                    performanceMatrixCollection = Pelratia.AdvancedServices.Behaviour.Settings.PerformanceMatrixCollection.Fill();
+                return performanceMatrixCollection;
+            }
         }
 
         #endregion
@@ -521,6 +597,30 @@ namespace Pelratia.AdvancedServices.Core
                     staff = StaffCollection.Fill().FirstOrDefault();
                 return staff;
             }
+        }
+
+        /// <summary>
+        /// The staff member may open the company's documents (Staff.LicensedForDocumentAccess).
+        /// </summary>
+        public static bool DocumentsEnabled
+        {
+            get { return Staff != null && Staff.LicensedForDocumentAccess; }
+        }
+
+        /// <summary>
+        /// How much detail a timesheet records (the company's TimesheetRecordingLevel setting).
+        /// </summary>
+        public static Pelratia.AdvancedServices.TradeLedger.TimesheetRecordingLevel RecordingLevel
+        {
+            get { return GetCompanySettingToType("TimesheetRecordingLevel", Pelratia.AdvancedServices.TradeLedger.TimesheetRecordingLevel.ShiftTotalsOnly); }
+        }
+
+        /// <summary>
+        /// Photos are taken with the full camera rather than the simple one (the company's DisableSimpleCamera setting).
+        /// </summary>
+        public static bool DisableSimpleCamera
+        {
+            get { return GetCompanySettingToType("DisableSimpleCamera", false); }
         }
 
         public static bool TimesheetsEnabled
@@ -578,6 +678,148 @@ namespace Pelratia.AdvancedServices.Core
 
         #endregion
 
+        #region Driver apps
+
+        /// <summary>
+        /// The company's job selection rules, as the startup stored them.
+        /// </summary>
+        public static Pelratia.AdvancedServices.Drivers.JobSelectionRuleCollection RuleSelectionCollection
+        {
+            get
+            {
+                if (ruleSelectionCollection == null)
+                    ruleSelectionCollection = Pelratia.AdvancedServices.Drivers.JobSelectionRuleCollection.Fill();
+                return ruleSelectionCollection;
+            }
+        }
+
+        /// <summary>
+        /// The company's questionnaire selection rules, as the startup stored them.
+        /// </summary>
+        public static QuestionnaireSelectionRuleCollection QuestionnaireSelectionRulesCollection
+        {
+            get
+            {
+                if (questionnaireSelectionRulesCollection == null)
+                    questionnaireSelectionRulesCollection = QuestionnaireSelectionRuleCollection.Fill();
+                return questionnaireSelectionRulesCollection;
+            }
+        }
+
+        public static GoodsDescriptionCollection GoodsDescriptionCollection
+        {
+            get
+            {
+                if (goodsDescriptionCollection == null)
+                    goodsDescriptionCollection = GoodsDescriptionCollection.Fill();
+                return goodsDescriptionCollection;
+            }
+        }
+
+        public static Pelratia.AdvancedServices.Drivers.GoodsDescriptionSelectionRuleCollection GoodsDescriptionSelectionCollection
+        {
+            get
+            {
+                if (goodsDescriptionSelectionCollection == null)
+                    goodsDescriptionSelectionCollection = Pelratia.AdvancedServices.Drivers.GoodsDescriptionSelectionRuleCollection.Fill();
+                return goodsDescriptionSelectionCollection;
+            }
+        }
+
+        public static GoodsLookupItemCollection GoodsLookupItemCollection
+        {
+            get
+            {
+                if (goodsLookupItemCollection == null)
+                    goodsLookupItemCollection = GoodsLookupItemCollection.Fill();
+                return goodsLookupItemCollection;
+            }
+        }
+
+        public static Pelratia.AdvancedServices.TradeLedger.VATCodeCollection VatCodeCollection
+        {
+            get
+            {
+                if (vatCodeCollection == null)
+                    vatCodeCollection = Pelratia.AdvancedServices.TradeLedger.VATCodeCollection.Fill();
+                return vatCodeCollection;
+            }
+        }
+
+        /// <summary>
+        /// The inspection defect masks (the same cache as DefectMasks).
+        /// </summary>
+        public static DefectMaskCollection InspectionDefectMasks
+        {
+            get { return DefectMasks; }
+        }
+
+        /// <summary>
+        /// The places the driver saved in the sat-nav.
+        /// </summary>
+        public static NavigationPlaceCollection FavouritePlaceCollection
+        {
+            get
+            {
+                if (favouritePlaceCollection == null)
+                    favouritePlaceCollection = NavigationPlaceCollection.Fill();
+                return favouritePlaceCollection;
+            }
+        }
+
+        /// <summary>
+        /// The stored truck options of the sat-nav.
+        /// </summary>
+        public static TruckOptions TruckOptions
+        {
+            get
+            {
+                if (truckOptions == null)
+                    truckOptions = TruckOptions.Fetch();
+                return truckOptions;
+            }
+        }
+
+        /// <summary>
+        /// Stores the options as the one row of the truck options table and caches them.
+        /// </summary>
+        public static void SetTruckOptions(TruckOptions options)
+        {
+            TruckOptions.Delete();
+            options.Save();
+            truckOptions = options;
+        }
+
+        /// <summary>
+        /// The driver conformance codes that a progress code allows: those with no disallowed-progress row for it.
+        /// </summary>
+        public static List<ConformanceCode> GetDriverConformanceCodesByProgressCode(long progressCodeId)
+        {
+            return DriverConformanceCodes.Where(o => !ConformanceCodeDisallowedProgressCollection.Fill(o.Id).Any(d => d.ProgressCodeId == progressCodeId)).ToList();
+        }
+
+        /// <summary>
+        /// Whether proof signatures are asked for on manifests (the company setting of this name).
+        /// </summary>
+        public static Pelratia.AdvancedServices.TradeLedger.ProofRequirement ProofSignaturesManifests
+        {
+            get { return (Pelratia.AdvancedServices.TradeLedger.ProofRequirement)GetCompanySettingToType(nameof(ProofSignaturesManifests), (int)Pelratia.AdvancedServices.TradeLedger.ProofRequirement.Manadatory); }
+        }
+
+        public static void ClearDriverAppCache()
+        {
+            ruleSelectionCollection = null;
+            questionnaireSelectionRulesCollection = null;
+            goodsDescriptionCollection = null;
+            goodsDescriptionSelectionCollection = null;
+            goodsLookupItemCollection = null;
+            vatCodeCollection = null;
+            favouritePlaceCollection = null;
+            truckOptions = null;
+        }
+
+        #endregion
+
         #region Messaging
 
         public static MessageGroupCollection MessageGroupCollection
@@ -590,9 +832,23 @@ namespace Pelratia.AdvancedServices.Core
             }
         }
 
+        /// <summary>
+        /// The company's users that messages can be sent to, as the startup stored them.
+        /// </summary>
+        public static UserCollection Users
+        {
+            get
+            {
+                if (users == null)
+                    users = UserCollection.Fill();
+                return users;
+            }
+        }
+
         public static void ClearMessagingCache()
         {
             messageGroupCollection = null;
+            users = null;
         }
 
         #endregion
@@ -617,6 +873,7 @@ namespace Pelratia.AdvancedServices.Core
             ClearThemeCache();
             ClearTeamAdminCache();
             ClearMessagingCache();
+            ClearDriverAppCache();
         }
     }
 }

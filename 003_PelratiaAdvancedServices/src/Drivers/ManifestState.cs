@@ -23,6 +23,12 @@ namespace Pelratia.AdvancedServices.Drivers
         /// <summary>
         /// The manifest has not yet been seen by the driver
         /// </summary>
-        New = 3
+        New = 3,
+
+        Cancelled = Deleted,
+
+        Refused = 4,
+
+        Delivered = 5
     }
 }

@@ -488,10 +488,10 @@ public class PalletQuantity : Core.ObjectModel.CompanyDataObject
 
 
 
-	private Jobs.Manifest manifest;
+	private Manifest manifest;
 
 	[XmlIgnore]
-	public Jobs.Manifest Manifest
+	public Manifest Manifest
 	{
 		get
 		{

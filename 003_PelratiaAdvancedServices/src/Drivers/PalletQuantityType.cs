@@ -6,6 +6,17 @@ namespace Pelratia.AdvancedServices.Drivers
     public enum PalletQuantityType
     {
         Full = 0,
-        Empty = 1
+        Empty = 1,
+
+        /// <summary>
+        /// A job's counted (full) pallets; titled by the job.
+        /// </summary>
+        Counted = Full,
+        Non_Quarantine = Counted,
+
+        /// <summary>
+        /// The load's one total row of empty pallets.
+        /// </summary>
+        Total = Empty
     }
 }

@@ -9,6 +9,10 @@ namespace Pelratia.AdvancedServices.HumanResources
         WorkingDay = 1,
         Activity = 2,
         Load = 3,
-        Stage = 4
+        Stage = 4,
+        Job = 5,
+        Manual = FreeType,
+        PickupsDeliveries = Load,
+        TaskManifest = Stage
     }
 }

@@ -11,6 +11,9 @@ namespace Pelratia.AdvancedServices.HumanResources
         Rejected = 2,
         Paid = 3,
         Deleted = 4,
-        Uploading = 5
+        Uploading = 5,
+        Unsent = Pending,
+        New = Uploading,
+        Cancelled = Deleted
     }
 }

@@ -7,6 +7,7 @@ namespace Pelratia.AdvancedServices.HumanResources
     {
         FromTime = 0, 
         ToTime = 1,
-        Days = 2
+        Days = 2,
+        NoOfDays = Days
     }
 }

@@ -9,6 +9,9 @@ namespace Pelratia.AdvancedServices.HumanResources
         Accepted = 1,
         Rejected = 2,
         Deleted = 3,
-        Uploading = 4
+        Uploading = 4,
+        New = Pending,
+        BeingProcessed = Uploading,
+        CancelledByUser = Deleted
     }
 }

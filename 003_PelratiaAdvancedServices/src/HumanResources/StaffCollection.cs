@@ -11,8 +11,8 @@ namespace Pelratia.AdvancedServices.HumanResources
 			using (IDbCommand command = DatabaseCommand.Create())
 			{
 				command.CommandText = "SELECT * FROM STP_Staff;";
-				// The extra true argument is passed to the base Fill; what it does is set there.
-				return Fill<StaffCollection>(command, true);
+				// Staff has only the full LoadFromReader.
+				return Fill<StaffCollection>(command);
 			}
 		}
 		public override void ClearCache()

@@ -8,5 +8,7 @@ namespace Pelratia.AdvancedServices.HumanResources
         Unknown = -1,
         Pending = 0,
         Approved = 1,
+        Complete = Approved,
+        Exported = 2,
     }
 }

@@ -8,6 +8,13 @@ namespace Pelratia.AdvancedServices.Jobs
         JobId = 0, 
         CustRef = 1,
         Ref2 = 2,
-        Ref3 = 3
+        Ref3 = 3,
+        ID = JobId,
+        CustomerReference = CustRef,
+        Reference2 = Ref2,
+        Reference3 = Ref3,
+        Reference = 4,
+        PickupReference = 5,
+        DeliveryReference = 6
     }
 }

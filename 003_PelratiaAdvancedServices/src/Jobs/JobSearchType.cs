@@ -6,6 +6,7 @@ namespace Pelratia.AdvancedServices.Jobs
     public enum JobSearchType
     {
         Delivery = 0, 
-        Collection = 1
+        Collection = 1,
+        PTL_992_992 = 2
     }
 }

@@ -1,6 +1,7 @@
 using Pelratia.Base.ObjectModel;
 using Pelratia.Common;
 using Pelratia.AdvancedServices.Core;
+using Pelratia.AdvancedServices.Core.ObjectModel;
 using System;
 using Pelratia.Base.Spatial;
 using Address = Pelratia.AdvancedServices.Core.Address;

@@ -7,6 +7,11 @@ namespace Pelratia.AdvancedServices.Jobs
     {
         Load = 0,
         Collection = 1,
-        Delivery = 2
+        Delivery = 2,
+        None = 3,
+        ArDate = 4,
+        ScheduledStart = 5,
+        Closest = 6,
+        ClosestToFurthest = 7
     }
 }

@@ -9,6 +9,7 @@ namespace Pelratia.AdvancedServices.Jobs
         /// This is the owner of an orderline.
         /// </summary>
         Elvonia = 0,
-        PCServices = 1
+        PCServices = 1,
+        JaltaVik = PCServices
     }
 }

@@ -13,6 +13,8 @@ namespace Pelratia.AdvancedServices.Jobs
         Deliveries = 5,
         NoDelDate = 6,
         Unconfirmed = 7,
-        Unconformed = 8
+        Unconformed = 8,
+        JobResultsCollectionDay = 9,
+        JobResultsDeliveryDay = 10
     }
 }

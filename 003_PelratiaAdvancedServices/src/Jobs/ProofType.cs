@@ -7,6 +7,9 @@ namespace Pelratia.AdvancedServices.Jobs
         /// </summary>
         None = 0,
         POD = 1,
-        POC = 2
+        POC = 2,
+        Delivery = POD,
+        Collection = POC,
+        Collect = POC
     }
 }

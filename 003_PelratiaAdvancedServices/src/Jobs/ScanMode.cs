@@ -11,6 +11,9 @@ namespace Pelratia.AdvancedServices.Jobs
         ScanOnDelivery = 3,
         ScanOffDelivery = 4,
         UnloadFailedDelivery = 5,
-        Automatic = 6
+        Automatic = 6,
+        Scan_On_Collection = ScanOnCollection,
+        Asset_Scanning = 7,
+        Default = 8
     }
 }

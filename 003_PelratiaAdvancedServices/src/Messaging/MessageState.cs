@@ -8,6 +8,8 @@ namespace Pelratia.AdvancedServices.Messaging
         Outstanding = 0,
         Delivered = 1,
         Read = 2,
-        Deleted = 3
+        Deleted = 3,
+        Sent = 4,
+        Audit = 5
     }
 }

@@ -57,7 +57,13 @@ namespace Pelratia.AdvancedServices.Questionnaires
         /// </summary>
         ProofDocumentationOnly = 0,
         AdHocOnly = 1,
-        ProofDocumentationAndAdHoc = 2
+        ProofDocumentationAndAdHoc = 2,
+        AllData = 3,
+        Sectorial = 4,
+        Start = 5,
+        StopCollection = 6,
+        Driver = 7,
+        Haulier = 8
     }
 
     /// <summary>
@@ -101,7 +107,13 @@ namespace Pelratia.AdvancedServices.Questionnaires
         Rating = 9,
         DropDownExtended = 10,
         Editor = 11,
-        MultiInputDynamic = 12
+        MultiInputDynamic = 12,
+        List = DropDown,
+        Boolean = CheckBox,
+        Integer = NumericUpDown,
+        Double = nTextBox,
+        Numeric = nTextBox,
+        Text = Textbox
     }
 
     /// <summary>
@@ -227,7 +239,9 @@ namespace Pelratia.AdvancedServices.Questionnaires
         Trailer = 2,
         Driver = 3,
         Manifest = 4,
-        Expenses = 5
+        Expenses = 5,
+        Expense = Expenses,
+        Global = 6
     }
 }
 

@@ -2,6 +2,8 @@ using System;
 using System.CodeDom;
 using System.CodeDom.Compiler;
 using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
 using Pelratia.AdvancedServices.Core.ObjectModel;
 
 namespace Pelratia.AdvancedServices.Settings {

@@ -7,6 +7,8 @@ namespace Pelratia.AdvancedServices.Settings
         /// </summary>
         All = 0,
         Unit = 1,
-        Driver = 2
+        Driver = 2,
+        ByVehicle = Unit,
+        ByDriver = Driver
     }
 }

@@ -7,6 +7,9 @@ namespace Pelratia.AdvancedServices.Settings
         /// </summary>
         None = 0,
         Continuous = 1,
-        Scheduler = 2
+        Scheduler = 2,
+        ContinuousService = Continuous,
+        JobService = Scheduler,
+        Command = 3
     }
 }

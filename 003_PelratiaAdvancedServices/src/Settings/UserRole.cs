@@ -9,6 +9,12 @@ namespace Pelratia.AdvancedServices.Settings
         HaulierAdministrator = 1,
         HaulierTrafficUser = 2,
         HaulierCustomerUser = 3,
-        HaulierCustomerViewer = 4
+        HaulierCustomerViewer = 4,
+        Haulier = 5,
+        Manifester = 6,
+        SubContractor = 7,
+        PelratiaInternalUser = 8,
+        SupportUser = 9,
+        OtherUser = 10
     }
 }

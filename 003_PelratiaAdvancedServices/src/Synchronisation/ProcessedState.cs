@@ -7,6 +7,8 @@ namespace Pelratia.AdvancedServices.Synchronisation
         /// </summary>
         Outstanding = 0,
 
+        Unprocessed = Outstanding,
+
         /// <summary>
         /// Set of files to send has been requested
         /// </summary>

@@ -150,6 +150,7 @@ namespace Pelratia.AdvancedServices.Tracking
         IsPowered = 0,
         IsTraveling = 1,
         IsIdling = 2,
+        Idling = IsIdling,
         IsExcessivelyIdling = 3,
         HasTemperatureAlarms = 4,
         HasInputAlarms = 5,

@@ -12,5 +12,9 @@ namespace Pelratia.AdvancedServices.Tracking
         Driving = 4,
         Available = 5,
         Working = 6,
+        Drive = Driving,
+        Availability = Available,
+        Work = Working,
+        VorausschauendesFahren = 7,
     }
 }

@@ -235,6 +235,7 @@ namespace Pelratia.AdvancedServices.TradeLedger
     public enum ProofRequirement
     {
         Manadatory = 0,
+        Mandatory = Manadatory,
         Optional = 1,
         SignatureOrDocument = 2,
         Hidden = 3
@@ -277,7 +278,12 @@ namespace Pelratia.AdvancedServices.TradeLedger
         ShiftTotalsOnly = 0,
         ShiftDetail = 1,
         LoadDetail = 2,
-        JobDetail =3
+        JobDetail =3,
+        Time = ShiftTotalsOnly,
+        Distance = ShiftDetail,
+        Manifest = LoadDetail,
+        Allocation = JobDetail,
+        Day = ShiftTotalsOnly
     }
 
     public enum TransactionType

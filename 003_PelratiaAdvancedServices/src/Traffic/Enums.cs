@@ -66,7 +66,8 @@ namespace Pelratia.AdvancedServices.Traffic
         {
         Jobs = 0,
         Customers = 1,
-        Locations = 2
+        Locations = 2,
+        None = 3
     }
 
     public enum ColumnRowTypes

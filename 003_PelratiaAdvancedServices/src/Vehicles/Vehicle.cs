@@ -589,8 +589,7 @@ namespace Pelratia.AdvancedServices.Vehicles
         {
             get
             {
-                // A null IMEI is replaced by "" on read, so callers never get null. Save reads the
-                // field directly and bypasses this.
+                // A null IMEI is replaced by "" on read, so callers (and Save) never get null.
                 if (string.IsNullOrEmpty(iMEI))
                     iMEI = "";
                 return iMEI;
@@ -1508,7 +1507,7 @@ namespace Pelratia.AdvancedServices.Vehicles
                     DatabaseCommand.Add(command.Parameters, "@LocationHistoryCheckState", SqlDbType.Bit).Value = this.LocationHistoryCheckState;
                     DatabaseCommand.Add(command.Parameters, "@IsMT2Tracked", SqlDbType.Bit).Value = this.isMT2Tracked;
                     DatabaseCommand.Add(command.Parameters, "@TrackingBoxSerialNumber", SqlDbType.NVarChar, 50).Value = this.trackingBoxSerialNumber;
-                    DatabaseCommand.Add(command.Parameters, "@IMEI", SqlDbType.NVarChar, 50).Value = this.iMEI;
+                    DatabaseCommand.Add(command.Parameters, "@IMEI", SqlDbType.NVarChar, 50).Value = this.Imei;
                     DatabaseCommand.Add(command.Parameters, "@SimNumber", SqlDbType.NVarChar, 50).Value = this.simNumber;
                     DatabaseCommand.Add(command.Parameters, "@IsConfiguredForTachoIntegration", SqlDbType.Bit).Value = this.isConfiguredForTachoIntegration;
                     DatabaseCommand.Add(command.Parameters, "@Telephone", SqlDbType.NVarChar, 50).Value = this.telephone;

@@ -242,7 +242,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Behaviour
             base.CurrentViewActionCompleted(sender, e);
             switch (e.ActionType)
             {
-                case ViewActionType.General:
+                case ViewActionType.Display:
                     switch (e.Message)
                     {
                         case "DownloadComplete":

@@ -22,7 +22,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Behaviour
 
         private void listViewRestAndBreaksCompliance_ItemSelected(object sender, SelectedItemChangedEventArgs e)
         {
-            var tRAB = this.listViewRestAndBreaksCompliance.SelectedItem as Tracking.TachoRestAndBreakCompliance;
+            var tRAB = this.listViewRestAndBreaksCompliance.SelectedItem as AdvancedServices.Tracking.TachoRestAndBreakCompliance;
             if (tRAB != null)
             {
                 // The week page reads these parameters by key name, so the strings must match what

@@ -22,7 +22,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Behaviour
         {
             // The selected item is read from the list, not from e, and only a TachoWTDLimits opens
             // the shift page.
-            if (listViewTachoWTDLimit.SelectedItem is Tracking.TachoWTDLimits tachoWTD)
+            if (listViewTachoWTDLimit.SelectedItem is AdvancedServices.Tracking.TachoWTDLimits tachoWTD)
             {
                 WindowManager.PushAsync(
                                     new DriverWTDShiftLimitPage()

@@ -182,7 +182,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Behaviour
                     {
                         if (radChart.Series[0].ItemsSource == null)
                             radChart.Series[0].ItemsSource = new ObservableCollection<object>();
-                        radChart.Series[0].ItemsSource.Add(item);
+                        (radChart.Series[0].ItemsSource as ObservableCollection<object>).Add(item);
                     }
                 }
                 else

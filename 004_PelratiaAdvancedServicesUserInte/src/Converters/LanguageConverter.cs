@@ -19,7 +19,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Converters
             {
                 // The parameter is the translation key; a null parameter throws and the label
                 // becomes N/A.
-                if (parameter.GetType() == typeof(string)) result = Application.LanguageManager.GetString((string) parameter);
+                if (parameter.GetType() == typeof(string)) result = Core.Application.LanguageManager.GetString((string) parameter);
             }
             catch (Exception e)
             {

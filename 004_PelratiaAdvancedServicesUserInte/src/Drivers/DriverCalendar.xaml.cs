@@ -17,7 +17,6 @@ using Pelratia.AdvancedServices.ViewModels.Drivers;
 using Pelratia.AdvancedServices.DataClient;
 using Pelratia.AdvancedServices.DataClient.ViewModel;
 using Pelratia.AdvancedServices.Core;
-using Pelratia.AdvancedServices.UserInterface.Shared;
 
 using Pelratia.AdvancedServices.Jobs;
 using Pelratia.AdvancedServices.TradeLedger;

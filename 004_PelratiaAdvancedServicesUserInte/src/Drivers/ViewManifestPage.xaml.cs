@@ -18,18 +18,14 @@ using Pelratia.Base;
 using Pelratia.Base.Spatial;
 using Xamarin.Forms.Maps;
 
-using Pelratia.AdvancedServices.UserInterface.Jobs.CustomFields;
 using System.Collections.ObjectModel;
 using Pelratia.AdvancedServices.Navigation;
 using Pelratia.AdvancedServices.Core;
-using Pelratia.AdvancedServices.UserInterface.Drivers.DisplayFormatting;
 using System.Runtime.CompilerServices;
 using System.Text.RegularExpressions;
-using Pelratia.AdvancedServices.UserInterface.Jobs.AdhocWorkflows;
 using System.Windows.Input;
 using Pelratia.Base.UI;
 using Pelratia.Common;
-using Pelratia.AdvancedServices.UserInterface.Drivers.Favourites;
 using Pelratia.AdvancedServices.ViewModels.Jobs;
 
 namespace Pelratia.AdvancedServices.UserInterface.Drivers

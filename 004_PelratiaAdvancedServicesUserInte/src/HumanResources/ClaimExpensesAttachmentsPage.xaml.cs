@@ -10,6 +10,7 @@ namespace Pelratia.AdvancedServices.UserInterface.HumanResources
     using ViewModels.HumanResources;
     using Telerik.XamarinForms.DataControls;
     using Xamarin.Forms;
+    using Application = Pelratia.AdvancedServices.Core.Application;
     using Xamarin.Forms.Xaml;
 
     /// <summary>
@@ -109,7 +110,7 @@ namespace Pelratia.AdvancedServices.UserInterface.HumanResources
             {
                 // Only an internal "Close" message leaves this page. Every other message is
                 // handled by the base call alone.
-                if (e.ActionType == ViewActionType.Internal && e.Message == "Close")
+                if (e.ActionType == ViewActionType.Close && e.Message == "Close")
                 {
                     WindowManager.PopAsync();
                 }

@@ -5,7 +5,6 @@ namespace Pelratia.AdvancedServices.UserInterface.HumanResources
     using Core;
     using Base.ViewModel;
     using Base;
-    using Base.Utility;
     using Common;
     using Common.UI;
     using Base.ObjectModel;
@@ -13,6 +12,7 @@ namespace Pelratia.AdvancedServices.UserInterface.HumanResources
     using Telerik.XamarinForms.DataControls;
     using Telerik.XamarinForms.Primitives;
     using Xamarin.Forms;
+    using Application = Pelratia.AdvancedServices.Core.Application;
     using Xamarin.Forms.Xaml;
 
     /// <summary>
@@ -103,18 +103,18 @@ namespace Pelratia.AdvancedServices.UserInterface.HumanResources
         public override void CurrentViewActionCompleted(object sender, ViewActionCompletedEventArgs e)
         {
             base.CurrentViewActionCompleted(sender, e);
-            // Only UI and Internal actions are acted on here. Other action types get the base
+            // Only Refresh and Save actions are acted on here. Other action types get the base
             // handling only.
             switch (e.ActionType)
             {
-                case ViewActionType.UI:
+                case ViewActionType.Refresh:
                     if (e.Message == "UI")
                     {
                         UpdateUi();
                     }
 
                     break;
-                case ViewActionType.Internal:
+                case ViewActionType.Save:
 
                     if (e.Message == "Camera")
                     {

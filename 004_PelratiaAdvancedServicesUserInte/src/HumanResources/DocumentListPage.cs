@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 
 using Xamarin.Forms;
+using Application = Pelratia.AdvancedServices.Core.Application;
 using Xamarin.Forms.Xaml;
 using Xamarin.Essentials;
 

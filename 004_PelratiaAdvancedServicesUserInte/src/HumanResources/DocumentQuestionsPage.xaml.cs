@@ -137,7 +137,7 @@ namespace Pelratia.AdvancedServices.UserInterface.HumanResources
             {
                 // Signing is only offered after the "Next" edit action and only when the model
                 // accepts the answers; otherwise the page stays put.
-                if (e.ActionType == ViewActionType.Edit && e.Message == "Next" && this.CurrentView.Vaildate())
+                if (e.ActionType == ViewActionType.Default && e.Message == "Next" && this.CurrentView.Vaildate())
                 {
                     this.NavigateToSignPage();
                 }

@@ -85,7 +85,7 @@ namespace Pelratia.AdvancedServices.UserInterface.HumanResources
             try
             {
                 // Only a save reporting "Close" pops this page. Other saves keep the user on it.
-                if (e.ActionType == ViewActionType.Save && e.Message == "Close")
+                if (e.ActionType == ViewActionType.Default && e.Message == "Close")
                 {
                     WindowManager.PopAsync();
                 }

@@ -77,7 +77,7 @@ namespace Pelratia.AdvancedServices.UserInterface.HumanResources
             {
                 // The message must match "Close" exactly; any other close message from the model
                 // leaves the page open.
-                if (e.ActionType == ViewActionType.Close && e.Message == "Close")
+                if (e.ActionType == ViewActionType.Back && e.Message == "Close")
                     OnBackButtonPressed();
             }
             catch (Exception ex)

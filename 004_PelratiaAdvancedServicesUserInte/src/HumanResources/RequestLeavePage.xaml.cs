@@ -91,14 +91,14 @@ namespace Pelratia.AdvancedServices.UserInterface.HumanResources
 		public override void CurrentViewActionCompleted(object sender, Base.ViewModel.ViewActionCompletedEventArgs e)
 		{
 			base.CurrentViewActionCompleted(sender, e);
-			if (e.ActionType == ViewActionType.UpdateUi)
+			if (e.ActionType == ViewActionType.Refreshed)
 			{
 				if (e.Message == "UI")
 				{
 					this.UpdateUi();
 				}
 			}
-			else if (e.ActionType == ViewActionType.Close)
+			else if (e.ActionType == ViewActionType.Closed)
 			{
 				if (e.Message == "Close")
 				{

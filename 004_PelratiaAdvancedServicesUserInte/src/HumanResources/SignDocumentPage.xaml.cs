@@ -113,7 +113,7 @@ namespace Pelratia.AdvancedServices.UserInterface.HumanResources
             try
             {
                 // Only a save reporting "Finish" returns to the root page. Other saves stay here.
-                if (e.ActionType == ViewActionType.Save && e.Message == "Finish")
+                if (e.ActionType == ViewActionType.Default && e.Message == "Finish")
                 {
                     NavigateToRoot();
                 }

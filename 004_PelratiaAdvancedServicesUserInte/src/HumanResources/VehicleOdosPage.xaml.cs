@@ -80,12 +80,12 @@ namespace Pelratia.AdvancedServices.UserInterface.HumanResources
             base.CurrentViewActionCompleted(sender, e);
             try
             {
-                if (e.ActionType == ViewActionType.Selected)
+                if (e.ActionType == ViewActionType.CloseView)
                 {
                     if (e.Message == "Close")
                     {
                         // The page is popped only after validation passes. Otherwise the view
-                        // model reports a Failed action with the localized distance error, and the
+                        // model reports an Error action with the localized distance error, and the
                         // page stays open.
                         if ((this.CurrentView.Validate()) == true)
                         {
@@ -93,7 +93,7 @@ namespace Pelratia.AdvancedServices.UserInterface.HumanResources
                         }
                         else
                         {
-                            this.CurrentView.OnActionCompleted(ViewActionType.Failed, Core.Application.LanguageManager.GetString("VehicleOdosDistanceError"));
+                            this.CurrentView.OnActionCompleted(ViewActionType.Error, Core.Application.LanguageManager.GetString("VehicleOdosDistanceError"));
                         }
                     }
                     else if (e.Message == "SelectVehicle")
@@ -121,7 +121,7 @@ namespace Pelratia.AdvancedServices.UserInterface.HumanResources
                 {
                     if (this.CurrentView.Validate() == false)
                     {
-                        this.CurrentView.OnActionCompleted(ViewActionType.Failed, Core.Application.LanguageManager.GetString("VehicleOdosDistanceError"));
+                        this.CurrentView.OnActionCompleted(ViewActionType.Error, Core.Application.LanguageManager.GetString("VehicleOdosDistanceError"));
                         return true;
                     }
                 }
@@ -148,7 +148,7 @@ namespace Pelratia.AdvancedServices.UserInterface.HumanResources
                 {
                     if (this.CurrentView.TimesheetActivityRecord != null)
                     {
-                        Vehicles.Vehicle vehicle = await CardGroupIndexPage.SelectItem<Vehicles.Vehicle>(Core.Application.LanguageManager.GetString("ChangeVehicleSelectVehicleTitle"), Core.Application.LanguageManager.GetString("ChangeVehicleSelectVehicleSearchLabel"), this.CurrentView.BuildVehicleCollection(), (collection, search) => { return this.CurrentView.Filter(collection, search); }, "FleetName");
+                        AdvancedServices.Vehicles.Vehicle vehicle = await CardGroupIndexPage.SelectItem<AdvancedServices.Vehicles.Vehicle>(Core.Application.LanguageManager.GetString("ChangeVehicleSelectVehicleTitle"), Core.Application.LanguageManager.GetString("ChangeVehicleSelectVehicleSearchLabel"), this.CurrentView.BuildVehicleCollection(), (collection, search) => { return this.CurrentView.Filter(collection, search); }, "FleetName");
                         if (vehicle != null)
                         {
                             // The previous vehicle is kept when nothing was chosen.

@@ -80,7 +80,7 @@ namespace Pelratia.AdvancedServices.UserInterface.HumanResources
             {
                 switch (e.ActionType)
                 {
-                    case ViewActionType.Update:
+                    case ViewActionType.Upadte:
                         // The page content is rebuilt only when the view model reports "UpdateUI";
                         // other update messages leave the current viewer in place.
                         if (e.Message == "UpdateUI")
@@ -89,7 +89,7 @@ namespace Pelratia.AdvancedServices.UserInterface.HumanResources
                         }
                         break;
 
-                    case ViewActionType.Other:
+                    case ViewActionType.Default:
                         if (e.Message == "Next")
                         {
                             // A document with at least one question goes through the questions

@@ -21,7 +21,6 @@ using Command = Xamarin.Forms.Command;
 namespace Pelratia.AdvancedServices.UserInterface.Jobs
 {
 	[XamlCompilation(XamlCompilationOptions.Compile)]
-	[XamlFilePathAttribute("..\\..\\PCL\\Pelratia.AdvancedServices.UserInterface.PCL\\Jobs\\ManifestMapPage.xaml")]
 	public partial class ManifestMapPage
 	{
 		public UnitStatusMapModel CurrentView => BindingContext as UnitStatusMapModel;

@@ -127,7 +127,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
             // The "<No Group>" entry with Id -1 is added first, so it stays at the top of the
             // group list.
             ReportingGroupCollection.Add(new ReportingGroup() { Name = "<No Group>", Id = -1 });
-            ReportingGroupCollection.AddRange(ReportingGroupCollection.FillByDriverGroup());
+            ReportingGroupCollection.AddRange(Pelratia.AdvancedServices.Settings.ReportingGroupCollection.FillByDriverGroup());
 
             // The completion handlers are attached once, here. The download chain depends on each
             // one starting the next fetch.

@@ -11,6 +11,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Input;
 using Xamarin.Forms;
+using Application = Pelratia.AdvancedServices.Core.Application;
 
 namespace Pelratia.AdvancedServices.ViewModels.Drivers
 {

@@ -25,6 +25,7 @@ using Microsoft.AspNet.SignalR.Client;
 using Telerik.XamarinForms.ConversationalUI;
 
 using Xamarin.Forms;
+using DataServiceClient = Pelratia.AdvancedServices.DataClient.MessagingServiceReference.DataServiceClient;
 
 namespace Pelratia.AdvancedServices.ViewModels.Drivers
 {

@@ -6,7 +6,6 @@ using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.DataClient.ViewModel;
 using Pelratia.AdvancedServices.Drivers;
 using Pelratia.AdvancedServices.Jobs;
-using Pelratia.AdvancedServices.Operations;
 using Pelratia.AdvancedServices.Torvelin;
 using Pelratia.AdvancedServices.Traffic;
 using Pelratia.Base;
@@ -14,6 +13,7 @@ using Pelratia.Base.ObjectModel;
 using Pelratia.Base.Spatial;
 using Pelratia.Base.ViewModel;
 using Pelratia.Common.UI;
+using Manifest = Pelratia.AdvancedServices.Drivers.Manifest;
 
 namespace Pelratia.AdvancedServices.ViewModels.Drivers
 {

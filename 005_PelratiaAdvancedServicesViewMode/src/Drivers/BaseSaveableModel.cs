@@ -13,6 +13,7 @@ using Pelratia.Base.ObjectModel;
 using Pelratia.Base.Spatial;
 using Pelratia.Base.ViewModel;
 using Pelratia.Common.UI;
+using Manifest = Pelratia.AdvancedServices.Drivers.Manifest;
 
 namespace Pelratia.AdvancedServices.ViewModels.Drivers
 {

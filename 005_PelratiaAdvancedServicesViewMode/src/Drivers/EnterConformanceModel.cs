@@ -16,6 +16,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Input;
 using Xamarin.Forms;
+using Manifest = Pelratia.AdvancedServices.Drivers.Manifest;
 using Application = Pelratia.AdvancedServices.Core.Application;
 
 namespace Pelratia.AdvancedServices.ViewModels.Drivers

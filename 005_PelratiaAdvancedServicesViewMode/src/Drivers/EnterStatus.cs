@@ -16,6 +16,7 @@ using Pelratia.Base.ViewModel;
 using Pelratia.Common.UI;
 using Pelratia.AdvancedServices.CompanyLogic;
 using Pelratia.AdvancedServices.DataClient;
+using Manifest = Pelratia.AdvancedServices.Drivers.Manifest;
 
 namespace Pelratia.AdvancedServices.ViewModels.Drivers
 {

@@ -6,6 +6,7 @@ using Pelratia.AdvancedServices.Torvelin;
 using Pelratia.AdvancedServices.Traffic;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Base.Spatial;
+using Manifest = Pelratia.AdvancedServices.Drivers.Manifest;
 
 namespace Pelratia.AdvancedServices.ViewModels.Drivers
 {

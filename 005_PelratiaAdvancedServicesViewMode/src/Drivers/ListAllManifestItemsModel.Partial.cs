@@ -16,6 +16,9 @@ using Pelratia.AdvancedServices.DataClient;
 using Pelratia.AdvancedServices.Jobs;
 using Pelratia.Base.ObjectModel;
 using Pelratia.AdvancedServices.Core;
+using ManifestCollection = Pelratia.AdvancedServices.Drivers.ManifestCollection;
+using Manifest = Pelratia.AdvancedServices.Drivers.Manifest;
+using static Pelratia.AdvancedServices.Core.Application;
 // ReSharper disable AssignNullToNotNullAttribute
 
 namespace Pelratia.AdvancedServices.ViewModels.Drivers

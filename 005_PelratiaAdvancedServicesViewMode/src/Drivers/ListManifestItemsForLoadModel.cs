@@ -15,6 +15,9 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Forms;
+using ManifestCollection = Pelratia.AdvancedServices.Drivers.ManifestCollection;
+using Manifest = Pelratia.AdvancedServices.Drivers.Manifest;
+using static Pelratia.AdvancedServices.Core.Application;
 
 namespace Pelratia.AdvancedServices.ViewModels.Drivers
 {

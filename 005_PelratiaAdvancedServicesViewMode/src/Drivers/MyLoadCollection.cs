@@ -13,6 +13,10 @@ using System.Linq;
 using System.Text;
 using System.Windows.Input;
 using Xamarin.Forms;
+using AllocatedLoadCollection = Pelratia.AdvancedServices.Drivers.AllocatedLoadCollection;
+using Application = Pelratia.AdvancedServices.Core.Application;
+using AllocatedLoad = Pelratia.AdvancedServices.Drivers.AllocatedLoad;
+using Manifest = Pelratia.AdvancedServices.Drivers.Manifest;
 
 namespace Pelratia.AdvancedServices.ViewModels.Drivers
 {	

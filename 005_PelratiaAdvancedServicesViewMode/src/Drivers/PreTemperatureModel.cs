@@ -6,6 +6,7 @@ using Pelratia.Base.ObjectModel;
 using Pelratia.Base.ViewModel;
 using System.Runtime.CompilerServices;
 using Xamarin.Forms;
+using static Pelratia.AdvancedServices.Core.Application;
 
 namespace Pelratia.AdvancedServices.ViewModels.Drivers
 {

@@ -8,6 +8,7 @@ using Pelratia.Base.ViewModel;
 using System;
 using System.Runtime.CompilerServices;
 using Xamarin.Forms;
+using static Pelratia.AdvancedServices.Core.Application;
 
 namespace Pelratia.AdvancedServices.ViewModels.Drivers
 {

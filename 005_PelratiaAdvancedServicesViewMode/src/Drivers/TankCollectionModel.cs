@@ -12,6 +12,8 @@ using System.Linq;
 using Xamarin.Forms;
 using Pelratia.AdvancedServices.DataClient;
 using Pelratia.Base;
+using Manifest = Pelratia.AdvancedServices.Drivers.Manifest;
+using static Pelratia.AdvancedServices.Core.Application;
 
 namespace Pelratia.AdvancedServices.ViewModels.Drivers
 {

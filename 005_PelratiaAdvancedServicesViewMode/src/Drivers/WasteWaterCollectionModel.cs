@@ -11,6 +11,7 @@ using Pelratia.Base;
 using Pelratia.AdvancedServices.Jobs;
 using Pelratia.AdvancedServices.Drivers;
 using Telerik.XamarinForms.ConversationalUI;
+using Manifest = Pelratia.AdvancedServices.Drivers.Manifest;
 
 namespace Pelratia.AdvancedServices.ViewModels.Drivers
 {

@@ -12,6 +12,7 @@ using Pelratia.Base.IO;
 using Pelratia.Common.UI;
 using Pelratia.DIP;
 using Xamarin.Forms;
+using Application = Pelratia.AdvancedServices.Core.Application;
 
 namespace Pelratia.AdvancedServices.ViewModels.HumanResources
 {

@@ -33,7 +33,7 @@ namespace Pelratia.AdvancedServices.ViewModels.HumanResources
 		private const string CreditCard = "Credit card";
 		private const string DebitCard = "Debit card";
 		private DateTime selectedDateTime = DateTime.Now;
-		private DataServiceClient humanResourceClient;
+		private DataClient.HumanResourcesServiceReference.DataServiceClient humanResourceClient;
         private JobAttachmentServiceClient jobAttachmentServiceClient;
         private int documentQueueIndex;
         private bool documentRefreshRunning;
@@ -359,7 +359,7 @@ namespace Pelratia.AdvancedServices.ViewModels.HumanResources
 						{
 							BatchItem.QueueZipFile(
 							expenseClaim.GetIndexData(),
-							expenseClaim.AttachmentUploadCollection
+							expenseClaim.AttachmentUploadCollection, null
 							);
 						}
 

@@ -6,6 +6,7 @@ namespace Pelratia.AdvancedServices.ViewModels.HumanResources
     using Pelratia.Base.ViewModel;
     using System;
     using System.Windows.Input;
+    using static Core.Application;
 
     /// <summary>
     /// View model for answering a document's questions; holds the answers and checks mandatory ones

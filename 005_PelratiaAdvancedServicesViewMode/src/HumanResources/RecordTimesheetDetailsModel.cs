@@ -1,7 +1,7 @@
 namespace Pelratia.AdvancedServices.ViewModels.HumanResources
 {
     using DataClient.ViewModel;
-    using Drivers;
+    using Pelratia.AdvancedServices.Drivers;
     using Pelratia.AdvancedServices.HumanResources;
     using Pelratia.Base;
     using Pelratia.Base.ViewModel;
@@ -9,6 +9,7 @@ namespace Pelratia.AdvancedServices.ViewModels.HumanResources
     using Pelratia.Common.UI;
     using System.Threading.Tasks;
     using System.Windows.Input;
+    using static Core.Application;
 
     /// <summary>
     /// Lists the timesheet activities of one shift that belong to the load in Load.

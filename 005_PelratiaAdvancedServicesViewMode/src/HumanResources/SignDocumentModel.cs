@@ -203,19 +203,19 @@ namespace Pelratia.AdvancedServices.ViewModels.HumanResources
                     // not apply here.
                     if (!declarationConfirmed)
                     {
-                        MessageWindow.Show(LanguageManager.GetString("SignDocumentErrorDeclaration"), LanguageManager.GetString("SignDocumentErrorHeader"), MessageWindowIconEnum.OK);
+                        MessageWindow.Show(Application.LanguageManager.GetString("SignDocumentErrorDeclaration"), Application.LanguageManager.GetString("SignDocumentErrorHeader"), MessageWindowIconEnum.OK);
                         return;
                     }
 
                     if (String.IsNullOrEmpty(documentUpdate.Signature))
                     {
-                        MessageWindow.Show(LanguageManager.GetString("SignDocumentErrorSignature"), LanguageManager.GetString("SignDocumentErrorHeader"), MessageWindowIconEnum.OK);
+                        MessageWindow.Show(Application.LanguageManager.GetString("SignDocumentErrorSignature"), Application.LanguageManager.GetString("SignDocumentErrorHeader"), MessageWindowIconEnum.OK);
                         return;
                     }
 
                     // Nothing is saved unless the user confirms; answering No leaves the screen
                     // open.
-                    if (await MessageWindow.ShowAsync(LanguageManager.GetString("SignDocumentConfirmHeader"), LanguageManager.GetString("SignDocumentConfirmMessage"), MessageWindowButtonEnum.YesNo) == MessageWindow.ResultYes)
+                    if (await MessageWindow.ShowAsync(Application.LanguageManager.GetString("SignDocumentConfirmHeader"), Application.LanguageManager.GetString("SignDocumentConfirmMessage"), MessageWindowButtonEnum.YesNo) == MessageWindow.ResultYes)
                     {
                         publishedDocumentRecipient.Signature = documentUpdate.Signature;
                         // Local time is used both here and in the update, so both copies hold the

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using Pelratia.AdvancedServices.Core;
-using Pelratia.AdvancedServices.Core.DataPersistence;
 using Pelratia.AdvancedServices.DataClient.ViewModel;
 using Pelratia.AdvancedServices.Questionnaires;
 using Pelratia.AdvancedServices.Vehicles;

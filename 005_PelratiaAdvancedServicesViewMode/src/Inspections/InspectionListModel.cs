@@ -6,10 +6,8 @@ using System.Windows.Input;
 using System.Xml.Serialization;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.DataClient.ViewModel;
-using Pelratia.AdvancedServices.Extensions;
 using Pelratia.AdvancedServices.Questionnaires;
 using Pelratia.Base;
-using Pelratia.Base.Extensions;
 using Pelratia.Base.ViewModel;
 using Xamarin.Forms;
 

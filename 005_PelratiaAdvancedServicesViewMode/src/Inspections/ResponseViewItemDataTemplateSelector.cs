@@ -1,6 +1,7 @@
 using Pelratia.AdvancedServices.Questionnaires;
 using Pelratia.Common.UI;
 using Xamarin.Forms;
+using DataTemplateSelector = Pelratia.Common.UI.DataTemplateSelector;
 namespace Pelratia.AdvancedServices.ViewModels.Inspections
 {
   public class ResponseViewItemDataTemplateSelector : DataTemplateSelector

@@ -1,6 +1,5 @@
 using System.Collections.ObjectModel;
 using Pelratia.AdvancedServices.Navigation;
-using Pelratia.AdvancedServices.Extensions;
 using Pelratia.Base;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Base.ViewModel;

@@ -5,7 +5,6 @@ using System.Collections.Specialized;
 using System.Linq;
 using System.Threading.Tasks;
 using Pelratia.AdvancedServices.Core;
-using Pelratia.AdvancedServices.DataClient.Navigation;
 using Pelratia.AdvancedServices.DataClient.ViewModel;
 using Pelratia.AdvancedServices.Navigation;
 using Pelratia.Base;

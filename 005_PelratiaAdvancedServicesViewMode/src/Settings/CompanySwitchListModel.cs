@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using Pelratia.AdvancedServices.Settings;
 using System.Windows.Input;
-using Pelratia.AdvancedServices.Core.Settings;
 using Pelratia.Base;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.DataClient;

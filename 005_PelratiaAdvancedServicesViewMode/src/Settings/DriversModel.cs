@@ -7,6 +7,7 @@ using Pelratia.Base.DataAccess;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using static Pelratia.AdvancedServices.Core.Application;
 
 namespace Pelratia.AdvancedServices.ViewModels.Settings
 {

@@ -5,7 +5,6 @@ using System.Windows.Input;
 using Pelratia.Base;
 using Pelratia.Base.Ftp;
 using Pelratia.Base.Net;
-using Pelratia.Base.Scanners;
 using Pelratia.Base.ViewModel;
 using Pelratia.Common.UI;
 using Xamarin.Forms;

@@ -15,6 +15,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows.Input;
+using Address = Pelratia.Base.Spatial.Address;
 
 namespace Pelratia.AdvancedServices.ViewModels.Tracking
 {

@@ -1,6 +1,5 @@
 using Pelratia.AdvancedServices.Behaviour;
 using Pelratia.AdvancedServices.Core;
-using Pelratia.AdvancedServices.Core.TrackUnit.Tracking;
 using Pelratia.AdvancedServices.DataClient.ServiceReference;
 using Pelratia.AdvancedServices.DataClient.ViewModel;
 using Pelratia.AdvancedServices.Tracking;

@@ -13,7 +13,7 @@ namespace Pelratia.Base.ViewModel
     /// Base of the page models: property and error notification, the busy state while the server
     /// is asked, and ActionCompleted, through which a model tells its page what to do.
     /// </summary>
-    public abstract class BaseModel : INotifyPropertyChanged, INotifyDataErrorInfo, IBaseModel, IDisposable
+    public abstract partial class BaseModel : INotifyPropertyChanged, INotifyDataErrorInfo, IBaseModel, IDisposable
     {
         public event PropertyChangedEventHandler PropertyChanged;
 

@@ -248,6 +248,21 @@ namespace Xamarin.Forms.Platform.Android
         public static Color ToColor(this global::Android.Graphics.Color color) => Color.FromRgba(color.R, color.G, color.B, color.A);
     }
 
+    public static class FontExtensions
+    {
+        /// <summary>The device's typeface for the font's bold and italic attributes.</summary>
+        public static global::Android.Graphics.Typeface ToTypeface(this Font self)
+        {
+            bool bold = (self.FontAttributes & FontAttributes.Bold) != 0;
+            bool italic = (self.FontAttributes & FontAttributes.Italic) != 0;
+            var style = bold && italic ? global::Android.Graphics.TypefaceStyle.BoldItalic
+                : bold ? global::Android.Graphics.TypefaceStyle.Bold
+                : italic ? global::Android.Graphics.TypefaceStyle.Italic
+                : global::Android.Graphics.TypefaceStyle.Normal;
+            return global::Android.Graphics.Typeface.Create(global::Android.Graphics.Typeface.Default, style);
+        }
+    }
+
     public static class ContextExtensions
     {
         public static double ToPixels(this global::Android.Content.Context self, double dp) => dp * self.Resources.DisplayMetrics.Density;

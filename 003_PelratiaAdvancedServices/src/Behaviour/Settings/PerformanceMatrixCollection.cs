@@ -19,6 +19,14 @@ namespace Pelratia.AdvancedServices.Behaviour.Settings
         }
 
         /// <summary>
+        /// A deep copy of the collection, so edits to the copies leave these matrices alone.
+        /// </summary>
+        public PerformanceMatrixCollection Copy()
+        {
+            return Pelratia.Base.CompressionManager.Clone(this);
+        }
+
+        /// <summary>
         /// Rows with CompanyId 0 are left out of the count, so a cache holding only such rows
         /// reports no matrices.
         /// </summary>

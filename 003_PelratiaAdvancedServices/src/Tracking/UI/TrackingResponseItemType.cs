@@ -19,6 +19,11 @@ namespace Pelratia.AdvancedServices.Tracking.UI
         CustomerDeliveryFlag,
         DriverMarker,
         PlanningMarker,
-        Cluster
+        Cluster,
+        GeoFence,
+        GeoFenceCircle,
+        ManifestTrace,
+        TrunkLocation,
+        VehicleMarker = UnitMarker
     }
 }

@@ -30,6 +30,16 @@ namespace Pelratia.AdvancedServices.Tracking.UI
         /// <summary>
         /// Indicates that the stage is trackable right now
         /// </summary>
-        TrackingAvailable
+        TrackingAvailable,
+
+        X_NotTrackable_LocationUnavailable = UnitLocationNotAvailable,
+        X_NotTrackable_NotActive = JobNotActive,
+        X_NotTrackable_JobComplete = JobComplete,
+        Trackable = TrackingAvailable,
+
+        /// <summary>
+        /// The load's information is not available, so the job cannot be tracked.
+        /// </summary>
+        X_NotTrackable_LoadInfoUnavailable
     }
 }

@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews
 {
-	[XamlFilePath("Drivers\\DefaultViews\\PreConformancePromptView.xaml")]
 	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class PreConformancePromptView : ContentView
 	{

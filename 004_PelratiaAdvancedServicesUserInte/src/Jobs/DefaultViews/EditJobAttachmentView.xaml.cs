@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Pelratia.AdvancedServices.UserInterface.Jobs.DefaultViews {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("Jobs\\DefaultViews\\EditJobAttachmentView.xaml")]
     public partial class EditJobAttachmentView : ContentView {
         public EditJobAttachmentView() {
             // Named elements such as gridContent stay null until this builds the XAML tree.

@@ -7,7 +7,6 @@ using Xamarin.Forms.Xaml;
 namespace Pelratia.AdvancedServices.UserInterface.Jobs.DefaultViews
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("Jobs\\DefaultViews\\JobMapView.xaml")]
     public partial class JobMapView
     {
         public JobMapView()

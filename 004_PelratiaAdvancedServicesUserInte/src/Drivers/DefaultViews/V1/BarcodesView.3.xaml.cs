@@ -5,9 +5,6 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V1
     using Xamarin.Forms;
 
     using Pelratia.AdvancedServices.Drivers;
-    using Pelratia.AdvancedServices.UserInterface.ComponentModel.Forms;
-    using Pelratia.AdvancedServices.UserInterface.ComponentModel.Forms.Barcodes;
-    using Pelratia.AdvancedServices.UserInterface.ViewModels.V1;
 
     using Environment = Pelratia.AdvancedServices.UserInterface.Environment;
     using Task = System.Threading.Tasks.Task;

@@ -1,5 +1,4 @@
 using Pelratia.AdvancedServices.Drivers;
-using Pelratia.AdvancedServices.UserInterface.Localization;
 using Pelratia.AdvancedServices.ViewModels.Drivers;
 using Pelratia.Base;
 using Pelratia.Common.UI;

@@ -3,8 +3,6 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V1
     using System;
 
     using Pelratia.AdvancedServices.Drivers;
-    using Pelratia.AdvancedServices.UserInterface.DataTouch;
-    using Pelratia.AdvancedServices.UserInterface.Drivers.ViewModels.V1;
     using Pelratia.AdvancedServices.ViewModels.Drivers;
     using Pelratia.Common.UI;
 

@@ -1,5 +1,4 @@
 using Pelratia.AdvancedServices.Settings;
-using Pelratia.AdvancedServices.UserInterface.Drivers.Pages;
 using Pelratia.AdvancedServices.ViewModels.Drivers;
 using Pelratia.Common.UI;
 using Telerik.XamarinForms.Primitives;

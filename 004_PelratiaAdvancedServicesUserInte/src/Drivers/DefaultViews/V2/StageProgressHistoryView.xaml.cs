@@ -4,8 +4,6 @@ using Telerik.XamarinForms.DataControls.ListView;
 using Xamarin.Forms;
 
 namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2 {
-    [global::Xamarin.Forms.Xaml.XamlFilePathAttribute("..\\..\\PCL\\Pelratia.AdvancedServices.UserInterface.PCL\\Drivers\\DefaultViews\\S" +
-        "tageProgressHistoryView.xaml")]
     [global::Xamarin.Forms.Xaml.XamlCompilationAttribute(global::Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
     public partial class StageProgressHistoryView : ContentView {
 

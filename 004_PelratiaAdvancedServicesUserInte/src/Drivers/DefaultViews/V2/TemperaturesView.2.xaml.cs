@@ -1,4 +1,3 @@
-using Pelratia.AdvancedServices.UserInterface.RESX;
 using Pelratia.AdvancedServices.ViewModels.Drivers;
 using System;
 using Telerik.XamarinForms.Common;

@@ -26,6 +26,9 @@ using Pelratia.Base.Spatial;
 using Pelratia.Common.UI;
 
 using Xamarin.Forms;
+using ManifestCollection = Pelratia.AdvancedServices.Drivers.ManifestCollection;
+using Index = Pelratia.AdvancedServices.Aldanor.Index;
+using Manifest = Pelratia.AdvancedServices.Drivers.Manifest;
 
 using Application = Pelratia.AdvancedServices.Core.Application;
 
