@@ -138,7 +138,19 @@ namespace Pelratia.AdvancedServices.DataClient
             try
             {
                 UserDetails details = UserDetails;
-                if (string.IsNullOrEmpty(details.Username) || string.IsNullOrEmpty(details.Password) || string.IsNullOrEmpty(details.Webserver))
+                if (string.IsNullOrEmpty(details.Username))
+                {
+                    return;
+                }
+
+                // This method signs in without the server, as the login page does for it.
+                if (AuthenticationMethod == AuthenticationMethods.ManifestHub)
+                {
+                    SessionIdDownloaded(0, PelratiaGuid.Empty());
+                    return;
+                }
+
+                if (string.IsNullOrEmpty(details.Password) || string.IsNullOrEmpty(details.Webserver))
                 {
                     return;
                 }

@@ -70,6 +70,8 @@ namespace Pelratia.AdvancedServices.UserInterface
             MasApplication.Current.AuthenticationFailure += Current_AuthenticationFailure;
             MasApplication.Current.PerformFirstTimeInitialization += Current_PerformFirstTimeInitialization;
             IsPresentedChanged += AuthenticatedNavigationPage_IsPresentedChanged;
+            // A flyout page needs its detail before it is shown; RefreshDetail sets the real one on the dispatcher
+            Detail = new NavigationPage(new Settings.WaitPage());
 
             if (MasApplication.Current.IsAuthenticated)
             {

@@ -115,7 +115,7 @@ namespace Pelratia.Base
         /// <summary>
         /// Reads a compressed collection into the collection class given.
         /// </summary>
-        public static TCollection ObjectCollectionFromCompressedXml<TCollection>(string compressedXml)
+        public static TCollection ObjectCollectionFromCompressedXml<TCollection>(this string compressedXml)
         {
             return DeserializeTypeFromString<TCollection>(Decompress(compressedXml));
         }

@@ -13,6 +13,16 @@ namespace Pelratia.AdvancedServices.Compliance
         Text = 4,
         Excel = 5,
         PowerPoint = 6,
-        HTML = 7
+        HTML = 7,
+
+        /// <summary>
+        /// A video given by its link (Document.VideoURL), opened with the launcher.
+        /// </summary>
+        VideoURL = 8,
+
+        /// <summary>
+        /// Any other document (text); listed with the plain document icon.
+        /// </summary>
+        Document = Text
     }
 }

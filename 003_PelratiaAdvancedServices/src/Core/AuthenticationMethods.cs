@@ -60,7 +60,22 @@ namespace Pelratia.AdvancedServices.Core
 
         DriverTrainingMobile = Subcontractor,
 
+        /// <summary>
+        /// Subcontractor logins: a job's files are filed under its own company and reference guid
+        /// </summary>
+        AldaNor = Subcontractor,
+        LinkedAuth = Subcontractor,
+        Backup = Subcontractor,
+
         SpectraTrak = Driver,
+
+        /// <summary>
+        /// Driver logins as the behaviour pages name them (their sibling pages check Driver)
+        /// </summary>
+        DriverSetting = Driver,
+        DriverIdentifier = Driver,
+        DriversAdapted = Driver,
+        VEHICLE = Driver,
 
         SpectraTrakHumanResources = Staff,
 

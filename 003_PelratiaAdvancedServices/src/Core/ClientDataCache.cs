@@ -49,6 +49,7 @@ namespace Pelratia.AdvancedServices.Core
         private static Pelratia.AdvancedServices.TradeLedger.VATCodeCollection vatCodeCollection;
         private static NavigationPlaceCollection favouritePlaceCollection;
         private static TruckOptions truckOptions;
+        private static Pelratia.AdvancedServices.Messaging.RecipientCollection messageRecipientWithoutCurrentUserCollection;
         private static NavigationSettings currentNavigationSettings;
         private static License license;
         private static CompanyTheme companyTheme;
@@ -145,14 +146,14 @@ namespace Pelratia.AdvancedServices.Core
         }
 
         /// <summary>
-        /// As GetCompanySettingToType(settingName, defaultValue), but with readFromDatabase the
+        /// As GetCompanySettingToType(settingName, defaultValue) when fromCache is set; otherwise the
         /// setting is read from its table (inside the transaction when one is given) rather than
         /// from the cached collection.
         /// </summary>
-        public static T GetCompanySettingToType<T>(string settingName, T defaultValue, bool readFromDatabase, IDbTransaction transaction)
+        public static T GetCompanySettingToType<T>(string settingName, T defaultReturnValue, bool fromCache, IDbTransaction transaction)
         {
-            if (!readFromDatabase)
-                return GetCompanySettingToType(settingName, defaultValue);
+            if (fromCache)
+                return GetCompanySettingToType(settingName, defaultReturnValue);
 
             try
             {
@@ -166,12 +167,12 @@ namespace Pelratia.AdvancedServices.Core
                     return (T)Convert.ChangeType(setting.SettingValue, typeof(T));
                 }
 
-                return defaultValue;
+                return defaultReturnValue;
             }
             catch (Exception ex)
             {
                 ErrorLogger.WriteLog(ex);
-                return defaultValue;
+                return defaultReturnValue;
             }
         }
 
@@ -399,6 +400,14 @@ namespace Pelratia.AdvancedServices.Core
         public static Definition GetQuestionnaireDefinition(long definitionId)
         {
             return QuestionnaireDefinitions.Where(o => o.Id == definitionId).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// The stored questionnaire definition with this code whose availability is one of those given, or null.
+        /// </summary>
+        public static Definition GetQuestionnaireDefinition(string code, List<Availability> availabilities)
+        {
+            return QuestionnaireDefinitions.Where(o => o.Code == code && availabilities.Contains(o.Availability)).FirstOrDefault();
         }
 
         /// <summary>
@@ -806,6 +815,17 @@ namespace Pelratia.AdvancedServices.Core
             get { return (Pelratia.AdvancedServices.TradeLedger.ProofRequirement)GetCompanySettingToType(nameof(ProofSignaturesManifests), (int)Pelratia.AdvancedServices.TradeLedger.ProofRequirement.Manadatory); }
         }
 
+        /// <summary>
+        /// The driver's choices on the loads and jobs lists for this session: hide completed loads
+        /// or jobs, show the hide icon, and always hide them.
+        /// </summary>
+        public static bool HideCompletedLoads { get; set; }
+        public static bool HideCompletedLoadsIcon { get; set; }
+        public static bool AlwaysHideCompletedLoads { get; set; }
+        public static bool HideCompletedManifests { get; set; }
+        public static bool HideCompletedManifestsIcon { get; set; }
+        public static bool AlwaysHideCompletedJobs { get; set; }
+
         public static void ClearDriverAppCache()
         {
             ruleSelectionCollection = null;
@@ -845,10 +865,27 @@ namespace Pelratia.AdvancedServices.Core
             }
         }
 
+        /// <summary>
+        /// The message recipients other than the logged-in user; their check state is kept on these cached objects.
+        /// </summary>
+        public static Pelratia.AdvancedServices.Messaging.RecipientCollection MessageRecipientWithoutCurrentUserCollection
+        {
+            get
+            {
+                if (messageRecipientWithoutCurrentUserCollection == null)
+                {
+                    messageRecipientWithoutCurrentUserCollection = new Pelratia.AdvancedServices.Messaging.RecipientCollection();
+                    messageRecipientWithoutCurrentUserCollection.AddRange(Pelratia.AdvancedServices.Messaging.RecipientCollection.Fill().Where(o => o.MemberId != Application.UserId));
+                }
+                return messageRecipientWithoutCurrentUserCollection;
+            }
+        }
+
         public static void ClearMessagingCache()
         {
             messageGroupCollection = null;
             users = null;
+            messageRecipientWithoutCurrentUserCollection = null;
         }
 
         #endregion

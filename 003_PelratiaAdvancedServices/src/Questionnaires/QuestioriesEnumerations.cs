@@ -63,7 +63,11 @@ namespace Pelratia.AdvancedServices.Questionnaires
         Start = 5,
         StopCollection = 6,
         Driver = 7,
-        Haulier = 8
+        Haulier = 8,
+        Collection = 9,
+        Delivery = 10,
+        Deliver = Delivery,
+        DeliverCollect = 11
     }
 
     /// <summary>

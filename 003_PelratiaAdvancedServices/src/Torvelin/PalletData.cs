@@ -349,6 +349,18 @@ namespace Pelratia.AdvancedServices.Torvelin
             }
         }
 
+        /// <summary>
+        /// The kinds of pallet data the status processing tells apart by PalletDataType: Pallet is
+        /// the plain entry built from the manifest quantities; downloads and exchanges are kinds of
+        /// their own.
+        /// </summary>
+        public static class Type
+        {
+            public const int Pallet = Pelratia.AdvancedServices.Torvelin.PalletDataType.ManifestLevelConformance;
+            public const int PalletDownload = 2;
+            public const int PalletExchange = 3;
+        }
+
         private int palletDataType;
         public int PalletDataType
         {

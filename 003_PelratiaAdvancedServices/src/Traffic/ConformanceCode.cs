@@ -155,7 +155,7 @@ namespace Pelratia.AdvancedServices.Traffic
         /// </summary>
         /// <param name="displayOrder">The menu order to be used for the DisplayMenu.</param>
         /// <returns>A DisplayMenu instance that represents this ConformanceCode.</returns>
-        public DisplayMenu ToDisplayMenu(int displayOrder)
+        public DisplayMenu ToDisplayMenu(int displayOrder = 0)
         {
             // Menus built through this overload are always named DriverConformance.
             return this.ToDisplayMenu("DriverConformance", displayOrder);

@@ -496,6 +496,8 @@ namespace Pelratia.AdvancedServices.Traffic
         {
         Collection = 0,
         Delivery = 1,
+        Collect = Collection,
+        Deliver = Delivery,
     }
 
     /// <summary>
@@ -538,7 +540,11 @@ namespace Pelratia.AdvancedServices.Traffic
         Undefined = -1,
         Chilled = 0,
         Frozen = 1,
-        NoTemperature = 2
+        NoTemperature = 2,
+        NotRequired = NoTemperature,
+        SealNumber = 3,
+        ReportReading = 4,
+        None = 5
     }
 
     public enum TransferredOption

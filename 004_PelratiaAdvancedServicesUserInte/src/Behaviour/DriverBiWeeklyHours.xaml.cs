@@ -89,7 +89,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Behaviour
             // A driver signing in with driver credentials and no saved selection gets themselves
             // selected, so the page never opens empty for them. Any existing selection, even one
             // of other units, is left as it is.
-            if (MasApplication.Current.AuthenticationMethod == Core.AuthenticationMethods.DriverSetting
+            if (MasApplication.Current.AuthenticationMethod == Core.AuthenticationMethods.Driver
                 && CurrentView.SelectedUnitIdCollection.Count == 0)
             {
                 // Clearing first leaves the signed-in driver as the only selected unit; the new

@@ -42,7 +42,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Behaviour
             // is filled only for other users.
             if (DataClient.MasApplication.Current.AuthenticationMethod != Core.AuthenticationMethods.Driver)
             {
-                foreach (Settings.ReportingGroup group in this.CurrentView.ReportingGroupCollection)
+                foreach (AdvancedServices.Settings.ReportingGroup group in this.CurrentView.ReportingGroupCollection)
                 {
                     this.pickerReportingGroups.Items.Add(group.Name);
                 }              

@@ -70,7 +70,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Behaviour
 
             // A driver who signs in by driver identifier with nothing selected is limited to their
             // own record; the choice is saved before refreshing so it holds on later visits.
-            if (MasApplication.Current.AuthenticationMethod == AuthenticationMethods.DriverIdentifier && this.CurrentView.SelectedUnitIdCollection.Count == 0)
+            if (MasApplication.Current.AuthenticationMethod == AuthenticationMethods.Driver && this.CurrentView.SelectedUnitIdCollection.Count == 0)
             {
                 this.CurrentView.UnCheckAll();
                 this.CurrentView.SelectUnits(new List<long>() { DriverSettings.Current.Driver.Id });

@@ -37,7 +37,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Behaviour
 		{
 			InitializeComponent ();
 			BindingContextChanged+=Page_BindingContextChanged;
-            if (MasApplication.Current.AuthenticationMethod != AuthenticationMethods.VEHICLE)
+            if (MasApplication.Current.AuthenticationMethod != AuthenticationMethods.Driver)
             {
                 stackLayoutReportingGroup.IsVisible = true;
                 gridDriverSelection.IsVisible = true;
@@ -51,7 +51,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Behaviour
         void Page_BindingContextChanged(object sender, EventArgs e)
         {
             CurrentView.Parameters.DateRangeMethod = DateRangeMethod.PerYear;
-            if (MasApplication.Current.AuthenticationMethod != AuthenticationMethods.VEHICLE)
+            if (MasApplication.Current.AuthenticationMethod != AuthenticationMethods.Driver)
             {
                 foreach (ReportingGroup rg in CurrentView.ReportingGroupCollection)
                 {

@@ -35,9 +35,9 @@ namespace Pelratia.AdvancedServices.UserInterface.Behaviour
 			buttonLegend.Clicked += ChangeView_Clicked;
 			buttonSummary.Clicked += ChangeView_Clicked;
 
-            // The peer review button is only offered when drivers sign in with the DriversAdapted
+            // The peer review button is only offered when drivers sign in with the Driver
             // method and the peer group allows viewing other drivers.
-            if (MasApplication.Current.AuthenticationMethod == AuthenticationMethods.DriversAdapted &&
+            if (MasApplication.Current.AuthenticationMethod == AuthenticationMethods.Driver &&
 				DriverSettings.Current.PeerGroup.EnableDriversToViewOtherDriversInTheGroup)
 			{
                 ToolbarItems.Add(new ToolbarItem

@@ -37,7 +37,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Controls
 				// Added whatever Editable is, unlike the editor toolbar, so fit-to-screen also
 				// works when viewing only.
 				this.ToolbarItems.Add(new ToolbarItem { Command = new Command(() => { this.imageEditor.ZoomToFit(); }),
-					Text = LanguageManager.GetString("ImagePreviewReset"), IconImageSource = Common.UI.ToolBarIconHelper.GetName("bestfit", ClientDataCache.ToolbarIconThemeMode) });
+					Text = Core.Application.LanguageManager.GetString("ImagePreviewReset"), IconImageSource = Common.UI.ToolBarIconHelper.GetName("bestfit", ClientDataCache.ToolbarIconThemeMode) });
 			}
 			catch (System.Exception ex)
 			{

@@ -1,4 +1,5 @@
 using System.Threading.Tasks;
+using static Pelratia.AdvancedServices.Core.Application;
 using Pelratia.Common.UI;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,6 +1,7 @@
 using Pelratia.AdvancedServices.Drivers;
 using Pelratia.AdvancedServices.Jobs;
 using Pelratia.AdvancedServices.ViewModels.Drivers;
+using Manifest = Pelratia.AdvancedServices.Drivers.Manifest;
 using Pelratia.Common.UI;
 using Exception = System.Exception;
 using System;

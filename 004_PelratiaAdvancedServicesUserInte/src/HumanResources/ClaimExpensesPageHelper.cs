@@ -8,6 +8,7 @@ using Pelratia.Base.ObjectModel;
 using Pelratia.Base.ViewModel;
 using Pelratia.AdvancedServices.UserInterface.Controls;
 using Pelratia.Common.UI;
+using static Pelratia.AdvancedServices.Core.Application;
 using Pelratia.AdvancedServices.HumanResources;
 using Pelratia.AdvancedServices.ViewModels.HumanResources;
 

@@ -14,7 +14,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
 using Xamarin.Forms.Xaml;
-using DataFile = Pelratia.Base.ObjectModel.DataFile;
 using Point = System.Drawing.Point;
 using Size = System.Drawing.Size;
 

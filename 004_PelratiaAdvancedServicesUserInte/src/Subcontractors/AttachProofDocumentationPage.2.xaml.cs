@@ -22,6 +22,9 @@ namespace Pelratia.AdvancedServices.UserInterface.Subcontractors
 		private Pelratia.Common.UI.ImageButton buttonDelete;
 		private Pelratia.Common.UI.ImageButton buttonGetImage;
 
+		private object CreateJobSelectionIndexItem() => new JobStatusChangeTemplate().LoadDataTemplate();
+		private object CreatePodItem() => new t().LoadDataTemplate();
+
 		/// <summary>
 		/// Builds the layout in code with rows header 44, storage Auto, list Star, footer 44;
 		/// pending label shares row 2 with the list.

@@ -120,7 +120,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Tracking
 			{
 				Type = MarkerType.Vehicle,
 				BindingContext = CurrentView.BoundObject,
-				Rotation = (float)CurrentView.BoundObject.CurrentLocation.Heading,
+				Rotation = (float)CurrentView.BoundObject.CurrentLocation.Heading.Value,
 				Position = CurrentView.BoundObject.CurrentLocation.Address.GeoPoint
 			});
 			// Fit the view after the marker is added so the map frames the vehicle's current

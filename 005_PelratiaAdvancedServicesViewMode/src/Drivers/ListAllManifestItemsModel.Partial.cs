@@ -18,11 +18,11 @@ using Pelratia.Base.ObjectModel;
 using Pelratia.AdvancedServices.Core;
 using ManifestCollection = Pelratia.AdvancedServices.Drivers.ManifestCollection;
 using Manifest = Pelratia.AdvancedServices.Drivers.Manifest;
-using static Pelratia.AdvancedServices.Core.Application;
 // ReSharper disable AssignNullToNotNullAttribute
 
 namespace Pelratia.AdvancedServices.ViewModels.Drivers
 {
+    using static Pelratia.AdvancedServices.Core.Application;
     public class ListAllManifestItemsModel : Pelratia.AdvancedServices.DataClient.ViewModel.BaseListView<Manifest>
     {
         public bool IsNoLoadLabelVisible

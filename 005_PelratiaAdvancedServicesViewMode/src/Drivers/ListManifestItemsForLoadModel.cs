@@ -17,10 +17,10 @@ using System.Windows.Input;
 using Xamarin.Forms;
 using ManifestCollection = Pelratia.AdvancedServices.Drivers.ManifestCollection;
 using Manifest = Pelratia.AdvancedServices.Drivers.Manifest;
-using static Pelratia.AdvancedServices.Core.Application;
 
 namespace Pelratia.AdvancedServices.ViewModels.Drivers
 {
+    using static Pelratia.AdvancedServices.Core.Application;
     public class ListManifestItemsForLoadModel : BaseListView<Manifest>
     
     {

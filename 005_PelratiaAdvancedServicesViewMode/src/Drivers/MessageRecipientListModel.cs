@@ -10,6 +10,7 @@ using Pelratia.Common;
 using Pelratia.Base;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.Messaging;
+using Recipient = Pelratia.AdvancedServices.Messaging.Recipient;
 
 namespace Pelratia.AdvancedServices.ViewModels.Drivers
 {

@@ -6,10 +6,10 @@ using Pelratia.Base.ObjectModel;
 using Pelratia.Base.ViewModel;
 using System.Runtime.CompilerServices;
 using Xamarin.Forms;
-using static Pelratia.AdvancedServices.Core.Application;
 
 namespace Pelratia.AdvancedServices.ViewModels.Drivers
 {
+    using static Pelratia.AdvancedServices.Core.Application;
     /// <summary>
     /// Screen model for confirming the pre-temperature step; it holds no entries of its own and
     /// only reports completion.

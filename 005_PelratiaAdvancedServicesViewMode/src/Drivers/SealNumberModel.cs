@@ -8,10 +8,10 @@ using Pelratia.Base.ViewModel;
 using System;
 using System.Runtime.CompilerServices;
 using Xamarin.Forms;
-using static Pelratia.AdvancedServices.Core.Application;
 
 namespace Pelratia.AdvancedServices.ViewModels.Drivers
 {
+    using static Pelratia.AdvancedServices.Core.Application;
     /// <summary>
     /// Screen model for entering seal numbers against the selected seal number object before
     /// finishing.

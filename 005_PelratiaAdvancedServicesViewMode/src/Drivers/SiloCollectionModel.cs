@@ -8,10 +8,10 @@ using System.Collections.Generic;
 using System.Linq;
 using Xamarin.Forms;
 using Manifest = Pelratia.AdvancedServices.Drivers.Manifest;
-using static Pelratia.AdvancedServices.Core.Application;
 
 namespace Pelratia.AdvancedServices.ViewModels.Drivers
 {
+    using static Pelratia.AdvancedServices.Core.Application;
     /// <summary>
     /// Screen model that collects one or more silo entries and saves them grouped by job against
     /// the current manifest.

@@ -13,10 +13,10 @@ using Xamarin.Forms;
 using Pelratia.AdvancedServices.DataClient;
 using Pelratia.Base;
 using Manifest = Pelratia.AdvancedServices.Drivers.Manifest;
-using static Pelratia.AdvancedServices.Core.Application;
 
 namespace Pelratia.AdvancedServices.ViewModels.Drivers
 {
+    using static Pelratia.AdvancedServices.Core.Application;
     /// <summary>
     /// Screen model that collects tank entries and saves them grouped by load with vehicle, driver
     /// and load date.

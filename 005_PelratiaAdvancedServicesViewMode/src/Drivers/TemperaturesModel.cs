@@ -271,7 +271,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
                 }
             }
             else
-                NotifyError("FetchTemperatureCollectionByGuids");
+                NotifyError(e.Error, "FetchTemperatureCollectionByGuids");
 
             // Cleared on success and on error alike so the refresh indicator always stops.
             IsRefreshing = false;

@@ -369,7 +369,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Inspections
             try
             {
                 // confirm deletion
-                int answer = await MessageWindow.ShowAsync("Confirm deletion", "Are you sure you want to delete the selected file(s)?", MessageWindowButtonEnum.YesNo);    
+                string answer = await MessageWindow.ShowAsync("Confirm deletion", "Are you sure you want to delete the selected file(s)?", MessageWindowButtonEnum.YesNo);    
                 if (answer == MessageWindow.ResultYes)
                 {
                     // ToList takes a snapshot first; removing while enumerating the live

@@ -15,6 +15,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Input;
+using Index = Pelratia.AdvancedServices.Aldanor.Index;
 
 namespace Pelratia.AdvancedServices.ViewModels.Inspections
 {
@@ -215,7 +216,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Inspections
                     // rollback does not remove this queued file.
                     if (files.Count > 0)
                     {
-                        BatchItem.QueueZipFile(GetIndexData(files), files.Select(o=>o.FileInfo).ToList());
+                        BatchItem.QueueZipFile(GetIndexData(files), files.Select(o=>o.FileInfo).ToList(), null);
                     }
                     using (TransactionCoordinator tc = TransactionCoordinator.NewTransactionCoordinator())
                     {

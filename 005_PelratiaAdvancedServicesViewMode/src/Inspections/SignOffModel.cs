@@ -14,6 +14,7 @@ using Pelratia.AdvancedServices.Aldanor;
 using Pelratia.AdvancedServices.Synchronisation;
 using Pelratia.Base.DataAccess;
 using Pelratia.AdvancedServices.DataClient;
+using Index = Pelratia.AdvancedServices.Aldanor.Index;
 
 
 namespace Pelratia.AdvancedServices.ViewModels.Inspections

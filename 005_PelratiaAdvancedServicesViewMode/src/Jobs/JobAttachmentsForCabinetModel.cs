@@ -28,6 +28,7 @@ using Pelratia.Common.EmailService;
 using DelegateCommand = Pelratia.Base.ViewModel.DelegateCommand<object>;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using Address = Pelratia.AdvancedServices.Core.Address;
 using Application = Pelratia.AdvancedServices.Core.Application;
 
 namespace Pelratia.AdvancedServices.ViewModels.Jobs

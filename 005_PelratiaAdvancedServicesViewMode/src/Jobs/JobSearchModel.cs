@@ -9,6 +9,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Jobs
   using System.Linq;
   using System.Windows.Input;
   using Pelratia.Common.UI;
+  using DateSearchType = Pelratia.AdvancedServices.Questionnaires.DateSearchType;
 
   /// <summary>
   /// Search form. Edits are written into BoundObject, which is the parameter sent with the search.
@@ -71,16 +72,16 @@ namespace Pelratia.AdvancedServices.ViewModels.Jobs
         {
           case "COLLECTION":
           case "COLLECTION DAY":
-            this.boundObject.SearchType = Pelratia.AdvancedServices.Jobs.JobSearchType.CollectionDate;
+            this.boundObject.SearchType = Pelratia.AdvancedServices.Jobs.JobSearchType.Collection;
             this.boundObject.PageType = PageType.JobResultsCollectionDay;
             break;
           case "DELIVERY":
           case "DELIVERY DAY":
-            this.boundObject.SearchType = Pelratia.AdvancedServices.Jobs.JobSearchType.DeliveryDate;
+            this.boundObject.SearchType = Pelratia.AdvancedServices.Jobs.JobSearchType.Delivery;
             this.boundObject.PageType = PageType.JobResultsDeliveryDay;
             break;
           default:
-            this.boundObject.SearchType = Pelratia.AdvancedServices.Jobs.JobSearchType.CollectionDate;
+            this.boundObject.SearchType = Pelratia.AdvancedServices.Jobs.JobSearchType.Collection;
             this.boundObject.PageType = PageType.JobResultsCollectionDay;
             break;
         }

@@ -16,6 +16,7 @@ using System.Data;
 using Pelratia.Base;
 using Pelratia.AdvancedServices.Vehicles;
 using System.Xml.Serialization;
+using ListItem = Pelratia.Common.UI.ListItem;
 
 namespace Pelratia.AdvancedServices.ViewModels.Settings
 {

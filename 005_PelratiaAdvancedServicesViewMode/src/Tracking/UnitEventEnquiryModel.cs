@@ -223,7 +223,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Tracking
             // is kept if that vehicle is still in the list.
             if (vehicleCollection.Count == 0)
             {
-                vehicleCollection.AddRange(VehicleCollection.SelectedVehicleCollection());
+                vehicleCollection.AddRange(Vehicles.VehicleCollection.SelectedVehicleCollection());
                 selectedVehicle = vehicleCollection.FirstOrDefault();
             }
             else
@@ -238,7 +238,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Tracking
                 }
 
                 vehicleCollection.Clear();
-                vehicleCollection.AddRange(VehicleCollection.SelectedVehicleCollection());
+                vehicleCollection.AddRange(Vehicles.VehicleCollection.SelectedVehicleCollection());
 
                 selectedVehicle = vehicleCollection.Where(o => o.Id == originalVehicleId).FirstOrDefault();
                 if (selectedVehicle == null)

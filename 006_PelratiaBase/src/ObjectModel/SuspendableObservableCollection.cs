@@ -52,6 +52,24 @@ namespace Pelratia.Base.ObjectModel
         }
 
         /// <summary>
+        /// Replaces the contents with the items given, then raises a single Reset.
+        /// </summary>
+        public void Reload(IEnumerable<T> items)
+        {
+            bool wasSuspended = this.notificationsSuspended;
+            this.notificationsSuspended = true;
+            try
+            {
+                this.Clear();
+            }
+            finally
+            {
+                this.notificationsSuspended = wasSuspended;
+            }
+            this.AddRange(items);
+        }
+
+        /// <summary>
         /// Holds back change notifications until EndInit.
         /// </summary>
         public void BeginInit()

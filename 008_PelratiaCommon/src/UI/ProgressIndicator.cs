@@ -15,7 +15,7 @@ namespace Pelratia.Common.UI
         public static readonly BindableProperty ForegroundColorProperty = BindableProperty.Create(nameof(ForegroundColor), typeof(Color), typeof(ProgressIndicator), Color.Default, propertyChanged: OnChanged);
         public static readonly BindableProperty TextColorProperty = BindableProperty.Create(nameof(TextColor), typeof(Color), typeof(ProgressIndicator), Color.Default, propertyChanged: OnChanged);
 
-        public static readonly BindableProperty CornerRadiusProperty = BindableProperty.Create(nameof(CornerRadius), typeof(double), typeof(ProgressIndicator), 0d);
+        public static readonly BindableProperty CornerRadiusProperty = BindableProperty.Create(nameof(CornerRadius), typeof(float), typeof(ProgressIndicator), 0f);
         public static readonly BindableProperty BorderWidthProperty = BindableProperty.Create(nameof(BorderWidth), typeof(double), typeof(ProgressIndicator), 0d);
         public static readonly BindableProperty FontProperty = BindableProperty.Create(nameof(Font), typeof(Font), typeof(ProgressIndicator), Font.Default);
 
@@ -66,9 +66,9 @@ namespace Pelratia.Common.UI
             set { SetValue(TextColorProperty, value); }
         }
 
-        public double CornerRadius
+        public float CornerRadius
         {
-            get { return (double)GetValue(CornerRadiusProperty); }
+            get { return (float)GetValue(CornerRadiusProperty); }
             set { SetValue(CornerRadiusProperty, value); }
         }
 

@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Pelratia.AdvancedServices.BehaviourHub.Pages
 {
-    [XamlFilePath("Pages\\MenuPage.xaml")]
     public partial class MenuPage : Pelratia.Common.UI.MenuPage
     {
         public MenuPage()

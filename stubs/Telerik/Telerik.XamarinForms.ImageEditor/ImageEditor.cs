@@ -23,6 +23,13 @@ namespace Telerik.XamarinForms.ImageEditor
             get { return (ImageSource)GetValue(SourceProperty); }
             set { SetValue(SourceProperty, value); }
         }
+
+        /// <summary>Shows the whole image again: unscaled and fitted into the editor.</summary>
+        public void ZoomToFit()
+        {
+            image.Scale = 1;
+            image.Aspect = Aspect.AspectFit;
+        }
     }
 
     public abstract class ImageEditorToolbarItemBase : View

@@ -9,6 +9,12 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class JobDetailsView : ContentView
     {
+        private Label labelCollectionNumber;
+        private Image imageCollectionPhone;
+        private Label labelDeliveryNumber;
+        private Image imageDeliveryPhone;
+        private Pelratia.Common.UI.ImageButton buttonComplete;
+
         /// <summary>
         /// Composite format applied as the binding StringFormat, so a due date of 7 March 2024
         /// 14:05 shows as "07/03/24 14:05".

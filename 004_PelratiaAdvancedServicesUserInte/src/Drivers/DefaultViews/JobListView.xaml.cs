@@ -4,6 +4,12 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews
 {
 	public partial class JobListView : ContentView
 	{
+		private Frame frameSelectAll;
+		private Label noUncompletedJobsLabel;
+		private ListView listViewItems;
+		private Pelratia.Common.UI.ImageButton buttonReturn;
+		private Pelratia.Common.UI.ImageButton buttonNext;
+
 		public JobListView ()
 		{
 			InitializeComponent ();

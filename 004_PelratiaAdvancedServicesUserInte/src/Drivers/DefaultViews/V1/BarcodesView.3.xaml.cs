@@ -6,7 +6,6 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V1
 
     using Pelratia.AdvancedServices.Drivers;
 
-    using Environment = Pelratia.AdvancedServices.UserInterface.Environment;
     using Task = System.Threading.Tasks.Task;
 
     /// <summary>Interaction logic for BarcodesView.xaml.</summary>

@@ -1,4 +1,5 @@
 using Pelratia.AdvancedServices.ViewModels.Drivers;
+using Pelratia.AdvancedServices.UserInterface.Converters;
 using System;
 using Telerik.XamarinForms.Common;
 using Telerik.XamarinForms.DataControls;
