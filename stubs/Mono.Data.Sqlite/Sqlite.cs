@@ -60,6 +60,19 @@ namespace Mono.Data.Sqlite
         {
             return new SqliteDataReader(base.ExecuteDbDataReader(behavior));
         }
+
+        /// <summary>Mono's provider matches parameter names to the SQL's placeholders ignoring case; Microsoft.Data.Sqlite does not.</summary>
+        public override Microsoft.Data.Sqlite.SqliteDataReader ExecuteReader(CommandBehavior behavior)
+        {
+            var placeholders = System.Text.RegularExpressions.Regex.Matches(CommandText ?? "", @"[@:$]\w+").Select(m => m.Value).Distinct().ToList();
+            foreach (Microsoft.Data.Sqlite.SqliteParameter parameter in Parameters)
+            {
+                string name = placeholders.FirstOrDefault(p => string.Equals(p, parameter.ParameterName, StringComparison.OrdinalIgnoreCase));
+                if (name != null && !placeholders.Contains(parameter.ParameterName))
+                    parameter.ParameterName = name;
+            }
+            return base.ExecuteReader(behavior);
+        }
     }
 
     public class SqliteParameter : Microsoft.Data.Sqlite.SqliteParameter
@@ -68,8 +81,9 @@ namespace Mono.Data.Sqlite
 
         public SqliteParameter(string name, object value) : base(name, value) { }
 
-        /// <summary>Mono's provider takes a size of 0 as "no limit"; Microsoft.Data.Sqlite would cut the value to nothing.</summary>
-        public override int Size { get => base.Size; set { if (value > 0) base.Size = value; } }
+        /// <summary>Mono's provider never cuts a value to the parameter's size (SQLite columns have no length);
+        /// Microsoft.Data.Sqlite would, so the size is not handed on.</summary>
+        public override int Size { get; set; }
     }
 
     /// <summary>Wraps the reader Microsoft.Data.Sqlite returns.</summary>

@@ -16,6 +16,14 @@ namespace Pelratia.Base.ViewModel
             this.OnErrorsChanged(error.TargetName);
         }
 
+        /// <summary>
+        /// The messages of the current errors, one a line.
+        /// </summary>
+        public string ErrorSummary
+        {
+            get { return string.Join("\n", this.errors.Select(o => o.Message)); }
+        }
+
         public void ClearBrokenBusinessRules()
         {
             // Each property that had a rule is notified once, after the list is empty.

@@ -33,6 +33,16 @@ namespace Pelratia.Device
                 return 1;
             }
 
+            // The deployment's encryption settings (PELRATIA_AES_KEY/_IV): unless given, the device keeps its own in its folder.
+            foreach (var setting in new[] { ("PELRATIA_AES_KEY", 32), ("PELRATIA_AES_IV", 16) })
+            {
+                if (System.Environment.GetEnvironmentVariable(setting.Item1) != null) continue;
+                string file = System.IO.Path.Combine(DeviceHost.Root, setting.Item1.ToLowerInvariant());
+                if (!System.IO.File.Exists(file))
+                    System.IO.File.WriteAllText(file, Convert.ToBase64String(System.Security.Cryptography.RandomNumberGenerator.GetBytes(setting.Item2)));
+                System.Environment.SetEnvironmentVariable(setting.Item1, System.IO.File.ReadAllText(file));
+            }
+
             // As on a phone, the app's own folders (Personal, ApplicationData, LocalApplicationData) are in its data folder.
             System.Environment.SetEnvironmentVariable("HOME", DeviceHost.AppFolder("files").AbsolutePath);
             System.Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", DeviceHost.AppFolder("files/.config").AbsolutePath);

@@ -7,8 +7,9 @@ namespace Pelratia.Base.Security
 {
     public static class AesEncryptionManager
     {
-        private const string Key = "REPLACE_WITH_BASE64_AES_KEY";
-        private const string Vector = "REPLACE_WITH_BASE64_AES_IV";
+        // The key and vector are the deployment's settings; the placeholders stand until one is given.
+        private static readonly string Key = Environment.GetEnvironmentVariable("PELRATIA_AES_KEY") ?? "REPLACE_WITH_BASE64_AES_KEY";
+        private static readonly string Vector = Environment.GetEnvironmentVariable("PELRATIA_AES_IV") ?? "REPLACE_WITH_BASE64_AES_IV";
 
         public static string Encrypt(string input)
         {

@@ -1,0 +1,59 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Pelratia.AdvancedServices.Core.AspBridge;
+using Pelratia.AdvancedServices.DataClient.ServiceReference;
+using Pelratia.AdvancedServices.HumanResources;
+using Pelratia.AdvancedServices.Vehicles;
+using Pelratia.Base;
+using Xunit;
+using CoreApplication = Pelratia.AdvancedServices.Core.Application;
+
+namespace Pelratia.Tests
+{
+    public class DataClientTests
+    {
+        private static AuthenticationResponse SignIn(string user, string password)
+        {
+            var done = new TaskCompletionSource<string>();
+            var client = ServiceFactory.CreateAuthenticationClient();
+            client.FetchMobileAuthenticationCompleted += (s, e) => { if (e.Error != null) done.SetException(e.Error); else done.SetResult(e.Result); };
+            client.FetchMobileAuthenticationAsync(user, 1, password, "");
+            Assert.True(done.Task.Wait(TimeSpan.FromSeconds(30)));
+            return CompressionManager.ObjectFromCompressedXml<AuthenticationResponse>(done.Task.Result);
+        }
+
+        [Fact]
+        public void ClientsFromServiceFactoryReadTheStandInsRecords()
+        {
+            TestDevice.Start();
+            TestServer.Start();
+
+            var response = SignIn("hub.manager", "Behaviour1!");
+            Assert.True(response.ValidSession);
+            CoreApplication.SessionId = response.SessionId;
+
+            var drivers = new TaskCompletionSource<string>();
+            var secure = ServiceFactory.Create();
+            secure.FetchDriverCollectionCompleted += (s, e) => { if (e.Error != null) drivers.SetException(e.Error); else drivers.SetResult(e.Result); };
+            secure.FetchDriverCollectionAsync(1, 1);
+            Assert.True(drivers.Task.Wait(TimeSpan.FromSeconds(30)));
+            Assert.Contains(CompressionManager.ObjectCollectionFromCompressedXml<DriverCollection>(drivers.Task.Result), d => d.Id == 1001);
+
+            var leave = new TaskCompletionSource<string>();
+            var hr = ServiceFactory.CreateHumanResourceClient();
+            hr.FetchLeaveDescriptionCollectionCompleted += (s, e) => { if (e.Error != null) leave.SetException(e.Error); else leave.SetResult(e.Result); };
+            hr.FetchLeaveDescriptionCollectionAsync(1);
+            Assert.True(leave.Task.Wait(TimeSpan.FromSeconds(30)));
+            Assert.NotEmpty(CompressionManager.ObjectCollectionFromCompressedXml<LeaveDescriptionCollection>(leave.Task.Result));
+        }
+
+        [Fact]
+        public void AWrongPasswordIsRefused()
+        {
+            TestDevice.Start();
+            TestServer.Start();
+            Assert.False(SignIn("hub.manager", "wrong").ValidSession);
+        }
+    }
+}

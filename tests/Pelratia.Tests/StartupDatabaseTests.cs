@@ -1,0 +1,28 @@
+using System.Linq;
+using Pelratia.AdvancedServices.Vehicles;
+using Pelratia.Base;
+using Pelratia.Base.DataAccess;
+using Xunit;
+
+namespace Pelratia.Tests
+{
+    public class StartupDatabaseTests
+    {
+        [Fact]
+        public void DriversFromTheServerAreCachedAndFetchedBack()
+        {
+            TestDevice.Start();
+            Pelratia.AdvancedServices.Core.Application.InitializeDatabase();
+
+            // As StartupModel does with FetchDriverCollection's result: unpack the compressed collection, then cache it.
+            var sent = new DriverCollection { new Driver { Id = 7001, CompanyId = 1, DriverName = "Tom Baker" }, new Driver { Id = 7002, CompanyId = 1, DriverName = "Aisha Khan" } };
+            var received = CompressionManager.ObjectCollectionFromCompressedXml<DriverCollection>(CompressionManager.ToCompressedString(sent));
+            received.RefreshCache();
+
+            var cached = DriverCollection.Fill();
+            Assert.Equal(new long[] { 7001, 7002 }, cached.Select(d => d.Id).OrderBy(i => i));
+            // Names are stored encrypted and decrypted by Fill.
+            Assert.Contains(cached, d => d.DriverName == "Aisha Khan");
+        }
+    }
+}
