@@ -61,7 +61,7 @@ namespace Mono.Data.Sqlite
             return new SqliteDataReader(base.ExecuteDbDataReader(behavior));
         }
 
-        /// <summary>Mono's provider matches parameter names to the SQL's placeholders ignoring case; Microsoft.Data.Sqlite does not.</summary>
+        /// <summary>Mono's provider matches parameter names to the SQL's placeholders ignoring case and takes null values; Microsoft.Data.Sqlite does neither.</summary>
         public override Microsoft.Data.Sqlite.SqliteDataReader ExecuteReader(CommandBehavior behavior)
         {
             var placeholders = System.Text.RegularExpressions.Regex.Matches(CommandText ?? "", @"[@:$]\w+").Select(m => m.Value).Distinct().ToList();
@@ -70,6 +70,9 @@ namespace Mono.Data.Sqlite
                 string name = placeholders.FirstOrDefault(p => string.Equals(p, parameter.ParameterName, StringComparison.OrdinalIgnoreCase));
                 if (name != null && !placeholders.Contains(parameter.ParameterName))
                     parameter.ParameterName = name;
+                // Mono's provider binds a null value as NULL; Microsoft.Data.Sqlite wants DBNull.
+                if (parameter.Value == null)
+                    parameter.Value = DBNull.Value;
             }
             return base.ExecuteReader(behavior);
         }

@@ -24,6 +24,14 @@ namespace Pelratia.AdvancedServices.Synchronisation
 
         public ResultType State { get; set; }
 
+        /// <summary>Raised when a run starts and when it ends, for the menus that show the state.</summary>
+        public event EventHandler Updated;
+
+        public void ClearEventHandlers()
+        {
+            Updated = null;
+        }
+
         private int totalAttachmentsUploaded;
         private int totalMessagesUploaded;
         private int totalMessagesDownloaded;
@@ -62,6 +70,8 @@ namespace Pelratia.AdvancedServices.Synchronisation
             AttachmentsUploaded = 0;
             MessagesUploaded = 0;
             MessagesDownloaded = 0;
+
+            Updated?.Invoke(this, EventArgs.Empty);
         }
 
         public void End(ResultType result)
@@ -82,6 +92,8 @@ namespace Pelratia.AdvancedServices.Synchronisation
                 totalMessagesUploaded += MessagesUploaded;
                 totalMessagesDownloaded += MessagesDownloaded;
             }
+
+            Updated?.Invoke(this, EventArgs.Empty);
         }
 
         public string GenerateContent()
@@ -198,6 +210,24 @@ namespace Pelratia.AdvancedServices.Synchronisation
                     return System.Drawing.Color.Red.ToArgb();
                 default:
                     return System.Drawing.Color.Green.ToArgb();
+            }
+        }
+
+        /// <summary>
+        /// The image of the state, named as the platform's service icons are.
+        /// </summary>
+        public string GenerateIcon()
+        {
+            switch (State)
+            {
+                case ResultType.InProgress:
+                    return "service_busy.png";
+                case ResultType.Failed:
+                case ResultType.NoInternet:
+                case ResultType.Unauthenticated:
+                    return "service_error.png";
+                default:
+                    return "service_success.png";
             }
         }
 
