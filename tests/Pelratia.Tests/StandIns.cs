@@ -27,6 +27,20 @@ namespace Pelratia.Tests
             Environment.SetEnvironmentVariable("PELRATIA_AES_IV", Convert.ToBase64String(System.Security.Cryptography.RandomNumberGenerator.GetBytes(16)));
             Xamarin.Forms.Forms.Init(DeviceHost.Application, null);
             PelratiaEnvironment.Init(DeviceHost.Application);
+            Pelratia.AdvancedServices.Core.Application.InitializeDatabase();
+        }
+
+        /// <summary>Lets the device's UI thread and the programs' background work run until the condition holds.</summary>
+        public static bool WaitFor(Func<bool> condition, int seconds = 30)
+        {
+            var end = DateTime.UtcNow.AddSeconds(seconds);
+            while (DateTime.UtcNow < end)
+            {
+                Android.OS.Looper.MainLooper.WaitIdle();
+                if (condition()) return true;
+                System.Threading.Thread.Sleep(50);
+            }
+            return condition();
         }
     }
 

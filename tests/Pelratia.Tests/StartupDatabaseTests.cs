@@ -12,7 +12,6 @@ namespace Pelratia.Tests
         public void DriversFromTheServerAreCachedAndFetchedBack()
         {
             TestDevice.Start();
-            Pelratia.AdvancedServices.Core.Application.InitializeDatabase();
 
             // As StartupModel does with FetchDriverCollection's result: unpack the compressed collection, then cache it.
             var sent = new DriverCollection { new Driver { Id = 7001, CompanyId = 1, DriverName = "Tom Baker" }, new Driver { Id = 7002, CompanyId = 1, DriverName = "Aisha Khan" } };
