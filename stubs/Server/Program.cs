@@ -26,6 +26,7 @@ namespace Pelratia.Stubs.Server
 			}
 
 			DataStore store = DataStore.Load(options.DataFile);
+			store.FillClientCaches();
 			using (var host = new SoapHost(options, store))
 			{
 				host.Start();

@@ -60,7 +60,9 @@ namespace Pelratia.Tests
             listener.Stop();
             Url = "http://127.0.0.1:" + port;
             var options = ServerOptions.Parse(new[] { "--urls", Url, "--data", Path.Combine(AppContext.BaseDirectory, "sample-data.xml"), "--quiet" });
-            host = new SoapHost(options, DataStore.Load(options.DataFile));
+            var store = DataStore.Load(options.DataFile);
+            store.FillClientCaches();
+            host = new SoapHost(options, store);
             host.Start();
             UriHelper.WebServer = Url;
             return Url;

@@ -42,9 +42,9 @@ namespace Pelratia.AdvancedServices.Core
         Staff = 6,
 
         /// <summary>
-        /// Users log in through the app's own login form (user name or email address and password)
+        /// Users log in through the app's own login form (user name, company id and password)
         /// </summary>
-        FormsBased = EmailAddress,
+        FormsBased = Classic,
 
         /// <summary>
         /// Company id, user name and password (FetchMobileAuthentication)

@@ -223,7 +223,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs
 						{
 							// The highlight is shown before navigating so the tap gives visible
 							// feedback.
-							boxViewPrimaryAction.HighlightView();
+							WindowManager.HighlightView(boxViewPrimaryAction);
 						}
 						NavigateToLoads();
 					}

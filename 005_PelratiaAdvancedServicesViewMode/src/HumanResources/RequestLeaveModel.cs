@@ -769,12 +769,12 @@ namespace Pelratia.AdvancedServices.ViewModels.HumanResources
 
 		void HumanResourceClient_FetchHolidayDaysForLeaveRequestCompleted (object sender, FetchHolidayDaysForLeaveRequestCompletedEventArgs e)
 		{
-			ProcessHolidayDaysResult(e.Result, e.Error);
+			ProcessHolidayDaysResult(e.Error == null ? e.Result : null, e.Error);
 		}
 
 		void HumanResourceClient_FetchHolidayDaysForLeaveRequestByDaysCompleted (object sender, FetchHolidayDaysForLeaveRequestByDaysCompletedEventArgs e)
 		{
-			ProcessHolidayDaysResult(e.Result, e.Error);
+			ProcessHolidayDaysResult(e.Error == null ? e.Result : null, e.Error);
 		}
 
 		void ProcessHolidayDaysResult(string result, Exception error)

@@ -49,6 +49,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Settings
             username = "";
             password = "";
             companyId = "";
+            LoginUrlCollection = LoginUrlCollection.Fill();
 
             // Prefills the fields from the saved user. A CompanyId of 0 leaves the field blank
             // rather than showing "0".
@@ -134,8 +135,8 @@ namespace Pelratia.AdvancedServices.ViewModels.Settings
 
         #region biometric authentication
         /// <summary>
-        /// async void, so any exception must be caught here. Everything is logged and swallowed,
-        /// which can leave every panel hidden if a read fails before a visibility flag is set.
+        /// async void, so any exception must be caught here. Everything is logged and swallowed;
+        /// a failed read falls back to the password form.
         /// </summary>
         private async void InitiateAuthenticationOptions()
         {
@@ -236,6 +237,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Settings
             catch (Exception ex)
             {
                 ErrorLogger.WriteLog(ex);
+                PasswordLoginVisible = true;
             }
         }
 
@@ -714,8 +716,8 @@ namespace Pelratia.AdvancedServices.ViewModels.Settings
 
                 DeviceInformation mobileDevice = DeviceInformation.Fetch(MasApplication.Current.ApplicationIdentifier);
 
-                // The wait dialog is hidden on rejection in ProcessAuthenticationResponse. A valid
-                // session and a transport error do not hide it here.
+                // The wait dialog is hidden in ProcessAuthenticationResponse; a transport error
+                // does not hide it here.
                 CurrentDispatcher.BeginInvoke(() =>
                 {
                     WindowManager.ShowWaitDialog();
@@ -1214,6 +1216,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Settings
 
                 MasApplication.Current.UserDetails.Save();
 
+                WindowManager.HideWaitDialog();
                 MasApplication.Current.SessionIdDownloaded(authenticationResponse.CompanyId, authenticationResponse.SessionId);
             }
             else

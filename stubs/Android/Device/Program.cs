@@ -34,6 +34,7 @@ namespace Pelratia.Device
             }
 
             // The deployment's encryption settings (PELRATIA_AES_KEY/_IV): unless given, the device keeps its own in its folder.
+            System.IO.Directory.CreateDirectory(DeviceHost.Root);
             foreach (var setting in new[] { ("PELRATIA_AES_KEY", 32), ("PELRATIA_AES_IV", 16) })
             {
                 if (System.Environment.GetEnvironmentVariable(setting.Item1) != null) continue;

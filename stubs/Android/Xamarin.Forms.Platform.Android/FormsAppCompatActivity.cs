@@ -155,6 +155,9 @@ namespace Xamarin.Forms.Platform.Android
                     Collect(flyout.Detail, pages, true);
                     break;
                 case NavigationPage navigation:
+                    // As on a phone, a popped page disappears while it is still on top of the stack.
+                    ((INavigationPageController)navigation).PopRequested -= OnPopRequested;
+                    ((INavigationPageController)navigation).PopRequested += OnPopRequested;
                     Collect(navigation.CurrentPage, pages, true);
                     break;
                 case TabbedPage tabbed:
@@ -164,6 +167,12 @@ namespace Xamarin.Forms.Platform.Android
                     Collect(carousel.CurrentPage, pages, true);
                     break;
             }
+        }
+
+        private static void OnPopRequested(object sender, NavigationRequestedEventArgs e)
+        {
+            if (shown.Remove(e.Page))
+                e.Page.SendDisappearing();
         }
 
         /// <summary>Sends Disappearing to pages no longer shown and Appearing to newly shown ones (on the UI thread).</summary>

@@ -170,6 +170,31 @@ namespace Pelratia.Stubs.Server.Framework
 
 		#region Records
 
+		/// <summary>
+		/// The server has no device database, so the client caches that business objects read while they
+		/// are built (ClientDataCache's timesheet activities and leave descriptions) are filled from the
+		/// data file's records.
+		/// </summary>
+		public void FillClientCaches()
+		{
+			Type cache = ResolveType("Pelratia.AdvancedServices.Core.ClientDataCache");
+			foreach (string name in new[] { "timesheetActivities", "leaveDescriptions" })
+			{
+				FieldInfo field = cache?.GetField(name, BindingFlags.NonPublic | BindingFlags.Static);
+				if (field == null)
+				{
+					continue;
+				}
+				var collection = (System.Collections.IList)Activator.CreateInstance(field.FieldType);
+				Type itemType = PayloadSerializer.ItemTypeOf(field.FieldType);
+				foreach (XElement record in Records(itemType.Name))
+				{
+					collection.Add(PayloadSerializer.ToObject(record, itemType));
+				}
+				field.SetValue(null, collection);
+			}
+		}
+
 		/// <summary>The records named so (the element name, i.e. the type's simple name), in load/save order.</summary>
 		public List<XElement> Records(string name)
 		{

@@ -179,7 +179,9 @@ namespace Pelratia.Stubs.Server.Framework
 			while (reader.NodeType == XmlNodeType.Element)
 			{
 				int index = operation.Parameters.FindIndex(p => p.Name == reader.LocalName);
-				if (index < 0)
+				// A parameter the handler does not take is not read: reading a business object runs its
+				// constructor, which may need the device (e.g. LeaveRequest reads the cache).
+				if (index < 0 || (operation.Handler != null && !operation.Handler.GetParameters().Any(p => string.Equals(p.Name, reader.LocalName, StringComparison.OrdinalIgnoreCase))))
 				{
 					reader.Skip();
 				}

@@ -104,18 +104,10 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs.DefaultViews
             this.Resources.Add("backdropHeader", backdropHeader);
 
             // Templates for the manifest list
-            var standardTemplate = new DataTemplate(new StandardTemplateLoader
-            {
-                parentValues = new object[] { null, this },
-                root = this
-            }.LoadDataTemplate);
+            var standardTemplate = new DataTemplate(LoadDataTemplate);
             this.Resources.Add("standardTemplate", standardTemplate);
 
-            var thirdPartyTemplate = new DataTemplate(new ThirdPartyTemplateLoader
-            {
-                parentValues = new object[] { null, this },
-                root = this
-            }.LoadDataTemplate);
+            var thirdPartyTemplate = new DataTemplate(new gi().LoadDataTemplate);
             this.Resources.Add("thirdPartyTemplate", thirdPartyTemplate);
 
             var thirdPartyTemplateSelector = new ThirdPartyTemplateSelector
@@ -144,12 +136,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs.DefaultViews
             Grid.SetRow(listViewItems, 0);
             listViewItems.SetBinding(RadListView.ItemsSourceProperty, "SourceCollection");
 
-            var itemTemplate = new DataTemplate();
-            itemTemplate = new DataTemplate(new ManifestTemplateLoader
-            {
-                parentValues = new object[] { itemTemplate, listViewItems, mainGrid, this },
-                root = this
-            }.LoadDataTemplate);
+            var itemTemplate = CreateLoadDetailsTemplate();
             listViewItems.ItemTemplate = itemTemplate;
             mainGrid.Children.Add(listViewItems);
 

@@ -10,6 +10,10 @@ namespace Pelratia.AdvancedServices.UserInterface.Tracking.DefaultViews
 {
     public partial class LoadDetailsView : ContentView
     {
+        private RadListView listViewItems;
+        private Grid gridCloseSection;
+        private Button buttonClose;
+
         public LoadDetailsView()
         {
             InitializeComponent();
@@ -68,9 +72,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Tracking.DefaultViews
                 BorderLocation = Telerik.XamarinForms.Common.Location.None
             };
 
-            var templateLoader = new dw { root = this };
-            var itemTemplate = new DataTemplate(templateLoader.LoadDataTemplate);
-            templateLoader.parentValues = new object[] { itemTemplate, listViewItems, contentGrid, this };
+            var itemTemplate = new DataTemplate(LoadDataTemplate);
             listViewItems.ItemTemplate = itemTemplate;
 
             contentGrid.Children.Add(listViewItems);

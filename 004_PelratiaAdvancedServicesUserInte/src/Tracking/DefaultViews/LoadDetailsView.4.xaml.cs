@@ -8,16 +8,8 @@ using Pelratia.Common.UI;
 
 namespace Pelratia.AdvancedServices.UserInterface.Tracking.DefaultViews
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class LoadDetailsView : ContentView
     {
-        //CONSTRUCTORS
-        //PUBLIC
-        public LoadDetailsView()
-        {
-            InitializeComponent();
-        }
-
         //FUNCTIONS
         //PRIVATE
         private object LoadDataTemplate()

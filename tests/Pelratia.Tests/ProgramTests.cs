@@ -1,0 +1,144 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using Xunit;
+
+namespace Pelratia.Tests
+{
+    /// <summary>The programs as a user runs them: the device stand-in's screen (stubs/Android/Device) fed commands, against the stand-in server.</summary>
+    public class ProgramTests
+    {
+        private static string Run(string head, params string[] commands)
+        {
+            string root = AppContext.BaseDirectory;
+            while (!File.Exists(Path.Combine(root, "Pelratia.sln"))) root = Path.GetDirectoryName(root.TrimEnd('/'));
+            var start = new ProcessStartInfo("dotnet", "\"" + Path.Combine(root, "stubs/Android/Device/bin/Debug/net10.0/Device.dll") + "\" " + head)
+            {
+                RedirectStandardInput = true,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true,
+            };
+            start.Environment["PELRATIA_DEVICE_ROOT"] = Path.Combine(Path.GetTempPath(), "pelratia-device-" + Guid.NewGuid().ToString("N"));
+            using (var device = Process.Start(start))
+            {
+                var error = device.StandardError.ReadToEndAsync();
+                foreach (var command in commands) device.StandardInput.WriteLine(command);
+                device.StandardInput.WriteLine("quit");
+                var output = device.StandardOutput.ReadToEndAsync();
+                Assert.True(device.WaitForExit(180000), "the device did not stop");
+                return output.Result + error.Result;
+            }
+        }
+
+        private static string[] Login(string user, string password)
+        {
+            string server = TestServer.Start();
+            return new[] { "type \"New web server\" " + server, "tap Add web server", "type \"Web server\" " + server,
+                "type Username " + user, "type Company 1", "type Password " + password, "tap Login" };
+        }
+
+        [Fact]
+        public void BehaviourHubLogsInAndShowsWelcomeAndItsMenu()
+        {
+            var commands = Login("hub.manager", "Behaviour1!");
+            string screen = Run("BehaviourHub", commands[0], commands[1], commands[2], commands[3], commands[4], commands[5], commands[6], "menu");
+            Assert.Contains("Welcome", screen);
+            Assert.Contains("BEHAVIOUR", screen);
+            Assert.Contains("DRIVER HOURS", screen);
+            Assert.Contains("Driver limits", screen);
+        }
+
+        [Fact]
+        public void BehaviourHubRefusesAWrongPassword()
+        {
+            string screen = Run("BehaviourHub", Login("hub.manager", "wrong"));
+            Assert.Contains("The user name or password is not correct.", screen);
+            Assert.DoesNotContain("DRIVER HOURS", screen);
+        }
+    
+        private static string RunLoggedIn(params string[] commands)
+        {
+            var all = new System.Collections.Generic.List<string>(Login("hub.manager", "Behaviour1!")) { "menu" };
+            all.AddRange(commands);
+            return Run("BehaviourHub", all.ToArray());
+        }
+
+        [Fact]
+        public void DriverLimitsShowTheChosenDriversWeeks()
+        {
+            string screen = RunLoggedIn("tap Driver limits", "tap Settings", "type picker2 All drivers", "back", "tap Driving limits");
+            Assert.Contains("## Driver Driving Limits", screen);
+            Assert.Contains("46:15:00 80:33:20", screen);
+        }
+
+        [Fact]
+        public void WeeklyShiftListsTheDriversShifts()
+        {
+            string screen = RunLoggedIn("tap Weekly shift", "tap Settings", "type picker2 All drivers", "back", "tap Shift Breakdown");
+            Assert.Contains("12/07/2026 06:00 - 12/07/2026 16:30", screen);
+        }
+
+        [Fact]
+        public void ScoreCardsListTheMatrixsDrivers()
+        {
+            string screen = RunLoggedIn("tap Score Cards", "tap Settings", "type picker1 STD - Standard driver matrix", "type picker3 All drivers", "back", "tap List");
+            Assert.Contains("Pete Morgan Overall", screen);
+        }
+
+        [Fact]
+        public void AccountOffersFirstTimeSetupAndLogsOut()
+        {
+            string screen = RunLoggedIn("tap Account", "tap Run first time setup", "tap No", "tap Log out");
+            Assert.Contains("Are you sure you want to rerun the first time setup?", screen);
+            Assert.EndsWith("## Login", screen.Substring(0, screen.LastIndexOf("## ") + 8));
+        }
+
+        [Fact]
+        public void FeedbackIsQueuedForUpload()
+        {
+            string screen = RunLoggedIn("tap Feedback", "type field1 Great app", "tap Send Feedback", "tap Yes");
+            Assert.Contains("Message has been saved and queued for upload", screen);
+        }
+    
+        private static string RunHumanResources(string password, params string[] commands)
+        {
+            string server = TestServer.Start();
+            var all = new System.Collections.Generic.List<string> { "type New " + server, "tap Add web server", "type Web " + server,
+                "type Username sarah.staff", "type Password " + password, "tap Login", "menu" };
+            all.AddRange(commands);
+            return Run("HumanResourcesHub", all.ToArray());
+        }
+
+        [Fact]
+        public void HumanResourcesHubLogsStaffInAndShowsTheMenuTheirLicencesAllow()
+        {
+            string screen = RunHumanResources("TeamAdmin1!");
+            Assert.Contains("TEAM ADMIN", screen);
+            Assert.Contains("Leave requests", screen);
+            Assert.Contains("Documents to sign", screen);
+        }
+
+        [Fact]
+        public void HumanResourcesHubRefusesAWrongPassword()
+        {
+            string screen = RunHumanResources("wrong");
+            Assert.Contains("The user name or password is not correct.", screen);
+            Assert.DoesNotContain("TEAM ADMIN", screen);
+        }
+
+        [Fact]
+        public void LeaveRequestsAreListedWithTheirSummary()
+        {
+            string screen = RunHumanResources("TeamAdmin1!", "tap Leave requests");
+            Assert.Contains("Annual leave", screen);
+            Assert.Contains("Sickness", screen);
+        }
+
+        [Fact]
+        public void NewDocumentsListThePublishedDocument()
+        {
+            string screen = RunHumanResources("TeamAdmin1!", "tap New documents");
+            Assert.Contains("Driver handbook 2026", screen);
+        }
+    }
+}
