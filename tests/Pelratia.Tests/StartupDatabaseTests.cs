@@ -1,4 +1,5 @@
 using System.Linq;
+using Pelratia.AdvancedServices.Behaviour.Settings;
 using Pelratia.AdvancedServices.Vehicles;
 using Pelratia.Base;
 using Pelratia.Base.DataAccess;
@@ -22,6 +23,19 @@ namespace Pelratia.Tests
             Assert.Equal(new long[] { 7001, 7002 }, cached.Select(d => d.Id).OrderBy(i => i));
             // Names are stored encrypted and decrypted by Fill.
             Assert.Contains(cached, d => d.DriverName == "Aisha Khan");
+        }
+    
+        [Fact]
+        public void AMatrixCodeMustHoldOneToTwentyCharacters()
+        {
+            TestDevice.Start();
+            var matrix = new PerformanceMatrix();
+            matrix.Code = "STD";
+            Assert.True(matrix.IsValid);
+            matrix.Code = "";
+            Assert.False(matrix.IsValid);
+            matrix.Code = new string('M', 21);
+            Assert.False(matrix.IsValid);
         }
     }
 }
