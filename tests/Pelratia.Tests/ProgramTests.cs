@@ -40,8 +40,7 @@ namespace Pelratia.Tests
         [Fact]
         public void BehaviourHubLogsInAndShowsWelcomeAndItsMenu()
         {
-            var commands = Login("hub.manager", "Behaviour1!");
-            string screen = Run("BehaviourHub", commands[0], commands[1], commands[2], commands[3], commands[4], commands[5], commands[6], "menu");
+            string screen = RunLoggedIn();
             Assert.Contains("Welcome", screen);
             Assert.Contains("BEHAVIOUR", screen);
             Assert.Contains("DRIVER HOURS", screen);
