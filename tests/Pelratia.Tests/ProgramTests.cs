@@ -8,7 +8,7 @@ namespace Pelratia.Tests
     /// <summary>The programs as a user runs them: the device stand-in's screen (stubs/Android/Device) fed commands, against the stand-in server.</summary>
     public class ProgramTests
     {
-        private static string Run(string head, params string[] commands)
+        internal static string Run(string head, params string[] commands)
         {
             string root = AppContext.BaseDirectory;
             while (!File.Exists(Path.Combine(root, "Pelratia.sln"))) root = Path.GetDirectoryName(root.TrimEnd('/'));
@@ -30,7 +30,7 @@ namespace Pelratia.Tests
             }
         }
 
-        private static string[] Login(string user, string password)
+        internal static string[] Login(string user, string password)
         {
             string server = TestServer.Start();
             return new[] { "type \"New web server\" " + server, "tap Add web server", "type \"Web server\" " + server,
@@ -55,7 +55,7 @@ namespace Pelratia.Tests
             Assert.DoesNotContain("DRIVER HOURS", screen);
         }
     
-        private static string RunLoggedIn(params string[] commands)
+        internal static string RunLoggedIn(params string[] commands)
         {
             var all = new System.Collections.Generic.List<string>(Login("hub.manager", "Behaviour1!")) { "menu" };
             all.AddRange(commands);
@@ -99,7 +99,7 @@ namespace Pelratia.Tests
             Assert.Contains("Message has been saved and queued for upload", screen);
         }
     
-        private static string RunHumanResources(string password, params string[] commands)
+        internal static string RunHumanResources(string password, params string[] commands)
         {
             string server = TestServer.Start();
             var all = new System.Collections.Generic.List<string> { "type New " + server, "tap Add web server", "type Web " + server,
