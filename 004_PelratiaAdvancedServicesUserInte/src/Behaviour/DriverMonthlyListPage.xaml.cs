@@ -95,7 +95,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Behaviour
             {
                 Parameters = { { "Parameters", new Pelratia.AdvancedServices.ViewModels.Behaviour.ScoreCardParameters()
                     {
-                        Frequency = Behaviour.ScorecardFrequencyType.Monthly,
+                        Frequency = (int)Pelratia.AdvancedServices.Behaviour.Frequency.Monthly,
                         SelectedMatrix = Pelratia.AdvancedServices.DataClient.DriverSettings.Current.Matrix,
                         SelectedYear = CurrentView.SelectedYear,
                         SelectedMonth = selectedItem.MonthNumber % 100

@@ -12,7 +12,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Controls
         /// default 0 reads as unchecked.
         /// </summary>
         public static readonly BindableProperty CheckboxIntegerValueProperty =
-           BindableProperty.Create(propertyName: nameof(Question.CheckboxIntegerValue), returnType: typeof(int), declaringType: typeof(Question), defaultValue: 0, defaultBindingMode: BindingMode.TwoWay);
+           BindableProperty.Create(propertyName: nameof(CheckboxIntegerValue), returnType: typeof(int), declaringType: typeof(CheckboxView), defaultValue: 0, defaultBindingMode: BindingMode.TwoWay);
 
         public int CheckboxIntegerValue
         {

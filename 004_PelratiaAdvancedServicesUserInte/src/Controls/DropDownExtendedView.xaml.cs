@@ -10,7 +10,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Controls
     public partial class DropDownExtendedView
     {
         public static readonly BindableProperty AnswerCollectionProperty =
-            BindableProperty.Create(nameof(Question.AnswerCollection), typeof(ObservableCollection<Answer>), typeof(Question), null, BindingMode.TwoWay);
+            BindableProperty.Create(nameof(AnswerCollection), typeof(ObservableCollection<Answer>), typeof(DropDownExtendedView), null, BindingMode.TwoWay);
 
         public ObservableCollection<Answer> AnswerCollection
         {
@@ -22,13 +22,13 @@ namespace Pelratia.AdvancedServices.UserInterface.Controls
                 if (AnswerCollection != value)
                 {
                     SetValue(AnswerCollectionProperty, value);
-                    OnPropertyChanged(nameof(Question.AnswerCollection));
+                    OnPropertyChanged(nameof(AnswerCollection));
                 }
             }
         }
 
         public static readonly BindableProperty SelectedAnswerProperty =
-            BindableProperty.Create(nameof(Question.SelectedAnswer), typeof(Answer), typeof(Question), null);
+            BindableProperty.Create(nameof(SelectedAnswer), typeof(Answer), typeof(DropDownExtendedView), null);
 
         public Answer SelectedAnswer
         {

@@ -9,7 +9,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Controls
 	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class DropDownTextEntryView : Grid
     {
-        public static readonly BindableProperty AnswerCollectionProperty = BindableProperty.Create("AnswerCollection", typeof(ObservableCollection<Answer>), typeof(Question), null, BindingMode.TwoWay);
+        public static readonly BindableProperty AnswerCollectionProperty = BindableProperty.Create("AnswerCollection", typeof(ObservableCollection<Answer>), typeof(DropDownTextEntryView), null, BindingMode.TwoWay);
         public ObservableCollection<Answer> AnswerCollection
         {
             get { return (ObservableCollection<Answer>)GetValue(AnswerCollectionProperty); }
@@ -23,7 +23,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Controls
             }
         }
 
-        public static readonly BindableProperty SelectedAnswerProperty = BindableProperty.Create("SelectedAnswer", typeof(Answer), typeof(Question), null, BindingMode.TwoWay);
+        public static readonly BindableProperty SelectedAnswerProperty = BindableProperty.Create("SelectedAnswer", typeof(Answer), typeof(DropDownTextEntryView), null, BindingMode.TwoWay);
         public Answer SelectedAnswer
         {
             get { return (Answer)GetValue(SelectedAnswerProperty); }
@@ -37,7 +37,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Controls
             }
         }
 
-        public static readonly BindableProperty IsReadOnlyProperty = BindableProperty.Create("IsReadOnly", typeof(bool), typeof(Question), false, BindingMode.TwoWay);
+        public static readonly BindableProperty IsReadOnlyProperty = BindableProperty.Create("IsReadOnly", typeof(bool), typeof(DropDownTextEntryView), false, BindingMode.TwoWay);
         public bool IsReadOnly
         {
             get { return (bool)GetValue(IsReadOnlyProperty); }

@@ -10,7 +10,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Controls
         /// <summary>
         /// Bindings are two-way unless stated otherwise; the value is "0" until a source sets it.
         /// </summary>
-        public static readonly BindableProperty RatingValueProperty = BindableProperty.Create("RatingValue", typeof(string), typeof(Question), "0", BindingMode.TwoWay);
+        public static readonly BindableProperty RatingValueProperty = BindableProperty.Create("RatingValue", typeof(string), typeof(RatingView), "0", BindingMode.TwoWay);
         public string RatingValue
         {
             get { return (string)GetValue(RatingValueProperty); }

@@ -73,6 +73,6 @@ namespace Pelratia.AdvancedServices.UserInterface.Controls
             numericInput.Minimum = MinimumValue;
         }
         
-        public static readonly BindableProperty ValueProperty = BindableProperty.Create("Value", typeof(double), typeof(Question), 0.0D, BindingMode.TwoWay);
+        public static readonly BindableProperty ValueProperty = BindableProperty.Create("Value", typeof(double), typeof(StepperView), 0.0D, BindingMode.TwoWay);
     }
 }

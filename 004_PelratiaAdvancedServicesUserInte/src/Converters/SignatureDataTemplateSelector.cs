@@ -17,7 +17,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Converters
         protected override DataTemplate OnSelectTemplate(object item, BindableObject container)
         {
             // Anything that is not a status change falls back to the plain delivery layout.
-            if (item is Drivers.StatusChange change)
+            if (item is AdvancedServices.Drivers.StatusChange change)
                 switch (change.JobStatusDetails.ProofDocumentRequiredType)
                 {
                     case ProofType.Delivery:
