@@ -159,7 +159,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Behaviour
                 {
                     SelectedMatrix = DriverSettings.Current.Matrix,
                     SelectedDate = CurrentView.SelectedDay.Date.Value,
-                    Frequency = Frequency.Daily
+                    Frequency = (int)Frequency.Daily
                 } 
             }, { "HasDownloadedScores", true } }
             };
