@@ -188,7 +188,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
             }
             else
             {
-                SelectedDay = dayCollection.FirstOrDefault(o => o.Date == date);
+                SelectedDay = dayCollection.FirstOrDefault(o => o.Date == date) ?? selectedDay;
             }
         }
 
