@@ -556,6 +556,24 @@ namespace Pelratia.AdvancedServices.Core
         }
 
         /// <summary>
+        /// Fills VehiclesInFleetOrder on a worker thread, so a screen that lists vehicles later finds it cached.
+        /// </summary>
+        public static void BackgroundLoadVehiclesInFleetOrder()
+        {
+            System.Threading.Tasks.Task.Run(() =>
+            {
+                try
+                {
+                    VehicleCollection fleetOrder = VehiclesInFleetOrder;
+                }
+                catch (Exception ex)
+                {
+                    ErrorLogger.WriteLog(ex);
+                }
+            });
+        }
+
+        /// <summary>
         /// The registration of the vehicle, or else the name of the driver, that a score card's unit id names; "" when neither is cached.
         /// </summary>
         public static string GetUnitOrDriverDescription(long unitId)
@@ -825,6 +843,29 @@ namespace Pelratia.AdvancedServices.Core
         public static bool HideCompletedManifests { get; set; }
         public static bool HideCompletedManifestsIcon { get; set; }
         public static bool AlwaysHideCompletedJobs { get; set; }
+
+        /// <summary>
+        /// True when the company names job types to keep off the driver apps' load and job lists
+        /// (setting HideSpecificJobsManifests, a comma-separated list); null when it names none.
+        /// </summary>
+        public static bool? HideSpecificJobs
+        {
+            get { return HiddenJobTypes().Length > 0 ? true : (bool?)null; }
+        }
+
+        /// <summary>
+        /// Whether a manifest's job type is one that HideSpecificJobsManifests names.
+        /// </summary>
+        public static bool ShouldHideJob(Pelratia.AdvancedServices.Drivers.Manifest manifest)
+        {
+            return manifest != null && HiddenJobTypes().Contains(manifest.JobType ?? "", StringComparer.OrdinalIgnoreCase);
+        }
+
+        private static string[] HiddenJobTypes()
+        {
+            return GetCompanySettingToType("HideSpecificJobsManifests", "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries)
+                .Select(o => o.Trim()).Where(o => o.Length > 0).ToArray();
+        }
 
         public static void ClearDriverAppCache()
         {

@@ -166,6 +166,108 @@ namespace Pelratia.AdvancedServices.Messaging
             }
         }
 
+        private string messageGuid;
+        private bool pinned;
+        private MessageText newMessage;
+
+        /// <summary>
+        /// The thread's identity across devices and the server; a header echoed back by the
+        /// messaging hub is matched to the open thread by it.
+        /// </summary>
+        public string MessageGuid
+        {
+            get
+            {
+                return this.messageGuid;
+            }
+
+            set
+            {
+                if (this.OnPropertyChanging(this.messageGuid, value))
+                {
+                    this.messageGuid = value;
+                    this.OnValidateProperty("MessageGuid");
+                    this.OnPropertyChanged("MessageGuid");
+                }
+            }
+        }
+
+        /// <summary>
+        /// A pinned thread can be neither deleted nor left.
+        /// </summary>
+        public bool Pinned
+        {
+            get
+            {
+                return this.pinned;
+            }
+
+            set
+            {
+                if (this.OnPropertyChanging(this.pinned, value))
+                {
+                    this.pinned = value;
+                    this.OnValidateProperty("Pinned");
+                    this.OnPropertyChanged("Pinned");
+                }
+            }
+        }
+
+        /// <summary>
+        /// The text that travels with the header to and from the messaging hub (the one being
+        /// sent, or the one just received).
+        /// </summary>
+        public MessageText NewMessage
+        {
+            get
+            {
+                return this.newMessage;
+            }
+
+            set
+            {
+                if (this.OnPropertyChanging(this.newMessage, value))
+                {
+                    this.newMessage = value;
+                    this.OnPropertyChanged("NewMessage");
+                }
+            }
+        }
+
+        /// <summary>
+        /// Takes the values of another copy of this thread's header (e.g. one the hub sent back), so
+        /// that whatever is bound to this instance sees them.
+        /// </summary>
+        public void Reload(MessageHeader messageHeader)
+        {
+            this.Id = messageHeader.Id;
+            this.CompanyId = messageHeader.CompanyId;
+            this.SenderId = messageHeader.SenderId;
+            this.Subject = messageHeader.Subject;
+            this.LoadId = messageHeader.LoadId;
+            this.LoadNumber = messageHeader.LoadNumber;
+            this.MessageTimestamp = messageHeader.MessageTimestamp;
+            this.MessageLastUpdated = messageHeader.MessageLastUpdated;
+            this.GroupIds = messageHeader.GroupIds;
+            this.RecipientIds = messageHeader.RecipientIds;
+            this.MessageGuid = messageHeader.MessageGuid;
+            this.Pinned = messageHeader.Pinned;
+            this.NewMessage = messageHeader.NewMessage;
+        }
+
+        /// <summary>
+        /// Removes the stored row of this header.
+        /// </summary>
+        public void Delete()
+        {
+            using (IDbCommand cm = DatabaseCommand.Create())
+            {
+                cm.CommandText = "DELETE FROM COMPANY_MessageHeaders WHERE Id = @Id";
+                DatabaseCommand.Add(cm.Parameters, "@Id", SqlDbType.BigInt).Value = Id;
+                DatabaseCommand.ExecuteNonQuery(cm, Transaction);
+            }
+        }
+
         /// <summary>
         /// Head of a multi-row insert; the column order must match the values that GenerateInsert
         /// emits.

@@ -115,6 +115,20 @@ namespace Pelratia.AdvancedServices.Messaging
         /// </summary>
         public const string InsertSql = "INSERT INTO COMPANY_MessageTexts (Id, CompanyId, MessageHeaderId, SenderId, Text, State, MessageTimestamp) VALUES ";
 
+        /// <summary>
+        /// Tells the app that this text has arrived (DriverNotificationManager's MessageTextNotification,
+        /// which the load and message lists refresh on); a text delivered as Sent, which no open thread
+        /// is showing, is also shown as a notification.
+        /// </summary>
+        public void GenerateNotification(MessageState state)
+        {
+            Pelratia.AdvancedServices.Synchronisation.DriverNotificationManager.OnNewMessageNotification(this.MessageHeaderId, this.Id);
+            if (state == MessageState.Sent)
+            {
+                Xamarin.Forms.DependencyService.Get<Pelratia.Base.INotification>()?.ShowNotification(this.Text);
+            }
+        }
+
         public static MessageText Fetch(long id)
         {
             using (IDbCommand cm = DatabaseCommand.Create())

@@ -46,95 +46,19 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
 
         protected override void OnSelectedYearChanged()
         {
-            long unitId = DriverSettings.Current.FetchMyUnitId();
-
-            // BeginInit/EndInit hold back change notifications, so the list redraws once instead
-            // of once per week.
-            SourceCollection.BeginInit();
-            SourceCollection.Clear();
-            foreach (var week in WeekCollection.Fill(SelectedYear))
-            {
-                // Weeks later than the current one are not listed, and the loop stops at the first
-                // one, so this relies on Fill returning weeks in ascending order.
-                if (week.ToTrackingWeekNumber() > CurrentWeek.ToTrackingWeekNumber())
-                {
-                    break;
-                }
-                // Inserting at the front shows the newest week first.
-                SourceCollection.Insert(0, WeeklyScoringSummary.Fetch(unitId, week.ToTrackingWeekNumber(), week.ToString()));
-            }
-            SourceCollection.EndInit();
-
-            // The stale check and the server call run off the calling thread. IsRefreshing is
-            // cleared here only when nothing needs downloading; otherwise the completed handler
-            // clears it.
-            Task.Factory.StartNew(() =>
-            {
-                var data = new ObservableCollection<int>();
-                data.AddRange(SourceCollection
-                    .Where(o => o.IsNew || o.IsStale)
-                    .Select(o => (o as WeeklyScoringSummary).WeekNumber)
-                    .ToList());
-
-                // A single request covers every new or stale week for this unit, so one response
-                // updates them all.
-                if (data.Count > 0)
-                    client.FetchWeeklyListScoreCardCollectionAsync(Core.Application.CompanyId,
-                        Core.Application.UserId,
-                        new ObservableCollection<long>() { unitId },
-                        data);
-                else
-                    IsRefreshing = false;
-            });
+            // Weeks later than the current one are not listed, and the listing stops at the first
+            // one, so this relies on Fill returning weeks in ascending order.
+            ListSummaries(unitId => WeekCollection.Fill(SelectedYear)
+                    .TakeWhile(week => week.ToTrackingWeekNumber() <= CurrentWeek.ToTrackingWeekNumber())
+                    .Select(week => WeeklyScoringSummary.Fetch(unitId, week.ToTrackingWeekNumber(), week.ToString())),
+                o => (o as WeeklyScoringSummary).WeekNumber,
+                (units, weeks) => client.FetchWeeklyListScoreCardCollectionAsync(Core.Application.CompanyId, Core.Application.UserId, units, weeks));
         }
 
         private void client_FetchWeeklyListScoreCardCollectionCompleted(object sender, FetchWeeklyListScoreCardCollectionCompletedEventArgs e)
         {
-            if (e.Error == null)
-            {
-                using (var coordinator = TransactionCoordinator.NewTransactionCoordinator())
-                {
-                    try
-                    {
-                        coordinator.BeginTransaction();
-                        // All cards from one response are stored in one transaction, so a failure
-                        // on any card rolls back every card and summary from that response.
-                        ObservableCollection<WeeklyScoreCard> result = CompressionManager.ObservableCollectionFromCompressedXml<WeeklyScoreCard>(e.Result);
-                        foreach (WeeklyScoreCard scoreCard in result)
-                        {
-                            scoreCard.AddToTransaction(coordinator.Transaction);
-                            scoreCard.Save();
-                            // The matrix is read through the open transaction, and scores are
-                            // recalculated only after the raw card has been saved.
-                            scoreCard.PerformanceMatrix = DriverSettings.Current.GetMatrix(coordinator.Transaction);
-                            scoreCard.CalculateScores();
-                            // SingleOrDefault throws if two summaries share a week number. If no
-                            // summary matches, UpdateSummary gets null, so the server should only
-                            // return weeks that were requested.
-                            var summary = SourceCollection.Where(o => (o as WeeklyScoringSummary).WeekNumber == scoreCard.WeekNumber).Select(o => o as WeeklyScoringSummary).SingleOrDefault();
-                            Functions.UpdateSummary(summary, new ScoreCardItem() { ScoreCard = scoreCard });
-                            summary.AddToTransaction(coordinator.Transaction);
-                            summary.Save();
-                        }
-                        coordinator.Commit();
-                    }
-                    catch (Exception ex)
-                    {
-                        Core.Application.WriteLog(ex);
-                        coordinator.Rollback();
-                    }
-                    finally
-                    {
-                        coordinator.Finish();
-                    }
-                }
-            }
-            else
-                NotifyError(e.Error, "FetchWeeklyListScoreCardCollection");
-            // Runs on both success and error, so the refresh indicator and wait dialog never stay
-            // up after a response.
-            IsRefreshing = false;
-            WindowManager.HideWaitDialog();
+            SaveScoreCards<WeeklyScoreCard>(e.Error, e.Error == null ? e.Result : null, "FetchWeeklyListScoreCardCollection",
+                scoreCard => scoreCard.WeekNumber, o => (o as WeeklyScoringSummary).WeekNumber);
         }
     }
 }

@@ -12,6 +12,7 @@ using Xamarin.Forms;
 namespace Pelratia.AdvancedServices.ViewModels.Drivers
 {
     using static Pelratia.AdvancedServices.Core.Application;
+    using static Pelratia.AdvancedServices.CompanyLogic.TorroNia;
     /// <summary>
     /// Screen model for entering seal numbers against the selected seal number object before
     /// finishing.

@@ -12,6 +12,7 @@ using Pelratia.Base.ObjectModel;
 using Pelratia.Base.Spatial;
 using Pelratia.Base.ViewModel;
 using Pelratia.Common.UI;
+using Address = Pelratia.AdvancedServices.Core.Address;
 using Xamarin.Forms;
 
 namespace Pelratia.AdvancedServices.ViewModels.Navigation

@@ -60,6 +60,16 @@ namespace Pelratia.Base.ViewModel
             this.OnActionCompleted(new ViewActionCompletedEventArgs(message, actionType, propertyName == null ? "" : propertyName.ToString()));
         }
 
+        /// <summary>
+        /// Raises the action with the item it concerns as the sender, which is what the page reads.
+        /// </summary>
+        public void OnActionCompleted(ViewActionType actionType, object sender)
+        {
+            var handler = this.ActionCompleted;
+            if (handler != null)
+                handler(sender, new ViewActionCompletedEventArgs("", actionType));
+        }
+
         protected virtual void OnActionCompleted(ViewActionCompletedEventArgs e)
         {
             var handler = this.ActionCompleted;

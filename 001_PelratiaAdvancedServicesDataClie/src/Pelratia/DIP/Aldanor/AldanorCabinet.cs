@@ -102,6 +102,52 @@ namespace Pelratia.DIP.Aldanor
         /// <summary>
         /// The cabinet that corresponds to the 'Staff Compliance' Attachment folder.
         /// </summary>
-        StaffComplianceCabinet = 18
+        StaffComplianceCabinet = 18,
+
+        // The names the job attachment screens use for the cabinets above.
+        /// <summary>
+        /// No cabinet chosen yet (UnKnown).
+        /// </summary>
+        None = UnKnown,
+
+        /// <summary>
+        /// The 'PODs' folder: proof-of-delivery files captured, stored and shown for a job.
+        /// </summary>
+        PODStore = DocStoragePODs,
+        PODCapture = DocStoragePODs,
+        JobProofs = DocStoragePODs,
+        DocStoragePODsCabinet = DocStoragePODs,
+        Pod = DocStoragePODs,
+        Proof = DocStoragePODs,
+        DriverProofDocument = DocStoragePODs,
+        JobPODCabinet = DocStoragePODs,
+        Driver = DocStoragePODs,
+
+        /// <summary>
+        /// The 'Attachments' folder: other files attached to a job.
+        /// </summary>
+        Attachments = DocStorageAttachments,
+        DocStorageJobAttachmentsCabinet = DocStorageAttachments,
+        JobFile = DocStorageAttachments,
+        Documents = DocStorageAttachments,
+        Drivers = DocStorageAttachments,
+
+        /// <summary>
+        /// The 'Invoices' folder.
+        /// </summary>
+        Invoices = DocStorageInvoices,
+        DocStorageInvoicesCabinet = DocStorageInvoices,
+
+        DocStorageQuestionnairesCabinet = DocStorageQuestionnaires,
+        DocStorageTmsDocumentsCabinet = DocStorageTMSDocumentation,
+        DocStorageTmsInvoicesCabinet = DocStorageTMSInvoice,
+        DocStorageVehicleCabinet = VehicleCabinet,
+        DocStorageDriverCabinet = DriverCabinet,
+        DocStorageCustomersCabinet = CustomerCabinet,
+        DocStorageSubcontractorsCabinet = SupplierCabinet,
+        DocStorageSubcontractorsInvoicesCabinet = SupplierInvoiceCabinet,
+        DocStorageLocationCabinet = LocationCabinet,
+        DocStorageStaffCabinet = StaffCabinet,
+        DocStorageStaffExpenseCabinet = StaffExpenseCabinet
     }
 }

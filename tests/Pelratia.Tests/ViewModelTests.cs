@@ -1,0 +1,59 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Pelratia.AdvancedServices.Core;
+using Pelratia.AdvancedServices.DataClient.ServiceReference;
+using Pelratia.AdvancedServices.Vehicles;
+using Pelratia.AdvancedServices.ViewModels.Behaviour;
+using Pelratia.Base;
+using Pelratia.Base.DataAccess;
+using Xunit;
+using CoreApplication = Pelratia.AdvancedServices.Core.Application;
+
+namespace Pelratia.Tests
+{
+    /// <summary>The dashboards' view models in-process against the stand-in server, after the log-in and start-up the programs do.</summary>
+    public class ViewModelTests
+    {
+        /// <summary>As LoginModel and MasApplication.SessionIdDownloaded set the session, and the start-up caches the company's drivers.</summary>
+        private static void LogInAndCacheDrivers()
+        {
+            TestDevice.Start();
+            TestServer.Start();
+            var response = DataClientTests.SignIn("hub.manager", "Behaviour1!");
+            Assert.True(response.ValidSession);
+            CoreApplication.SessionId = response.SessionId;
+            CoreApplication.SelectCompany(response.CompanyId);
+
+            var drivers = new TaskCompletionSource<string>();
+            var client = ServiceFactory.Create();
+            client.FetchDriverCollectionCompleted += (s, e) => { if (e.Error != null) drivers.SetException(e.Error); else drivers.SetResult(e.Result); };
+            client.FetchDriverCollectionAsync(response.CompanyId, 1);
+            Assert.True(drivers.Task.Wait(TimeSpan.FromSeconds(30)));
+            CompressionManager.ObjectCollectionFromCompressedXml<DriverCollection>(drivers.Task.Result).RefreshCache();
+            ClientDataCache.DestroyVehicleCollections();
+        }
+
+        [Fact]
+        public void WeeklyShiftFetchesTheCheckedDriversShiftsOfTheWeekWithTheirTotals()
+        {
+            LogInAndCacheDrivers();
+            // As the page does: the model opens its client and initialises with no driver chosen (nothing is asked);
+            // the user then picks the week and a driver, and the page fetches.
+            var model = new DriverWeeklyShiftViewModel();
+            model.Initialize();
+            Assert.Empty(model.SourceCollection);
+            TestDevice.WaitFor(() => false, 2);
+            model.Parameters.SetBasedOnWeek(new DateTime(2026, 12, 9));
+            model.DriverCollection.Single(d => d.Id == 1001).CheckState = true;
+
+            model.Fetch();
+
+            Assert.True(TestDevice.WaitFor(() => !model.IsRefreshing && model.SourceCollection.Count > 0));
+            Assert.Equal(new DateTime(2026, 12, 7, 6, 0, 0), model.SourceCollection.First().PeriodStart);
+            Assert.All(model.SourceCollection, shift => Assert.InRange(shift.PeriodStart.Value, new DateTime(2026, 12, 7), new DateTime(2026, 12, 13, 23, 59, 59)));
+            Assert.Equal("Tom Baker", model.SelectedDriverName);
+            Assert.Equal(model.SourceCollection.Sum(o => o.TotalDrivingTime), model.WorkingWeekShiftInformationCollection.Single(o => o.Title == "Driving time").Value);
+        }
+    }
+}
