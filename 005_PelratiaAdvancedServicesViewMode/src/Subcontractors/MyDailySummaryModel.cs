@@ -102,7 +102,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Subcontractors
 
 		private void RefreshSubcontractorPartnerDetails(object arg)
 		{
-			partnerDetails = Settings.SubcontractorPartnerDetail.Fetch();
+			partnerDetails = SubcontractorPartnerDetail.Fetch();
 
 			// With no partners there is nothing to summarise, so the day refresh and its wait
 			// dialog are skipped.
