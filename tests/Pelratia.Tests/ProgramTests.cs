@@ -78,13 +78,6 @@ namespace Pelratia.Tests
         }
 
         [Fact]
-        public void ScoreCardsListTheMatrixsDrivers()
-        {
-            string screen = RunLoggedIn("tap Score Cards", "tap Settings", "type picker1 STD - Standard driver matrix", "type picker3 All drivers", "back", "tap List");
-            Assert.Contains("Pete Morgan Overall", screen);
-        }
-
-        [Fact]
         public void AccountOffersFirstTimeSetupAndLogsOut()
         {
             string screen = RunLoggedIn("tap Account", "tap Run first time setup", "tap No", "tap Log out");

@@ -58,8 +58,8 @@ namespace Pelratia.AdvancedServices.Behaviour
         /// <returns></returns>
         public static CalculatedScoreResult CalculateBand(int matrixColumnIndex, PerformanceMatrix performanceMatrix, IEnumerable<PerformaceBand> performanceBandCollection)
         {
-            // Column ranges are sorted to follow the column's direction: ascending for Down,
-            // descending otherwise. The scoring loop below assumes this order.
+            // Column ranges are sorted to follow the column's direction: descending for Down,
+            // ascending otherwise. The scoring loop below assumes this order.
             var column = performanceMatrix.MatrixColumnCollection.Where(o => o.MatrixColumnId == matrixColumnIndex).SingleOrDefault();
             var matrixColumnRangeCollection = new List<MatrixColumnRange>();
 
@@ -67,11 +67,11 @@ namespace Pelratia.AdvancedServices.Behaviour
             {
                 if (column.Direction == MatrixItemRangeDirection.Down)
                 {
-                    matrixColumnRangeCollection = column.RangeCollection.OrderBy(o => o.Range).ToList();
+                    matrixColumnRangeCollection = column.RangeCollection.OrderByDescending(o => o.Range).ToList();
                 }
                 else
                 {
-                    matrixColumnRangeCollection = column.RangeCollection.OrderByDescending(o => o.Range).ToList();
+                    matrixColumnRangeCollection = column.RangeCollection.OrderBy(o => o.Range).ToList();
                 }
             }
 

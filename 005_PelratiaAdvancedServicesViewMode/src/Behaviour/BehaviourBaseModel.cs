@@ -394,7 +394,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
                     Parameters.SetBasedOnWeek(DateTime.Now);
                     break;
                 case DateRangeMethod.PriorWeek:
-                    Parameters.SetBasedOnWeek(DateTime.Now.AddDays(-6));
+                    Parameters.SetBasedOnWeek(DateTime.Now.AddDays(-7));
                     break;
                 case DateRangeMethod.CurrentMonth:
                     Parameters.SelectedMonth = DateTime.Now.Month;

@@ -497,7 +497,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
             // Builds a fresh week list for the year of the date given, so this works even when the
             // loaded Weeks list is for another year. If no week contains the date, nothing
             // changes.
-            var selectedWeek = WeekCollection.Fill(value.Year).Where(o => (value >= o.StartDate && value <= o.EndDate)).FirstOrDefault();
+            var selectedWeek = WeekCollection.Fill(value.Year).Where(o => (value.Date >= o.StartDate && value.Date <= o.EndDate)).FirstOrDefault();
             if (selectedWeek != null)
             {
                 // The field is set directly, so no SelectedWeek change is raised and the week

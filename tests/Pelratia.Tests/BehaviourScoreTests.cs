@@ -1,0 +1,148 @@
+using System;
+using System.Collections;
+using System.Linq;
+using Pelratia.AdvancedServices.Behaviour;
+using Pelratia.AdvancedServices.Behaviour.Settings;
+using System.Threading.Tasks;
+using Pelratia.AdvancedServices.DataClient.ServiceReference;
+using Pelratia.AdvancedServices.Vehicles;
+using Pelratia.Base;
+using Pelratia.Base.DataAccess;
+using Pelratia.AdvancedServices.Core;
+using Pelratia.AdvancedServices.UserInterface.Behaviour;
+using Pelratia.AdvancedServices.ViewModels.Behaviour;
+using Pelratia.Common.UI;
+using Telerik.XamarinForms.Chart;
+using Xamarin.Forms;
+using Xunit;
+using CoreApplication = Pelratia.AdvancedServices.Core.Application;
+
+namespace Pelratia.Tests
+{
+    /// <summary>BehaviourHub's score-card jobs on the sample data's week 50 of 2026 (7-13 Dec).</summary>
+    public class BehaviourScoreTests
+    {
+        /// <summary>The range page's choice of week 50 of 2026 and the reporting group of all three drivers.</summary>
+        private static readonly string[] Week50AllDrivers = { "type picker1 STD - Standard driver matrix", "type picker2 For a week",
+            "type picker3 2026", "type picker4 50 (12/07/2026 - 12/13/2026)", "type picker5 All drivers", "back" };
+
+        private static string RunBehaviour(string job, params string[] commands)
+        {
+            // "show" lets the first-time set-up end before the menu is opened.
+            var all = ProgramTests.Login("hub.manager", "Behaviour1!").Concat(new[] { "show", "menu", "tap " + job, "tap Settings" });
+            return ProgramTests.Run("BehaviourHub", all.Concat(Week50AllDrivers).Concat(commands).ToArray());
+        }
+
+        /// <summary>Signed in as the transport manager, with the company's drivers cached.</summary>
+        private static void SignedInAndStarted()
+        {
+            TestDevice.Start();
+            TestServer.Start();
+            var response = DataClientTests.SignIn("hub.manager", "Behaviour1!");
+            CoreApplication.SessionId = response.SessionId;
+            CoreApplication.SelectCompany(1);
+            // The company's drivers, cached as BehaviourHub's StartupModel caches them.
+            var drivers = new TaskCompletionSource<string>();
+            var client = ServiceFactory.Create();
+            client.FetchDriverCollectionCompleted += (s, e) => { if (e.Error != null) drivers.SetException(e.Error); else drivers.SetResult(e.Result); };
+            client.FetchDriverCollectionAsync(1, 11);
+            Assert.True(drivers.Task.Wait(TimeSpan.FromSeconds(30)));
+            CompressionManager.ObjectCollectionFromCompressedXml<DriverCollection>(drivers.Task.Result).RefreshCache();
+            ClientDataCache.DestroyVehicleCollections();
+            BindingContextManager.Clear();
+        }
+
+        /// <summary>Opens the page as the menu does, with week 50 and the three drivers saved as its settings (what its range page stores).</summary>
+        private static T Open<T>(BehaviourViewModel settings) where T : BasicPage, new()
+        {
+            var page = new T();
+            settings.Id = page.CacheKey;
+            settings.Parameters.DateRangeMethod = DateRangeMethod.SelectedWeek;
+            settings.Parameters.SelectedYear = 2026;
+            settings.Parameters.SelectedWeek = settings.Parameters.Weeks.First(w => w.WeekNumber == 50);
+            settings.SelectUnits("1001,1002,1003");
+            new ContentPage { BindingContext = settings }.SavePreferences();
+            ((IPageController)page).SendAppearing();
+            return page;
+        }
+
+        private static IEnumerable Source(BasicPage page, string chart, int series)
+        {
+            return page.FindByName<RadCartesianChart>(chart).Series[series].ItemsSource as IEnumerable;
+        }
+
+        [Fact]
+        public void BandDurationsChartEachDriversSpeedBandsOfTheWeek()
+        {
+            SignedInAndStarted();
+            var page = Open<BandedDurationPage>(new BandDurationViewModel());
+            Assert.True(TestDevice.WaitFor(() => Source(page, "chartSpeedingTimespan", 3)?.Cast<object>().Count() == 3, 60));
+
+            // Band 1 and band 4 (speeding) of Tom Baker's week, from the card's banded durations.
+            var tom = Source(page, "chartSpeedingTimespan", 3).Cast<UnitDurationItem>().Single(i => i.Description == "Tom Baker");
+            Assert.Equal(new[] { 4800.0, 7200, 11700, 300, 0 }, new[] { tom.DurationOne, tom.DurationTwo, tom.DurationThree, tom.DurationFour, tom.DurationFive });
+            Assert.Equal(5.0, tom.DurationMinutesFour);
+            Assert.Equal(new[] { "Aisha Khan", "Pete Morgan", "Tom Baker" }, Source(page, "chartSpeedingPercentage", 0).Cast<UnitDurationItem>().Select(i => i.Description));
+        }
+
+        [Fact]
+        public void RankingsByValueRankTheDriversByIdlingTime()
+        {
+            SignedInAndStarted();
+            var page = Open<RankingsPage>(new ScoreValueRankingsViewModel());
+            Assert.True(TestDevice.WaitFor(() => Source(page, "chartIdling", 0)?.Cast<object>().Count() == 3, 60));
+
+            // Least idling first: the cards' idling status durations of the week.
+            var ranks = Source(page, "chartIdling", 0).Cast<SelectableUnitItem>().ToList();
+            Assert.Equal(new[] { "Tom Baker", "Aisha Khan", "Pete Morgan" }, ranks.Select(r => r.Description));
+            Assert.Equal(new[] { 30.0, 31, 32 }, ranks.Select(r => r.ScoreMinutes));
+        }
+
+        [Fact]
+        public void ScoreCardsListTheMatrixsDriversWithTheirScoresAndOpenAScoreCard()
+        {
+            string screen = RunBehaviour("Score Cards", "tap List", "tap Tom Baker", "tap Summary", "tap Legend");
+            // Speeding 9.375, idling 7 and harsh braking 7 out of 10 each: 77.92 %, grade B.
+            Assert.Contains("Tom Baker Overall:  77.92 % B", screen);
+            Assert.Contains("Pete Morgan Overall:  77.30 % B", screen);
+            // Tom's score card summary: driving and idling time, distance and fuel of the week.
+            Assert.Contains("06:40", screen);
+            Assert.Contains("192.94 M, 310.50 KM", screen);
+            Assert.Contains("21.64 gallons, 98.40 litres", screen);
+            Assert.DoesNotContain("The method or operation is not implemented.", screen);
+        }
+
+        [Fact]
+        public void ScoreRankingAveragesTheDriversOverallScores()
+        {
+            string screen = RunBehaviour("Score Ranking", "type picker1 Overall");
+            Assert.Contains("Target: \n  90.00 %\n  Average: \n  77.61 %", screen.Replace("\r", ""));
+        }
+
+        [Fact]
+        public void MatrixRangesScoreUpwardsFromTheirLowestAndDownwardsFromTheirHighest()
+        {
+            TestDevice.Start();
+            var up = new MatrixColumn { MatrixColumnId = 0, PerformanceIndicatorNumber = 1, Direction = MatrixItemRangeDirection.Up, EffectedBands = { 0 },
+                RangeCollection = new MatrixColumnRangeCollection { new MatrixColumnRange { Range = 100, Weight = 10 }, new MatrixColumnRange { Range = 80, Weight = 0 } } };
+            var down = new MatrixColumn { MatrixColumnId = 1, PerformanceIndicatorNumber = 2, Direction = MatrixItemRangeDirection.Down, EffectedBands = { 0 },
+                RangeCollection = new MatrixColumnRangeCollection { new MatrixColumnRange { Range = 0, Weight = 10 }, new MatrixColumnRange { Range = 20, Weight = 0 } } };
+            var matrix = new PerformanceMatrix { MatrixColumnCollection = new MatrixColumnCollection { up, down } };
+            var bands = new[] { new WeeklyPerformanceBand { PerformanceIndicatorNumber = 1, Bands = { 90, 0, 0, 0, 0, 0 } },
+                new WeeklyPerformanceBand { PerformanceIndicatorNumber = 2, Bands = { 5, 0, 0, 0, 0, 0 } } };
+
+            // 90 is half way from 80 to 100; 5 is three quarters of the way down from 20 to 0.
+            Assert.Equal(50, ScoreCardHelper.CalculateBand(0, matrix, bands).Percentile);
+            Assert.Equal(75, ScoreCardHelper.CalculateBand(1, matrix, bands).Percentile);
+        }
+
+        [Fact]
+        public void AWeeksLastDayAtAnyHourLiesInThatWeek()
+        {
+            var parameters = new ScoreCardParameters();
+            parameters.SetBasedOnWeek(new DateTime(2026, 6, 14, 15, 30, 0));
+            Assert.Equal(24, parameters.SelectedWeek.WeekNumber);
+            Assert.Equal(new DateTime(2026, 6, 8), parameters.FromDate);
+        }
+    }
+}
