@@ -22,9 +22,9 @@ namespace Pelratia.Tests
     /// <summary>BehaviourHub's score-card jobs on the sample data's week 50 of 2026 (7-13 Dec).</summary>
     public class BehaviourScoreTests
     {
-        /// <summary>The range page's choice of week 50 of 2026 and the reporting group of all three drivers.</summary>
+        /// <summary>The range page's choice of week 50 of 2026 (as its week picker names it) and the reporting group of all three drivers.</summary>
         private static readonly string[] Week50AllDrivers = { "type picker1 STD - Standard driver matrix", "type picker2 For a week",
-            "type picker3 2026", "type picker4 50 (12/07/2026 - 12/13/2026)", "type picker5 All drivers", "back" };
+            "type picker3 2026", "type picker4 " + WeekCollection.Fill(2026).First(w => w.WeekNumber == 50), "type picker5 All drivers", "back" };
 
         private static string RunBehaviour(string job, params string[] commands)
         {
