@@ -53,6 +53,19 @@ namespace Pelratia.Device
             }
             Platform.Refresh();
             Looper.MainLooper.WaitIdle();
+            // A user waits while the page shows that it is working (a running indicator or a busy page).
+            var end = DateTime.UtcNow.AddSeconds(20);
+            while (DateTime.UtcNow < end && Working())
+            {
+                Thread.Sleep(200);
+                Looper.MainLooper.WaitIdle();
+            }
+        }
+
+        private bool Working()
+        {
+            OnUi(Build);
+            return DeviceHost.Dialogs.Count == 0 && lines.Any(l => l.EndsWith("(working...)") || l.EndsWith("(busy)"));
         }
 
         public bool Run(string command)
