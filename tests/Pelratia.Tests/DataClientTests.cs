@@ -13,7 +13,7 @@ namespace Pelratia.Tests
 {
     public class DataClientTests
     {
-        private static AuthenticationResponse SignIn(string user, string password)
+        internal static AuthenticationResponse SignIn(string user, string password)
         {
             var done = new TaskCompletionSource<string>();
             var client = ServiceFactory.CreateAuthenticationClient();

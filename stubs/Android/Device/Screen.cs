@@ -296,10 +296,13 @@ namespace Pelratia.Device
             if (tap != null && !(element is Button))
             {
                 string text = TextOf(element);
+                // A transparent box laid over a layout's labels takes their taps: it reads as what it covers.
+                if (string.IsNullOrWhiteSpace(text) && element is BoxView && element.Parent != null) text = TextOf(element.Parent);
                 if (string.IsNullOrWhiteSpace(text)) text = element.AutomationId ?? element.StyleId ?? element.GetType().Name;
                 lines.Add(indent + "> " + text);
                 var view = (View)element;
                 targets.Add(new Target { Text = text, Tap = () => tap.SendTapped(view) });
+                AddInnerButtons(element);
                 return;
             }
 
@@ -370,6 +373,19 @@ namespace Pelratia.Device
 
             foreach (var child in Children(element))
                 Walk(child, indent);
+        }
+
+        /// <summary>The buttons inside a tappable row or card stay tappable on their own (shown in the row's text).</summary>
+        private void AddInnerButtons(Element element)
+        {
+            foreach (var child in Children(element))
+            {
+                if (child is VisualElement ve && !ve.IsVisible) continue;
+                if (child is Button button && !string.IsNullOrEmpty(button.Text))
+                    targets.Add(new Target { Text = button.Text, Tap = () => { if (button.IsEnabled) ((IButtonController)button).SendClicked(); } });
+                else
+                    AddInnerButtons(child);
+            }
         }
 
         private void AddField(string indent, string name, string text, bool password, Action<string> type)

@@ -1,0 +1,111 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Pelratia.AdvancedServices.DataClient.ServiceReference;
+using Pelratia.AdvancedServices.HumanResources;
+using Pelratia.AdvancedServices.Synchronisation;
+using Pelratia.Base;
+using Xunit;
+using CoreApplication = Pelratia.AdvancedServices.Core.Application;
+
+namespace Pelratia.Tests
+{
+    /// <summary>HumanResourcesHub's diary, timesheets and leave as a staff member runs them on the device stand-in (issue 14, jobs 1-4).</summary>
+    public class HumanResourcesDiaryTests
+    {
+        /// <summary>Logs sarah.staff in, lets the first-time download finish, opens the menu and runs the commands.</summary>
+        private static string RunStaff(params string[] commands)
+        {
+            string server = TestServer.Start();
+            var all = new List<string> { "type New " + server, "tap Add web server", "type Web " + server,
+                "type Username sarah.staff", "type Password TeamAdmin1!", "tap Login", "show", "show", "menu" };
+            all.AddRange(commands);
+            return ProgramTests.Run("HumanResourcesHub", all.ToArray());
+        }
+
+        private static string Fetch(Action<Pelratia.AdvancedServices.DataClient.HumanResourcesServiceReference.DataServiceClient, TaskCompletionSource<string>> call)
+        {
+            var response = DataClientTests.SignIn("sarah.staff", "TeamAdmin1!");
+            Assert.True(response.ValidSession);
+            CoreApplication.SessionId = response.SessionId;
+            var done = new TaskCompletionSource<string>();
+            call(ServiceFactory.CreateHumanResourceClient(), done);
+            Assert.True(done.Task.Wait(TimeSpan.FromSeconds(30)));
+            return done.Task.Result;
+        }
+
+        [Fact]
+        public void AnEmptyUserNameIsNotSentAndShowsItsMessage()
+        {
+            string server = TestServer.Start();
+            string screen = ProgramTests.Run("HumanResourcesHub", "type New " + server, "tap Add web server", "type Web " + server,
+                "type Password TeamAdmin1!", "tap Login");
+            Assert.Contains("Please check the details you have entered.", screen);
+            Assert.DoesNotContain("TEAM ADMIN", screen);
+        }
+
+        [Fact]
+        public void ADiaryDayShowsItsEntriesAndItsButtonsOpenTheirPages()
+        {
+            string screen = RunStaff("tap Diary", "show", "type date1 2026-12-10", "show", "tap 10", "show",
+                "tap Timesheet", "show", "back", "show", "tap Leave", "show");
+            // The month's cells show the day's hours, leave and claims, and each cell can be tapped.
+            Assert.Contains("> 10 04:30 EXP: 1", screen);
+            Assert.Contains("> 21 Annual leave", screen);
+            Assert.Contains("Thursday 10 December 2026", screen);
+            Assert.Contains("4 hours 30 minutes", screen);
+            Assert.Contains("1 claim", screen);
+            Assert.Contains("Timesheet 10/12/2026", screen);
+            Assert.Contains("> Activity Office work ... 04 : 00", screen);
+            Assert.Contains("## RequestLeavePage", screen);
+        }
+
+        [Fact]
+        public void ATimesheetRecordedForTheDayIsQueuedAndReachesTheServer()
+        {
+            string screen = RunStaff("tap Timesheets", "show", "tap gridContent", "show", "tap Done", "show", "show", "show", "menu");
+            Assert.Contains("> Activity ... 00 : 00 Start", screen);
+            Assert.Contains("Successfully synchronised at", screen.Substring(screen.LastIndexOf("== menu ==")));
+
+            string result = Fetch((client, done) =>
+            {
+                client.FetchStaffTimesheetForDayCompleted += (s, e) => { if (e.Error != null) done.SetException(e.Error); else done.SetResult(e.Result); };
+                client.FetchStaffTimesheetForDayAsync(1, 201, DateTime.Today);
+            });
+            var timesheet = CompressionManager.ObjectFromCompressedXml<TimesheetShiftRecord>(result);
+            Assert.NotEqual(0, timesheet.Id);
+            Assert.Contains(timesheet.TimesheetActivityRecordCollection, a => string.IsNullOrEmpty(a.ActivityDescription));
+        }
+
+        [Fact]
+        public void ALeaveRequestIsSentWithItsHolidayDaysAndDeleted()
+        {
+            string screen = RunStaff("tap Leave requests", "show", "tap OK", "type date2 2026-12-30", "type date1 2026-12-28", "show",
+                "type Note Family trip", "tap Send", "tap Yes", "show", "show", "show", "tap Refresh", "show", "tap OK",
+                "tap Delete", "tap Yes", "show", "show");
+            Assert.Contains("3 days", screen);
+            Assert.Contains("Are you sure you want to request this leave?", screen);
+            Assert.Contains("> Pending 28 December 2026 3 days 30 December 2026 Annual leave Delete", screen);
+            Assert.Contains("Are you sure you want to delete this leave request?", screen);
+            Assert.DoesNotContain("Pending 28 December", screen.Substring(screen.LastIndexOf("## RequestLeavePage")));
+
+            string result = Fetch((client, done) =>
+            {
+                client.FetchLeaveRequestCollectionForStaffOnDateRangeCompleted += (s, e) => { if (e.Error != null) done.SetException(e.Error); else done.SetResult(e.Result); };
+                client.FetchLeaveRequestCollectionForStaffOnDateRangeAsync(1, 201, new DateTime(2026, 12, 28), new DateTime(2026, 12, 30));
+            });
+            Assert.Empty(CompressionManager.ObjectCollectionFromCompressedXml<LeaveRequestCollection>(result));
+        }
+
+        [Fact]
+        public void QueuedItemsAreTakenIntoTheBatchOnTheConnectionThePlatformReports()
+        {
+            TestDevice.Start();
+            // The platform reports Good (unmetered) or Limited (cellular); the batch sizes are set for WiFi and Mobile.
+            BatchItem.QueueSyncEntry(new LeaveRequest { RequestId = PelratiaGuid.Generate(), Note = "batch" });
+            var batch = Batch.CreateBatch("com.pelratia.advancedservices.humanresourceshub");
+            Assert.Contains(batch.ItemCollection, i => i.Value.Contains("batch"));
+        }
+    }
+}
