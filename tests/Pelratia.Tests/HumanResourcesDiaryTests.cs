@@ -49,7 +49,7 @@ namespace Pelratia.Tests
         public void ADiaryDayShowsItsEntriesAndItsButtonsOpenTheirPages()
         {
             string screen = RunStaff("tap Diary", "show", "type date1 2026-12-10", "show", "tap 10", "show",
-                "tap Timesheet", "show", "back", "show", "tap Leave", "show");
+                "tap Timesheet", "show", "back", "show", "tap Expenses", "show", "back", "show", "tap Leave", "show");
             // The month's cells show the day's hours, leave and claims, and each cell can be tapped.
             Assert.Contains("> 10 04:30 EXP: 1", screen);
             Assert.Contains("> 21 Annual leave", screen);
@@ -58,6 +58,7 @@ namespace Pelratia.Tests
             Assert.Contains("1 claim", screen);
             Assert.Contains("Timesheet 10/12/2026", screen);
             Assert.Contains("> Activity Office work ... 04 : 00", screen);
+            Assert.Contains("## ClaimExpensesPage", screen);
             Assert.Contains("## RequestLeavePage", screen);
         }
 
