@@ -179,8 +179,8 @@ namespace Pelratia.AdvancedServices.UserInterface.HumanResources
                 try
                 {
                     WindowManager.ShowWaitDialog();
-                    RadAccordion radAccordion = ContentView.FindByName<RadAccordion>("radAccordion");
-                    AccordionItem accordionItem = ContentView.FindByName<AccordionItem>("accordionItemPrevious");
+                    RadAccordion radAccordion = ContentView?.FindByName<RadAccordion>("radAccordion");
+                    AccordionItem accordionItem = ContentView?.FindByName<AccordionItem>("accordionItemPrevious");
                     
                     if (!ReferenceEquals(radAccordion, null) && !ReferenceEquals(accordionItem, null))
                     {

@@ -356,10 +356,10 @@ namespace Pelratia.AdvancedServices.UserInterface.HumanResources
             {
                 try
                 {
-                    var labelActivity = this.ContentView.FindByName<Label>("labelActivity");
-                    var stackContent = this.ContentView.FindByName<StackLayout>("stackContent");
-                    var stackLoading = this.ContentView.FindByName<StackLayout>("stackLoading");
-                    var activityIndicator = this.ContentView.FindByName<ActivityIndicator>("activityIndicator");
+                    var labelActivity = this.ContentView?.FindByName<Label>("labelActivity");
+                    var stackContent = this.ContentView?.FindByName<StackLayout>("stackContent");
+                    var stackLoading = this.ContentView?.FindByName<StackLayout>("stackLoading");
+                    var activityIndicator = this.ContentView?.FindByName<ActivityIndicator>("activityIndicator");
 
                     if (stackContent != null)
                     {

@@ -436,6 +436,7 @@ namespace Pelratia.AdvancedServices.ViewModels.HumanResources
 				currencyCollection.Add("EUR");
 			}
 
+			ExpenseDescriptions = ClientDataCache.ExpenseDescriptions;
 			MandatoryPhotos = ClientDataCache.GetCompanySettingToType<bool>("STPMandatoryReceiptInExpenses", false);
 			VatBreakdownEnabled = ClientDataCache.GetCompanySettingToType<bool>("STPVatBreakdownOnExpenses", false);
 

@@ -88,8 +88,13 @@ namespace Pelratia.Device
                     if (input == null) { Console.WriteLine("  ! no field called '" + field + "'"); return false; }
                     OnUi(() => input.Type(text));
                     return true;
+                case "pick":
+                    // The gallery or file chooser another app would show: the file the user picks.
+                    if (!System.IO.File.Exists(rest)) { Console.WriteLine("  ! no file " + rest); return false; }
+                    if (!DeviceHost.AnswerForResult(rest)) { Console.WriteLine("  ! nothing waits for a file"); return false; }
+                    return true;
                 default:
-                    Console.WriteLine("  ! commands: tap TEXT | type FIELD TEXT | back | menu | show | quit");
+                    Console.WriteLine("  ! commands: tap TEXT | type FIELD TEXT | pick FILE | back | menu | show | quit");
                     return false;
             }
         }
@@ -284,6 +289,9 @@ namespace Pelratia.Device
             return ((IElementController)element).LogicalChildren;
         }
 
+        private static IEnumerable<Element> Descendants(Element element)
+            => Children(element).SelectMany(child => new[] { child }.Concat(Descendants(child)));
+
         private static TapGestureRecognizer TapOf(Element element)
             => (element as View)?.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault();
 
@@ -300,6 +308,9 @@ namespace Pelratia.Device
                 lines.Add(indent + "> " + text);
                 var view = (View)element;
                 targets.Add(new Target { Text = text, Tap = () => tap.SendTapped(view) });
+                // The row's own buttons (a list row's Delete, ...) can be tapped by their text too.
+                foreach (var button in Descendants(element).OfType<Button>().Where(b => b.IsVisible && !string.IsNullOrEmpty(b.Text)))
+                    targets.Add(new Target { Text = button.Text, Tap = () => { if (button.IsEnabled) ((IButtonController)button).SendClicked(); } });
                 return;
             }
 

@@ -176,6 +176,8 @@ namespace Android.App
                 if (intent.Action == null && intent.Component == null)
                     throw new ActivityNotFoundException("No activity found to handle " + intent);
                 ShowLine("intent for another app: " + intent);
+                if (requestCode >= 0 && from is Activity waiting)
+                    waitingForResult = (waiting, requestCode);
                 return;
             }
 
@@ -310,6 +312,22 @@ namespace Android.App
         }
 
         /// <summary>Broadcast receivers are not declared on this device: a broadcast is shown only.</summary>
+        private static (Activity Caller, int RequestCode)? waitingForResult;
+
+        /// <summary>
+        /// Answers the other app's screen (gallery, file chooser, camera) that an activity started for a result:
+        /// the user picked the file at path. False when no activity waits for one.
+        /// </summary>
+        public static bool AnswerForResult(string path)
+        {
+            var waiting = waitingForResult;
+            if (waiting == null) return false;
+            waitingForResult = null;
+            var data = new Intent().SetData(Android.Net.Uri.FromFile(new Java.IO.File(System.IO.Path.GetFullPath(path))));
+            OnUi(() => waiting.Value.Caller.DeliverResult(waiting.Value.RequestCode, Result.Ok, data));
+            return true;
+        }
+
         public static void SendBroadcast(Intent intent) => ShowLine("broadcast " + intent.Action);
 
         internal static void Opened(Dialog dialog) { lock (dialogs) { if (!dialogs.Contains(dialog)) dialogs.Add(dialog); } RaiseChanged(); }
