@@ -307,7 +307,10 @@ namespace Pelratia.Device
                 if (string.IsNullOrWhiteSpace(text)) text = element.AutomationId ?? element.StyleId ?? element.GetType().Name;
                 lines.Add(indent + "> " + text);
                 var view = (View)element;
-                targets.Add(new Target { Text = text, Tap = () => tap.SendTapped(view) });
+                // As on a phone, the tap lands on the innermost element that takes taps (a card in a list row).
+                var inner = Descendants(element).OfType<View>().FirstOrDefault(d => d.IsVisible && TapOf(d) != null);
+                if (inner != null) targets.Add(new Target { Text = text, Tap = () => TapOf(inner).SendTapped(inner) });
+                else targets.Add(new Target { Text = text, Tap = () => tap.SendTapped(view) });
                 // The row's own buttons (a list row's Delete, ...) can be tapped by their text too.
                 foreach (var button in Descendants(element).OfType<Button>().Where(b => b.IsVisible && !string.IsNullOrEmpty(b.Text)))
                     targets.Add(new Target { Text = button.Text, Tap = () => { if (button.IsEnabled) ((IButtonController)button).SendClicked(); } });
