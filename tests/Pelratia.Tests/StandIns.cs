@@ -47,7 +47,7 @@ namespace Pelratia.Tests
     /// <summary>The back end's stand-in (stubs/Server) on a free loopback port, with its sample data.</summary>
     internal static class TestServer
     {
-        private static SoapHost host;
+        internal static SoapHost host;
 
         public static string Url { get; private set; }
 

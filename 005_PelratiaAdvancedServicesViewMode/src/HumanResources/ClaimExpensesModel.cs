@@ -463,17 +463,17 @@ namespace Pelratia.AdvancedServices.ViewModels.HumanResources
 				&& expenseClaim.VatAmount > expenseClaim.NetAmount)
 			{
 				valid = false;
-				OnActionCompleted(Pelratia.Base.ViewModel.ViewActionType.Message, Application.LanguageManager.GetString("ClaimExpensesVatGreaterThanNetMessage"));
+				OnActionCompleted(Pelratia.Base.ViewModel.ViewActionType.Error, Application.LanguageManager.GetString("ClaimExpensesVatGreaterThanNetMessage"));
 			}
 			else if (expenseClaim.Amount <= 0)
 			{
 				valid = false;
-				OnActionCompleted(Pelratia.Base.ViewModel.ViewActionType.Message, Application.LanguageManager.GetString("ClaimExpensesNoAmountMessage"));
+				OnActionCompleted(Pelratia.Base.ViewModel.ViewActionType.Error, Application.LanguageManager.GetString("ClaimExpensesNoAmountMessage"));
 			}
 			else if (mandatoryPhotos && expenseClaim.AttachmentUploadCollection.Count <= 0)
 			{
 				valid = false;
-				OnActionCompleted(Pelratia.Base.ViewModel.ViewActionType.Message, Application.LanguageManager.GetString("ClaimExpensesNoPhotosMessage"));
+				OnActionCompleted(Pelratia.Base.ViewModel.ViewActionType.Error, Application.LanguageManager.GetString("ClaimExpensesNoPhotosMessage"));
 			}
 
 			return valid;

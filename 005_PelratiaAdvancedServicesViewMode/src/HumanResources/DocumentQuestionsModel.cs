@@ -174,7 +174,7 @@ namespace Pelratia.AdvancedServices.ViewModels.HumanResources
                     if (answer.Mandatory && answer.AnswerNumber < 0)
                     {
                         result = false;
-                        OnActionCompleted(ViewActionType.ShowError, String.Format(LanguageManager.GetString("DocumentQuestionsBlankError"), position.ToString()));
+                        OnActionCompleted(ViewActionType.Error, String.Format(LanguageManager.GetString("DocumentQuestionsBlankError"), position.ToString()));
                         break;
                     }
                     position++;

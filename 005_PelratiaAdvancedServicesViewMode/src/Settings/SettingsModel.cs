@@ -341,9 +341,20 @@ namespace Pelratia.AdvancedServices.ViewModels.Settings
             MasApplication.Current.OnPerformFirstTimeInitialization();
         }
 
+        /// <summary>
+        /// No settings page answers an action for Done, so the model leaves the page itself, as the
+        /// menu's other pages close: the menu opens when the page is the only one shown.
+        /// </summary>
         private void executeDone(object arg)
         {
-            OnActionCompleted(ViewActionType.ChangeView, "Close");
+            if (WindowManager.navigationPage.Navigation.NavigationStack.Count == 1)
+            {
+                WindowManager.OpenMenu();
+            }
+            else
+            {
+                WindowManager.PopAsync();
+            }
         }
 
         #endregion

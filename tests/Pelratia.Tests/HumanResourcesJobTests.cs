@@ -1,0 +1,199 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+using System.Xml.Serialization;
+using Android.App;
+using Pelratia.AdvancedServices.Compliance;
+using Pelratia.AdvancedServices.DataClient;
+using Pelratia.AdvancedServices.HumanResources;
+using Pelratia.AdvancedServices.Synchronisation;
+using Pelratia.Base.ObjectModel;
+using Pelratia.Stubs.Server.Framework;
+using Xunit;
+
+namespace Pelratia.Tests
+{
+    /// <summary>
+    /// HumanResourcesHub's expenses, documents, settings and server actions (issue 14, jobs 5-8). The stand-in
+    /// server's records are shared by the tests: a test adds its own records and takes them away again.
+    /// </summary>
+    public class HumanResourcesJobTests
+    {
+        private static DataStore Store => TestServer.host.Services.First().Handler.Store;
+
+        private static string SolutionFile(string path)
+        {
+            string root = AppContext.BaseDirectory;
+            while (!File.Exists(Path.Combine(root, "Pelratia.sln"))) root = Path.GetDirectoryName(root.TrimEnd('/'));
+            return Path.Combine(root, path);
+        }
+
+        [Fact]
+        public void ExpenseClaimsAreDeletedAndClaimedWithAPhotoFromTheGallery()
+        {
+            TestServer.Start();
+            string today = DateTime.Today.AddHours(12).ToString("s");
+            Store.Add(XElement.Parse("<ExpenseClaim><Id>9105</Id><CompanyId>1</CompanyId><ClaimId>EC-9105</ClaimId><StaffId>201</StaffId><ExpenseDescriptionId>2</ExpenseDescriptionId><Date>" + today
+                + "</Date><NetAmount>4.2</NetAmount><VatAmount>0</VatAmount><Amount>4.2</Amount><PaidBy>Cash</PaidBy><Status>Pending</Status><CurrencyCode>GBP</CurrencyCode><CanBeDeleted>true</CanBeDeleted></ExpenseClaim>"));
+            try
+            {
+                string screen = ProgramTests.RunHumanResources("TeamAdmin1!", "tap Expense claims", "tap Delete", "tap Yes",
+                    "type Amount 12.50", "tap Attach photo", "tap Add", "tap Find image from existing file", "pick " + SolutionFile("stubs/Server/files/receipt-EC-1101.png"),
+                    "tap Close", "type Expense Parking", "tap Submit", "tap Yes");
+                Assert.Contains("Expense: <Fuel> (Fuel | Parking | Subsistence)", screen);
+                Assert.Contains("Pending " + DateTime.Today.ToString("dd MMMM yyyy") + " Subsistence 4.20 Cash", screen);
+                Assert.Contains("> File name receipt-EC-1101.png", screen);
+                string last = screen.Substring(screen.LastIndexOf("## ClaimExpensesPage"));
+                Assert.Contains("Uploading " + DateTime.Today.ToString("dd MMMM yyyy") + " Parking 12.50 Cash", last);
+                Assert.DoesNotContain("Subsistence 4.20", last);
+                Assert.DoesNotContain(Store.Records("ExpenseClaim"), r => r.Long("Id") == 9105);
+            }
+            finally
+            {
+                Store.Remove("ExpenseClaim", r => r.Long("Id") == 9105);
+            }
+        }
+
+        [Fact]
+        public void ANewDocumentIsViewedAnsweredAndWaitsForItsSignature()
+        {
+            string screen = ProgramTests.RunHumanResources("TeamAdmin1!", "tap New documents", "tap View", "tap Next", "tap Next", "tap OK",
+                "tap Select an answer", "tap 10 hours", "tap Next", "tap Finish", "tap OK", "tap I have read", "tap Finish");
+            Assert.Contains("## ViewDocumentPage", screen);
+            // An unanswered mandatory question keeps the staff member on the questions.
+            Assert.Contains("Please answer question 1.", screen);
+            Assert.Contains("> 1. What is the maximum daily driving time? 10 hours", screen);
+            Assert.Contains("I have read and understood the handbook.", screen);
+            // Finish asks for the declaration first, then for the signature.
+            Assert.Contains("Please accept the declaration.", screen);
+            Assert.Contains("Please sign the document.", screen);
+        }
+
+        [Fact]
+        public void SettingsCloseToTheMenuAndTheAccountLogsOut()
+        {
+            string screen = ProgramTests.RunHumanResources("TeamAdmin1!", "tap Settings", "tap Done", "tap About", "menu", "tap Account", "tap Log out");
+            Assert.Contains("## Settings", screen);
+            Assert.Contains("> Reset", screen);
+            Assert.Contains("> Support Telephone", screen);
+            Assert.EndsWith("## Login", screen.Substring(0, screen.LastIndexOf("## ") + 8));
+        }
+
+        private const string HumanResourcesHub = "com.pelratia.advancedservices.humanresourceshub";
+
+        private static T Read<T>(string xml) => (T)new XmlSerializer(typeof(T)).Deserialize(new StringReader(xml));
+
+        /// <summary>The program as its start leaves it: App built (its actions registered), staff member signed in.</summary>
+        private static void StartHumanResourcesHub()
+        {
+            TestDevice.Start();
+            TestServer.Start();
+            new Pelratia.AdvancedServices.HumanResourcesHub.App();
+            var done = new System.Threading.Tasks.TaskCompletionSource<string>();
+            var client = Pelratia.AdvancedServices.DataClient.ServiceReference.ServiceFactory.CreateAuthenticationClient();
+            client.FetchMobileAuthenticationCompleted += (s, e) => { if (e.Error != null) done.SetException(e.Error); else done.SetResult(e.Result); };
+            client.FetchMobileAuthenticationAsync("sarah.staff", 1, "TeamAdmin1!", "");
+            var response = Pelratia.Base.CompressionManager.ObjectFromCompressedXml<Pelratia.AdvancedServices.Core.AspBridge.AuthenticationResponse>(done.Task.Result);
+            Pelratia.AdvancedServices.Core.Application.SessionId = response.SessionId;
+            Pelratia.AdvancedServices.Core.Application.SelectCompany(1);
+        }
+
+        /// <summary>
+        /// Puts server actions in the stand-in's pull-notification queue (each with the queue id the program
+        /// acknowledges) and runs the synchronisation's download of them; gives the device lines shown meanwhile.
+        /// </summary>
+        private static string Pull(params (string Action, string Argument)[] actions)
+        {
+            var shown = new System.Text.StringBuilder();
+            Action<string> show = line => { lock (shown) shown.AppendLine(line); };
+            DeviceHost.Message += show;
+            try
+            {
+                foreach (var (action, argument) in actions)
+                {
+                    long id = Store.NewId();
+                    var data = new NameValueItemCollection { new NameValueItem { Key = action, Value = argument }, new NameValueItem { Key = "PullNotificationQueueId", Value = id.ToString() } };
+                    var writer = new StringWriter();
+                    new XmlSerializer(typeof(PullNotification)).Serialize(writer, new PullNotification { Id = id, CompanyId = 1, ApplicationIdentifier = HumanResourcesHub, MessageData = data });
+                    Store.Add(XElement.Parse(writer.ToString()));
+                }
+                Assert.Equal(actions.Length, PullNotificationDownload.DownloadAsync().Result);
+                TestDevice.WaitFor(() => false, 2);
+                lock (shown) return shown.ToString();
+            }
+            finally
+            {
+                DeviceHost.Message -= show;
+            }
+        }
+
+        private static PublishedDocumentRecipient Recipient(long id) => PublishedDocumentRecipientCollection.Fill().FirstOrDefault(r => r.Id == id);
+
+        [Fact]
+        public void ServerActionsPulledBySynchronisationUpdateTheRecordsAndNotify()
+        {
+            StartHumanResourcesHub();
+            const string claim = "<ExpenseClaim><Id>9108</Id><CompanyId>1</CompanyId><DateTimeCreated>2026-12-11T09:00:00</DateTimeCreated><DateTimeUpdated>2026-12-11T09:00:00</DateTimeUpdated><ClaimId>EC-9108</ClaimId><StaffId>201</StaffId><ExpenseDescriptionId>3</ExpenseDescriptionId><Date>2026-12-11T09:00:00</Date><NetAmount>5</NetAmount><VatAmount>1</VatAmount><Amount>6</Amount><PaidBy>Cash</PaidBy><Status>{0}</Status><RejectionReason></RejectionReason><CurrencyCode>GBP</CurrencyCode></ExpenseClaim>";
+            const string leave = "<LeaveRequest><Id>9118</Id><CompanyId>1</CompanyId><DateTimeCreated>2026-12-11T09:00:00</DateTimeCreated><DateTimeUpdated>2026-12-11T09:00:00</DateTimeUpdated><RequestId>LR-9118</RequestId><StaffId>201</StaffId><LeaveDescriptionId>1</LeaveDescriptionId><FromTime>2027-02-01T00:00:00</FromTime><ToTime>2027-02-01T23:59:59</ToTime><Days>1</Days><HolidayDays>1</HolidayDays><Note></Note><RejectionReason></RejectionReason><Status>{0}</Status></LeaveRequest>";
+            const string recipient = "<PublishedDocumentRecipient><Id>9148</Id><CompanyId>1</CompanyId><Active>true</Active><PublishedDocumentId>1301</PublishedDocumentId><DocumentGuid>9a0d5c00-0000-4000-8000-000000001201</DocumentGuid><DocumentRecipientGuid>c3e81f00-0000-4000-8000-000000009148</DocumentRecipientGuid><StaffId>201</StaffId><AvailableDate>2026-12-01T09:00:00</AvailableDate><WarningDate>2027-01-15T00:00:00</WarningDate><DeadlineDate>{0}</DeadlineDate><PublishedOn>2026-12-13T09:00:00</PublishedOn><Status>AwaitingSignature</Status><DocumentId>1201</DocumentId><DocumentTitle>Safety briefing</DocumentTitle><DocumentVersion>1</DocumentVersion><DocumentType>Pdf</DocumentType><HasSignature>false</HasSignature></PublishedDocumentRecipient>";
+            Store.Add(XElement.Parse(string.Format(claim, "Accepted")));
+            Store.Add(XElement.Parse(string.Format(leave, "Rejected")));
+            Store.Add(XElement.Parse(string.Format(recipient, "2027-01-22T00:00:00")));
+            try
+            {
+                // The staff record comes first: the document download reads the staff member it names.
+                Pull(("StaffChanged", "201"));
+                Assert.True(TestDevice.WaitFor(() => !Staff.Fetch(201).IsNew));
+
+                Read<ExpenseClaim>(string.Format(claim, "Pending")).Save();
+                Read<LeaveRequest>(string.Format(leave, "Pending")).Save();
+                string shown = Pull(("ExpenseClaimStatusChanged", "9108-Accepted"), ("LeaveRequestStatusChanged", "9118-Rejected"), ("DocumentPublished", "Safety briefing-13/12/2026"));
+                Assert.True(TestDevice.WaitFor(() => Recipient(9148) != null));
+                shown += Pull();
+                Assert.Equal(ExpenseStatus.Accepted, ExpenseClaim.Fetch(9108).Status);
+                Assert.Equal(LeaveStatus.Rejected, LeaveRequest.Fetch(9118).Status);
+                Assert.Contains("EXPENSE CLAIM - ACCEPTED - Claim for £6 on", shown);
+                Assert.Contains("has been updated to \"Accepted\"", shown);
+                Assert.Contains("LEAVE REQUEST - REJECTED - Request beginning", shown);
+                Assert.Contains("NEW DOCUMENT RECEIVED - Safety briefing", shown);
+
+                // The server moved the deadline, then withdrew the document.
+                Store.Remove("PublishedDocumentRecipient", r => r.Long("Id") == 9148);
+                Store.Add(XElement.Parse(string.Format(recipient, "2027-02-05T00:00:00")));
+                Pull(("PublishedDocumentDatesChanged", "1-9148"));
+                Assert.True(TestDevice.WaitFor(() => Recipient(9148)?.DeadlineDate == new DateTime(2027, 2, 5)));
+                Pull(("PublishedDocumentDeleted", "1-9148"));
+                Assert.Null(Recipient(9148));
+                // Each notification was acknowledged, so the server's queue is empty again.
+                Assert.Empty(Store.Records("PullNotification"));
+            }
+            finally
+            {
+                Store.Remove("ExpenseClaim", r => r.Long("Id") == 9108);
+                Store.Remove("LeaveRequest", r => r.Long("Id") == 9118);
+                Store.Remove("PublishedDocumentRecipient", r => r.Long("Id") == 9148);
+            }
+        }
+
+        [Fact]
+        public void AMalformedActionArgumentIsLoggedNotThrown()
+        {
+            StartHumanResourcesHub();
+            var log = new StringWriter();
+            var error = Console.Error;
+            Console.SetError(log);
+            try
+            {
+                // No id, an id without its status, a status the claim does not know.
+                Pull(("ExpenseClaimStatusChanged", "abc"), ("LeaveRequestStatusChanged", "1102"), ("PublishedDocumentDeleted", "9148"));
+            }
+            finally
+            {
+                Console.SetError(error);
+            }
+            Assert.Contains("'abc' was not in a correct format", log.ToString());
+            Assert.Contains("Index was outside the bounds of the array", log.ToString());
+        }
+    }
+}
