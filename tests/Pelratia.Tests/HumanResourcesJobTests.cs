@@ -34,7 +34,7 @@ namespace Pelratia.Tests
         {
             TestServer.Start();
             string today = DateTime.Today.AddHours(12).ToString("s");
-            Store.Add(XElement.Parse("<ExpenseClaim><Id>9105</Id><CompanyId>1</CompanyId><ClaimId>EC-9105</ClaimId><StaffId>201</StaffId><ExpenseDescriptionId>2</ExpenseDescriptionId><Date>" + today
+            Store.Add(XElement.Parse("<ExpenseClaim><Id>9105</Id><CompanyId>1</CompanyId><DateTimeCreated>" + today + "</DateTimeCreated><DateTimeUpdated>" + today + "</DateTimeUpdated><ClaimId>EC-9105</ClaimId><StaffId>201</StaffId><ExpenseDescriptionId>2</ExpenseDescriptionId><Date>" + today
                 + "</Date><NetAmount>4.2</NetAmount><VatAmount>0</VatAmount><Amount>4.2</Amount><PaidBy>Cash</PaidBy><Status>Pending</Status><CurrencyCode>GBP</CurrencyCode><CanBeDeleted>true</CanBeDeleted></ExpenseClaim>"));
             try
             {

@@ -78,6 +78,10 @@ namespace Pelratia.AdvancedServices.HumanResources
 				if (OnPropertyChanging (expenseDescription, value))
 				{
 					this.expenseDescription = value;
+					// The id follows before the change is announced: the getter, read again by
+					// bindings on the announcement, looks the description up by this id.
+					if (value != null)
+						this.expenseDescriptionId = value.Id;
 					OnValidateProperty ("ExpenseDescription");
 					OnPropertyChanged ("ExpenseDescription");
 				}
