@@ -40,10 +40,11 @@ namespace Pelratia.Tests
             {
                 string screen = ProgramTests.RunHumanResources("TeamAdmin1!", "tap Expense claims", "tap Delete", "tap Yes",
                     "type Amount 12.50", "tap Attach photo", "tap Add", "tap Find image from existing file", "pick " + SolutionFile("stubs/Server/files/receipt-EC-1101.png"),
-                    "tap Close", "type Expense Parking", "tap Submit", "tap Yes");
+                    "tap File name", "tap Done", "tap Close", "type Expense Parking", "tap Submit", "tap Yes");
                 Assert.Contains("Expense: <Fuel> (Fuel | Parking | Subsistence)", screen);
                 Assert.Contains("Pending " + DateTime.Today.ToString("dd MMMM yyyy") + " Subsistence 4.20 Cash", screen);
                 Assert.Contains("> File name receipt-EC-1101.png", screen);
+                Assert.Contains("## receipt-EC-1101.png", screen);
                 string last = screen.Substring(screen.LastIndexOf("## ClaimExpensesPage"));
                 Assert.Contains("Uploading " + DateTime.Today.ToString("dd MMMM yyyy") + " Parking 12.50 Cash", last);
                 Assert.DoesNotContain("Subsistence 4.20", last);
@@ -101,31 +102,19 @@ namespace Pelratia.Tests
 
         /// <summary>
         /// Puts server actions in the stand-in's pull-notification queue (each with the queue id the program
-        /// acknowledges) and runs the synchronisation's download of them; gives the device lines shown meanwhile.
+        /// acknowledges) and runs the synchronisation's download of them.
         /// </summary>
-        private static string Pull(params (string Action, string Argument)[] actions)
+        private static void Pull(params (string Action, string Argument)[] actions)
         {
-            var shown = new System.Text.StringBuilder();
-            Action<string> show = line => { lock (shown) shown.AppendLine(line); };
-            DeviceHost.Message += show;
-            try
+            foreach (var (action, argument) in actions)
             {
-                foreach (var (action, argument) in actions)
-                {
-                    long id = Store.NewId();
-                    var data = new NameValueItemCollection { new NameValueItem { Key = action, Value = argument }, new NameValueItem { Key = "PullNotificationQueueId", Value = id.ToString() } };
-                    var writer = new StringWriter();
-                    new XmlSerializer(typeof(PullNotification)).Serialize(writer, new PullNotification { Id = id, CompanyId = 1, ApplicationIdentifier = HumanResourcesHub, MessageData = data });
-                    Store.Add(XElement.Parse(writer.ToString()));
-                }
-                Assert.Equal(actions.Length, PullNotificationDownload.DownloadAsync().Result);
-                TestDevice.WaitFor(() => false, 2);
-                lock (shown) return shown.ToString();
+                long id = Store.NewId();
+                var data = new NameValueItemCollection { new NameValueItem { Key = action, Value = argument }, new NameValueItem { Key = "PullNotificationQueueId", Value = id.ToString() } };
+                var writer = new StringWriter();
+                new XmlSerializer(typeof(PullNotification)).Serialize(writer, new PullNotification { Id = id, CompanyId = 1, ApplicationIdentifier = HumanResourcesHub, MessageData = data });
+                Store.Add(XElement.Parse(writer.ToString()));
             }
-            finally
-            {
-                DeviceHost.Message -= show;
-            }
+            Assert.Equal(actions.Length, PullNotificationDownload.DownloadAsync().Result);
         }
 
         private static PublishedDocumentRecipient Recipient(long id) => PublishedDocumentRecipientCollection.Fill().FirstOrDefault(r => r.Id == id);
@@ -140,6 +129,10 @@ namespace Pelratia.Tests
             Store.Add(XElement.Parse(string.Format(claim, "Accepted")));
             Store.Add(XElement.Parse(string.Format(leave, "Rejected")));
             Store.Add(XElement.Parse(string.Format(recipient, "2027-01-22T00:00:00")));
+            var shown = new System.Text.StringBuilder();
+            Action<string> show = line => { lock (shown) shown.AppendLine(line); };
+            Func<string> text = () => { lock (shown) return shown.ToString(); };
+            DeviceHost.Message += show;
             try
             {
                 // The staff record comes first: the document download reads the staff member it names.
@@ -148,15 +141,16 @@ namespace Pelratia.Tests
 
                 Read<ExpenseClaim>(string.Format(claim, "Pending")).Save();
                 Read<LeaveRequest>(string.Format(leave, "Pending")).Save();
-                string shown = Pull(("ExpenseClaimStatusChanged", "9108-Accepted"), ("LeaveRequestStatusChanged", "9118-Rejected"), ("DocumentPublished", "Safety briefing-13/12/2026"));
-                Assert.True(TestDevice.WaitFor(() => Recipient(9148) != null));
-                shown += Pull();
+                Pull(("ExpenseClaimStatusChanged", "9108-Accepted"), ("LeaveRequestStatusChanged", "9118-Rejected"), ("DocumentPublished", "Safety briefing-13/12/2026"));
+                Assert.True(TestDevice.WaitFor(() => Recipient(9148) != null && text().Contains("EXPENSE CLAIM") && text().Contains("LEAVE REQUEST") && text().Contains("NEW DOCUMENT RECEIVED")), text());
                 Assert.Equal(ExpenseStatus.Accepted, ExpenseClaim.Fetch(9108).Status);
                 Assert.Equal(LeaveStatus.Rejected, LeaveRequest.Fetch(9118).Status);
-                Assert.Contains("EXPENSE CLAIM - ACCEPTED - Claim for £6 on", shown);
-                Assert.Contains("has been updated to \"Accepted\"", shown);
-                Assert.Contains("LEAVE REQUEST - REJECTED - Request beginning", shown);
-                Assert.Contains("NEW DOCUMENT RECEIVED - Safety briefing", shown);
+                Assert.Contains("EXPENSE CLAIM - ACCEPTED - Claim for £6 on", text());
+                Assert.Contains("has been updated to \"Accepted\"", text());
+                Assert.Contains("LEAVE REQUEST - REJECTED - Request beginning", text());
+                Assert.Contains("NEW DOCUMENT RECEIVED - Safety briefing", text());
+                // The menu's summary of documents to sign counts the new one (available, neither due soon nor overdue).
+                Assert.True(PublishedDocumentRecipientCollection.GenerateSummary().Item3 >= 1);
 
                 // The server moved the deadline, then withdrew the document.
                 Store.Remove("PublishedDocumentRecipient", r => r.Long("Id") == 9148);
@@ -164,12 +158,13 @@ namespace Pelratia.Tests
                 Pull(("PublishedDocumentDatesChanged", "1-9148"));
                 Assert.True(TestDevice.WaitFor(() => Recipient(9148)?.DeadlineDate == new DateTime(2027, 2, 5)));
                 Pull(("PublishedDocumentDeleted", "1-9148"));
-                Assert.Null(Recipient(9148));
+                Assert.True(TestDevice.WaitFor(() => Recipient(9148) == null));
                 // Each notification was acknowledged, so the server's queue is empty again.
-                Assert.Empty(Store.Records("PullNotification"));
+                Assert.True(TestDevice.WaitFor(() => Store.Records("PullNotification").Count == 0));
             }
             finally
             {
+                DeviceHost.Message -= show;
                 Store.Remove("ExpenseClaim", r => r.Long("Id") == 9108);
                 Store.Remove("LeaveRequest", r => r.Long("Id") == 9118);
                 Store.Remove("PublishedDocumentRecipient", r => r.Long("Id") == 9148);
@@ -187,6 +182,7 @@ namespace Pelratia.Tests
             {
                 // No id, an id without its status, a status the claim does not know.
                 Pull(("ExpenseClaimStatusChanged", "abc"), ("LeaveRequestStatusChanged", "1102"), ("PublishedDocumentDeleted", "9148"));
+                TestDevice.WaitFor(() => false, 2);
             }
             finally
             {
