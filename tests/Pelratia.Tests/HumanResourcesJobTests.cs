@@ -38,7 +38,7 @@ namespace Pelratia.Tests
                 + "</Date><NetAmount>4.2</NetAmount><VatAmount>0</VatAmount><Amount>4.2</Amount><PaidBy>Cash</PaidBy><Status>Pending</Status><CurrencyCode>GBP</CurrencyCode><CanBeDeleted>true</CanBeDeleted></ExpenseClaim>"));
             try
             {
-                string screen = ProgramTests.RunHumanResources("TeamAdmin1!", "tap Expense claims", "tap Delete", "tap Yes",
+                string screen = Run("tap Expense claims", "tap Delete", "tap Yes",
                     "type Amount 12.50", "tap Attach photo", "tap Add", "tap Find image from existing file", "pick " + SolutionFile("stubs/Server/files/receipt-EC-1101.png"),
                     "tap File name", "tap Done", "tap Close", "type Expense Parking", "tap Submit", "tap Yes");
                 Assert.Contains("Expense: <Fuel> (Fuel | Parking | Subsistence)", screen);
@@ -59,7 +59,7 @@ namespace Pelratia.Tests
         [Fact]
         public void ANewDocumentIsViewedAnsweredAndWaitsForItsSignature()
         {
-            string screen = ProgramTests.RunHumanResources("TeamAdmin1!", "tap New documents", "tap View", "tap Next", "tap Next", "tap OK",
+            string screen = Run("tap New documents", "tap View", "tap Next", "tap Next", "tap OK",
                 "tap Select an answer", "tap 10 hours", "tap Next", "tap Finish", "tap OK", "tap I have read", "tap Finish");
             Assert.Contains("## ViewDocumentPage", screen);
             // An unanswered mandatory question keeps the staff member on the questions.
@@ -74,7 +74,7 @@ namespace Pelratia.Tests
         [Fact]
         public void SettingsCloseToTheMenuAndTheAccountLogsOut()
         {
-            string screen = ProgramTests.RunHumanResources("TeamAdmin1!", "tap Settings", "tap Done", "tap About", "menu", "tap Account", "tap Log out");
+            string screen = Run("tap Settings", "tap Done", "tap About", "menu", "tap Account", "tap Log out");
             Assert.Contains("## Settings", screen);
             Assert.Contains("> Reset", screen);
             Assert.Contains("> Support Telephone", screen);
@@ -85,12 +85,10 @@ namespace Pelratia.Tests
 
         private static T Read<T>(string xml) => (T)new XmlSerializer(typeof(T)).Deserialize(new StringReader(xml));
 
-        /// <summary>The program as its start leaves it: App built (its actions registered), staff member signed in.</summary>
-        private static void StartHumanResourcesHub()
+        private static void SignIn()
         {
             TestDevice.Start();
             TestServer.Start();
-            new Pelratia.AdvancedServices.HumanResourcesHub.App();
             var done = new System.Threading.Tasks.TaskCompletionSource<string>();
             var client = Pelratia.AdvancedServices.DataClient.ServiceReference.ServiceFactory.CreateAuthenticationClient();
             client.FetchMobileAuthenticationCompleted += (s, e) => { if (e.Error != null) done.SetException(e.Error); else done.SetResult(e.Result); };
@@ -98,6 +96,42 @@ namespace Pelratia.Tests
             var response = Pelratia.Base.CompressionManager.ObjectFromCompressedXml<Pelratia.AdvancedServices.Core.AspBridge.AuthenticationResponse>(done.Task.Result);
             Pelratia.AdvancedServices.Core.Application.SessionId = response.SessionId;
             Pelratia.AdvancedServices.Core.Application.SelectCompany(1);
+        }
+
+        private static Pelratia.AdvancedServices.HumanResourcesHub.App app;
+
+        /// <summary>
+        /// The program as its start leaves it: App built once, on the device's UI thread (its actions registered), staff
+        /// member signed in.
+        /// </summary>
+        private static void StartHumanResourcesHub()
+        {
+            TestDevice.Start();
+            if (app == null)
+            {
+                new Android.OS.Handler(Android.OS.Looper.MainLooper).Post(() => app = new Pelratia.AdvancedServices.HumanResourcesHub.App());
+                Assert.True(TestDevice.WaitFor(() => app != null));
+            }
+            SignIn();
+        }
+
+        /// <summary>
+        /// A run on the device's screen, once the stand-in server in this process has answered the start-up download
+        /// (its first answer is slow): the menu opens only after the first-time setup has ended.
+        /// </summary>
+        private static string Run(params string[] commands)
+        {
+            SignIn();
+            var done = new System.Threading.Tasks.TaskCompletionSource<string>();
+            var client = Pelratia.AdvancedServices.DataClient.ServiceReference.ServiceFactory.Create();
+            client.FetchHumanResourcesStartupInformationCompleted += (s, e) => done.TrySetResult(e.Error == null ? e.Result : null);
+            client.FetchHumanResourcesStartupInformationAsync(1, 201, "");
+            Assert.NotNull(done.Task.Result);
+            // As ProgramTests.RunHumanResources, with time for the first-time setup to end before the menu opens.
+            var all = new System.Collections.Generic.List<string> { "type New " + TestServer.Url, "tap Add web server", "type Web " + TestServer.Url,
+                "type Username sarah.staff", "type Password TeamAdmin1!", "tap Login", "show", "show", "menu" };
+            all.AddRange(commands);
+            return ProgramTests.Run("HumanResourcesHub", all.ToArray());
         }
 
         /// <summary>
