@@ -101,8 +101,13 @@ namespace Pelratia.Device
                     if (input == null) { Console.WriteLine("  ! no field called '" + field + "'"); return false; }
                     OnUi(() => input.Type(text));
                     return true;
+                case "pick":
+                    // The gallery or file chooser another app would show: the file the user picks.
+                    if (!System.IO.File.Exists(rest)) { Console.WriteLine("  ! no file " + rest); return false; }
+                    if (!DeviceHost.AnswerForResult(rest)) { Console.WriteLine("  ! nothing waits for a file"); return false; }
+                    return true;
                 default:
-                    Console.WriteLine("  ! commands: tap TEXT | type FIELD TEXT | back | menu | show | quit");
+                    Console.WriteLine("  ! commands: tap TEXT | type FIELD TEXT | pick FILE | back | menu | show | quit");
                     return false;
             }
         }
@@ -297,6 +302,9 @@ namespace Pelratia.Device
             return ((IElementController)element).LogicalChildren;
         }
 
+        private static IEnumerable<Element> Descendants(Element element)
+            => Children(element).SelectMany(child => new[] { child }.Concat(Descendants(child)));
+
         private static TapGestureRecognizer TapOf(Element element)
             => (element as View)?.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault();
 
@@ -314,7 +322,10 @@ namespace Pelratia.Device
                 if (string.IsNullOrWhiteSpace(text)) text = element.AutomationId ?? element.StyleId ?? element.GetType().Name;
                 lines.Add(indent + "> " + text);
                 var view = (View)element;
-                targets.Add(new Target { Text = text, Tap = () => tap.SendTapped(view) });
+                // As on a phone, the tap lands on the innermost element that takes taps (a card in a list row).
+                var inner = Descendants(element).OfType<View>().FirstOrDefault(d => d.IsVisible && TapOf(d) != null);
+                if (inner != null) targets.Add(new Target { Text = text, Tap = () => TapOf(inner).SendTapped(inner) });
+                else targets.Add(new Target { Text = text, Tap = () => tap.SendTapped(view) });
                 AddInnerButtons(element);
                 return;
             }
