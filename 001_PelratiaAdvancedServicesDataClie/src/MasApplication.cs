@@ -113,6 +113,7 @@ namespace Pelratia.AdvancedServices.DataClient
         {
             Application.SessionId = sessionId;
             Application.SelectCompany(companyId);
+            Application.LogOn(UserDetails.Username, UserDetails.Password, Application.CurrentLanguage);
 
             UserDetails.CompanyId = companyId;
             UserDetails.Save();

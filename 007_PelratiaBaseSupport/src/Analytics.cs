@@ -235,7 +235,9 @@ namespace Pelratia.Base.Support
                 byte[] data2 = System.Text.Encoding.UTF8.GetBytes(content);
 
                 // Create a request using a URL that can receive a post. 
-                System.Net.HttpWebRequest request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create("https://analytics.example/AdvancedServices.Analytics.Web/DataService.svc");
+                // The analytics server is the deployment's setting PELRATIA_ANALYTICS_SERVER where one is given.
+                string server = System.Environment.GetEnvironmentVariable("PELRATIA_ANALYTICS_SERVER") ?? "https://analytics.example";
+                System.Net.HttpWebRequest request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(server + "/AdvancedServices.Analytics.Web/DataService.svc");
                 request.Accept = "*/*";
                 request.Method = "POST";
                 request.ContentType = "text/xml;charset=UTF-8";

@@ -81,6 +81,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
         public DriverShiftViewModel()
         {
             client.FetchLocationHistorySensorItemCollectionCompleted += new EventHandler<FetchLocationHistorySensorItemCollectionCompletedEventArgs>(client_FetchLocationHistorySensorItemCollectionCompleted);
+            client.FetchTachoEventsBetweenIdsCompleted += new EventHandler<FetchTachoEventsBetweenIdsCompletedEventArgs>(client_FetchTachoEventsBetweenIdsCompleted);
         }
 
         public override void Initialize()
@@ -98,6 +99,33 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
             if (shift == null)
                 return;
 
+            // The week's shifts come without their events: they are fetched by the ids of the
+            // shift's first and last tacho durations.
+            if ((shift.TachoEvents == null || shift.TachoEvents.Count == 0) && shift.TachoDurationEndId != 0)
+            {
+                BeginRefresh();
+                client.FetchTachoEventsBetweenIdsAsync(Core.Application.CompanyId, Core.Application.UserId, shift.DriverId, shift.TachoDurationStartId, shift.TachoDurationEndId);
+                return;
+            }
+            ShowDailyEvents(shift);
+        }
+
+        void client_FetchTachoEventsBetweenIdsCompleted(object sender, FetchTachoEventsBetweenIdsCompletedEventArgs e)
+        {
+            IsRefreshing = false;
+            if (e.Error == null && SelectedItem != null)
+            {
+                SelectedItem.TachoEvents = CompressionManager.ObjectCollectionFromCompressedXml<TachoAnalysisPeriodPositionsCollection>(e.Result);
+                ShowDailyEvents(SelectedItem);
+            }
+            else if (e.Error != null)
+            {
+                NotifyError(e.Error, "FetchTachoEventsBetweenIds");
+            }
+        }
+
+        void ShowDailyEvents(TachoAnalysisPeriodTotals shift)
+        {
             tachoAnalysisPeriodPositionsCollection.Clear();
             if (shift.TachoEvents != null)
                 tachoAnalysisPeriodPositionsCollection.AddRange(shift.TachoEvents.OrderBy(o => o.StartTime));

@@ -53,7 +53,18 @@ namespace Pelratia.Device
             }
             Platform.Refresh();
             Looper.MainLooper.WaitIdle();
+
+            // As a user does, the screen waits while the app shows one of its wait pages (the first-time download).
+            var end = DateTime.UtcNow.AddSeconds(30);
+            bool waiting = true;
+            while (waiting && DateTime.UtcNow < end)
+            {
+                OnUi(() => waiting = Platform.VisiblePages().Any(p => WaitPages.Contains(p.GetType().Name)));
+                if (waiting) Thread.Sleep(100);
+            }
         }
+
+        private static readonly string[] WaitPages = { "FirstTimeInitializationPage", "WaitPage" };
 
         public bool Run(string command)
         {
@@ -62,6 +73,9 @@ namespace Pelratia.Device
             switch (verb)
             {
                 case "show":
+                    return true;
+                case "jobs":
+                    Console.WriteLine("  ! jobs finished: " + Android.App.Job.JobScheduler.Current.RunPending(TimeSpan.FromSeconds(60)));
                     return true;
                 case "back":
                     DeviceHost.Back();
@@ -89,7 +103,7 @@ namespace Pelratia.Device
                     OnUi(() => input.Type(text));
                     return true;
                 default:
-                    Console.WriteLine("  ! commands: tap TEXT | type FIELD TEXT | back | menu | show | quit");
+                    Console.WriteLine("  ! commands: tap TEXT | type FIELD TEXT | back | menu | show | jobs | quit");
                     return false;
             }
         }
@@ -353,6 +367,10 @@ namespace Pelratia.Device
                     string checkName = check.AutomationId ?? "check" + (targets.Count(t => t.Tap != null) + 1);
                     lines.Add(indent + "[" + (check.IsChecked ? "x" : " ") + "] " + checkName);
                     targets.Add(new Target { Text = checkName, Tap = () => check.IsChecked = !check.IsChecked });
+                    return;
+                case WebView web:
+                    if (web.Source is UrlWebViewSource url) lines.Add(indent + "web: " + url.Url);
+                    else if (web.Source is HtmlWebViewSource html) lines.Add(indent + "web: " + System.Text.RegularExpressions.Regex.Replace(html.Html ?? "", "<[^>]*>", " ").Trim());
                     return;
                 case ActivityIndicator busy:
                     if (busy.IsRunning) lines.Add(indent + "(working...)");

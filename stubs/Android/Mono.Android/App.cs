@@ -342,7 +342,7 @@ namespace Android.App
                 case Context.AudioService: return new Android.Media.AudioManager();
                 case Context.LocationService: return new Android.Locations.LocationManager();
                 case Context.InputMethodService: return new Android.Views.InputMethods.InputMethodManager();
-                case Context.JobSchedulerService: return new Android.App.Job.JobScheduler();
+                case Context.JobSchedulerService: return Android.App.Job.JobScheduler.Current;
                 case Context.CameraService: return new Android.Hardware.Camera2.CameraManager();
                 case Context.WindowService: return new WindowManager();
                 case Context.LayoutInflaterService: return new LayoutInflater(Application);
@@ -802,7 +802,31 @@ namespace Android.App.Job
         public const int ResultSuccess = 1;
         public const int ResultFailure = 0;
         private readonly Dictionary<int, System.Threading.Timer> pending = new Dictionary<int, System.Threading.Timer>();
+        private readonly Dictionary<int, JobInfo> scheduled = new Dictionary<int, JobInfo>();
         private readonly Dictionary<int, JobService> running = new Dictionary<int, JobService>();
+
+        /// <summary>The device's one job scheduler (the system service every context hands out).</summary>
+        public static JobScheduler Current { get; } = new JobScheduler();
+
+        /// <summary>The platform's default initial backoff of a job that asks to be rescheduled.</summary>
+        public const long InitialBackoffMillis = 30000;
+
+        /// <summary>
+        /// Runs every scheduled job now, whatever its latency (as `cmd jobscheduler run -f` does on a phone), and waits
+        /// until each has called JobFinished or the timeout passes. Returns the number of jobs that finished.
+        /// </summary>
+        public int RunPending(TimeSpan timeout)
+        {
+            List<JobInfo> jobs;
+            lock (pending) jobs = scheduled.Where(j => pending.ContainsKey(j.Key)).Select(j => j.Value).ToList();
+            var services = new List<JobService>();
+            foreach (var job in jobs)
+                Looper.MainLooper.Invoke(() => services.Add(Run(job, job.Service.Type)));
+            var end = DateTime.UtcNow + timeout;
+            while (DateTime.UtcNow < end && services.Any(s => !s.IsFinished))
+                System.Threading.Thread.Sleep(50);
+            return services.Count(s => s.IsFinished);
+        }
 
         public int Schedule(JobInfo job)
         {
@@ -812,6 +836,7 @@ namespace Android.App.Job
             lock (pending)
             {
                 if (pending.TryGetValue(job.Id, out var old)) old.Dispose();
+                scheduled[job.Id] = job;
                 long first = Math.Max(0, job.MinLatencyMillis);
                 long period = job.IsPeriodic ? job.IntervalMillis : System.Threading.Timeout.Infinite;
                 pending[job.Id] = new System.Threading.Timer(_ => new Handler(Looper.MainLooper).Post(() => Run(job, type)), null, first, period);
@@ -819,14 +844,17 @@ namespace Android.App.Job
             return ResultSuccess;
         }
 
-        private void Run(JobInfo job, Type type)
+        private JobService Run(JobInfo job, Type type)
         {
             if (!job.IsPeriodic)
                 lock (pending) { if (pending.TryGetValue(job.Id, out var t)) { t.Dispose(); pending.Remove(job.Id); } }
             var service = (JobService)Activator.CreateInstance(type);
             lock (running) running[job.Id] = service;
+            // A one-shot job that asks for it when it finishes is scheduled again after the initial backoff, as on a phone.
+            service.Finished = again => { if (again && !job.IsPeriodic) Schedule(new JobInfo(job.Id, job.Service, InitialBackoffMillis, job.IntervalMillis)); };
             service.OnCreate();
             service.OnStartJob(new JobParameters(job.Id));
+            return service;
         }
 
         public void Cancel(int jobId)
@@ -851,6 +879,11 @@ namespace Android.App.Job
         public abstract bool OnStartJob(JobParameters @params);
         public abstract bool OnStopJob(JobParameters @params);
         public override IBinder OnBind(Intent intent) => null;
-        public void JobFinished(JobParameters @params, bool wantsReschedule) { }
+        public void JobFinished(JobParameters @params, bool wantsReschedule) { IsFinished = true; Finished?.Invoke(wantsReschedule); }
+
+        internal Action<bool> Finished;
+
+        /// <summary>Whether the job has called JobFinished.</summary>
+        public bool IsFinished { get; private set; }
     }
 }

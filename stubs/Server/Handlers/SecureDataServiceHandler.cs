@@ -242,6 +242,14 @@ namespace Pelratia.Stubs.Server.Handlers
 				&& r.Long("DriverId") == driverId && r.Text("PeriodType") == periodType && r.DateWithin("PeriodStart", fromDate, toDate)));
 		}
 
+		/// <summary>A shift's events: the tacho events whose ids lie between the shift's first and last tacho duration (the ids are the driver's own).</summary>
+		public string FetchTachoEventsBetweenIds(int companyId, long startId, long endId)
+		{
+			RequireSession();
+			return Collection(Tracking + "TachoAnalysisPeriodPositionsCollection", Records("TachoAnalysisPeriodPositions").Where(r => r.OfCompany(companyId)
+				&& r.Long("Id") >= startId && r.Long("Id") <= endId));
+		}
+
 		public string FetchDriverWorkingPattern(long driverId, DateTime fromDate, DateTime toDate)
 		{
 			RequireSession();

@@ -1,0 +1,93 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using Pelratia.Stubs.Server.Framework;
+using Xunit;
+
+namespace Pelratia.Tests
+{
+    /// <summary>BehaviourHub's jobs as a user runs them from the start (issue 13: log in, weekly shift, driver limits, account, help, feedback, background services).</summary>
+    public class BehaviourHubJobTests
+    {
+        private const string FirstShift = "12/07/2026 06:00 - 12/07/2026 16:30 Driving time: 07:25:00 Working time: 01:30:00 Available: 00:30:00 Rest: 01:05:00 Overall: 10:30:00";
+
+        [Fact]
+        public void AnEmptyLoginIsRefusedWithItsMessageAndTheMenuHeaderShowsTheUser()
+        {
+            string server = TestServer.Start();
+            string screen = ProgramTests.Run("BehaviourHub", "type \"New web server\" " + server, "tap Add web server", "type \"Web server\" " + server,
+                "tap Login", "tap OK", "type Username hub.manager", "type Company 1", "type Password Behaviour1!", "tap Login", "menu");
+            Assert.Contains("Please check the details you have entered.", screen);
+            Assert.Contains("== menu ==" + Environment.NewLine + "  hub.manager", screen);
+        }
+
+        [Fact]
+        public void AShiftOfTheWeekShowsItsEventsAndAnEventsMap()
+        {
+            string screen = ProgramTests.RunLoggedIn("tap Weekly shift", "tap Settings", "type picker2 All drivers", "back", "show", "tap Shift Breakdown",
+                "tap " + FirstShift, "show", "tap Events", "tap Duration: 04:00:00 Start date: 07/12/2026 06:45 Start location: Leeds depot End date: 07/12/2026 10:45 End location: A1(M) Wetherby services");
+            Assert.Contains("## Driver Shift", screen);
+            Assert.Contains("Start location: A1(M) Wetherby services End date: 07/12/2026 11:30", screen);
+            Assert.Contains("## Daily event", screen);
+            Assert.Contains("Driver driving", screen);
+        }
+
+        [Fact]
+        public void WorkingTimeLimitsShowAWeeksShifts()
+        {
+            string screen = ProgramTests.RunLoggedIn("tap Driver limits", "tap Settings", "type picker2 All drivers", "back", "show", "tap Working time directive limits",
+                "tap 12/07/2026 - 12/13/2026 Total work:  17 week range:  50.00 47.22");
+            Assert.Contains("## Driver WTD Shifts Limits", screen);
+            Assert.Contains("12/08/2026 06:00 - 12/08/2026 16:30 Work in shift:  Last 24 hours:  Following 24 hours:  10.50 9.00 9.00", screen);
+        }
+
+        [Fact]
+        public void RerunningFirstTimeSetupDownloadsTheDataAgainAndClearsTheSavedChoices()
+        {
+            string screen = ProgramTests.RunLoggedIn("tap Weekly shift", "tap Settings", "type picker2 All drivers", "back", "menu",
+                "tap Account", "tap Run first time setup", "tap Yes", "menu", "tap Weekly shift", "tap Settings");
+            string after = screen.Substring(screen.LastIndexOf("## Driver Weekly Shift Range"));
+            Assert.Contains("picker2: <<No Group>> (<No Group> | All drivers)", after);
+            Assert.Contains("0 selected", after);
+        }
+
+        [Fact]
+        public void HelpLoadsTheAppsHelpAndAboutShowsTheVersionAndAddress()
+        {
+            string screen = ProgramTests.RunLoggedIn("tap Help", "menu", "tap About");
+            Assert.Contains("web: https://help.pelratia.example/apps/fleetdrive/default.htm", screen);
+            Assert.Contains("Version: 1.0.0", screen);
+            Assert.Contains("Address 1 Sample Court", screen);
+        }
+
+        [Fact]
+        public void TheBackgroundJobsUploadTheFeedbackAndSynchronise()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            string url = "http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            var store = DataStore.Load(Path.Combine(AppContext.BaseDirectory, "sample-data.xml"));
+            store.FillClientCaches();
+            var host = new SoapHost(ServerOptions.Parse(new[] { "--urls", url, "--data", Path.Combine(AppContext.BaseDirectory, "sample-data.xml"), "--quiet" }), store);
+            host.Start();
+            Environment.SetEnvironmentVariable("PELRATIA_ANALYTICS_SERVER", url);
+            try
+            {
+                string screen = ProgramTests.Run("BehaviourHub", "type \"New web server\" " + url, "tap Add web server", "type \"Web server\" " + url,
+                    "type Username hub.manager", "type Company 1", "type Password Behaviour1!", "tap Login", "menu",
+                    "tap Feedback", "type field1 Great app", "tap Send Feedback", "tap Yes", "tap OK", "jobs", "jobs");
+                Assert.Contains("jobs finished: 2", screen);
+                Assert.Contains(store.Records("Feedback"), r => r.Element("Content")?.Value == "Great app");
+                Assert.NotEmpty(store.Records("VehiclePing"));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PELRATIA_ANALYTICS_SERVER", null);
+                host.Dispose();
+            }
+        }
+    }
+}
