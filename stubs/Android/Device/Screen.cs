@@ -76,6 +76,9 @@ namespace Pelratia.Device
             {
                 case "show":
                     return true;
+                case "jobs":
+                    Console.WriteLine("  ! jobs finished: " + Android.App.Job.JobScheduler.Current.RunPending(TimeSpan.FromSeconds(60)));
+                    return true;
                 case "back":
                     DeviceHost.Back();
                     return true;
@@ -107,7 +110,7 @@ namespace Pelratia.Device
                     if (!DeviceHost.AnswerForResult(rest)) { Console.WriteLine("  ! nothing waits for a file"); return false; }
                     return true;
                 default:
-                    Console.WriteLine("  ! commands: tap TEXT | type FIELD TEXT | pick FILE | back | menu | show | quit");
+                    Console.WriteLine("  ! commands: tap TEXT | type FIELD TEXT | pick FILE | back | menu | show | jobs | quit");
                     return false;
             }
         }
@@ -380,6 +383,10 @@ namespace Pelratia.Device
                     string checkName = check.AutomationId ?? "check" + (targets.Count(t => t.Tap != null) + 1);
                     lines.Add(indent + "[" + (check.IsChecked ? "x" : " ") + "] " + checkName);
                     targets.Add(new Target { Text = checkName, Tap = () => check.IsChecked = !check.IsChecked });
+                    return;
+                case WebView web:
+                    if (web.Source is UrlWebViewSource url) lines.Add(indent + "web: " + url.Url);
+                    else if (web.Source is HtmlWebViewSource html) lines.Add(indent + "web: " + System.Text.RegularExpressions.Regex.Replace(html.Html ?? "", "<[^>]*>", " ").Trim());
                     return;
                 case ActivityIndicator busy:
                     if (busy.IsRunning) lines.Add(indent + "(working...)");
