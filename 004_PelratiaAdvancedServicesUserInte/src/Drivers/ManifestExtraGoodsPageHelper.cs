@@ -12,6 +12,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Input;
 using Xamarin.Forms;
+using Application = Pelratia.AdvancedServices.Core.Application;
 
 #endregion
 
@@ -183,7 +184,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
                         }
                         else
                         {
-                            var goodsDescriptions = new List<Jobs.GoodsLookupItem>();
+                            var goodsDescriptions = new List<AdvancedServices.Jobs.GoodsLookupItem>();
 
                             List<GoodsDescriptionSelectionRule> applicableRules = new List<GoodsDescriptionSelectionRule>();
 
@@ -231,7 +232,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
                             if (goodsIndex.Count > 0)
                             {
 
-                                Jobs.GoodsLookupItem selectedGoodsDescription;
+                                AdvancedServices.Jobs.GoodsLookupItem selectedGoodsDescription;
 
                                 // The selection page is chosen by whether the current view's
                                 // mainLayout grid has a goodsDescriptionIndexItem resource. If
@@ -243,13 +244,13 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
                                 if (mainLayout != null && mainLayout.Resources.ContainsKey("goodsDescriptionIndexItem"))
                                 {
                                     //  new sizing
-                                    selectedGoodsDescription = await IndexPage.SelectItem<Jobs.GoodsLookupItem>(Application.LanguageManager.GetString("EditableGoodsGoodsDescriptionLookupTitle"),
+                                    selectedGoodsDescription = await IndexPage.SelectItem<AdvancedServices.Jobs.GoodsLookupItem>(Application.LanguageManager.GetString("EditableGoodsGoodsDescriptionLookupTitle"),
                              goodsDescriptions.ToObservableCollection(), null, mainLayout.Resources["goodsDescriptionIndexItem"] as DataTemplate);
                                 }
                                 else
                                 {
                                     //  default sizing
-                                    selectedGoodsDescription = await CardGroupIndexPage.SelectItem<Jobs.GoodsLookupItem>(Application.LanguageManager.GetString("EditableGoodsGoodsDescriptionLookupTitle"), goodsIndex);
+                                    selectedGoodsDescription = await CardGroupIndexPage.SelectItem<AdvancedServices.Jobs.GoodsLookupItem>(Application.LanguageManager.GetString("EditableGoodsGoodsDescriptionLookupTitle"), goodsIndex);
 
                                 }
 

@@ -15,6 +15,8 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
     /// </summary>
     public class SaveablePage<M> : DynamicPage where M : BaseSaveableModel
     {
+        public M CurrentView => BindingContext as M;
+
         public override string DefaultTitle
         {
             get
@@ -85,6 +87,8 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
     /// </summary>
     public class SaveablePage<M, T> : DynamicPage<T> where M : BaseSaveableListModel<T> where T : BaseObject
     {
+        public M CurrentView => BindingContext as M;
+
         public override string DefaultTitle
         {
             get

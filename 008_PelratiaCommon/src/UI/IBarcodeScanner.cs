@@ -1,4 +1,5 @@
 using System;
+using System.Windows.Input;
 
 namespace Pelratia.Common.UI
 {
@@ -13,6 +14,16 @@ namespace Pelratia.Common.UI
         event EventHandler<string> Error;
 
         bool ShouldDisableHandlers { get; }
+
+        /// <summary>
+        /// True when the device has no hardware trigger, so the page offers a scan button of its own.
+        /// </summary>
+        bool UiInputRequired { get; }
+
+        /// <summary>
+        /// Starts a scan from the page's button; the result comes back through Read.
+        /// </summary>
+        ICommand ScanBarcode { get; }
 
         void Initialize();
 

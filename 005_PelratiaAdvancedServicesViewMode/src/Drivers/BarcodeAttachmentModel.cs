@@ -1,0 +1,11 @@
+using Pelratia.AdvancedServices.DataClient.ViewModel;
+using Pelratia.AdvancedServices.Drivers;
+using Pelratia.Base.ViewModel;
+
+namespace Pelratia.AdvancedServices.ViewModels.Drivers
+{
+    public class BarcodeAttachmentModel : BaseView
+    {
+
+    }
+}
