@@ -9,6 +9,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
     using Pelratia.Base;
     using Pelratia.Base.ObjectModel;
     using Pelratia.Common.UI;
+    using Xamarin.Forms;
     using Application = Pelratia.AdvancedServices.Core.Application;
 
     [Xamarin.Forms.Xaml.XamlCompilation(Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]

@@ -5,6 +5,7 @@ using Pelratia.Common.UI;
 using Pelratia.AdvancedServices.ViewModels.Drivers;
 using Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews;
 using Xamarin.Forms;
+using Application = Pelratia.AdvancedServices.Core.Application;
 using Xamarin.Forms.Xaml;
 using Pelratia.AdvancedServices.Traffic;
 using Pelratia.Common.Behaviors;

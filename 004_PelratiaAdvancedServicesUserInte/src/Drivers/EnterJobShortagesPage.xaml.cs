@@ -42,7 +42,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
                 Picker pickerCasesReason = this.ContentView.FindByName<Picker>("pickerCasesReason");
                 Picker pickerCases2Reason = this.ContentView.FindByName<Picker>("pickerCases2Reason");
 
-                foreach (Settings.DisplayMenu reason in this.CurrentView.ShortageReasonCollection)
+                foreach (AdvancedServices.Settings.DisplayMenu reason in this.CurrentView.ShortageReasonCollection)
                 {
                     if (pickerPalletReason != null)
                     {

@@ -9,6 +9,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
     using Pelratia.Base.Spatial;
     using Pelratia.Base.ViewModel;
     using Pelratia.Common.UI;
+    using static Xamarin.Forms.NameScopeExtensions;
 
     [Xamarin.Forms.Xaml.XamlCompilation(Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
     public partial class EnterStatusPage : SaveablePage<EnterStatus>

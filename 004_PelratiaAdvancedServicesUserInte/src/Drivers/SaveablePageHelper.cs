@@ -2,6 +2,7 @@ using Pelratia.AdvancedServices.Drivers;
 using Pelratia.AdvancedServices.Jobs;
 using Pelratia.AdvancedServices.ViewModels.Drivers;
 using Manifest = Pelratia.AdvancedServices.Drivers.Manifest;
+using ManifestCollection = Pelratia.AdvancedServices.Drivers.ManifestCollection;
 using Pelratia.Common.UI;
 using Exception = System.Exception;
 using System;
