@@ -16,6 +16,7 @@ using System.Linq;
 using Telerik.XamarinForms.DataControls;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using Manifest = Pelratia.AdvancedServices.Drivers.Manifest;
 
 #nullable disable
 
@@ -24,6 +25,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class BarcodesPage : BarcodeScanningPage<ManifestBarcode>
     {
+        private static LanguageManager LanguageManager => Core.Application.LanguageManager;
 
         public BarcodesModel CurrentView => BindingContext as BarcodesModel;
 

@@ -16,6 +16,8 @@ using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using Application = Pelratia.AdvancedServices.Core.Application;
+using Manifest = Pelratia.AdvancedServices.Drivers.Manifest;
 using Pelratia.AdvancedServices.Settings;
 using Pelratia.AdvancedServices.DataClient;
 using Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2;
