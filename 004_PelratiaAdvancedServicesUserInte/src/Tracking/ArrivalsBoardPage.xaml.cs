@@ -155,7 +155,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Tracking
 
                 // A search item is chosen from a popup; afterwards every item is deselected, and
                 // the chosen one is reselected only if its text is non-empty.
-                var selectedItem = await CardGroupIndexPage.SelectItem(Core.Application.LanguageManager.GetString("ArrivalsSearchType"), CurrentView.ArrivalsBoardSearchItems, arrivalsBoardDataTemplate);
+                var selectedItem = await CardGroupIndexPage.SelectItem(Core.Application.LanguageManager.GetString("ArrivalsSearchType"), CurrentView.ArrivalsBoardSearchItems, arrivalsBoardDataTemplate, false);
 
                 foreach (var item in CurrentView.ArrivalsBoardSearchItems)
                 {
@@ -197,7 +197,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Tracking
             {
                 // Only saved grid states whose form name ends with "Arrived" are offered; the
                 // pending list uses "Pending" in the same way.
-                CurrentView.SelectedArrivedGridState = await CardGroupIndexPage.SelectItem(Core.Application.LanguageManager.GetString("ChangeFilterArrivalsPage"), CurrentView.GridStates.Where(o=>o.FormName.EndsWith("Arrived")).ToObservableCollection(), arrivalsBoardDataTemplate);
+                CurrentView.SelectedArrivedGridState = await CardGroupIndexPage.SelectItem(Core.Application.LanguageManager.GetString("ChangeFilterArrivalsPage"), CurrentView.GridStates.Where(o=>o.FormName.EndsWith("Arrived")).ToObservableCollection(), arrivalsBoardDataTemplate, false);
             }
             catch (Exception ex)
             {
@@ -209,7 +209,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Tracking
         {
             try
             {
-                CurrentView.SelectedPendingGridState = await CardGroupIndexPage.SelectItem(Core.Application.LanguageManager.GetString("ChangeFilterPendingPage"), CurrentView.GridStates.Where(o=>o.FormName.EndsWith("Pending")).ToObservableCollection(), arrivalsBoardDataTemplate);
+                CurrentView.SelectedPendingGridState = await CardGroupIndexPage.SelectItem(Core.Application.LanguageManager.GetString("ChangeFilterPendingPage"), CurrentView.GridStates.Where(o=>o.FormName.EndsWith("Pending")).ToObservableCollection(), arrivalsBoardDataTemplate, false);
             }
             catch (Exception ex)
             {

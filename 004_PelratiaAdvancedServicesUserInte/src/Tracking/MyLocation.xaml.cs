@@ -60,7 +60,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Tracking
                     if (e.PropertyName == "UserLocation" && map.UserLocation != null) ReverseGeoCode(map.UserLocation.Lat, map.UserLocation.Long, true);
                 };
 
-                this.map.GetCurrentLocation();
+                this.map.GetCurrentLocation(EventArgs.Empty);
             }
             catch (Exception e)
             {
@@ -97,7 +97,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Tracking
 
         private void Refresh()
         {
-            map.GetCurrentLocation();
+            map.GetCurrentLocation(EventArgs.Empty);
         }
 
         private async void ReverseGeoCode(double latitude, double longitude, bool newLocation)

@@ -407,7 +407,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Tracking
                     {
                         Position = unit.CurrentLocation.Address.GeoPoint,
                         Title = vehicle.Registration,
-                        SubTitle = ConversionFunctions.MetersToKilometers(unit.Distance) + "km/" + ConversionFunctions.MetersToMiles(unit.Distance) + "m - " + Driver.Fetch(unit.CurrentLocation.Driver1Id.Value).Formatted,
+                        SubTitle = ConversionFunctions.MetersToKilometers(unit.Distance) + "km/" + ConversionFunctions.MetersToMiles(unit.Distance) + "m - " + Driver.Fetch(unit.CurrentLocation.Driver1Id).Formatted,
                         Body = unit.CurrentLocation.Address.ToString(),
                         Type = MarkerType.Vehicle,
                         Color = ResourceHelper.TitleBarColor,
@@ -627,7 +627,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Tracking
 
                     points.AddRange(p);
 
-                    foreach (Position point in points)
+                    foreach (Xamarin.Forms.Maps.Position point in points)
                     {
                         // Each position found is reverse geocoded to get a readable address; one
                         // failure ends the whole list through the inner catch.
