@@ -345,7 +345,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs
         /// </summary>
         private async void executeNavigateSignature(Object arg)
         {
-            string signature = await SignaturesPage.GetSignature(LanguageManager.GetString("SignaturePageHeader"), LanguageManager.GetString("SignaturePageClearText"), LanguageManager.GetString("SignaturePageSubmitText"), CurrentView.BoundObject.LatestStatus.PodDetail.SignatureData);
+            string signature = await SignaturesPage.GetSignature(Core.Application.LanguageManager.GetString("SignaturePageHeader"), Core.Application.LanguageManager.GetString("SignaturePageClearText"), Core.Application.LanguageManager.GetString("SignaturePageSubmitText"), CurrentView.BoundObject.LatestStatus.PodDetail.SignatureData);
 
             if (string.IsNullOrEmpty(signature) == false)
             {

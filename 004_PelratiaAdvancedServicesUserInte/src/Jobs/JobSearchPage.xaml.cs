@@ -6,6 +6,7 @@ using Pelratia.Base.ObjectModel;
 using Pelratia.AdvancedServices.ViewModels.Jobs;
 using Pelratia.Base;
 using Xamarin.Forms;
+using DateSearchType = Pelratia.AdvancedServices.Questionnaires.DateSearchType;
 
 namespace Pelratia.AdvancedServices.UserInterface.Jobs
 {
@@ -55,8 +56,8 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs
                 // Item order must match DateSearchType's numeric values, because the selected
                 // index is cast straight to that enum.
                 pickerDateType.Items.Add(DateSearchType.None.GetDescription());
-                pickerDateType.Items.Add(DateSearchType.Job.GetDescription());
-                pickerDateType.Items.Add(DateSearchType.Module.GetDescription());
+                pickerDateType.Items.Add(DateSearchType.Single.GetDescription());
+                pickerDateType.Items.Add(DateSearchType.Range.GetDescription());
                 // Subscribing before setting index 0 pushes the initial DateSearchType to the
                 // model and applies the first date-field visibility.
                 pickerDateType.SelectedIndexChanged += pickerDateType_SelectedIndexChanged;

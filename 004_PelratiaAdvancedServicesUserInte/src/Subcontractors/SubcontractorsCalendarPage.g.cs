@@ -42,12 +42,12 @@ namespace Pelratia.AdvancedServices.UserInterface.Subcontractors {
                     global::Pelratia.Common.UI.WindowManager.ShowWaitDialog();
                     this.CurrentView.IsFirstCallout = true;
                     this.CurrentView.ClearDayCache();
-                    this.CurrentView.CalendarBackground = Pelratia.AdvancedServices.UserInterface.Subcontractors.CalendarHelper.ColorBackground;
-                    this.CurrentView.CalendarBackgroundInactive = Pelratia.AdvancedServices.UserInterface.Subcontractors.CalendarHelper.ColorInactive;
-                    this.CurrentView.CalendarSelectedCell = Pelratia.AdvancedServices.UserInterface.Subcontractors.CalendarHelper.ColorSelected;
-                    this.CurrentView.CalendarBackgroundWeekend = Pelratia.AdvancedServices.UserInterface.Subcontractors.CalendarHelper.ColorWeekend;
-                    this.CurrentView.CalendarBackgroundToday = Pelratia.AdvancedServices.UserInterface.Subcontractors.CalendarHelper.ColorToday;
-                    this.CurrentView.CalendarBackgroundRefreshing = Pelratia.AdvancedServices.UserInterface.Subcontractors.CalendarHelper.ColorRefreshing;
+                    this.CurrentView.CalendarBackground = Pelratia.AdvancedServices.UserInterface.CalendarHelper.ColorBackground;
+                    this.CurrentView.CalendarBackgroundInactive = Pelratia.AdvancedServices.UserInterface.CalendarHelper.ColorInactive;
+                    this.CurrentView.CalendarSelectedCell = Pelratia.AdvancedServices.UserInterface.CalendarHelper.ColorSelected;
+                    this.CurrentView.CalendarBackgroundWeekend = Pelratia.AdvancedServices.UserInterface.CalendarHelper.ColorWeekend;
+                    this.CurrentView.CalendarBackgroundToday = Pelratia.AdvancedServices.UserInterface.CalendarHelper.ColorToday;
+                    this.CurrentView.CalendarBackgroundRefreshing = Pelratia.AdvancedServices.UserInterface.CalendarHelper.ColorRefreshing;
                     this.CurrentView.RefreshCollections(false);
                 }
                 catch (global::System.Exception ex) {
@@ -103,7 +103,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Subcontractors {
         }
         
         private void UpdateGrid() {
-            global::Pelratia.AdvancedServices.UserInterface.Subcontractors.CalendarHelper.UpdateCalendarGrid(this.gridDay, this.CurrentView.DayCollection, this.MakeDayCell);
+            global::Pelratia.AdvancedServices.UserInterface.CalendarHelper.UpdateCalendarGrid(this.gridDay, this.CurrentView.DayCollection, this.MakeDayCell);
             global::Pelratia.Common.UI.WindowManager.HideWaitDialog();
         }
         

@@ -13,6 +13,14 @@ namespace Pelratia.AdvancedServices.UserInterface.Tracking
 {
     public partial class DailyJourneyDetails : BasicPage
     {
+        private Pelratia.Common.UI.Map xamarinMap;
+        private BoxView boxViewTap;
+        private Grid gridMap;
+        private Grid gridDriverOne;
+        private Grid gridDriverTwo;
+        private Grid gridVehicleTelephone;
+        private Image imagePhoneVehicle;
+
         /// <summary>
         /// Builds the page in code: map with a BoxView overlaid in the same cell, then a scrolling
         /// details list; the two star rows split the height evenly.
@@ -89,7 +97,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Tracking
 
             // Fuel level
             var progressBarFuel = new ProgressBar();
-            progressBarFuel.SetBinding(VisualElement.IsVisibleProperty, "NormalProgressbar");
+            progressBarFuel.SetBinding(Xamarin.Forms.VisualElement.IsVisibleProperty, "NormalProgressbar");
             progressBarFuel.SetBinding(ProgressBar.ProgressProperty, "StartFuelLevel");
 
             var details = new StackLayout
@@ -122,7 +130,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Tracking
             root.RowDefinitions.Add(new RowDefinition { Height = GridLength.Star });
             root.RowDefinitions.Add(new RowDefinition { Height = GridLength.Star });
             root.Children.Add(gridMap, 0, 0);
-            root.Children.Add(new ScrollView { Content = details }, 0, 1);
+            root.Children.Add(new Xamarin.Forms.ScrollView { Content = details }, 0, 1);
 
             Content = root;
         }

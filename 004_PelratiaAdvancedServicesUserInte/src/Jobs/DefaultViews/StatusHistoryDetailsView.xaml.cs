@@ -8,6 +8,10 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs.DefaultViews
 {
 	public partial class StatusHistoryDetailsView : ContentView
 	{
+		private SignaturePad signature;
+		private StackLayout signatureLayout;
+		private Button buttonClose;
+		private Grid gridCloseSection;
 
 		public StatusHistoryDetailsView()
 		{
