@@ -9,6 +9,12 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs.DefaultViews
 {
 	public partial class JobListView : ContentView
 	{
+		private SearchBar searchBar;
+		private SmallImageButton searchOptions;
+		private RadListView radListView;
+		private Grid gridCloseSection;
+		private Button buttonClose;
+
 		#pragma warning disable
 		[GeneratedCode("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
 		private void InitializeComponent()
@@ -85,11 +91,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs.DefaultViews
 			itemStyle.BorderLocation = Telerik.XamarinForms.Common.Location.None;
 			radListView.ItemStyle = itemStyle;
 
-			var itemTemplateLoader = new ItemTemplateLoader();
-			var itemTemplate = new DataTemplate(itemTemplateLoader.LoadDataTemplate);
-			itemTemplateLoader.parentValues = new object[] { itemTemplate, radListView, contentGrid, this };
-			itemTemplateLoader.root = this;
-			radListView.ItemTemplate = itemTemplate;
+			radListView.ItemTemplate = CreateJobItemTemplate();
 			contentGrid.Children.Add(radListView);
 
 			var separator = new BoxView();

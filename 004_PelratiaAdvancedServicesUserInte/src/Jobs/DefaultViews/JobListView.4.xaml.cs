@@ -8,7 +8,6 @@ using Pelratia.Common.UI;
 
 namespace Pelratia.AdvancedServices.UserInterface.Jobs.DefaultViews
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class JobListView : ContentView
 	{
 		private DataTemplate CreateJobItemTemplate()

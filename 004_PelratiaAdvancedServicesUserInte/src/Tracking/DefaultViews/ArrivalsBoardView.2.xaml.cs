@@ -24,16 +24,16 @@ InitializeComponent();
 
         private void InitializeComponent()
         {
-            Resources.Add("arrivalsBoardDataTemplate", new DataTemplate(LoadArrivalsBoardDataTemplate));
+            Resources.Add("arrivalsBoardDataTemplate", new DataTemplate(LoadArrivalsBoardItemTemplate));
             Resources.Add("backdropHeader", CreateBackdropHeader());
 
             gridLayout = new Grid();
             gridLayout.RowDefinitions.Add(new RowDefinition { Height = GridLength.Star });
 
-            arrivalsBoardPendingListView = CreateArrivalsListView("ArrivalsBoardItemsPending", true, LoadPendingItemTemplate);
+            arrivalsBoardPendingListView = CreateArrivalsListView("ArrivalsBoardItemsPending", true, () => CreatePendingJobTemplate().CreateContent());
             gridLayout.Children.Add(arrivalsBoardPendingListView);
 
-            arrivalsBoardArrivedListView = CreateArrivalsListView("ArrivalsBoardItemsArrived", false, LoadArrivedItemTemplate);
+            arrivalsBoardArrivedListView = CreateArrivalsListView("ArrivalsBoardItemsArrived", false, LoadArrivedJobTemplate);
             gridLayout.Children.Add(arrivalsBoardArrivedListView);
 
             Content = gridLayout;

@@ -10,11 +10,6 @@ namespace Pelratia.AdvancedServices.UserInterface.Tracking.DefaultViews
 	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class ArrivalsBoardView : ContentView
 	{
-		public ArrivalsBoardView ()
-		{
-			InitializeComponent ();
-		}
-
 		// Item template of the pending arrivals list: one card per ArrivalsBoardItem.
 		private DataTemplate CreatePendingJobTemplate ()
 		{

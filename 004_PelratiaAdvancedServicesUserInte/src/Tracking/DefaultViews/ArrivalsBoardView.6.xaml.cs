@@ -1,6 +1,4 @@
 using System;
-using Pelratia.AdvancedServices.ApplicationCore.Logging;
-using Pelratia.AdvancedServices.UserInterface.Tracking.CollectionViews;
 using Pelratia.AdvancedServices.ViewModels.Tracking;
 using Pelratia.Common.UI;
 using Telerik.XamarinForms.DataControls.ListView;
@@ -13,41 +11,8 @@ namespace Pelratia.AdvancedServices.UserInterface.Tracking.DefaultViews
 	/// <summary>
 	/// A default view to be used in the Arrivals Board library's <see cref="TimedArrivalsBoardCollectionView"/>.
 	/// </summary>
-	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class ArrivalsBoardView : ContentView
 	{
-		/// <summary>
-		/// Constructs the view.
-		/// </summary>
-		public ArrivalsBoardView()
-		{
-            int pid = 0;
-#if DEBUG
-			{
-#if __ANDROID__
-                pid = Android.OS.Process.MyPid();
-#endif
-                const string ClassType = "Tracking - Android.Views";
-                string aaa = $"[DEBUG {ClassType}, pid-{pid}] Constructor - start";
-                System.Diagnostics.Debug.WriteLine(aaa);
-            }
-#endif
-
-			InitializeComponent();
-			MapZoomLevel = !DeviceInfo.Version.ToString().Contains("10") ? 14 : 13;
-
-#if DEBUG
-		    {
-#if __ANDROID__
-                pid = Android.OS.Process.MyPid();
-#endif
-                const string ClassType = "Tracking - Android.Views";
-		        string aaa = $"[DEBUG {ClassType}, pid-{pid}] Constructor - end";
-                System.Diagnostics.Debug.WriteLine(aaa);
-            }
-#endif
-		}
-
 		/// <summary>
 		/// Builds the cell shown for each job in the arrived jobs list.
 		/// </summary>
