@@ -222,12 +222,12 @@ namespace Pelratia.AdvancedServices.UserInterface.Inspections
             {
                 Label label = null;
                 Grid questionGrid = UIHelper.GetOuterQuestionGrid();
-                Grid innerQuestionGrid = UIHelper.GetPageInnerGrid(UIHelper.GetLabel(text, Application.Current.Resources["labelHeaderMainStyle"] as Style));
+                Grid innerQuestionGrid = UIHelper.GetPageInnerGrid(UIHelper.GetLabel(text, Xamarin.Forms.Application.Current.Resources["labelHeaderMainStyle"] as Style));
 
                 label = new Label()
                 {
                     Margin = new Thickness(10, 5, 5, 5),
-                    Style = Application.Current.Resources["labelMediumMainStyle"] as Style,
+                    Style = Xamarin.Forms.Application.Current.Resources["labelMediumMainStyle"] as Style,
                     VerticalOptions = LayoutOptions.FillAndExpand,
                     HorizontalOptions = LayoutOptions.FillAndExpand,
                     VerticalTextAlignment = TextAlignment.Start,
@@ -279,7 +279,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Inspections
             try
             {
                 Grid questionGrid = UIHelper.GetOuterQuestionGrid();
-                Grid innerQuestionGrid = UIHelper.GetPageInnerGrid(UIHelper.GetLabel(text, Application.Current.Resources["labelHeaderMainStyle"] as Style));
+                Grid innerQuestionGrid = UIHelper.GetPageInnerGrid(UIHelper.GetLabel(text, Xamarin.Forms.Application.Current.Resources["labelHeaderMainStyle"] as Style));
 
 
                 SignaturePad signatureUI = UIHelper.GetPageSignaturePad();
@@ -334,7 +334,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Inspections
             {
                 Label label = null;
                 Grid questionGrid = UIHelper.GetOuterQuestionGrid();
-                Grid innerQuestionGrid = UIHelper.GetPageInnerGrid(UIHelper.GetLabel(text, Application.Current.Resources["labelHeaderMainStyle"] as Style));
+                Grid innerQuestionGrid = UIHelper.GetPageInnerGrid(UIHelper.GetLabel(text, Xamarin.Forms.Application.Current.Resources["labelHeaderMainStyle"] as Style));
 
                 if (isEditableRequired)
                 {
@@ -356,7 +356,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Inspections
                     label = new Label()
                     {
                         Margin = new Thickness(10, 5, 5, 5),
-                        Style = Application.Current.Resources["labelMediumMainStyle"] as Style,
+                        Style = Xamarin.Forms.Application.Current.Resources["labelMediumMainStyle"] as Style,
                         VerticalOptions = LayoutOptions.FillAndExpand,
                         HorizontalOptions = LayoutOptions.FillAndExpand,
                         VerticalTextAlignment = TextAlignment.Start,
@@ -455,7 +455,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Inspections
 
                     String signature = await SignaturesPage.GetSignature(Core.Application.LanguageManager.GetString("SignaturePageHeader"),
                                                                                 Core.Application.LanguageManager.GetString("SignaturePageClearText"),
-                                                                                Core.Application.LanguageManager.GetString("SignaturePageSubmitText"));
+                                                                                Core.Application.LanguageManager.GetString("SignaturePageSubmitText"), null);
                     // A null result is treated as no new signature, so the stored signature stays
                     // unchanged.
                     if (signature != null)

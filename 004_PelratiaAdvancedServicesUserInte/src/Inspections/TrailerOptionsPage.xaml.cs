@@ -255,8 +255,8 @@ namespace Pelratia.AdvancedServices.UserInterface.Inspections
                 if (CurrentView != null)
                 {
                     var addTrailerGrid = ContentView.FindByName<Grid>("addTrailerGrid");
-                    var entryTrailerIndex = ContentView.FindByName<Entry>("EntryTrailerIndex");
-                    var entryTrailerDefinitionIndex = ContentView.FindByName<Entry>("EntryTrailerDefinitionIndex");
+                    var entryTrailerIndex = ContentView.FindByName<Xamarin.Forms.Entry>("EntryTrailerIndex");
+                    var entryTrailerDefinitionIndex = ContentView.FindByName<Xamarin.Forms.Entry>("EntryTrailerDefinitionIndex");
 
                     if (CurrentView.InspectionData.TrailerOptionEnabled)
                     {
@@ -316,7 +316,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Inspections
                     {
                         CurrentView.InspectionData.SelectedTrailer = indexPickerTrailer;
 
-                        var entryTrailerRegistration = ContentView.FindByName<Entry>("EntryTrailerRegistration");
+                        var entryTrailerRegistration = ContentView.FindByName<Xamarin.Forms.Entry>("EntryTrailerRegistration");
 
                         if (entryTrailerRegistration != null)
                         {

@@ -240,12 +240,12 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs
 
         void buttonUnconformed_Clicked(object sender, EventArgs e)
         {
-            this.ExecuteForwardNavigate(PageType.AwaitingConfirmation);
+            this.ExecuteForwardNavigate(PageType.Unconformed);
         }
 
         void buttonUnconfirmed_Clicked(object sender, EventArgs e)
         {
-            this.ExecuteForwardNavigate(PageType.UnConfirmed);
+            this.ExecuteForwardNavigate(PageType.Unconfirmed);
         }
 
         void buttonConfirmed_Clicked(object sender, EventArgs e)
@@ -260,12 +260,12 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs
 
         void buttonComplete_Clicked(object sender, EventArgs e)
         {
-            this.ExecuteForwardNavigate(PageType.Completed);
+            this.ExecuteForwardNavigate(PageType.Complete);
         }
 
         void buttonTotal_Clicked(object sender, EventArgs e)
         {
-            this.ExecuteForwardNavigate(PageType.Total);
+            this.ExecuteForwardNavigate(PageType.ColAndDel);
         }
 
         public override void CurrentViewActionCompleted(object sender, ViewActionCompletedEventArgs e)
@@ -324,23 +324,23 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs
                 {
                     // Total has no status page of its own; it becomes the Delivery or Collection
                     // list to match the date field.
-                    case PageType.Total:
+                    case PageType.ColAndDel:
                         {
                             // With Load as the date field, PageType keeps its old value here and
                             // the navigation below is skipped as well.
                             if (CurrentView.DateField == ManifestDateOrder.Delivery)
                             {
-                                CurrentView.PageType = PageType.Delivery;
+                                CurrentView.PageType = PageType.Deliveries;
                             }
                             else if (CurrentView.DateField == ManifestDateOrder.Collection)
                             {
-                                CurrentView.PageType = PageType.Collection;
+                                CurrentView.PageType = PageType.Collections;
                             }
                             break;
                         }
-                    case PageType.Completed:
+                    case PageType.Complete:
                         {
-                            CurrentView.PageType = PageType.Completed;
+                            CurrentView.PageType = PageType.Complete;
                             break;
                         }
                     case PageType.Cancelled:
@@ -353,14 +353,14 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs
                             CurrentView.PageType = PageType.Confirmed;
                             break;
                         }
-                    case PageType.AwaitingConfirmation:
+                    case PageType.Unconformed:
                         {
-                            CurrentView.PageType = PageType.AwaitingConfirmation;
+                            CurrentView.PageType = PageType.Unconformed;
                             break;
                         }
-                    case PageType.UnConfirmed:
+                    case PageType.Unconfirmed:
                         {
-                            CurrentView.PageType = PageType.UnConfirmed;
+                            CurrentView.PageType = PageType.Unconfirmed;
                             break;
                         }
                 }
