@@ -115,7 +115,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs
                 nameValueItemCollection.Add(new NameValueItem() { Key = nameof(JobMapModel.ManifestCollection), Value = manifests });
                 // Null when no marker is selected or the selected marker's binding context is not
                 // a ClusterPoint.
-                nameValueItemCollection.Add(new NameValueItem() { Key = nameof(JobMapModel.SelectedClusterPoint), Value = CurrentView.SelectedMapMarker?.BindingContext as ClusterPoint });
+                nameValueItemCollection.Add(new NameValueItem() { Key = nameof(Pelratia.AdvancedServices.ViewModels.Jobs.LoadDetailsModel.SelectedClusterPoint), Value = CurrentView.SelectedMapMarker?.BindingContext as ClusterPoint });
 
                 WindowManager.PushAsync<LoadDetailsPage>(nameValueItemCollection);
             }
@@ -151,18 +151,18 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs
 
             switch (e.ActionType)
             {
-                case ViewActionType.Dialog:
+                case ViewActionType.Data:
                     switch (e.Message)
                     {
-                        // Map overlays are rebuilt only when the view model reports the "Map"
-                        // dialog action.
+                        // Map overlays are rebuilt only when the view model reports the "Map" data
+                        // action.
                         case "Map":
                             AddMapInformation();
                             break;
                     }
                     break;
 
-                case ViewActionType.Toolbar:
+                case ViewActionType.Open:
                     switch (e.Message)
                     {
                         case nameof(JobMapModel.SelectedMapMarkerPrimaryAction):
@@ -177,7 +177,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs
                             break;
                         // A change to the vehicle information collection refits the map, the same
                         // as an explicit best-fit request.
-                        case nameof(JobMapModel.VehicleInformationCollection):
+                        case "VehicleInformationCollection":
                         case nameof(JobMapModel.BestFit):
                             if (ContentView.FindByName("xamarinMap") is Pelratia.Common.UI.Map map)
                             {
@@ -190,7 +190,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs
                                 await MapOptions.SelectOptions(map2);
                             }
                             break;
-                        case nameof(JobMapModel.Close):
+                        case "Close":
                             await WindowManager.PopAsync();
                             break;
                     }
@@ -209,7 +209,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs
                     Pelratia.Common.UI.Map map = ContentView.FindByName("xamarinMap") as Pelratia.Common.UI.Map;
                     if (map != null)
                     {
-                        // Overlays are cleared first so that each "Map" dialog completion rebuilds
+                        // Overlays are cleared first so that each "Map" data completion rebuilds
                         // the map rather than stacking duplicate markers, routes and areas.
                         map.MapMarkers.Clear();
                         map.Polylines.Clear();
