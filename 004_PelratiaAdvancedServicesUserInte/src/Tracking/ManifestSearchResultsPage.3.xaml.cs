@@ -3,16 +3,10 @@ using Xamarin.Forms.Xaml;
 
 namespace Pelratia.AdvancedServices.UserInterface.Tracking
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ManifestSearchResultsPage : Pelratia.Common.UI.BasicPage
     {
         private const string CaptionStyleKey = "labelSmallAlternativeStyle";
         private const string ValueStyleKey = "labelSmallMainStyle";
-
-        public ManifestSearchResultsPage()
-        {
-            InitializeComponent();
-        }
 
         /// <summary>
         /// Builds one result row as a 2-row grid: the details grid fills the star row and a 3-unit

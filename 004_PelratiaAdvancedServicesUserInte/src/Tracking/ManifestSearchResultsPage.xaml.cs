@@ -5,6 +5,10 @@ namespace Pelratia.AdvancedServices.UserInterface.Tracking
 {
     public partial class ManifestSearchResultsPage : global::Pelratia.Common.UI.BasicPage
     {
+        private SearchBar searchBar;
+        private global::Pelratia.Common.UI.ImageButton searchOptions;
+        private ListView listViewManifests;
+
         /// <summary>
         /// Builds the page in code; names are registered before bindings resolve.
         /// </summary>
@@ -84,12 +88,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Tracking
             listViewManifests.SetBinding(ListView.RefreshCommandProperty, "Refresh");
             listViewManifests.SetBinding(ListView.IsRefreshingProperty, "IsRefreshing", BindingMode.TwoWay);
 
-            var itemTemplate = new DataTemplate();
-            var templateLoader = new ct();
-            templateLoader.parentValues = new object[] { itemTemplate, listViewManifests, grid, this };
-            templateLoader.root = this;
-            ((IDataTemplate)itemTemplate).LoadTemplate = templateLoader.LoadDataTemplate;
-            listViewManifests.ItemTemplate = itemTemplate;
+            listViewManifests.ItemTemplate = new DataTemplate(CreateManifestCell);
             grid.Children.Add(listViewManifests);
 
             var accentLine = new BoxView();
