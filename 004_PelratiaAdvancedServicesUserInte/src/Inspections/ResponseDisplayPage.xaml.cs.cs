@@ -211,6 +211,51 @@ namespace Pelratia.AdvancedServices.UserInterface.Inspections
     } // End RefreshUI
 
     /// <summary>
+    /// Walks nested layouts depth first and points every attachments button of the read-only
+    /// display at attachmentsButton_Clicked; the button itself is the sender, so its BindingContext
+    /// supplies the question.
+    /// </summary>
+    private void FindChildButtons(Layout layout)
+    {
+      try
+      {
+        foreach (View oView in layout.Children)
+        {
+          if (oView.GetType() == typeof(Grid))
+          {
+            this.FindChildButtons(oView as Grid);
+          }
+          else if (oView.GetType() == typeof(Card))
+          {
+            this.FindChildButtons(oView as Card);
+          }
+          else if (oView.GetType() == typeof(StackLayout))
+          {
+            this.FindChildButtons(oView as StackLayout);
+          }
+          else if (oView.GetType() == typeof(Telerik.XamarinForms.Primitives.RadExpander))
+          {
+            this.FindChildButtons(oView as Telerik.XamarinForms.Primitives.RadExpander);
+          }
+          else if (oView.GetType() == typeof(Layout))
+          {
+            this.FindChildButtons(oView as Layout);
+          }
+          else if (oView.GetType() == typeof(SmallImageButton))
+          {
+            View button = oView;
+            (oView as SmallImageButton).Command = new Command(() => this.attachmentsButton_Clicked(button, EventArgs.Empty));
+          }
+        }
+
+      }
+      catch (Exception eX)
+      {
+        ErrorLogger.WriteLog(eX);
+      } // End Try
+    } // End Method
+
+    /// <summary>
     /// Walks nested layouts depth first and keeps the last SignaturePad found, so a later pad
     /// replaces an earlier one in thePad.
     /// </summary>
