@@ -64,7 +64,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Navigation
                         await CancelNavigationAsync();
                     });
 
-                var imageButtonRecentre = ContentView.FindByName<ImageButton>("imageButtonRecentre");
+                var imageButtonRecentre = ContentView.FindByName<Pelratia.Common.UI.ImageButton>("imageButtonRecentre");
 
                 if (imageButtonRecentre != null)
                     imageButtonRecentre.Clicked += imageButtonRecentre_Clicked;
@@ -200,7 +200,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Navigation
             // dispatcher.
             CurrentDispatcher.BeginInvoke(() =>
             {
-                var imageButtonRecentre = ContentView.FindByName<ImageButton>("imageButtonRecentre");
+                var imageButtonRecentre = ContentView.FindByName<Pelratia.Common.UI.ImageButton>("imageButtonRecentre");
 
                 if (imageButtonRecentre != null)
                     imageButtonRecentre.IsVisible = e.Data;

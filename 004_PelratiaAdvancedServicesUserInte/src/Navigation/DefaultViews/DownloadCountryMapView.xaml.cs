@@ -28,7 +28,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Navigation
             // Only entries with at least one sub-package get the parent template, which opens a
             // deeper list. Null or empty children, or an item that is not a wrapper, get the
             // download/delete template.
-            if (myMapPackageWrapper != null && myMapPackageWrapper.ChildrenMapPackages != null && myMapPackageWrapper.ChildrenMapPackages.Count > 0)
+            if (myMapPackageWrapper != null && myMapPackageWrapper.Children != null && myMapPackageWrapper.Children.Count > 0)
             {
                 return ParentTemplate;
             }
