@@ -26,6 +26,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ListAllManifestItemsPage : UserInterface.DynamicPage<Manifest>
     {
+        private static LanguageManager LanguageManager => Core.Application.LanguageManager;
         public ListAllManifestItemsModel CurrentView
         {
             get

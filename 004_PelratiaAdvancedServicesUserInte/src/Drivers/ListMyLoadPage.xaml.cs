@@ -19,6 +19,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
 	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class ListMyLoadPage : DynamicPage<AllocatedLoad>
 	{
+		private static LanguageManager LanguageManager => Core.Application.LanguageManager;
 		/// <summary>
 		/// Stays false until the first InitializeCompleted run has finished its refresh.
 		/// </summary>

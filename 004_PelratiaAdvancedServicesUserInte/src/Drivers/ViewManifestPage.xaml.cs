@@ -11,6 +11,7 @@ using Pelratia.AdvancedServices.UserInterface.Jobs;
 using Pelratia.AdvancedServices.DataClient;
 using Pelratia.AdvancedServices.Drivers;
 using Xamarin.Forms;
+using Application = Pelratia.AdvancedServices.Core.Application;
 using Pelratia.Base.IO;
 using Pelratia.AdvancedServices.Questionnaires;
 using Xamarin.Forms.Xaml;
@@ -559,7 +560,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
                     var parameters = new NameValueItemCollection();
                     parameters.Add(new NameValueItem { Key = "SelectedJob", Value = CurrentView.FakeJob() });
 
-                    WindowManager.PushAsync<JobAttachmentSummaryPage>(parameters);
+                    WindowManager.PushAsync<Jobs.JobAttachmentSummaryPage>(parameters);
                 }
                 else
                 {

@@ -12,6 +12,16 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
   [XamlCompilation(XamlCompilationOptions.Compile)]
   public partial class BarcodeListView : ContentView
   {
+		private SmallImageButton btnLock;
+		private SmallImageButton btnManualAdd;
+		private Button buttonComplete;
+		private SmallImageButton buttonLeftNavigate;
+		private SmallImageButton buttonRightNavigate;
+		private Entry entryManualAdd;
+		private Grid gridContent;
+		private RadListView radListViewItems;
+		private StackLayout stackManualAdd;
+
     /// <summary>
     /// Builds the view in code; bindings resolve against whatever BindingContext the host sets, so
     /// nothing shows until one is assigned.

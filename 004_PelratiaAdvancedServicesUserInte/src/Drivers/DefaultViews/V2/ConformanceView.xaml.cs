@@ -7,6 +7,19 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
 	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class ConformanceView : ContentView
 	{
+		private Button buttonComplete;
+		private DatePicker datePickerInformedDate;
+		private Entry entryConfCustRef;
+		private Entry entryConfOurRef;
+		private Entry entryConformanceNotes1;
+		private Entry entryConformanceNotes2;
+		private Entry entryConformanceNotes3;
+		private Entry entryCustomerName;
+		private Entry entryInformedBy;
+		private Label labelSubHeader;
+		private Picker pickerConformance;
+		private Switch switchCustomerInformed;
+
 		public ConformanceView()
 		{
 			InitializeComponent();

@@ -9,6 +9,11 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
 {
     public partial class JobStopsListView : ContentView
     {
+        private Button buttonNext;
+        private Button buttonReturn;
+        private Label noUncompletedJobsLabel;
+        private RadListView radListViewItems;
+
         /// <summary>
         /// Builds the whole visual tree in code; the list, empty-message label and button bar share
         /// the first grid row.

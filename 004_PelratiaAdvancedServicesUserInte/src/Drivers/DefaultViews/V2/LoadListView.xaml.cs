@@ -12,6 +12,11 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
 {
     public partial class LoadListView : ContentView
     {
+        private Button buttonClose;
+        private Grid gridCloseSection;
+        private Label noLoads;
+        private RadListView radListViewItems;
+
         /// <summary>
         /// Builds the view in code; noLoads and the list share row 0, so only one should be visible
         /// at a time.

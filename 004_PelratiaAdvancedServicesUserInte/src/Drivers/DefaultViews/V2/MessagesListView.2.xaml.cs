@@ -11,6 +11,12 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
 	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class MessagesListView : ContentView
 	{
+		private Button buttonClose;
+		private SmallImageButton buttonNew;
+		private Grid gridCloseSection;
+		private Label noMessagesLabel;
+		private RadListView radListViewItems;
+
 		public MessagesListView ()
 		{
 			InitializeComponent ();
