@@ -28,9 +28,20 @@ namespace Pelratia.Tests
 
         private static string RunBehaviour(string job, params string[] commands)
         {
+            return RunBehaviourFor(job, Week50AllDrivers, commands);
+        }
+
+        private static string RunBehaviourFor(string job, string[] period, params string[] commands)
+        {
             // "show" lets the first-time set-up end before the menu is opened.
             var all = ProgramTests.Login("hub.manager", "Behaviour1!").Concat(new[] { "show", "menu", "tap " + job, "tap Settings" });
-            return ProgramTests.Run("BehaviourHub", all.Concat(Week50AllDrivers).Concat(commands).ToArray());
+            return ProgramTests.Run("BehaviourHub", all.Concat(period).Concat(commands).ToArray());
+        }
+
+        /// <summary>The last screen printed.</summary>
+        private static string LastScreen(string output)
+        {
+            return output.Split(new[] { new string('-', 60) }, StringSplitOptions.None).Last(part => part.Contains("## "));
         }
 
         /// <summary>Signed in as the transport manager, with the company's drivers cached.</summary>
@@ -52,14 +63,15 @@ namespace Pelratia.Tests
             BindingContextManager.Clear();
         }
 
-        /// <summary>Opens the page as the menu does, with week 50 and the three drivers saved as its settings (what its range page stores).</summary>
-        private static T Open<T>(BehaviourViewModel settings) where T : BasicPage, new()
+        /// <summary>Opens the page as the menu does, with week 50 (or the given period) and the three drivers saved as its settings (what its range page stores).</summary>
+        private static T Open<T>(BehaviourViewModel settings, Action<ScoreCardParameters> period = null) where T : BasicPage, new()
         {
             var page = new T();
             settings.Id = page.CacheKey;
             settings.Parameters.DateRangeMethod = DateRangeMethod.SelectedWeek;
             settings.Parameters.SelectedYear = 2026;
             settings.Parameters.SelectedWeek = settings.Parameters.Weeks.First(w => w.WeekNumber == 50);
+            period?.Invoke(settings.Parameters);
             settings.SelectUnits("1001,1002,1003");
             new ContentPage { BindingContext = settings }.SavePreferences();
             ((IPageController)page).SendAppearing();
@@ -83,6 +95,18 @@ namespace Pelratia.Tests
             Assert.Equal(new[] { 4800.0, 7200, 11700, 300, 0 }, new[] { tom.DurationOne, tom.DurationTwo, tom.DurationThree, tom.DurationFour, tom.DurationFive });
             Assert.Equal(5.0, tom.DurationMinutesFour);
             Assert.Equal(new[] { "Aisha Khan", "Pete Morgan", "Tom Baker" }, Source(page, "chartSpeedingPercentage", 0).Cast<UnitDurationItem>().Select(i => i.Description));
+        }
+
+        [Fact]
+        public void BandDurationsOfADateRangeAddUpTheDriversDays()
+        {
+            SignedInAndStarted();
+            var page = Open<BandedDurationPage>(new BandDurationViewModel(), p => { p.DateRangeMethod = DateRangeMethod.DateRange; p.FromDate = new DateTime(2026, 12, 7); p.ToDate = new DateTime(2026, 12, 9); });
+            Assert.True(TestDevice.WaitFor(() => Source(page, "chartSpeedingTimespan", 3)?.Cast<object>().Count() == 3, 60));
+
+            // Tom Baker's speed bands of 7, 8 and 9 Dec added up, one row for each driver.
+            var tom = Source(page, "chartSpeedingTimespan", 3).Cast<UnitDurationItem>().Single(i => i.Description == "Tom Baker");
+            Assert.Equal(new[] { 15660.0, 23490, 38070, 1080, 0 }, new[] { tom.DurationOne, tom.DurationTwo, tom.DurationThree, tom.DurationFour, tom.DurationFive });
         }
 
         [Fact]
@@ -110,6 +134,31 @@ namespace Pelratia.Tests
             Assert.Contains("192.94 M, 310.50 KM", screen);
             Assert.Contains("21.64 gallons, 98.40 litres", screen);
             Assert.DoesNotContain("The method or operation is not implemented.", screen);
+        }
+
+        [Fact]
+        public void ScoreCardsOfADateRangeListEachDriverOnceWithTheRangesScore()
+        {
+            string screen = LastScreen(RunBehaviourFor("Score Cards", new[] { "type picker1 STD - Standard driver matrix", "type picker2 Date range",
+                "type date3 2026-12-07", "type date4 2026-12-09", "type picker5 All drivers", "back" }, "tap List"));
+            // One card per driver for 7-9 Dec: Tom's three days' rates weighted by their driving time
+            // (speeding 98.62 %, idling 6.06 %, harsh braking 3.17 s/h) score 77.03 %.
+            Assert.Single(screen.Split('\n'), line => line.Contains("Tom Baker"));
+            Assert.Contains("Tom Baker Overall:  77.03 % B", screen);
+            Assert.Equal(3, screen.Split('\n').Count(line => line.Contains("Overall: ")));
+        }
+
+        [Fact]
+        public void ScoreCardsCompareTheTickedDriversAndShowADriversHistoryOfAKpi()
+        {
+            string screen = RunBehaviour("Score Cards", "tap Overall", "tap Speeding", "tap List", "tap tick Tom Baker", "tap tick Pete Morgan",
+                "tap Compare", "back", "tap Tom Baker", "tap Legend", "tap Speeding");
+            Assert.Contains("> [x] Tom Baker Speeding:", screen);
+            Assert.Contains("## Speeding Comparison", screen);
+            // The legend's Speeding row opens its history: the weeks before week 50.
+            Assert.Contains("> Speeding A", screen);
+            Assert.Contains("## Score History", screen);
+            Assert.Contains("Tom Baker - Speeding\n  49 2026 to 48 2026", screen.Replace("\r", ""));
         }
 
         [Fact]

@@ -1,6 +1,6 @@
 // The screen of the device stand-in (stubs/Android): starts an app head's MainLauncher activity on the device
 // (Android.App.DeviceHost), prints the current Xamarin.Forms page as text and reads commands from standard input:
-//   tap TEXT | type FIELD TEXT | back | menu | show | quit
+//   tap TEXT | type FIELD TEXT | back | menu | show | quit   (a list row's check box: tap tick ROW)
 using System;
 using System.IO;
 using System.Linq;

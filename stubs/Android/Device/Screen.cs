@@ -270,9 +270,20 @@ namespace Pelratia.Device
                 case Button button: parts.Add(button.Text); return;
                 case Entry entry: parts.Add(entry.Text); return;
             }
+            string drawn = DrawnText(element);
+            if (drawn != null) { parts.Add(drawn); return; }
             foreach (var child in Children(element))
                 Collect(child, parts);
         }
+
+        /// <summary>The Text of a view of the app's own that its renderer draws (e.g. a legend item), else null.</summary>
+        private static string DrawnText(Element element)
+        {
+            if (!(element is View) || element.GetType().Assembly == typeof(View).Assembly || Children(element).Any()) return null;
+            return element.GetType().GetProperty("Text")?.GetValue(element) as string;
+        }
+
+        private static IEnumerable<Element> Descendants(Element element) => Children(element).SelectMany(c => new[] { c }.Concat(Descendants(c)));
 
         private static string LabelText(Label label) => label.FormattedText != null ? label.FormattedText.ToString() : label.Text;
 
@@ -300,6 +311,13 @@ namespace Pelratia.Device
                 lines.Add(indent + "> " + text);
                 var view = (View)element;
                 targets.Add(new Target { Text = text, Tap = () => tap.SendTapped(view) });
+                return;
+            }
+
+            string drawn = DrawnText(element);
+            if (drawn != null)
+            {
+                if (!string.IsNullOrWhiteSpace(drawn)) lines.Add(indent + drawn);
                 return;
             }
 
@@ -448,8 +466,15 @@ namespace Pelratia.Device
             {
                 text = item?.ToString();
             }
-            lines.Add(indent + "> " + text);
-            if (tapped != null)
+            View rowView = (cell as ViewCell)?.View;
+            var checks = rowView == null ? new List<CheckBox>() : Descendants(rowView).OfType<CheckBox>().Where(c => c.IsVisible).ToList();
+            lines.Add(indent + "> " + string.Concat(checks.Select(c => c.IsChecked ? "[x] " : "[ ] ")) + text);
+            foreach (var check in checks)
+                targets.Add(new Target { Text = "tick " + text, Tap = () => check.IsChecked = !check.IsChecked });
+            var gesture = rowView == null ? null : TapOf(rowView);
+            if (gesture != null)
+                targets.Add(new Target { Text = text, Tap = () => gesture.SendTapped(rowView) });
+            else if (tapped != null)
                 targets.Add(new Target { Text = text, Tap = () => tapped(cell) });
         }
 

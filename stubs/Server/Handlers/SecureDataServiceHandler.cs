@@ -1,11 +1,13 @@
 // Stand-in server (see Program.cs): the back end's SecureDataService, for the operations the
 // programs' jobs call: the first-time start-up (StartupModelBase, BehaviourHub's StartupModel) and
 // BehaviourHub's behaviour and driver-hours pages. Each answer is the stored records of the
-// type the client reads, filtered by the call's arguments; nothing is computed. HumanResourcesHub's
+// type the client reads, filtered by the call's arguments; nothing is computed but a range's one
+// card per unit (CombineDays). HumanResourcesHub's
 // start-up (FetchHumanResourcesStartupInformation) is on this service too.
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Xml;
 using System.Xml.Linq;
 using Pelratia.Stubs.Server.Framework;
 
@@ -151,7 +153,50 @@ namespace Pelratia.Stubs.Server.Handlers
 		public string FetchDailyRangeScoreCardCollection(int companyId, IEnumerable<long> unitIds, DateTime fromDate, DateTime toDate)
 		{
 			RequireSession();
-			return List(Behaviour + "DailyScoreCard", Cards("DailyScoreCard", companyId, unitIds).Where(r => r.DateWithin("Date", fromDate, toDate)));
+			return List(Behaviour + "DailyScoreCard", Cards("DailyScoreCard", companyId, unitIds).Where(r => r.DateWithin("Date", fromDate, toDate))
+				.GroupBy(r => r.Long("UnitId")).Select(days => CombineDays(days.ToList(), fromDate.Date, toDate.Date)));
+		}
+
+		/// <summary>The collections of a card, the field that tells their items apart and the field of their figures.</summary>
+		private static readonly string[][] CardCollections = { new[] { "FieldDurationCollection", "BandNumber", "BandIntervals" },
+			new[] { "StatusDurationCollection", "StatusNumber", "Duration" }, new[] { "EventCountCollection", "EventType", "Count" },
+			new[] { "CalculatedStatisticCollection", "StatisticId", "StatisticValue" }, new[] { "PerformanceBandCollection", "PerformanceIndicatorNumber", "Bands" } };
+
+		/// <summary>
+		/// A unit's card for a range of days (FromDate-ToDate, dated its first day) from its day cards: banded and status
+		/// durations, event counts, distance and fuel add up; rates (performance bands, events per hour) are the days'
+		/// rates weighted by each day's driving time.
+		/// </summary>
+		private static XElement CombineDays(List<XElement> days, DateTime fromDate, DateTime toDate)
+		{
+			fromDate = DateTime.SpecifyKind(fromDate, DateTimeKind.Unspecified);
+			XElement card = new XElement(days[0]).Set("Date", fromDate).Set("FromDate", fromDate).Set("ToDate", DateTime.SpecifyKind(toDate, DateTimeKind.Unspecified));
+			Func<XElement, double> drivingTime = day => day.Element("StatusDurationCollection")?.Elements().Where(s => s.Int("StatusNumber") == 1).Sum(s => s.Long("Duration")) ?? 0;
+			foreach (string[] collection in CardCollections)
+			{
+				XElement combined = card.Element(collection[0]);
+				if (combined == null) continue;
+				combined.RemoveNodes();
+				var items = days.SelectMany(day => (day.Element(collection[0])?.Elements() ?? Enumerable.Empty<XElement>()).Select(item => new { day, item }));
+				foreach (var same in items.GroupBy(i => i.item.Text(collection[1])))
+				{
+					bool rate = collection[1] == "PerformanceIndicatorNumber" || (collection[1] == "StatisticId" && same.Key != "0" && same.Key != "1");
+					double weights = same.Sum(i => drivingTime(i.day));
+					XElement item = new XElement(same.First().item);
+					// The figure, or each entry of a list of figures (BandIntervals, Bands).
+					Func<XElement, List<XElement>> figures = it => it.Element(collection[2]).HasElements ? it.Element(collection[2]).Elements().ToList() : new List<XElement> { it.Element(collection[2]) };
+					List<XElement> totals = figures(item);
+					for (int index = 0; index < totals.Count; index++)
+					{
+						Func<XElement, double> value = it => XmlConvert.ToDouble(figures(it).ElementAtOrDefault(index)?.Value ?? "0");
+						double total = !rate ? same.Sum(i => value(i.item))
+							: weights > 0 ? same.Sum(i => value(i.item) * drivingTime(i.day)) / weights : same.Average(i => value(i.item));
+						totals[index].Value = XmlConvert.ToString(Math.Round(total, 4));
+					}
+					combined.Add(item);
+				}
+			}
+			return card;
 		}
 
 		public string FetchWeeklyScoreCardCollection(IEnumerable<long> unitIds, int companyId, int weekNumber)
