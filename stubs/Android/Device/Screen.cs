@@ -316,9 +316,6 @@ namespace Pelratia.Device
             return ((IElementController)element).LogicalChildren;
         }
 
-        private static IEnumerable<Element> Descendants(Element element)
-            => Children(element).SelectMany(child => new[] { child }.Concat(Descendants(child)));
-
         private static TapGestureRecognizer TapOf(Element element)
             => (element as View)?.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault();
 
