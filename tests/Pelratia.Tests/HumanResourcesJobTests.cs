@@ -57,10 +57,11 @@ namespace Pelratia.Tests
         }
 
         [Fact]
-        public void ANewDocumentIsViewedAnsweredAndWaitsForItsSignature()
+        public void ANewDocumentIsViewedAndAnsweredAndItsOpeningQueuedForUpload()
         {
             string screen = Run("tap New documents", "tap View", "tap Next", "tap Next", "tap OK",
-                "tap Select an answer", "tap 10 hours", "tap Next", "tap Finish", "tap OK", "tap I have read", "tap Finish");
+                "tap Select an answer", "tap 10 hours", "tap Next", "tap Finish", "tap OK", "tap I have read", "tap Finish", "tap OK",
+                "menu", "tap Account", "tap Log out");
             Assert.Contains("## ViewDocumentPage", screen);
             // An unanswered mandatory question keeps the staff member on the questions.
             Assert.Contains("Please answer question 1.", screen);
@@ -69,6 +70,8 @@ namespace Pelratia.Tests
             // Finish asks for the declaration first, then for the signature.
             Assert.Contains("Please accept the declaration.", screen);
             Assert.Contains("Please sign the document.", screen);
+            // Opening the new document queued its first-opened update for upload: logging out warns of it.
+            Assert.Contains("Some items have not been sent yet. Log out anyway?", screen);
         }
 
         [Fact]
