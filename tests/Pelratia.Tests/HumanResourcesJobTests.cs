@@ -75,11 +75,12 @@ namespace Pelratia.Tests
         }
 
         [Fact]
-        public void SettingsCloseToTheMenuAndTheAccountLogsOut()
+        public void SettingsHelpAndAboutShowAndTheAccountLogsOut()
         {
-            string screen = Run("tap Settings", "tap Done", "tap About", "menu", "tap Account", "tap Log out");
+            string screen = Run("tap Settings", "tap Done", "tap Help", "menu", "tap About", "menu", "tap Account", "tap Log out");
             Assert.Contains("## Settings", screen);
             Assert.Contains("> Reset", screen);
+            Assert.Contains("web: https://help.pelratia.example/apps/teamadmin/default.htm?S1=Y&S2=Y&S3=Y", screen);
             Assert.Contains("> Support Telephone", screen);
             Assert.EndsWith("## Login", screen.Substring(0, screen.LastIndexOf("## ") + 8));
         }

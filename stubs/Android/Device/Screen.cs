@@ -319,6 +319,11 @@ namespace Pelratia.Device
 
             switch (element)
             {
+                case WebView web:
+                    // The page a web view shows: its address, or the start of its HTML.
+                    string source = web.Source is UrlWebViewSource url ? url.Url : (web.Source as HtmlWebViewSource)?.Html;
+                    if (!string.IsNullOrEmpty(source)) lines.Add(indent + "web: " + (source.Length > 200 ? source.Substring(0, 200) : source));
+                    return;
                 case Label label:
                     string labelText = LabelText(label);
                     if (!string.IsNullOrWhiteSpace(labelText)) lines.Add(indent + labelText);
