@@ -61,7 +61,7 @@ namespace Pelratia.Tests
         {
             string screen = Run("tap New documents", "tap View", "tap Next", "tap Next", "tap OK",
                 "tap Select an answer", "tap 10 hours", "tap Next", "tap Finish", "tap OK", "tap I have read", "tap Finish", "tap OK",
-                "menu", "tap Account", "tap Log out");
+                "menu", "tap My documents", "menu", "tap Account", "tap Log out");
             Assert.Contains("## ViewDocumentPage", screen);
             // An unanswered mandatory question keeps the staff member on the questions.
             Assert.Contains("Please answer question 1.", screen);
@@ -70,6 +70,11 @@ namespace Pelratia.Tests
             // Finish asks for the declaration first, then for the signature.
             Assert.Contains("Please accept the declaration.", screen);
             Assert.Contains("Please sign the document.", screen);
+            // The signed document is listed with its signing date among the staff member's documents, not the new ones.
+            string mine = screen.Substring(screen.LastIndexOf("## MyDocumentsPage"));
+            Assert.Contains("Fuel card policy", mine);
+            Assert.Contains("Signed on\n  20/11/2026", mine.Replace("\r", ""));
+            Assert.DoesNotContain("Fuel card policy", screen.Substring(0, screen.IndexOf("## ViewDocumentPage")));
             // Opening the new document queued its first-opened update for upload: logging out warns of it.
             Assert.Contains("Some items have not been sent yet. Log out anyway?", screen);
         }
