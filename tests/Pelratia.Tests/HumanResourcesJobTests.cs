@@ -57,10 +57,11 @@ namespace Pelratia.Tests
         }
 
         [Fact]
-        public void ANewDocumentIsViewedAnsweredAndWaitsForItsSignature()
+        public void ANewDocumentIsViewedAndAnsweredAndItsOpeningQueuedForUpload()
         {
             string screen = Run("tap New documents", "tap View", "tap Next", "tap Next", "tap OK",
-                "tap Select an answer", "tap 10 hours", "tap Next", "tap Finish", "tap OK", "tap I have read", "tap Finish");
+                "tap Select an answer", "tap 10 hours", "tap Next", "tap Finish", "tap OK", "tap I have read", "tap Finish", "tap OK",
+                "menu", "tap My documents", "menu", "tap Account", "tap Log out");
             Assert.Contains("## ViewDocumentPage", screen);
             // An unanswered mandatory question keeps the staff member on the questions.
             Assert.Contains("Please answer question 1.", screen);
@@ -69,14 +70,22 @@ namespace Pelratia.Tests
             // Finish asks for the declaration first, then for the signature.
             Assert.Contains("Please accept the declaration.", screen);
             Assert.Contains("Please sign the document.", screen);
+            // The signed document is listed with its signing date among the staff member's documents, not the new ones.
+            string mine = screen.Substring(screen.LastIndexOf("## MyDocumentsPage"));
+            Assert.Contains("Fuel card policy", mine);
+            Assert.Contains("Signed on\n  20/11/2026", mine.Replace("\r", ""));
+            Assert.DoesNotContain("Fuel card policy", screen.Substring(0, screen.IndexOf("## ViewDocumentPage")));
+            // Opening the new document queued its first-opened update for upload: logging out warns of it.
+            Assert.Contains("Some items have not been sent yet. Log out anyway?", screen);
         }
 
         [Fact]
-        public void SettingsCloseToTheMenuAndTheAccountLogsOut()
+        public void SettingsHelpAndAboutShowAndTheAccountLogsOut()
         {
-            string screen = Run("tap Settings", "tap Done", "tap About", "menu", "tap Account", "tap Log out");
+            string screen = Run("tap Settings", "tap Done", "tap Help", "menu", "tap About", "menu", "tap Account", "tap Log out");
             Assert.Contains("## Settings", screen);
             Assert.Contains("> Reset", screen);
+            Assert.Contains("web: https://help.pelratia.example/apps/teamadmin/default.htm?S1=Y&S2=Y&S3=Y", screen);
             Assert.Contains("> Support Telephone", screen);
             Assert.EndsWith("## Login", screen.Substring(0, screen.LastIndexOf("## ") + 8));
         }
