@@ -35,6 +35,16 @@ namespace Pelratia.Tests
         }
 
         [Fact]
+        public void AWeekIsFoundForAnyTimeOfItsLastDay()
+        {
+            TestDevice.Start();
+            var parameters = new Pelratia.AdvancedServices.ViewModels.Behaviour.ScoreCardParameters();
+            parameters.SetBasedOnWeek(new DateTime(2026, 12, 6, 14, 30, 0));
+            Assert.Equal(49, parameters.SelectedWeek.WeekNumber);
+            Assert.Equal(new DateTime(2026, 11, 30), parameters.FromDate);
+        }
+
+        [Fact]
         public void WorkingTimeLimitsShowAWeeksShifts()
         {
             string screen = ProgramTests.RunLoggedIn("tap Driver limits", "tap Settings", "type picker2 All drivers", "back", "show", "tap Working time directive limits",

@@ -455,7 +455,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
 
                             // The match is made against the loaded week list, which may belong to
                             // another year if SelectedYear was changed, and then no week is found.
-                            this.SelectedWeek = this.Weeks.Where(o => DateTime.Now >= o.StartDate && DateTime.Now <= o.EndDate).FirstOrDefault();
+                            this.SelectedWeek = this.Weeks.Where(o => DateTime.Now.Date >= o.StartDate && DateTime.Now.Date <= o.EndDate).FirstOrDefault();
                             if (this.SelectedWeek != null)
                             {
                                 this.FromDate = this.SelectedWeek.StartDate;
@@ -497,7 +497,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
             // Builds a fresh week list for the year of the date given, so this works even when the
             // loaded Weeks list is for another year. If no week contains the date, nothing
             // changes.
-            var selectedWeek = WeekCollection.Fill(value.Year).Where(o => (value >= o.StartDate && value <= o.EndDate)).FirstOrDefault();
+            var selectedWeek = WeekCollection.Fill(value.Year).Where(o => (value.Date >= o.StartDate && value.Date <= o.EndDate)).FirstOrDefault();
             if (selectedWeek != null)
             {
                 // The field is set directly, so no SelectedWeek change is raised and the week
