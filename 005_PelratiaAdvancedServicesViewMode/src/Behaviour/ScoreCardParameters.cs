@@ -455,7 +455,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
 
                             // The match is made against the loaded week list, which may belong to
                             // another year if SelectedYear was changed, and then no week is found.
-                            this.SelectedWeek = this.Weeks.Where(o => DateTime.Now >= o.StartDate && DateTime.Now <= o.EndDate).FirstOrDefault();
+                            this.SelectedWeek = this.Weeks.Where(o => DateTime.Now.Date >= o.StartDate && DateTime.Now.Date <= o.EndDate).FirstOrDefault();
                             if (this.SelectedWeek != null)
                             {
                                 this.FromDate = this.SelectedWeek.StartDate;
