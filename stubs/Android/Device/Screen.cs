@@ -404,10 +404,6 @@ namespace Pelratia.Device
                     lines.Add(indent + "[" + (check.IsChecked ? "x" : " ") + "] " + checkName);
                     targets.Add(new Target { Text = checkName, Tap = () => check.IsChecked = !check.IsChecked });
                     return;
-                case WebView web:
-                    if (web.Source is UrlWebViewSource url) lines.Add(indent + "web: " + url.Url);
-                    else if (web.Source is HtmlWebViewSource html) lines.Add(indent + "web: " + System.Text.RegularExpressions.Regex.Replace(html.Html ?? "", "<[^>]*>", " ").Trim());
-                    return;
                 case ActivityIndicator busy:
                     if (busy.IsRunning) lines.Add(indent + "(working...)");
                     return;
