@@ -65,8 +65,10 @@ namespace Pelratia.Tests
         [Fact]
         public void ATimesheetRecordedForTheDayIsQueuedAndReachesTheServer()
         {
-            string screen = RunStaff("tap Timesheets", "show", "tap gridContent", "show", "tap Done", "show", "show", "show", "menu");
-            Assert.Contains("> Activity ... 00 : 00 Start", screen);
+            // The header's plus adds an activity; its "..." picks the activity, its fields take hours and minutes.
+            string screen = RunStaff("tap Timesheets", "show", "tap gridContent", "show", "tap ...", "tap Driving",
+                "type field2 2", "type field3 15", "show", "tap Done", "show", "show", "show", "show", "show", "menu");
+            Assert.Contains("> Activity Driving ... 02 : 15 Start Delete", screen);
             Assert.Contains("Successfully synchronised at", screen.Substring(screen.LastIndexOf("== menu ==")));
 
             string result = Fetch((client, done) =>
@@ -76,14 +78,14 @@ namespace Pelratia.Tests
             });
             var timesheet = CompressionManager.ObjectFromCompressedXml<TimesheetShiftRecord>(result);
             Assert.NotEqual(0, timesheet.Id);
-            Assert.Contains(timesheet.TimesheetActivityRecordCollection, a => string.IsNullOrEmpty(a.ActivityDescription));
+            Assert.Contains(timesheet.TimesheetActivityRecordCollection, a => a.ActivityDescription == "Driving" && a.TimeRecorded == 135);
         }
 
         [Fact]
         public void ALeaveRequestIsSentWithItsHolidayDaysAndDeleted()
         {
             string screen = RunStaff("tap Leave requests", "show", "tap OK", "type date2 2026-12-30", "type date1 2026-12-28", "show",
-                "type Note Family trip", "tap Send", "tap Yes", "show", "show", "show", "tap Refresh", "show", "tap OK",
+                "type Note Family trip", "tap Send", "tap Yes", "show", "show", "show", "show", "show", "tap Refresh", "show", "tap OK",
                 "tap Delete", "tap Yes", "show", "show");
             Assert.Contains("3 days", screen);
             Assert.Contains("Are you sure you want to request this leave?", screen);

@@ -300,9 +300,11 @@ namespace Pelratia.Device
                 if (string.IsNullOrWhiteSpace(text) && element is BoxView && element.Parent != null) text = TextOf(element.Parent);
                 if (string.IsNullOrWhiteSpace(text)) text = element.AutomationId ?? element.StyleId ?? element.GetType().Name;
                 lines.Add(indent + "> " + text);
-                var view = (View)element;
-                targets.Add(new Target { Text = text, Tap = () => tap.SendTapped(view) });
-                AddInnerButtons(element);
+                // As on a phone, a tap reaches the innermost view that takes taps (e.g. a card inside a list row).
+                var view = InnerTapped(element) ?? (View)element;
+                var recognizer = TapOf(view);
+                targets.Add(new Target { Text = text, Tap = () => recognizer.SendTapped(view) });
+                AddInnerControls(element, indent + "    ");
                 return;
             }
 
@@ -375,16 +377,31 @@ namespace Pelratia.Device
                 Walk(child, indent);
         }
 
-        /// <summary>The buttons inside a tappable row or card stay tappable on their own (shown in the row's text).</summary>
-        private void AddInnerButtons(Element element)
+        private static View InnerTapped(Element element)
+        {
+            foreach (var child in Children(element))
+            {
+                if (child is VisualElement ve && !ve.IsVisible) continue;
+                var inner = InnerTapped(child);
+                if (inner != null) return inner;
+                if (TapOf(child) != null && !(child is Button)) return (View)child;
+            }
+            return null;
+        }
+
+        /// <summary>The buttons and entries inside a tappable row or card stay usable on their own (buttons by the text
+        /// shown in the row, entries listed under it).</summary>
+        private void AddInnerControls(Element element, string indent)
         {
             foreach (var child in Children(element))
             {
                 if (child is VisualElement ve && !ve.IsVisible) continue;
                 if (child is Button button && !string.IsNullOrEmpty(button.Text))
                     targets.Add(new Target { Text = button.Text, Tap = () => { if (button.IsEnabled) ((IButtonController)button).SendClicked(); } });
+                else if (child is Entry entry)
+                    AddField(indent, entry.Placeholder ?? entry.AutomationId, entry.Text, entry.IsPassword, text => entry.Text = text);
                 else
-                    AddInnerButtons(child);
+                    AddInnerControls(child, indent);
             }
         }
 
