@@ -377,16 +377,12 @@ namespace Pelratia.Device
                 Walk(child, indent);
         }
 
+        /// <summary>The view inside that fills the element (its only visible child, or that child's) and takes taps itself.</summary>
         private static View InnerTapped(Element element)
         {
-            foreach (var child in Children(element))
-            {
-                if (child is VisualElement ve && !ve.IsVisible) continue;
-                var inner = InnerTapped(child);
-                if (inner != null) return inner;
-                if (TapOf(child) != null && !(child is Button)) return (View)child;
-            }
-            return null;
+            var shown = Children(element).Where(c => !(c is VisualElement ve) || ve.IsVisible).ToList();
+            if (shown.Count != 1 || shown[0] is Button) return null;
+            return InnerTapped(shown[0]) ?? (TapOf(shown[0]) != null ? (View)shown[0] : null);
         }
 
         /// <summary>The buttons and entries inside a tappable row or card stay usable on their own (buttons by the text
