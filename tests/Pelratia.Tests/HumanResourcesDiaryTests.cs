@@ -66,7 +66,7 @@ namespace Pelratia.Tests
         public void ATimesheetRecordedForTheDayIsQueuedAndReachesTheServer()
         {
             // The header's plus adds an activity; its "..." picks the activity, its fields take hours and minutes.
-            string screen = RunStaff("tap Timesheets", "show", "tap gridContent", "show", "tap ...", "tap Driving",
+            string screen = RunStaff("tap Timesheets", "show", "tap imagePlus", "show", "tap ...", "tap Driving",
                 "type field2 2", "type field3 15", "show", "tap Done", "show", "show", "show", "show", "show", "menu");
             Assert.Contains("> Activity Driving ... 02 : 15 Start Delete", screen);
             Assert.Contains("Successfully synchronised at", screen.Substring(screen.LastIndexOf("== menu ==")));

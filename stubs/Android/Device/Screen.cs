@@ -298,7 +298,7 @@ namespace Pelratia.Device
                 string text = TextOf(element);
                 // A transparent box laid over a layout's labels takes their taps: it reads as what it covers.
                 if (string.IsNullOrWhiteSpace(text) && element is BoxView && element.Parent != null) text = TextOf(element.Parent);
-                if (string.IsNullOrWhiteSpace(text)) text = element.AutomationId ?? element.StyleId ?? element.GetType().Name;
+                if (string.IsNullOrWhiteSpace(text)) text = element.AutomationId ?? ControlName(element) ?? element.StyleId ?? element.GetType().Name;
                 lines.Add(indent + "> " + text);
                 // As on a phone, a tap reaches the innermost view that takes taps (e.g. a card inside a list row).
                 var view = InnerTapped(element) ?? (View)element;
@@ -375,6 +375,14 @@ namespace Pelratia.Device
 
             foreach (var child in Children(element))
                 Walk(child, indent);
+        }
+
+        /// <summary>The name a page gives the control that the element fills (e.g. an icon button's), if any.</summary>
+        private static string ControlName(Element element)
+        {
+            for (var up = element.Parent; up is View && Children(up).Count(c => !(c is VisualElement ve) || ve.IsVisible) == 1; up = up.Parent)
+                if (up is ContentView && !string.IsNullOrEmpty(up.StyleId)) return up.StyleId;
+            return null;
         }
 
         /// <summary>The view inside that fills the element (its only visible child, or that child's) and takes taps itself.</summary>
