@@ -330,14 +330,13 @@ namespace Pelratia.Device
                 string text = TextOf(element);
                 // A transparent box laid over a layout's labels takes their taps: it reads as what it covers.
                 if (string.IsNullOrWhiteSpace(text) && element is BoxView && element.Parent != null) text = TextOf(element.Parent);
-                if (string.IsNullOrWhiteSpace(text)) text = element.AutomationId ?? element.StyleId ?? element.GetType().Name;
+                if (string.IsNullOrWhiteSpace(text)) text = element.AutomationId ?? ControlName(element) ?? element.StyleId ?? element.GetType().Name;
                 lines.Add(indent + "> " + text);
-                var view = (View)element;
-                // As on a phone, the tap lands on the innermost element that takes taps (a card in a list row).
-                var inner = Descendants(element).OfType<View>().FirstOrDefault(d => d.IsVisible && TapOf(d) != null);
-                if (inner != null) targets.Add(new Target { Text = text, Tap = () => TapOf(inner).SendTapped(inner) });
-                else targets.Add(new Target { Text = text, Tap = () => tap.SendTapped(view) });
-                AddInnerButtons(element);
+                // As on a phone, a tap reaches the innermost view that takes taps (e.g. a card inside a list row).
+                var view = InnerTapped(element) ?? (View)element;
+                var recognizer = TapOf(view);
+                targets.Add(new Target { Text = text, Tap = () => recognizer.SendTapped(view) });
+                AddInnerControls(element, indent + "    ");
                 return;
             }
 
@@ -422,16 +421,35 @@ namespace Pelratia.Device
                 Walk(child, indent);
         }
 
-        /// <summary>The buttons inside a tappable row or card stay tappable on their own (shown in the row's text).</summary>
-        private void AddInnerButtons(Element element)
+        /// <summary>The name a page gives the control that the element fills (e.g. an icon button's), if any.</summary>
+        private static string ControlName(Element element)
+        {
+            for (var up = element.Parent; up is View && Children(up).Count(c => !(c is VisualElement ve) || ve.IsVisible) == 1; up = up.Parent)
+                if (up is ContentView && !string.IsNullOrEmpty(up.StyleId)) return up.StyleId;
+            return null;
+        }
+
+        /// <summary>The view inside that fills the element (its only visible child, or that child's) and takes taps itself.</summary>
+        private static View InnerTapped(Element element)
+        {
+            var shown = Children(element).Where(c => !(c is VisualElement ve) || ve.IsVisible).ToList();
+            if (shown.Count != 1 || shown[0] is Button) return null;
+            return InnerTapped(shown[0]) ?? (TapOf(shown[0]) != null ? (View)shown[0] : null);
+        }
+
+        /// <summary>The buttons and entries inside a tappable row or card stay usable on their own (buttons by the text
+        /// shown in the row, entries listed under it).</summary>
+        private void AddInnerControls(Element element, string indent)
         {
             foreach (var child in Children(element))
             {
                 if (child is VisualElement ve && !ve.IsVisible) continue;
                 if (child is Button button && !string.IsNullOrEmpty(button.Text))
                     targets.Add(new Target { Text = button.Text, Tap = () => { if (button.IsEnabled) ((IButtonController)button).SendClicked(); } });
+                else if (child is Entry entry)
+                    AddField(indent, entry.Placeholder ?? entry.AutomationId, entry.Text, entry.IsPassword, text => entry.Text = text);
                 else
-                    AddInnerButtons(child);
+                    AddInnerControls(child, indent);
             }
         }
 
