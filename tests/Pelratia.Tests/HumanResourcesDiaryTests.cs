@@ -40,7 +40,7 @@ namespace Pelratia.Tests
         {
             string server = TestServer.Start();
             string screen = ProgramTests.Run("HumanResourcesHub", "type New " + server, "tap Add web server", "type Web " + server,
-                "type Password TeamAdmin1!", "tap Login");
+                "type Password TeamAdmin1!", "tap Login", "show");
             Assert.Contains("Please check the details you have entered.", screen);
             Assert.DoesNotContain("TEAM ADMIN", screen);
         }
@@ -58,8 +58,8 @@ namespace Pelratia.Tests
             Assert.Contains("1 claim", screen);
             Assert.Contains("Timesheet 10/12/2026", screen);
             Assert.Contains("> Activity Office work ... 04 : 00", screen);
-            Assert.Contains("## ClaimExpensesPage", screen);
-            Assert.Contains("## RequestLeavePage", screen);
+            Assert.Contains("[Attach photo]", screen);
+            Assert.Contains("[Send]", screen);
         }
 
         [Fact]
@@ -91,7 +91,7 @@ namespace Pelratia.Tests
             Assert.Contains("Are you sure you want to request this leave?", screen);
             Assert.Contains("> Pending 28 December 2026 3 days 30 December 2026 Annual leave Delete", screen);
             Assert.Contains("Are you sure you want to delete this leave request?", screen);
-            Assert.DoesNotContain("Pending 28 December", screen.Substring(screen.LastIndexOf("## RequestLeavePage")));
+            Assert.DoesNotContain("Pending 28 December", screen.Substring(screen.LastIndexOf("[Send]")));
 
             string result = Fetch((client, done) =>
             {

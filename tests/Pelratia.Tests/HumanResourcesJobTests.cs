@@ -45,7 +45,7 @@ namespace Pelratia.Tests
                 Assert.Contains("Pending " + DateTime.Today.ToString("dd MMMM yyyy") + " Subsistence 4.20 Cash", screen);
                 Assert.Contains("> File name receipt-EC-1101.png", screen);
                 Assert.Contains("## receipt-EC-1101.png", screen);
-                string last = screen.Substring(screen.LastIndexOf("## ClaimExpensesPage"));
+                string last = screen.Substring(screen.LastIndexOf("[Submit]"));
                 Assert.Contains("Uploading " + DateTime.Today.ToString("dd MMMM yyyy") + " Parking 12.50 Cash", last);
                 Assert.DoesNotContain("Subsistence 4.20", last);
                 Assert.DoesNotContain(Store.Records("ExpenseClaim"), r => r.Long("Id") == 9105);
@@ -62,7 +62,7 @@ namespace Pelratia.Tests
             string screen = Run("tap New documents", "tap View", "tap Next", "tap Next", "tap OK",
                 "tap Select an answer", "tap 10 hours", "tap Next", "tap Finish", "tap OK", "tap I have read", "tap Finish", "tap OK",
                 "menu", "tap My documents", "menu", "tap Account", "tap Log out");
-            Assert.Contains("## ViewDocumentPage", screen);
+            Assert.Contains("Driver handbook 2026\n  [Next]", screen.Replace("\r", ""));
             // An unanswered mandatory question keeps the staff member on the questions.
             Assert.Contains("Please answer question 1.", screen);
             Assert.Contains("> 1. What is the maximum daily driving time? 10 hours", screen);
@@ -71,10 +71,10 @@ namespace Pelratia.Tests
             Assert.Contains("Please accept the declaration.", screen);
             Assert.Contains("Please sign the document.", screen);
             // The signed document is listed with its signing date among the staff member's documents, not the new ones.
-            string mine = screen.Substring(screen.LastIndexOf("## MyDocumentsPage"));
+            string mine = screen.Substring(screen.LastIndexOf("Search documents:"));
             Assert.Contains("Fuel card policy", mine);
             Assert.Contains("Signed on\n  20/11/2026", mine.Replace("\r", ""));
-            Assert.DoesNotContain("Fuel card policy", screen.Substring(0, screen.IndexOf("## ViewDocumentPage")));
+            Assert.DoesNotContain("Fuel card policy", screen.Substring(0, screen.IndexOf("Questions")));
             // Opening the new document queued its first-opened update for upload: logging out warns of it.
             Assert.Contains("Some items have not been sent yet. Log out anyway?", screen);
         }

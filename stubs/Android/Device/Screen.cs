@@ -333,7 +333,7 @@ namespace Pelratia.Device
                 if (string.IsNullOrWhiteSpace(text)) text = element.AutomationId ?? ControlName(element) ?? element.StyleId ?? element.GetType().Name;
                 lines.Add(indent + "> " + text);
                 // As on a phone, a tap reaches the innermost view that takes taps (e.g. a card inside a list row).
-                var view = InnerTapped(element) ?? (View)element;
+                var view = InnerTapped(element) ?? Descendants(element).OfType<View>().FirstOrDefault(d => d.IsVisible && TapOf(d) != null) ?? (View)element;
                 var recognizer = TapOf(view);
                 targets.Add(new Target { Text = text, Tap = () => recognizer.SendTapped(view) });
                 AddInnerControls(element, indent + "    ");
