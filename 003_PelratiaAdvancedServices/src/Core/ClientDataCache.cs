@@ -733,6 +733,42 @@ namespace Pelratia.AdvancedServices.Core
             }
         }
 
+        /// <summary>
+        /// Fills RuleSelectionCollection on a worker thread, so the status pages find it cached.
+        /// </summary>
+        public static void BackgroundLoadRuleSelectionCollection()
+        {
+            System.Threading.Tasks.Task.Run(() =>
+            {
+                try
+                {
+                    Pelratia.AdvancedServices.Drivers.JobSelectionRuleCollection rules = RuleSelectionCollection;
+                }
+                catch (Exception ex)
+                {
+                    ErrorLogger.WriteLog(ex);
+                }
+            });
+        }
+
+        /// <summary>
+        /// Fills QuestionnaireSelectionRulesCollection on a worker thread, so the status pages find it cached.
+        /// </summary>
+        public static void BackgroundLoadQuestionnaireSelectionRulesCollection()
+        {
+            System.Threading.Tasks.Task.Run(() =>
+            {
+                try
+                {
+                    QuestionnaireSelectionRuleCollection rules = QuestionnaireSelectionRulesCollection;
+                }
+                catch (Exception ex)
+                {
+                    ErrorLogger.WriteLog(ex);
+                }
+            });
+        }
+
         public static GoodsDescriptionCollection GoodsDescriptionCollection
         {
             get

@@ -29,6 +29,32 @@ namespace Pelratia.AdvancedServices.Drivers
 
         Refused = 4,
 
-        Delivered = 5
+        Delivered = 5,
+
+        /// <summary>
+        /// Names the status pages give the states above: a removed load, an amended one, and one
+        /// the driver has not yet confirmed (a new manifest, which opens for acknowledgement).
+        /// </summary>
+        Reloaded = Deleted,
+
+        Declined = Deleted,
+
+        Agreed = Amended,
+
+        Added = Amended,
+
+        Modified = Amended,
+
+        Unconfirmed = New,
+
+        PreConfirmed = New,
+
+        Via = New,
+
+        Assigned = New,
+
+        Created = New,
+
+        None = New
     }
 }

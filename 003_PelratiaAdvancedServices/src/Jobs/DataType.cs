@@ -14,6 +14,14 @@ namespace Pelratia.AdvancedServices.Jobs
         DateTime = 4, 
         YesNo = 5, 
         None = 6, 
-        Menu = 7 
+        Menu = 7,
+        String = Text,
+        PositiveInteger = Number,
+        YesNoSwitch = YesNo,
+        FromList = Menu,
+        /// <summary>
+        /// The field is not shown (no input).
+        /// </summary>
+        HiddenSplitter = None
     }
 }

@@ -10,6 +10,8 @@ namespace Pelratia.AdvancedServices.Jobs
         POC = 2,
         Delivery = POD,
         Collection = POC,
-        Collect = POC
+        Collect = POC,
+        Continuation = 3,
+        Interim = 4
     }
 }

@@ -14,6 +14,8 @@ namespace Pelratia.AdvancedServices.Jobs
         Automatic = 6,
         Scan_On_Collection = ScanOnCollection,
         Asset_Scanning = 7,
-        Default = 8
+        Default = 8,
+        Transfer = 9,
+        OnePackPerScreen = 10
     }
 }

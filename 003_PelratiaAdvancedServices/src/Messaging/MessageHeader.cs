@@ -230,8 +230,29 @@ namespace Pelratia.AdvancedServices.Messaging
                 {
                     this.newMessage = value;
                     this.OnPropertyChanged("NewMessage");
+                    this.OnPropertyChanged("Text");
                 }
             }
+        }
+
+        /// <summary>
+        /// The text of the thread's latest message (the one travelling with the header), or null.
+        /// </summary>
+        public string Text
+        {
+            get
+            {
+                return this.newMessage != null ? this.newMessage.Text : null;
+            }
+        }
+
+        /// <summary>
+        /// Tells whatever is bound to this header that its recipients (groups and members) changed.
+        /// </summary>
+        public void Refresh()
+        {
+            this.OnPropertyChanged("GroupIds");
+            this.OnPropertyChanged("RecipientIds");
         }
 
         /// <summary>

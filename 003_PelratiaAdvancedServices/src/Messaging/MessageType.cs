@@ -6,6 +6,10 @@ namespace Pelratia.AdvancedServices.Messaging
     public enum MessageType
     {
         Driver = 0,
-        User = 1
+        User = 1,
+        /// <summary>
+        /// The drivers' group (the recipient list's "select drivers" button).
+        /// </summary>
+        Group = Driver
     }
 }

@@ -13,7 +13,10 @@ namespace Pelratia.AdvancedServices.Questionnaires
         /// <summary>
         /// Equals Comment | Photograph, so a bitwise test against either part succeeds.
         /// </summary>
-        CommentAndPhotograph = 3
+        CommentAndPhotograph = 3,
+        AddComment = Comment,
+        Attachments = Photograph,
+        AddCommentAndAttachments = CommentAndPhotograph
     }
 
     /// <summary>
@@ -117,7 +120,24 @@ namespace Pelratia.AdvancedServices.Questionnaires
         Integer = NumericUpDown,
         Double = nTextBox,
         Numeric = nTextBox,
-        Text = Textbox
+        Text = Textbox,
+        Number = NumericUpDown,
+        NText = Textbox,
+        NNumeric = nTextBox,
+        ChecklistDropDown = CheckBox,
+        Notes = Editor,
+        Photo = Images,
+        MultiInput = MultiInputDynamic,
+        YesNo = ButtonGroup,
+        Stepper = NumericUpDown,
+        Dropdown = DropDown,
+        DropdownExtended = DropDownExtended,
+        Image = Images,
+        /// <summary>
+        /// A drop-down whose options are shown as buttons, as the yes/no buttons are.
+        /// </summary>
+        DropDownPickerDynamic = 13,
+        Buttons = DropDownPickerDynamic
     }
 
     /// <summary>
@@ -245,7 +265,8 @@ namespace Pelratia.AdvancedServices.Questionnaires
         Manifest = 4,
         Expenses = 5,
         Expense = Expenses,
-        Global = 6
+        Global = 6,
+        Both = 7
     }
 }
 

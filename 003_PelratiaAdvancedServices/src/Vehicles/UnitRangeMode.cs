@@ -7,6 +7,10 @@ namespace Pelratia.AdvancedServices.Vehicles
     {
         Both = 0,
         Units = 1,
-        Trailers = 2
+        Trailers = 2,
+        FleetAndNonFleetVehicles = Both,
+        AllUnits = Both,
+        FleetVehicles = Units,
+        FleetTrailers = Trailers
     }
 }

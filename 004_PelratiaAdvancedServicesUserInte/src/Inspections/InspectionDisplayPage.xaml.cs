@@ -148,9 +148,9 @@ namespace Pelratia.AdvancedServices.UserInterface.Inspections
                         NavigateNext();
                     else if (e.Message == "Back") WindowManager.PopAsync();
                 }
-                else if (e.ActionType == ViewActionType.ValueChanged)
+                else if (e.ActionType == ViewActionType.RemoveMessage)
                 {
-                    // A ValueChanged from an additional entry removes that entry. Every question's
+                    // A RemoveMessage from an additional entry removes that entry. Every question's
                     // additionals are searched, the entry equal to the sender is taken out, and
                     // UpdateResponseAdditionals is called on that response. The search does not
                     // stop at the first match.
@@ -167,10 +167,10 @@ namespace Pelratia.AdvancedServices.UserInterface.Inspections
                             }
                         }
                 }
-                else if (e.ActionType == ViewActionType.Collapse)
+                else if (e.ActionType == ViewActionType.AddAdditionalItem)
                     if (sender is ResponseItem responseItem)
                     {
-                        // A Collapse from a ResponseItem appends one blank additional entry. It
+                        // An AddAdditionalItem from a ResponseItem appends one blank additional entry. It
                         // copies the item's company, response and item identifiers, so the new row
                         // belongs to the same response.
                         var newItem = responseItem.ResponseItemAdditionals;

@@ -140,12 +140,12 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs
                                     // existing template and row height.
                                     switch (CurrentView.CabinetType)
                                     {
-                                        case Aldanor.AldanorCabinet.Pod:
+                                        case Pelratia.DIP.Aldanor.AldanorCabinet.Pod:
                                             var dt = root.Resources["podItemTemplate"] as DataTemplate;
                                             listViewItems.ItemTemplate = dt;
                                             listViewItems.RowHeight = 95;
                                             break;
-                                        case Aldanor.AldanorCabinet.Documents:
+                                        case Pelratia.DIP.Aldanor.AldanorCabinet.Documents:
                                             var dt2 = root.Resources["jobAttachmentItemTemplate"] as DataTemplate;
                                             listViewItems.ItemTemplate = dt2;
                                             listViewItems.RowHeight = 85;

@@ -158,5 +158,6 @@ namespace Pelratia.Base.ViewModel
         ViewInitialized,
         ViewLoad,
         Waiting,
+        LocationTracking,
     }
 }

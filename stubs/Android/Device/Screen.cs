@@ -304,8 +304,6 @@ namespace Pelratia.Device
             return element.GetType().GetProperty("Text")?.GetValue(element) as string;
         }
 
-        private static IEnumerable<Element> Descendants(Element element) => Children(element).SelectMany(c => new[] { c }.Concat(Descendants(c)));
-
         private static string LabelText(Label label) => label.FormattedText != null ? label.FormattedText.ToString() : label.Text;
 
         private static IEnumerable<Element> Children(Element element)
