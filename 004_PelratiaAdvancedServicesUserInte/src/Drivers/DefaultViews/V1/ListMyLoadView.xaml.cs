@@ -18,6 +18,11 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V1
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ListMyLoadView : ContentView
     {
+        private DatePicker datePicker;
+        private Label noLoads;
+        private RadListView radListViewItems;
+        private Button buttonProgressLoad;
+
         /// <summary>
         /// Initializes a new instance of the <see cref="ListMyLoadView" /> class.
         /// </summary>
@@ -115,12 +120,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V1
             this.radListViewItems.SetBinding(RadListView.ItemsSourceProperty, "SourceCollection");
 
             DataTemplate itemTemplate = new DataTemplate();
-            ItemTemplateLoader itemTemplateLoader = new ItemTemplateLoader
-                {
-                    parentValues = new object[] { itemTemplate, this.radListViewItems, mainGrid, this },
-                    root = this
-                };
-            ((IDataTemplate)itemTemplate).LoadTemplate = itemTemplateLoader.LoadDataTemplate;
+            ((IDataTemplate)itemTemplate).LoadTemplate = this.LoadDataTemplate;
             this.radListViewItems.ItemTemplate = itemTemplate;
             mainGrid.Children.Add(this.radListViewItems);
 

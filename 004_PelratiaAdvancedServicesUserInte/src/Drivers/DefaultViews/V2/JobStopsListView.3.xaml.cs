@@ -13,6 +13,9 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
     {
         private sealed partial class StopItemTemplate
         {
+            internal object[] parentValues;
+            internal JobStopsListView root;
+
             /// <summary>
             /// Builds one list cell by hand, mirroring the XAML item template. Elements added later
             /// to outerGrid are drawn above earlier ones, so the selected and disabled overlays lie

@@ -94,7 +94,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
             radListViewItems = new RadListView();
             Grid.SetRow(radListViewItems, 0);
             radListViewItems.SetBinding(RadListView.ItemsSourceProperty, "SourceCollection");
-            radListViewItems.SelectionMode = SelectionMode.None;
+            radListViewItems.SelectionMode = Telerik.XamarinForms.DataControls.ListView.SelectionMode.None;
 
             var gridLayout = new ListViewGridLayout();
             gridLayout.SetBinding(ListViewGridLayout.SpanCountProperty, new Binding("BindingContext.ColumnSpan", source: radListViewItems));
@@ -107,7 +107,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
                 BorderLocation = Location.None
             };
 
-            var templateLoader = new re { root = this };
+            var templateLoader = new StopItemTemplate { root = this };
             var itemTemplate = new DataTemplate(templateLoader.LoadDataTemplate);
             templateLoader.parentValues = new object[] { itemTemplate, radListViewItems, mainGrid, this };
             radListViewItems.ItemTemplate = itemTemplate;

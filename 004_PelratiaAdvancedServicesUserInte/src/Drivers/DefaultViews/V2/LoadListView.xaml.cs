@@ -79,10 +79,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
                 BorderLocation = Location.None
             };
 
-            ItemTemplateLoader itemTemplateLoader = new ItemTemplateLoader();
-            itemTemplateLoader.root = this;
-            DataTemplate itemTemplate = new DataTemplate(itemTemplateLoader.LoadDataTemplate);
-            itemTemplateLoader.parentValues = new object[] { itemTemplate, radListViewItems, contentGrid, this };
+            DataTemplate itemTemplate = new DataTemplate(CreateLoadItem);
             radListViewItems.ItemTemplate = itemTemplate;
             contentGrid.Children.Add(radListViewItems);
 

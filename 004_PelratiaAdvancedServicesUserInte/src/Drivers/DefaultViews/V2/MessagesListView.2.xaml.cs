@@ -22,7 +22,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
 			InitializeComponent ();
 		}
 
-		private object LoadMessageItemTemplate () => new MessageItemTemplate ().LoadDataTemplate ();
+		private object LoadMessageItemTemplate () => new MessageItemTemplate { parentValues = new object[] { radListViewItems, this } }.LoadDataTemplate ();
 
 		private void InitializeComponent ()
 		{

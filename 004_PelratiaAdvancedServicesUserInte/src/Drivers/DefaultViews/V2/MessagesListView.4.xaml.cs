@@ -8,6 +8,8 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2 {
     /// </summary>
     public partial class MessagesListView : global::Xamarin.Forms.ContentView {
         private sealed partial class MessageItemTemplate {
+            internal object[] parentValues;
+
             internal object LoadDataTemplate() {
                 global::Telerik.XamarinForms.DataControls.ListView.ListViewTemplateCell cell = new global::Telerik.XamarinForms.DataControls.ListView.ListViewTemplateCell();
                 global::Pelratia.Common.UI.Card card = new global::Pelratia.Common.UI.Card();

@@ -32,7 +32,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
             {
                 // The exception is reported and then rethrown, so the view still fails to
                 // construct.
-                Analytics.TrackCrash(exception);
+                Base.Analytics.Insights.Report(exception);
                 throw;
             }
         }
