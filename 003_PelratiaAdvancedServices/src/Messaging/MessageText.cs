@@ -113,6 +113,24 @@ namespace Pelratia.AdvancedServices.Messaging
         /// Head of a multi-row insert; the column order must match the values that GenerateInsert
         /// emits.
         /// </summary>
+        /// <summary>
+        /// The chat's name for the sender (SenderId).
+        /// </summary>
+        public long ParticipantId
+        {
+            get { return SenderId; }
+            set { SenderId = value; }
+        }
+
+        /// <summary>
+        /// The chat's name for the time of the text (MessageTimestamp).
+        /// </summary>
+        public DateTime TextTimestamp
+        {
+            get { return MessageTimestamp; }
+            set { MessageTimestamp = value; }
+        }
+
         public const string InsertSql = "INSERT INTO COMPANY_MessageTexts (Id, CompanyId, MessageHeaderId, SenderId, Text, State, MessageTimestamp) VALUES ";
 
         /// <summary>

@@ -9,6 +9,7 @@ using Pelratia.Base;
 using Pelratia.Base.Security;
 using Telerik.XamarinForms.ConversationalUI;
 using Xamarin.Forms;
+using Application = Pelratia.AdvancedServices.Core.Application;
 
 namespace Pelratia.AdvancedServices.UserInterface.Converters
 {

@@ -82,10 +82,10 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
             var languageConverter = (IValueConverter)FindStaticResource(rootGrid, "languageConverter");
 
             tabView.Margin = new Thickness(0);
-            tabView.SetValue(Layout.PaddingProperty, new Thickness(0));
+            tabView.SetValue(global::Xamarin.Forms.Layout.PaddingProperty, new Thickness(0));
 
             // Groups tab
-            groupsHeader.SetBinding(global::Telerik.XamarinForms.Primitives.ToolbarItem.TextProperty, new Binding(".", converter: languageConverter, converterParameter: "MessageRecipientListGroups"));
+            groupsHeader.SetBinding(TabViewHeaderItem.TextProperty, new Binding(".", converter: languageConverter, converterParameter: "MessageRecipientListGroups"));
             groupsHeader.ControlTemplate = headerControlTemplate;
             groupsTab.Header = groupsHeader;
 
@@ -114,10 +114,10 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
             tabView.Items.Add(groupsTab);
 
             // Users tab
-            usersHeader.SetBinding(global::Telerik.XamarinForms.Primitives.ToolbarItem.TextProperty, new Binding(".", converter: languageConverter, converterParameter: "MessageRecipientListUsers"));
+            usersHeader.SetBinding(TabViewHeaderItem.TextProperty, new Binding(".", converter: languageConverter, converterParameter: "MessageRecipientListUsers"));
             usersHeader.SetDynamicResource(VisualElement.BackgroundColorProperty, "contentBackgroundColor");
             usersHeader.Margin = new Thickness(0);
-            usersHeader.SetValue(Layout.PaddingProperty, new Thickness(0));
+            usersHeader.SetValue(global::Xamarin.Forms.Layout.PaddingProperty, new Thickness(0));
             usersHeader.ControlTemplate = headerControlTemplate;
             usersTab.Header = usersHeader;
 
@@ -209,7 +209,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
             // application key throws.
             if (container.Resources.TryGetValue(key, out value) || Resources.TryGetValue(key, out value))
                 return value;
-            return Application.Current.Resources[key];
+            return global::Xamarin.Forms.Application.Current.Resources[key];
         }
     }
 }
