@@ -11,7 +11,18 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V1
 {
 	[XamlFilePath("..\\..\\PCL\\Pelratia.AdvancedServices.UserInterface.PCL\\Drivers\\DefaultViews\\BarcodesView.xaml")]
 	public partial class BarcodesView : ContentView
-	{		
+	{
+		private Grid gridContent;
+		private StackLayout stackManualAdd;
+		private SmallImageButton btnLock;
+		private Entry entryManualAdd;
+		private SmallImageButton btnManualAdd;
+		private Grid gridHeader;
+		private SmallImageButton buttonLeftNavigate;
+		private BoxView boxViewTap;
+		private SmallImageButton buttonRightNavigate;
+		private ListView listViewItems;
+		private Button buttonComplete;
 		/// <summary>
 		/// Builds the whole layout in code through the local InitializeComponent below rather than
 		/// loading XAML at run time, so every control and binding is defined here.
@@ -80,9 +91,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V1
 			// The loader receives its own template in parentValues after the DataTemplate is
 			// created, because the template must exist before it can be listed as its own first
 			// parent.
-			var indexItemLoader = new os { root = this };
-			var manifestSelectionIndexItem = new DataTemplate (indexItemLoader.LoadDataTemplate);
-			indexItemLoader.parentValues = new object[] { manifestSelectionIndexItem, resources, content, this };
+			var manifestSelectionIndexItem = CreateManifestTemplate ();
 			resources.Add ("manifestSelectionIndexItem", manifestSelectionIndexItem);
 			// The resource dictionary belongs to the content grid, so only elements placed inside
 			// that grid can find "manifestSelectionIndexItem".
@@ -218,14 +227,10 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V1
 			// fixed row height.
 			itemsList.HasUnevenRows = true;
 
-			var groupHeaderLoader = new ot { root = this };
-			var groupHeaderTemplate = new DataTemplate (groupHeaderLoader.LoadDataTemplate);
-			groupHeaderLoader.parentValues = new object[] { groupHeaderTemplate, itemsList, content, this };
+			var groupHeaderTemplate = CreateJobGroupHeaderTemplate ();
 			itemsList.GroupHeaderTemplate = groupHeaderTemplate;
 
-			var itemLoader = new ou { root = this };
-			var itemTemplate = new DataTemplate (itemLoader.LoadDataTemplate);
-			itemLoader.parentValues = new object[] { itemTemplate, itemsList, content, this };
+			var itemTemplate = new DataTemplate (new BarcodeCellTemplate ().LoadDataTemplate);
 			itemsList.ItemTemplate = itemTemplate;
 
 			content.Children.Add (itemsList);

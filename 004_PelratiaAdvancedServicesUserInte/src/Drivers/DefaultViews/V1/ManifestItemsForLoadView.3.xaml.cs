@@ -31,7 +31,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V1
             NameScope.SetNameScope(viewCell, nameScope);
             var gridStateSelection = new Grid
             {
-                StyleId = nameof(gridStateSelection)
+                StyleId = "gridStateSelection"
             };
             nameScope.RegisterName(nameof(gridStateSelection), gridStateSelection);
 
@@ -131,7 +131,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V1
 
             var checkedImage = new Image
             {
-                Source = (ImageSource)new ImageSourceConverter().ConvertFromInvariantString("unchecked.png")
+                Source = (ImageSource)new Xamarin.Forms.ImageSourceConverter().ConvertFromInvariantString("unchecked.png")
             };
 
             // The two check images are driven by the same CheckState value, one through the
@@ -150,7 +150,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V1
 
             var unCheckedImage = new Image
             {
-                Source = (ImageSource)new ImageSourceConverter().ConvertFromInvariantString("checked.png")
+                Source = (ImageSource)new Xamarin.Forms.ImageSourceConverter().ConvertFromInvariantString("checked.png")
             };
 
             unCheckedImage.SetBinding(IsVisibleProperty, new Binding
@@ -165,7 +165,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V1
 
             var lockImage = new Image
             {
-                Source = (ImageSource)new ImageSourceConverter().ConvertFromInvariantString("lock_menu.png")
+                Source = (ImageSource)new Xamarin.Forms.ImageSourceConverter().ConvertFromInvariantString("lock_menu.png")
             };
 
             // The lock is bound to a separate flag, so it can appear on top of whichever check

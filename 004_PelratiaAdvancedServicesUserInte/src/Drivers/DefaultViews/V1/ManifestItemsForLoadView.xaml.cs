@@ -12,6 +12,11 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V1
 {
     public partial class ManifestItemsForLoadView : ContentView
     {
+        private SearchBar searchBar;
+        private RadListView radListViewItems;
+        private Label noUncompletedJobsLabel;
+        private Button buttonProgressLoad;
+
         /// <summary>
         /// Builds the layout in code: hint, search, list and empty-message overlapping in the star
         /// row, and a fixed 44-unit button bar.
@@ -79,7 +84,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V1
             Grid.SetRow(radListViewItems, 2);
             radListViewItems.SetBinding(RadListView.ItemsSourceProperty, "SourceCollection");
             radListViewItems.SelectionMode = Telerik.XamarinForms.DataControls.ListView.SelectionMode.None;
-            radListViewItems.ItemTemplate = new DataTemplate(LoadItemTemplate);
+            radListViewItems.ItemTemplate = new DataTemplate(LoadDataTemplate);
             mainGrid.Children.Add(radListViewItems);
 
             var buttonGrid = new Grid();

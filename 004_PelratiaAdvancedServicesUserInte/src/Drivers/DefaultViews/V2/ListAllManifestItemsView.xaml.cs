@@ -44,10 +44,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
 				SelectionMode = Telerik.XamarinForms.DataControls.ListView.SelectionMode.None
 			};
 			radListViewItems.SetBinding(RadListView.ItemsSourceProperty, "SourceCollection");
-			var itemTemplateLoader = new ItemTemplateLoader();
-			var itemTemplate = new DataTemplate(itemTemplateLoader.LoadDataTemplate);
-			itemTemplateLoader.parentValues = new object[] { itemTemplate, radListViewItems, layoutGrid, this };
-			itemTemplateLoader.root = this;
+			var itemTemplate = new DataTemplate(LoadDataTemplate);
 			radListViewItems.ItemTemplate = itemTemplate;
 			layoutGrid.Children.Add(radListViewItems);
 
