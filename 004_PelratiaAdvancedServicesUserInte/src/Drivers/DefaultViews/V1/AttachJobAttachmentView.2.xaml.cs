@@ -21,18 +21,12 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V1 {
             var resources = new ResourceDictionary();
 
             var jobSelectionIndexItem = new DataTemplate();
-            var jobSelectionIndexItemLoader = new JobSelectionIndexItemTemplate {
-                parentValues = new object[] { jobSelectionIndexItem, resources, gridLayout, this },
-                root = this
-            };
+            var jobSelectionIndexItemLoader = new ol();
             ((IDataTemplate)jobSelectionIndexItem).LoadTemplate = jobSelectionIndexItemLoader.LoadDataTemplate;
             resources.Add("jobSelectionIndexItem", jobSelectionIndexItem);
 
             var podItemTemplate = new DataTemplate();
-            var podItemTemplateLoader = new PodItemTemplate {
-                parentValues = new object[] { podItemTemplate, resources, gridLayout, this },
-                root = this
-            };
+            var podItemTemplateLoader = new AttachmentItemTemplate();
             ((IDataTemplate)podItemTemplate).LoadTemplate = podItemTemplateLoader.LoadDataTemplate;
             resources.Add("podItemTemplate", podItemTemplate);
 

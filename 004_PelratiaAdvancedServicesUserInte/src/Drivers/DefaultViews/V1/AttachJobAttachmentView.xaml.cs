@@ -8,6 +8,15 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V1
 	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class AttachJobAttachmentView : ContentView
 	{
+		private Grid gridLayout;
+		private SmallImageButton buttonLeftNavigate;
+		private BoxView boxViewTap;
+		private SmallImageButton buttonRightNavigate;
+		private ListView listViewItems;
+		private Label labelPendingUploads;
+		private SmallImageButton buttonDelete;
+		private SmallImageButton buttonGetImage;
+
 		/// <summary>
 		/// The layout lives in the paired XAML file, so this constructor must keep calling
 		/// InitializeComponent.

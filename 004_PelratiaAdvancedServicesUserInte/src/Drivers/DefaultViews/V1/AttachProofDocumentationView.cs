@@ -33,16 +33,10 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V1
 
             var resources = new ResourceDictionary();
 
-            var jobSelectionIndexItemLoader = new JobSelectionIndexItemTemplateLoader();
-            var jobSelectionIndexItem = new DataTemplate(jobSelectionIndexItemLoader.LoadDataTemplate);
-            jobSelectionIndexItemLoader.parentValues = new object[] { jobSelectionIndexItem, resources, gridLayout, this };
-            jobSelectionIndexItemLoader.root = this;
+            var jobSelectionIndexItem = new DataTemplate(LoadStatusChangeCell);
             resources.Add("jobSelectionIndexItem", jobSelectionIndexItem);
 
-            var podItemTemplateLoader = new PodItemTemplateLoader();
-            var podItemTemplate = new DataTemplate(podItemTemplateLoader.LoadDataTemplate);
-            podItemTemplateLoader.parentValues = new object[] { podItemTemplate, resources, gridLayout, this };
-            podItemTemplateLoader.root = this;
+            var podItemTemplate = new DataTemplate(LoadDataTemplate);
             resources.Add("podItemTemplate", podItemTemplate);
 
             gridLayout.Resources = resources;

@@ -80,7 +80,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V1
             // after construction.
             gridStateSelection.SetBinding(BackgroundColorProperty, new Binding
             {
-                Converter = (IValueConverter)Resources["manifestStateColorConverter"],
+                Converter = (IValueConverter)Application.Current.Resources["manifestStateColorConverter"],
                 Path = nameof(Manifest.State)
             });
 
@@ -139,7 +139,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V1
             // would show both or neither.
             checkedImage.SetBinding(IsVisibleProperty, new Binding
             {
-                Converter = (IValueConverter)Resources["inverseBooleanConverter"],
+                Converter = (IValueConverter)Application.Current.Resources["inverseBooleanConverter"],
                 Path = "CheckState"
             });
 
@@ -218,7 +218,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V1
             // Color property.
             pelratiaStackLayoutBoxView.SetBinding(BoxView.ColorProperty, new Binding
             {
-                Converter = (IValueConverter)Resources["colorConverter"],
+                Converter = (IValueConverter)Application.Current.Resources["colorConverter"],
                 Path = "CurrentStatus.ShapeBackgroundColorString"
             });
 

@@ -278,16 +278,10 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
 
       radListViewItems.GroupDescriptors.Add(new PropertyGroupDescriptor { PropertyName = "JobNumber" });
 
-      var groupHeaderTemplateLoader = new GroupHeaderTemplateLoader();
-      var groupHeaderTemplate = new DataTemplate(groupHeaderTemplateLoader.LoadDataTemplate);
-      groupHeaderTemplateLoader.parentValues = new object[] { groupHeaderTemplate, radListViewItems, gridContent, this };
-      groupHeaderTemplateLoader.root = this;
+      var groupHeaderTemplate = new DataTemplate(LoadDataTemplate);
       radListViewItems.GroupHeaderTemplate = groupHeaderTemplate;
 
-      var itemTemplateLoader = new ItemTemplateLoader();
-      var itemTemplate = new DataTemplate(itemTemplateLoader.LoadDataTemplate);
-      itemTemplateLoader.parentValues = new object[] { itemTemplate, radListViewItems, gridContent, this };
-      itemTemplateLoader.root = this;
+      var itemTemplate = new DataTemplate(LoadBarcodeItemTemplate);
       radListViewItems.ItemTemplate = itemTemplate;
 
       gridContent.Children.Add(radListViewItems);

@@ -100,7 +100,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
                 // Keeps the input from going below zero; no maximum is set, so any positive value
                 // is accepted.
                 quantity.SetValue(RadNumericInput.MinimumProperty, 0d);
-                quantity.SetValue(Layout.PaddingProperty, new Thickness(5, 0, 5, 0));
+                quantity.SetValue(Xamarin.Forms.Layout.PaddingProperty, new Thickness(5, 0, 5, 0));
                 Grid.SetRow(quantity, 3);
                 Grid.SetColumn(quantity, 1);
                 grid.Children.Add(quantity);
@@ -118,7 +118,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
                 // unit shown beside it.
                 volume.SetBinding(RadNumericInput.ValueProperty, "WasteVolume", BindingMode.TwoWay);
                 volume.SetValue(RadNumericInput.MinimumProperty, 0d);
-                volume.SetValue(Layout.PaddingProperty, new Thickness(5, 0, 5, 0));
+                volume.SetValue(Xamarin.Forms.Layout.PaddingProperty, new Thickness(5, 0, 5, 0));
                 Grid.SetRow(volume, 4);
                 Grid.SetColumn(volume, 1);
                 grid.Children.Add(volume);

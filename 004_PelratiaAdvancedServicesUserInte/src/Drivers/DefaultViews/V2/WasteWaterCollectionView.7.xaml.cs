@@ -82,7 +82,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2 {
 				quantityInput.SetBinding(RadNumericInput.ValueProperty, new Binding("WaterQuantity", BindingMode.OneWay));
 				// Sets the input's lower limit to zero, since a quantity cannot be negative.
 				quantityInput.SetValue(RadNumericInput.MinimumProperty, 0.0);
-				quantityInput.SetValue(Layout.PaddingProperty, new Thickness(5.0, 0.0, 5.0, 0.0));
+				quantityInput.SetValue(Xamarin.Forms.Layout.PaddingProperty, new Thickness(5.0, 0.0, 5.0, 0.0));
 				Grid.SetRow(quantityInput, 3);
 				Grid.SetColumn(quantityInput, 1);
 				grid.Children.Add(quantityInput);
@@ -99,7 +99,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2 {
 				// OneWay, so edits never reach WaterVolume.
 				volumeInput.SetBinding(RadNumericInput.ValueProperty, new Binding("WaterVolume", BindingMode.OneWay));
 				volumeInput.SetValue(RadNumericInput.MinimumProperty, 0.0);
-				volumeInput.SetValue(Layout.PaddingProperty, new Thickness(5.0, 0.0, 5.0, 0.0));
+				volumeInput.SetValue(Xamarin.Forms.Layout.PaddingProperty, new Thickness(5.0, 0.0, 5.0, 0.0));
 				Grid.SetRow(volumeInput, 4);
 				Grid.SetColumn(volumeInput, 1);
 				grid.Children.Add(volumeInput);

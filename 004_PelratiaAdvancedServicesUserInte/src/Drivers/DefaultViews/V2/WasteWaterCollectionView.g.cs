@@ -109,7 +109,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2 {
                 RadNumericInput numericInput = new RadNumericInput();
                 numericInput.SetBinding(RadNumericInput.ValueProperty, new Binding(path, BindingMode.TwoWay));
                 numericInput.Minimum = 0;
-                numericInput.SetValue(Layout.PaddingProperty, new Thickness(5, 0, 5, 0));
+                numericInput.SetValue(Xamarin.Forms.Layout.PaddingProperty, new Thickness(5, 0, 5, 0));
                 return numericInput;
             }
 
