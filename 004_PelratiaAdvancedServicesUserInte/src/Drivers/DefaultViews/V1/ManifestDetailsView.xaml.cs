@@ -22,7 +22,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V1
             // The signature pad is hidden unless HasSignature is true. Its data binding still runs
             // either way.
             signature.SetBinding(IsVisibleProperty, nameof(DisplayManifest.HasSignature), BindingMode.TwoWay);
-            signature.SetBinding(SignaturePad.SignatureDataProperty, "Manifest.LatestStatus.PODSignatureData", BindingMode.TwoWay);
+            signature.SetBinding(SignaturePad.SignatureStringProperty, "Manifest.LatestStatus.PODSignatureData", BindingMode.TwoWay);
 
             var hintLabel = new Label();
             hintLabel.SetBinding(IsVisibleProperty, "ShowHint", BindingMode.TwoWay);
