@@ -314,6 +314,8 @@ namespace Pelratia.Device
             return ((IElementController)element).LogicalChildren;
         }
 
+        private static IEnumerable<Element> Descendants(Element element) => Children(element).SelectMany(c => new[] { c }.Concat(Descendants(c)));
+
         private static TapGestureRecognizer TapOf(Element element)
             => (element as View)?.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault();
 
