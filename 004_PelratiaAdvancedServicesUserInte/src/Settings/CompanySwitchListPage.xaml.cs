@@ -6,6 +6,7 @@ using Xamarin.Forms.Xaml;
 using Pelratia.AdvancedServices.UserInterface.Settings.DefaultViews;
 using Pelratia.AdvancedServices.ViewModels.Settings;
 using Pelratia.AdvancedServices.Core;
+using Application = Pelratia.AdvancedServices.Core.Application;
 using Pelratia.Common.UI;
 using Pelratia.Base.ViewModel;
 
