@@ -6,7 +6,9 @@ using Pelratia.Base.ObjectModel;
 using Pelratia.Base.ViewModel;
 using Pelratia.Common.UI;
 using System;
+using System.Collections.ObjectModel;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Forms;
 
@@ -15,7 +17,8 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
     /// <summary>
     /// The proof documentation step of a status change (AttachProofDocumentationPage): the driver steps through the status changes and attaches
     /// photos to the selected one (its UploadCollection), within the same 4 MB limit per change as the Subcontractors
-    /// AttachProofDocumentationModel; the files are saved with the status changes.
+    /// AttachProofDocumentationModel; the files are saved with the status changes. AttachJobAttachmentModel does the same
+    /// for the job attachments.
     /// </summary>
     public class AttachProofDocumentationModel : BaseSaveableModel
     {
@@ -25,6 +28,13 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
         private bool canGetUpload = true;
 
         public AttachProofDocumentationModel() : base(StatusType.UploadProofDocument) { }
+
+        protected AttachProofDocumentationModel(StatusType statusType) : base(statusType) { }
+
+        /// <summary>
+        /// The files of the selected status change that this step attaches.
+        /// </summary>
+        protected virtual ObservableCollection<FileInfoDetails> Uploads => selectedStatusChange.UploadCollection;
 
         public override void Initialize()
         {
@@ -92,11 +102,11 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
         /// <summary>
         /// The attached files wait to be sent with the status change.
         /// </summary>
-        public bool IsPendingLabelVisible => selectedStatusChange != null && selectedStatusChange.UploadCollection.Count > 0;
+        public bool IsPendingLabelVisible => selectedStatusChange != null && Uploads.Count > 0;
 
         private long GetAllFileSize()
         {
-            return selectedStatusChange != null ? DependencyService.Get<IFileHelper>().GetAllFileSize(selectedStatusChange.UploadCollection) : 0;
+            return selectedStatusChange != null ? DependencyService.Get<IFileHelper>().GetAllFileSize(Uploads) : 0;
         }
 
         public void RefreshTotals()
@@ -147,34 +157,44 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
                 Device.StartTimer(new TimeSpan(0, 0, 3), () => { canGetUpload = true; return false; });
                 canGetUpload = false;
 
-                var result = await CameraManager.TakePhoto(ClientDataCache.DisableSimpleCamera);
-
-                if (string.IsNullOrEmpty(result))
-                    return;
-
-                var parts = result.Split('#');
-                var fileHelper = DependencyService.Get<IFileHelper>();
-                var file = new FileInfoDetails
-                {
-                    FileLocation = parts[0],
-                    FileName = fileHelper.GetFileNameFromFilePath(parts[0]),
-                    IsInternal = false,
-                    AccessToken = parts.Length > 1 ? parts[1] : null
-                };
-
-                if (selectedStatusChange.UploadCollection.Any(o => o.FileLocation == file.FileLocation))
-                    return;
-
-                file.ScaledImageStream = fileHelper.AttemptToScaleImage(file);
-                file.Thumbnail = fileHelper.CreateThumbnail(file, 60, 60, 80);
-                selectedStatusChange.UploadCollection.Add(file);
-
-                RefreshTotals();
+                if (await AddPhoto(() => Uploads))
+                    RefreshTotals();
             }
             catch (Exception ex)
             {
                 ErrorLogger.WriteLog(ex);
             }
+        }
+
+        /// <summary>
+        /// Takes a photo and adds it to the uploads (read once the camera returns), scaled and with a thumbnail, unless
+        /// the same file is there already; true when added.
+        /// </summary>
+        internal static async Task<bool> AddPhoto(Func<ObservableCollection<FileInfoDetails>> uploads)
+        {
+            var result = await CameraManager.TakePhoto(ClientDataCache.DisableSimpleCamera);
+
+            if (string.IsNullOrEmpty(result))
+                return false;
+
+            var parts = result.Split('#');
+            var fileHelper = DependencyService.Get<IFileHelper>();
+            var file = new FileInfoDetails
+            {
+                FileLocation = parts[0],
+                FileName = fileHelper.GetFileNameFromFilePath(parts[0]),
+                IsInternal = false,
+                AccessToken = parts.Length > 1 ? parts[1] : null
+            };
+
+            if (uploads().Any(o => o.FileLocation == file.FileLocation))
+                return false;
+
+            file.ScaledImageStream = fileHelper.AttemptToScaleImage(file);
+            file.Thumbnail = fileHelper.CreateThumbnail(file, 60, 60, 80);
+            uploads().Add(file);
+
+            return true;
         }
 
         /// <summary>
@@ -189,9 +209,9 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
 
                 if (await MessageWindow.ShowAsync("Confirm deletion", "Are you sure you want to delete the selected file(s)?", MessageWindowButtonEnum.YesNo) == MessageWindow.ResultYes)
                 {
-                    foreach (var file in selectedStatusChange.UploadCollection.Where(o => o.IsSelected).ToList())
+                    foreach (var file in Uploads.Where(o => o.IsSelected).ToList())
                     {
-                        selectedStatusChange.UploadCollection.Remove(file);
+                        Uploads.Remove(file);
                     }
 
                     RefreshTotals();

@@ -91,27 +91,8 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
                 Device.StartTimer(new TimeSpan(0, 0, 3), () => { canGetUpload = true; return false; });
                 canGetUpload = false;
 
-                var result = await CameraManager.TakePhoto(ClientDataCache.DisableSimpleCamera);
-
-                if (string.IsNullOrEmpty(result))
+                if (!await AttachProofDocumentationModel.AddPhoto(() => barcode.UploadCollection))
                     return;
-
-                var parts = result.Split('#');
-                var fileHelper = DependencyService.Get<IFileHelper>();
-                var file = new FileInfoDetails
-                {
-                    FileLocation = parts[0],
-                    FileName = fileHelper.GetFileNameFromFilePath(parts[0]),
-                    IsInternal = false,
-                    AccessToken = parts.Length > 1 ? parts[1] : null
-                };
-
-                if (barcode.UploadCollection.Any(f => f.FileLocation == file.FileLocation))
-                    return;
-
-                file.ScaledImageStream = fileHelper.AttemptToScaleImage(file);
-                file.Thumbnail = fileHelper.CreateThumbnail(file, 60, 60, 80);
-                barcode.UploadCollection.Add(file);
 
                 RefreshTotals();
                 OnActionCompleted(ViewActionType.Refresh, "ItemLabel");
