@@ -20,84 +20,9 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
     /// stored daily scoring summary. Refreshing downloads the month's daily score cards for the
     /// days that are new or stale and folds them into the summaries.
     /// </summary>
-    public class DriverScoreCalendarModel : BaseView
+    public class DriverScoreCalendarModel : MonthCalendarModel
     {
-        private ObservableCollection<DayItem> dayCollection = new ObservableCollection<DayItem>();
-        private DateTime selectedDate = DateTime.Today;
-        private DayItem selectedDay;
-        private DelegateCommand<object> selectDay;
         private DelegateCommand<object> changePeriod;
-        private DelegateCommand<object> nextMonth;
-        private DelegateCommand<object> previousMonth;
-
-        /// <summary>
-        /// Set by the page when it opens; the first build of the month then also downloads it.
-        /// </summary>
-        public bool IsFirstCallout { get; set; }
-
-        public string CalendarBackground { get; set; }
-        public string CalendarBackgroundInactive { get; set; }
-        public string CalendarSelectedCell { get; set; }
-        public string CalendarBackgroundWeekend { get; set; }
-        public string CalendarBackgroundToday { get; set; }
-        public string CalendarBackgroundRefreshing { get; set; }
-
-        public ObservableCollection<DayItem> DayCollection
-        {
-            get { return dayCollection; }
-        }
-
-        public DayItem SelectedDay
-        {
-            get { return selectedDay; }
-            set
-            {
-                if (selectedDay != null)
-                    selectedDay.IsSelected = false;
-
-                selectedDay = value;
-
-                if (selectedDay != null)
-                    selectedDay.IsSelected = true;
-
-                OnPropertyChanged("SelectedDay");
-            }
-        }
-
-        /// <summary>
-        /// Moving into another month rebuilds the calendar and downloads that month.
-        /// </summary>
-        public DateTime SelectedDate
-        {
-            get { return selectedDate; }
-            set
-            {
-                var monthChanged = value.Year != selectedDate.Year || value.Month != selectedDate.Month;
-                selectedDate = value;
-                OnPropertyChanged("SelectedDate");
-
-                if (monthChanged && dayCollection.Count > 0)
-                {
-                    RefreshCollections(true);
-                }
-            }
-        }
-
-        /// <summary>
-        /// Selects a day; tapping the day already selected opens its score card.
-        /// </summary>
-        public ICommand SelectDay
-        {
-            get
-            {
-                if (selectDay == null)
-                {
-                    selectDay = new DelegateCommand<object>(executeSelectDay);
-                }
-
-                return selectDay;
-            }
-        }
 
         /// <summary>
         /// Moves to the day of a PeriodInformation, in whatever month it falls.
@@ -115,53 +40,16 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
             }
         }
 
-        public ICommand NextMonth
-        {
-            get
-            {
-                if (nextMonth == null)
-                {
-                    nextMonth = new DelegateCommand<object>(arg => SelectedDate = selectedDate.AddMonths(1));
-                }
-
-                return nextMonth;
-            }
-        }
-
-        public ICommand PreviousMonth
-        {
-            get
-            {
-                if (previousMonth == null)
-                {
-                    previousMonth = new DelegateCommand<object>(arg => SelectedDate = selectedDate.AddMonths(-1));
-                }
-
-                return previousMonth;
-            }
-        }
-
-        private DateTime MonthStart
-        {
-            get { return new DateTime(selectedDate.Year, selectedDate.Month, 1); }
-        }
-
-        private DateTime MonthEnd
-        {
-            get { return MonthStart.AddMonths(1).AddDays(-1); }
-        }
-
         public DriverScoreCalendarModel()
         {
             client.FetchDailyRangeScoreCardCollectionCompleted += client_FetchDailyRangeScoreCardCollectionCompleted;
         }
 
-        private void executeSelectDay(object arg)
+        /// <summary>
+        /// Selects a day; tapping the day already selected opens its score card.
+        /// </summary>
+        protected override void OnDaySelected(DayItem day)
         {
-            var day = arg as DayItem;
-            if (day == null || !day.Date.HasValue)
-                return;
-
             if (day == selectedDay)
             {
                 OnActionCompleted(ViewActionType.Navigate, "ForwardNavigate");
@@ -169,6 +57,14 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
             }
 
             SelectedDay = day;
+        }
+
+        /// <summary>
+        /// Moving into another month rebuilds the calendar and downloads that month.
+        /// </summary>
+        protected override void OnMonthChanged()
+        {
+            RefreshCollections(true);
         }
 
         private void executeChangePeriod(object arg)
@@ -200,57 +96,18 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
         public void RefreshCollections(bool fetch)
         {
             long unitId = DriverSettings.Current.FetchMyUnitId();
-            var days = new List<DayItem>();
             DayItem dayToSelect = null;
-
-            // Padding cells up to the month's first weekday, Sunday first.
-            for (int i = 0; i < (int)MonthStart.DayOfWeek; i++)
+            var days = BuildDays((day, date) =>
             {
-                days.Add(NewDayItem(null));
-            }
-
-            for (var date = MonthStart; date <= MonthEnd; date = date.AddDays(1))
-            {
-                var day = NewDayItem(date);
                 day.Tag = DailyScoringSummary.Fetch(unitId, date, date.ToString("dddd d MMMM yyyy"));
                 if (date == selectedDate.Date)
                     dayToSelect = day;
-                days.Add(day);
-            }
+            });
 
             Summaries = days.Select(o => o.Tag).OfType<DailyScoringSummary>().ToList();
 
-            CurrentDispatcher.BeginInvoke(() =>
-            {
-                dayCollection.Clear();
-                foreach (var day in days)
-                {
-                    dayCollection.Add(day);
-                }
-
-                SelectedDay = dayToSelect;
-                OnActionCompleted(ViewActionType.BoundObject, "BoundObject");
-            });
-
-            if (fetch || IsFirstCallout)
-            {
-                IsFirstCallout = false;
-                Refresh.Execute(null);
-            }
-        }
-
-        private DayItem NewDayItem(DateTime? date)
-        {
-            return new DayItem()
-            {
-                Date = date,
-                Background = CalendarBackground,
-                BackgroundInactive = CalendarBackgroundInactive,
-                BackgroundSelectedCell = CalendarSelectedCell,
-                BackgroundWeekend = CalendarBackgroundWeekend,
-                BackgroundToday = CalendarBackgroundToday,
-                BackgroundRefreshing = CalendarBackgroundRefreshing,
-            };
+            ShowDays(days, ViewActionType.BoundObject, () => SelectedDay = dayToSelect);
+            FetchIfFirstCall(fetch);
         }
 
         /// <summary>
@@ -259,15 +116,9 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
         /// </summary>
         private List<DailyScoringSummary> Summaries { get; set; } = new List<DailyScoringSummary>();
 
-        private void SetDaysRefreshing(bool isRefreshing)
+        protected override void SetDaysRefreshing(bool isRefreshing)
         {
-            CurrentDispatcher.BeginInvoke(() =>
-            {
-                foreach (var day in dayCollection.Where(o => o.Date.HasValue))
-                {
-                    day.IsRefreshing = isRefreshing;
-                }
-            });
+            CurrentDispatcher.BeginInvoke(() => base.SetDaysRefreshing(isRefreshing));
         }
 
         /// <summary>
@@ -345,13 +196,6 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
                 NotifyError(e.Error, "FetchDailyRangeScoreCardCollection");
 
             EndFetch();
-        }
-
-        private void EndFetch()
-        {
-            SetDaysRefreshing(false);
-            IsRefreshing = false;
-            WindowManager.HideWaitDialog();
         }
     }
 }

@@ -16,14 +16,9 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
     /// stored manifests (DailyStateSummary: new, amended, acknowledged, deleted) for the vehicle driven, or for the
     /// driver when no vehicle is taken. Picking a day opens its loads. Built the way the diary's DiaryModel is.
     /// </summary>
-    public class DriverCalendarModel : BaseView
+    public class DriverCalendarModel : MonthCalendarModel
     {
-        private ObservableCollection<DayItem> dayCollection = new ObservableCollection<DayItem>();
         private Dictionary<DateTime, DailyStateSummary> dayCache = new Dictionary<DateTime, DailyStateSummary>();
-        private DateTime selectedDate = DateTime.Today;
-        private DayItem selectedDay;
-
-        public bool IsFirstCallout { get; set; }
 
         public bool HasInitialised { get; set; }
 
@@ -32,70 +27,21 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
         /// </summary>
         public bool OnScreen { get; set; }
 
-        public string CalendarBackground { get; set; }
-        public string CalendarBackgroundInactive { get; set; }
-        public string CalendarSelectedCell { get; set; }
-        public string CalendarBackgroundWeekend { get; set; }
-        public string CalendarBackgroundToday { get; set; }
-        public string CalendarBackgroundRefreshing { get; set; }
+        protected override bool IsBuilt => HasInitialised;
 
-        public ObservableCollection<DayItem> DayCollection => dayCollection;
-
-        public DayItem SelectedDay
+        protected override void OnDaySelected(DayItem day)
         {
-            get
-            {
-                return selectedDay;
-            }
-            set
-            {
-                if (selectedDay != null)
-                    selectedDay.IsSelected = false;
-
-                selectedDay = value;
-
-                if (selectedDay != null)
-                    selectedDay.IsSelected = true;
-
-                OnPropertyChanged(nameof(SelectedDay));
-            }
+            SelectedDay = day;
+            OnActionCompleted(ViewActionType.Navigation, "ForwardNavigate");
         }
 
         /// <summary>
         /// Moving into another month rebuilds the calendar.
         /// </summary>
-        public DateTime SelectedDate
+        protected override void OnMonthChanged()
         {
-            get
-            {
-                return selectedDate;
-            }
-            set
-            {
-                var monthChanged = value.Year != selectedDate.Year || value.Month != selectedDate.Month;
-                selectedDate = value;
-                OnPropertyChanged(nameof(SelectedDate));
-
-                if (monthChanged && HasInitialised)
-                    RefreshCollections(false);
-            }
+            RefreshCollections(false);
         }
-
-        public ICommand SelectDay => new DelegateCommand<object>(arg =>
-        {
-            var day = arg as DayItem;
-            if (day == null || !day.Date.HasValue)
-                return;
-
-            SelectedDay = day;
-            OnActionCompleted(ViewActionType.Navigation, "ForwardNavigate");
-        });
-
-        public ICommand NextMonth => new DelegateCommand<object>(arg => SelectedDate = selectedDate.AddMonths(1));
-
-        public ICommand PreviousMonth => new DelegateCommand<object>(arg => SelectedDate = selectedDate.AddMonths(-1));
-
-        private DateTime MonthStart => new DateTime(selectedDate.Year, selectedDate.Month, 1);
 
         public void ClearDayCache()
         {
@@ -114,51 +60,9 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
             if (fetch)
                 ClearDayCache();
 
-            var days = new List<DayItem>();
-
-            for (int i = 0; i < (int)MonthStart.DayOfWeek; i++)
-            {
-                days.Add(NewDayItem(null));
-            }
-
-            for (var date = MonthStart; date < MonthStart.AddMonths(1); date = date.AddDays(1))
-            {
-                var day = NewDayItem(date);
-                day.Tag = FetchSummary(date);
-                if (selectedDay != null && selectedDay.Date == date)
-                {
-                    day.IsSelected = true;
-                    selectedDay = day;
-                }
-                days.Add(day);
-            }
-
-            CurrentDispatcher.BeginInvoke(() =>
-            {
-                dayCollection.Clear();
-                foreach (var day in days)
-                {
-                    dayCollection.Add(day);
-                }
-
-                OnActionCompleted(ViewActionType.BoundObject, "BoundObject");
-            });
+            ShowDays(BuildDays((day, date) => day.Tag = FetchSummary(date)), ViewActionType.BoundObject);
 
             IsFirstCallout = false;
-        }
-
-        private DayItem NewDayItem(DateTime? date)
-        {
-            return new DayItem()
-            {
-                Date = date,
-                Background = CalendarBackground,
-                BackgroundInactive = CalendarBackgroundInactive,
-                BackgroundSelectedCell = CalendarSelectedCell,
-                BackgroundWeekend = CalendarBackgroundWeekend,
-                BackgroundToday = CalendarBackgroundToday,
-                BackgroundRefreshing = CalendarBackgroundRefreshing,
-            };
         }
 
         private DailyStateSummary FetchSummary(DateTime date)

@@ -19,117 +19,14 @@ namespace Pelratia.AdvancedServices.ViewModels.HumanResources
     /// timesheets, leave requests and expense claims, one after another, and then rebuilds the
     /// month.
     /// </summary>
-    public class DiaryModel : BaseView
+    public class DiaryModel : MonthCalendarModel
     {
         private DataClient.HumanResourcesServiceReference.DataServiceClient humanResourcesClient;
-        private ObservableCollection<DayItem> dayCollection = new ObservableCollection<DayItem>();
         private Dictionary<DateTime, DailySummary> dayCache = new Dictionary<DateTime, DailySummary>();
-        private DateTime selectedDate = DateTime.Today;
-        private DayItem selectedDay;
-        private DelegateCommand<object> selectDay;
-        private DelegateCommand<object> nextMonth;
-        private DelegateCommand<object> previousMonth;
-
-        /// <summary>
-        /// Set by the page when it opens; the first build of the month then also downloads it.
-        /// </summary>
-        public bool IsFirstCallout { get; set; }
 
         public bool HasInitialised { get; set; }
 
-        public string CalendarBackground { get; set; }
-        public string CalendarBackgroundInactive { get; set; }
-        public string CalendarSelectedCell { get; set; }
-        public string CalendarBackgroundWeekend { get; set; }
-        public string CalendarBackgroundToday { get; set; }
-        public string CalendarBackgroundRefreshing { get; set; }
-
-        public ObservableCollection<DayItem> DayCollection
-        {
-            get { return dayCollection; }
-        }
-
-        public DayItem SelectedDay
-        {
-            get { return selectedDay; }
-            set
-            {
-                if (selectedDay != null)
-                    selectedDay.IsSelected = false;
-
-                selectedDay = value;
-
-                if (selectedDay != null)
-                    selectedDay.IsSelected = true;
-
-                OnPropertyChanged("SelectedDay");
-            }
-        }
-
-        /// <summary>
-        /// Moving into another month rebuilds the calendar and downloads that month.
-        /// </summary>
-        public DateTime SelectedDate
-        {
-            get { return selectedDate; }
-            set
-            {
-                var monthChanged = value.Year != selectedDate.Year || value.Month != selectedDate.Month;
-                selectedDate = value;
-                OnPropertyChanged("SelectedDate");
-
-                if (monthChanged && HasInitialised)
-                {
-                    RefreshCollections(true);
-                }
-            }
-        }
-
-        public ICommand SelectDay
-        {
-            get
-            {
-                if (selectDay == null)
-                {
-                    selectDay = new DelegateCommand<object>(executeSelectDay);
-                }
-
-                return selectDay;
-            }
-        }
-
-        public ICommand NextMonth
-        {
-            get
-            {
-                if (nextMonth == null)
-                {
-                    nextMonth = new DelegateCommand<object>(arg => SelectedDate = selectedDate.AddMonths(1));
-                }
-
-                return nextMonth;
-            }
-        }
-
-        public ICommand PreviousMonth
-        {
-            get
-            {
-                if (previousMonth == null)
-                {
-                    previousMonth = new DelegateCommand<object>(arg => SelectedDate = selectedDate.AddMonths(-1));
-                }
-
-                return previousMonth;
-            }
-        }
-
-        private DateTime MonthStart
-        {
-            get { return new DateTime(selectedDate.Year, selectedDate.Month, 1); }
-        }
-
-        private DateTime MonthEnd
+        protected override DateTime MonthEnd
         {
             get { return MonthStart.AddMonths(1).AddDays(-1).EndOfDay(); }
         }
@@ -142,14 +39,23 @@ namespace Pelratia.AdvancedServices.ViewModels.HumanResources
             humanResourcesClient.FetchExpenseClaimCollectionForStaffOnDateRangeCompleted += HumanResourcesClient_FetchExpenseClaimCollectionForStaffOnDateRangeCompleted;
         }
 
-        private void executeSelectDay(object arg)
+        protected override bool IsBuilt
         {
-            var day = arg as DayItem;
-            if (day == null || !day.Date.HasValue)
-                return;
+            get { return HasInitialised; }
+        }
 
+        protected override void OnDaySelected(DayItem day)
+        {
             SelectedDay = day;
             OnActionCompleted(ViewActionType.Navigate, "ForwardNavigate");
+        }
+
+        /// <summary>
+        /// Moving into another month rebuilds the calendar and downloads that month.
+        /// </summary>
+        protected override void OnMonthChanged()
+        {
+            RefreshCollections(true);
         }
 
         /// <summary>
@@ -169,56 +75,8 @@ namespace Pelratia.AdvancedServices.ViewModels.HumanResources
         /// </summary>
         public void RefreshCollections(bool fetch)
         {
-            var days = new List<DayItem>();
-
-            // Padding cells up to the month's first weekday, Sunday first.
-            for (int i = 0; i < (int)MonthStart.DayOfWeek; i++)
-            {
-                days.Add(NewDayItem(null));
-            }
-
-            for (var date = MonthStart; date <= MonthEnd; date = date.AddDays(1))
-            {
-                var day = NewDayItem(date);
-                day.Tag = FetchSummary(date);
-                if (selectedDay != null && selectedDay.Date == date)
-                {
-                    day.IsSelected = true;
-                    selectedDay = day;
-                }
-                days.Add(day);
-            }
-
-            CurrentDispatcher.BeginInvoke(() =>
-            {
-                dayCollection.Clear();
-                foreach (var day in days)
-                {
-                    dayCollection.Add(day);
-                }
-
-                OnActionCompleted(ViewActionType.BindFailed, "BoundObject");
-            });
-
-            if (fetch || IsFirstCallout)
-            {
-                IsFirstCallout = false;
-                Refresh.Execute(null);
-            }
-        }
-
-        private DayItem NewDayItem(DateTime? date)
-        {
-            return new DayItem()
-            {
-                Date = date,
-                Background = CalendarBackground,
-                BackgroundInactive = CalendarBackgroundInactive,
-                BackgroundSelectedCell = CalendarSelectedCell,
-                BackgroundWeekend = CalendarBackgroundWeekend,
-                BackgroundToday = CalendarBackgroundToday,
-                BackgroundRefreshing = CalendarBackgroundRefreshing,
-            };
+            ShowDays(BuildDays((day, date) => day.Tag = FetchSummary(date)), ViewActionType.BindFailed);
+            FetchIfFirstCall(fetch);
         }
 
         private DailySummary FetchSummary(DateTime date)
@@ -233,15 +91,6 @@ namespace Pelratia.AdvancedServices.ViewModels.HumanResources
                 }
 
                 return summary;
-            }
-        }
-
-        private void SetDaysRefreshing(bool isRefreshing)
-        {
-            foreach (var day in dayCollection)
-            {
-                if (day.Date.HasValue)
-                    day.IsRefreshing = isRefreshing;
             }
         }
 
@@ -316,13 +165,6 @@ namespace Pelratia.AdvancedServices.ViewModels.HumanResources
                 NotifyError(e.Error, "FetchExpenseClaimCollectionForStaffOnDateRange");
                 EndFetch();
             }
-        }
-
-        private void EndFetch()
-        {
-            SetDaysRefreshing(false);
-            IsRefreshing = false;
-            WindowManager.HideWaitDialog();
         }
     }
 }

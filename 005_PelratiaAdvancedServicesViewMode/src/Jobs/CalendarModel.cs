@@ -17,17 +17,11 @@ namespace Pelratia.AdvancedServices.ViewModels.Jobs
     /// the chosen date (DateField: collection, delivery or load date). Picking a day raises
     /// "ForwardNavigate"; the page then opens the day's jobs of the status PageType names.
     /// </summary>
-    public class CalendarModel : BaseView
+    public class CalendarModel : MonthCalendarModel
     {
-        private ObservableCollection<DayItem> dayCollection = new ObservableCollection<DayItem>();
         private Dictionary<DateTime, int> dayCache = new Dictionary<DateTime, int>();
-        private DateTime selectedDate = DateTime.Today;
-        private DayItem selectedDay;
         private bool showDetails;
-        private DelegateCommand<object> selectDay;
         private DelegateCommand<object> toggleDetails;
-        private DelegateCommand<object> nextMonth;
-        private DelegateCommand<object> previousMonth;
 
         public ManifestDateOrder DateField { get; set; }
 
@@ -38,36 +32,12 @@ namespace Pelratia.AdvancedServices.ViewModels.Jobs
         /// </summary>
         public int LastSelectedIndex { get; private set; } = -1;
 
-        /// <summary>
-        /// Set by the page when it opens; the first build of the month then also downloads it.
-        /// </summary>
-        public bool IsFirstCallout { get; set; }
-
-        public string CalendarBackground { get; set; }
-        public string CalendarBackgroundInactive { get; set; }
-        public string CalendarSelectedCell { get; set; }
-        public string CalendarBackgroundWeekend { get; set; }
-        public string CalendarBackgroundToday { get; set; }
-
-        public ObservableCollection<DayItem> DayCollection
+        public override DayItem SelectedDay
         {
-            get { return dayCollection; }
-        }
-
-        public DayItem SelectedDay
-        {
-            get { return selectedDay; }
+            get { return base.SelectedDay; }
             set
             {
-                if (selectedDay != null)
-                    selectedDay.IsSelected = false;
-
-                selectedDay = value;
-
-                if (selectedDay != null)
-                    selectedDay.IsSelected = true;
-
-                OnPropertyChanged("SelectedDay");
+                base.SelectedDay = value;
                 OnPropertyChanged("SelectedDayTitle");
             }
         }
@@ -75,27 +45,6 @@ namespace Pelratia.AdvancedServices.ViewModels.Jobs
         public string SelectedDayTitle
         {
             get { return selectedDay != null && selectedDay.Date.HasValue ? string.Format("{0:dd MMMM yyyy} ({1})", selectedDay.Date.Value, selectedDay.Count) : string.Empty; }
-        }
-
-        /// <summary>
-        /// Moving into another month rebuilds the calendar and downloads that month.
-        /// </summary>
-        public DateTime SelectedDate
-        {
-            get { return selectedDate; }
-            set
-            {
-                var monthChanged = value.Year != selectedDate.Year || value.Month != selectedDate.Month;
-                selectedDate = value;
-                OnPropertyChanged("SelectedDate");
-
-                if (monthChanged && dayCollection.Count > 0)
-                {
-                    ClearDayCache();
-                    IsFirstCallout = true;
-                    RefreshCollections();
-                }
-            }
         }
 
         /// <summary>
@@ -111,18 +60,6 @@ namespace Pelratia.AdvancedServices.ViewModels.Jobs
             }
         }
 
-        public ICommand SelectDay
-        {
-            get
-            {
-                if (selectDay == null)
-                {
-                    selectDay = new DelegateCommand<object>(executeSelectDay);
-                }
-                return selectDay;
-            }
-        }
-
         public ICommand ToggleDetails
         {
             get
@@ -133,40 +70,6 @@ namespace Pelratia.AdvancedServices.ViewModels.Jobs
                 }
                 return toggleDetails;
             }
-        }
-
-        public ICommand NextMonth
-        {
-            get
-            {
-                if (nextMonth == null)
-                {
-                    nextMonth = new DelegateCommand<object>(arg => SelectedDate = selectedDate.AddMonths(1));
-                }
-                return nextMonth;
-            }
-        }
-
-        public ICommand PreviousMonth
-        {
-            get
-            {
-                if (previousMonth == null)
-                {
-                    previousMonth = new DelegateCommand<object>(arg => SelectedDate = selectedDate.AddMonths(-1));
-                }
-                return previousMonth;
-            }
-        }
-
-        private DateTime MonthStart
-        {
-            get { return new DateTime(selectedDate.Year, selectedDate.Month, 1); }
-        }
-
-        private DateTime MonthEnd
-        {
-            get { return MonthStart.AddMonths(1).AddDays(-1); }
         }
 
         public CalendarModel()
@@ -180,12 +83,8 @@ namespace Pelratia.AdvancedServices.ViewModels.Jobs
         /// With the details hidden a picked day opens its jobs at once; with them shown it is only
         /// selected, and the status buttons open it.
         /// </summary>
-        private void executeSelectDay(object arg)
+        protected override void OnDaySelected(DayItem day)
         {
-            var day = arg as DayItem;
-            if (day == null || !day.Date.HasValue)
-                return;
-
             SelectedDay = day;
             LastSelectedIndex = dayCollection.IndexOf(day);
             OnActionCompleted(ViewActionType.None, "UpdateGridIndex");
@@ -195,6 +94,16 @@ namespace Pelratia.AdvancedServices.ViewModels.Jobs
                 PageType = DateField == ManifestDateOrder.Delivery ? PageType.Deliveries : PageType.Collections;
                 OnActionCompleted(ViewActionType.Update, "ForwardNavigate");
             }
+        }
+
+        /// <summary>
+        /// Moving into another month rebuilds the calendar and downloads that month.
+        /// </summary>
+        protected override void OnMonthChanged()
+        {
+            ClearDayCache();
+            IsFirstCallout = true;
+            RefreshCollections();
         }
 
         public void ClearDayCache()
@@ -211,59 +120,15 @@ namespace Pelratia.AdvancedServices.ViewModels.Jobs
         /// </summary>
         public void RefreshCollections()
         {
-            var days = new List<DayItem>();
-
-            // Padding cells up to the month's first weekday, Sunday first.
-            for (int i = 0; i < (int)MonthStart.DayOfWeek; i++)
+            ShowDays(BuildDays((day, date) =>
             {
-                days.Add(NewDayItem(null));
-            }
-
-            for (var date = MonthStart; date <= MonthEnd; date = date.AddDays(1))
-            {
-                var day = NewDayItem(date);
                 lock (dayCache)
                 {
                     int count;
                     day.Count = dayCache.TryGetValue(date, out count) ? count : 0;
                 }
-                if (selectedDay != null && selectedDay.Date == date)
-                {
-                    day.IsSelected = true;
-                    selectedDay = day;
-                }
-                days.Add(day);
-            }
-
-            CurrentDispatcher.BeginInvoke(() =>
-            {
-                dayCollection.Clear();
-                foreach (var day in days)
-                {
-                    dayCollection.Add(day);
-                }
-
-                OnActionCompleted(ViewActionType.None, "BoundObject");
-            });
-
-            if (IsFirstCallout)
-            {
-                IsFirstCallout = false;
-                Refresh.Execute(null);
-            }
-        }
-
-        private DayItem NewDayItem(DateTime? date)
-        {
-            return new DayItem()
-            {
-                Date = date,
-                Background = CalendarBackground,
-                BackgroundInactive = CalendarBackgroundInactive,
-                BackgroundSelectedCell = CalendarSelectedCell,
-                BackgroundWeekend = CalendarBackgroundWeekend,
-                BackgroundToday = CalendarBackgroundToday,
-            };
+            }), ViewActionType.None);
+            FetchIfFirstCall(false);
         }
 
         public override void Fetch()

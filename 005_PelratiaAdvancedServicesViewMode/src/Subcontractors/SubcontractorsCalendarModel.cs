@@ -19,122 +19,14 @@ namespace Pelratia.AdvancedServices.ViewModels.Subcontractors
     /// the whole subcontractor company's (CompanyResource, Jobs, DailySummary) or the signed-in
     /// user's own (Driver). Tapping a day selects it and asks the page to open that day.
     /// </summary>
-    public class SubcontractorsCalendarModel : BaseView
+    public class SubcontractorsCalendarModel : MonthCalendarModel
     {
-        private ObservableCollection<DayItem> dayCollection = new ObservableCollection<DayItem>();
         private Dictionary<DateTime, int> dayCache = new Dictionary<DateTime, int>();
-        private DateTime selectedDate = DateTime.Today;
-        private DayItem selectedDay;
-        private DelegateCommand<object> selectDay;
-        private DelegateCommand<object> nextMonth;
-        private DelegateCommand<object> previousMonth;
 
         /// <summary>
         /// Set from the page's "CalendarSource" parameter.
         /// </summary>
         public CalendarSource CalendarSource { get; set; }
-
-        /// <summary>
-        /// Set by the page when it opens; the first build of the month then also downloads it.
-        /// </summary>
-        public bool IsFirstCallout { get; set; }
-
-        public string CalendarBackground { get; set; }
-        public string CalendarBackgroundInactive { get; set; }
-        public string CalendarSelectedCell { get; set; }
-        public string CalendarBackgroundWeekend { get; set; }
-        public string CalendarBackgroundToday { get; set; }
-        public string CalendarBackgroundRefreshing { get; set; }
-
-        public ObservableCollection<DayItem> DayCollection
-        {
-            get { return dayCollection; }
-        }
-
-        public DayItem SelectedDay
-        {
-            get { return selectedDay; }
-            set
-            {
-                if (selectedDay != null)
-                    selectedDay.IsSelected = false;
-
-                selectedDay = value;
-
-                if (selectedDay != null)
-                    selectedDay.IsSelected = true;
-
-                OnPropertyChanged("SelectedDay");
-            }
-        }
-
-        /// <summary>
-        /// Moving into another month rebuilds the calendar and downloads that month.
-        /// </summary>
-        public DateTime SelectedDate
-        {
-            get { return selectedDate; }
-            set
-            {
-                var monthChanged = value.Year != selectedDate.Year || value.Month != selectedDate.Month;
-                selectedDate = value;
-                OnPropertyChanged("SelectedDate");
-
-                if (monthChanged && dayCollection.Count > 0)
-                {
-                    RefreshCollections(true);
-                }
-            }
-        }
-
-        public ICommand SelectDay
-        {
-            get
-            {
-                if (selectDay == null)
-                {
-                    selectDay = new DelegateCommand<object>(executeSelectDay);
-                }
-
-                return selectDay;
-            }
-        }
-
-        public ICommand NextMonth
-        {
-            get
-            {
-                if (nextMonth == null)
-                {
-                    nextMonth = new DelegateCommand<object>(arg => SelectedDate = selectedDate.AddMonths(1));
-                }
-
-                return nextMonth;
-            }
-        }
-
-        public ICommand PreviousMonth
-        {
-            get
-            {
-                if (previousMonth == null)
-                {
-                    previousMonth = new DelegateCommand<object>(arg => SelectedDate = selectedDate.AddMonths(-1));
-                }
-
-                return previousMonth;
-            }
-        }
-
-        private DateTime MonthStart
-        {
-            get { return new DateTime(selectedDate.Year, selectedDate.Month, 1); }
-        }
-
-        private DateTime MonthEnd
-        {
-            get { return MonthStart.AddMonths(1).AddDays(-1); }
-        }
 
         public SubcontractorsCalendarModel()
         {
@@ -142,14 +34,18 @@ namespace Pelratia.AdvancedServices.ViewModels.Subcontractors
             jobClient.FetchSubcontactorMobileUserDailyCountCompleted += jobClient_FetchMobileUserDailyCountCompleted;
         }
 
-        private void executeSelectDay(object arg)
+        protected override void OnDaySelected(DayItem day)
         {
-            var day = arg as DayItem;
-            if (day == null || !day.Date.HasValue)
-                return;
-
             SelectedDay = day;
             OnActionCompleted(ViewActionType.Action, "ForwardNavigate");
+        }
+
+        /// <summary>
+        /// Moving into another month rebuilds the calendar and downloads that month.
+        /// </summary>
+        protected override void OnMonthChanged()
+        {
+            RefreshCollections(true);
         }
 
         /// <summary>
@@ -170,69 +66,15 @@ namespace Pelratia.AdvancedServices.ViewModels.Subcontractors
         /// </summary>
         public void RefreshCollections(bool fetch)
         {
-            var days = new List<DayItem>();
-
-            // Padding cells up to the month's first weekday, Sunday first.
-            for (int i = 0; i < (int)MonthStart.DayOfWeek; i++)
+            ShowDays(BuildDays((day, date) =>
             {
-                days.Add(NewDayItem(null));
-            }
-
-            for (var date = MonthStart; date <= MonthEnd; date = date.AddDays(1))
-            {
-                var day = NewDayItem(date);
                 lock (dayCache)
                 {
                     int count;
                     day.Count = dayCache.TryGetValue(date, out count) ? count : 0;
                 }
-                if (selectedDay != null && selectedDay.Date == date)
-                {
-                    day.IsSelected = true;
-                    selectedDay = day;
-                }
-                days.Add(day);
-            }
-
-            CurrentDispatcher.BeginInvoke(() =>
-            {
-                dayCollection.Clear();
-                foreach (var day in days)
-                {
-                    dayCollection.Add(day);
-                }
-
-                OnActionCompleted(ViewActionType.Update, "BoundObject");
-            });
-
-            if (fetch || IsFirstCallout)
-            {
-                IsFirstCallout = false;
-                Refresh.Execute(null);
-            }
-        }
-
-        private DayItem NewDayItem(DateTime? date)
-        {
-            return new DayItem()
-            {
-                Date = date,
-                Background = CalendarBackground,
-                BackgroundInactive = CalendarBackgroundInactive,
-                BackgroundSelectedCell = CalendarSelectedCell,
-                BackgroundWeekend = CalendarBackgroundWeekend,
-                BackgroundToday = CalendarBackgroundToday,
-                BackgroundRefreshing = CalendarBackgroundRefreshing,
-            };
-        }
-
-        private void SetDaysRefreshing(bool isRefreshing)
-        {
-            foreach (var day in dayCollection)
-            {
-                if (day.Date.HasValue)
-                    day.IsRefreshing = isRefreshing;
-            }
+            }), ViewActionType.Update);
+            FetchIfFirstCall(fetch);
         }
 
         public override void Fetch()
@@ -289,13 +131,6 @@ namespace Pelratia.AdvancedServices.ViewModels.Subcontractors
                 NotifyError(error, source);
                 EndFetch();
             }
-        }
-
-        private void EndFetch()
-        {
-            SetDaysRefreshing(false);
-            IsRefreshing = false;
-            WindowManager.HideWaitDialog();
         }
     }
 }
