@@ -99,20 +99,24 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
             return audit != null && !audit.IsNew && audit.UnitId > 0 ? Vehicle.Fetch(audit.UnitId) : null;
         }
 
-        public ObservableCollection<Vehicle> BuildVehicleCollection()
+        public ObservableCollection<Vehicle> BuildVehicleCollection() => FetchUnits(false);
+
+        public ObservableCollection<Vehicle> BuildTrailerCollection() => FetchUnits(true);
+
+        /// <summary>
+        /// The stored units that are no fleet: the trailers, or else the vehicles (also for the allocation steps).
+        /// </summary>
+        internal static ObservableCollection<Vehicle> FetchUnits(bool trailers)
         {
-            return new ObservableCollection<Vehicle>(VehicleCollection.Fill(false).Where(o => !o.IsFleet && !o.IsTrailer));
+            return new ObservableCollection<Vehicle>(VehicleCollection.Fill(false).Where(o => !o.IsFleet && o.IsTrailer == trailers));
         }
 
-        public ObservableCollection<Vehicle> BuildTrailerCollection()
-        {
-            return new ObservableCollection<Vehicle>(VehicleCollection.Fill(false).Where(o => !o.IsFleet && o.IsTrailer));
-        }
+        public IEnumerable<Vehicle> Filter(IEnumerable<Vehicle> collection, string search) => FilterUnits(collection, search);
 
         /// <summary>
         /// The units whose registration or fleet holds the search text (any case); all of them for an empty search.
         /// </summary>
-        public IEnumerable<Vehicle> Filter(IEnumerable<Vehicle> collection, string search)
+        internal static IEnumerable<Vehicle> FilterUnits(IEnumerable<Vehicle> collection, string search)
         {
             if (string.IsNullOrWhiteSpace(search))
                 return collection;

@@ -88,7 +88,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
 
         public ObservableCollection<Vehicle> BuildTrailerCollection()
         {
-            var units = new ObservableCollection<Vehicle>(VehicleCollection.Fill(false).Where(o => !o.IsFleet && o.IsTrailer));
+            var units = ChangeVehicleModel.FetchUnits(true);
             units.Add(new Vehicle { Id = UnknownUnitId, Registration = Core.Application.LanguageManager.GetString("TrailerAllocationUnknownTrailer"), IsTrailer = true });
             return units;
         }
@@ -96,14 +96,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
         /// <summary>
         /// The trailers whose registration or fleet holds the search text (any case); all of them for an empty search.
         /// </summary>
-        public IEnumerable<Vehicle> Filter(IEnumerable<Vehicle> collection, string search)
-        {
-            if (string.IsNullOrWhiteSpace(search))
-                return collection;
-
-            return collection.Where(o => (o.Registration ?? "").IndexOf(search, StringComparison.OrdinalIgnoreCase) >= 0
-                                      || (o.FleetName ?? "").IndexOf(search, StringComparison.OrdinalIgnoreCase) >= 0);
-        }
+        public IEnumerable<Vehicle> Filter(IEnumerable<Vehicle> collection, string search) => ChangeVehicleModel.FilterUnits(collection, search);
 
         public override bool Validate()
         {

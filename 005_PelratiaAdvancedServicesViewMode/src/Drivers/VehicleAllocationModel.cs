@@ -72,24 +72,12 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
                 SelectedVehicle = DriverSettings.Current.VehicleBeingDriven;
         }
 
-        public ObservableCollection<Vehicle> BuildVehicleCollection()
-        {
-            var units = new ObservableCollection<Vehicle>(VehicleCollection.Fill(false).Where(o => !o.IsFleet && !o.IsTrailer));
-
-            return units;
-        }
+        public ObservableCollection<Vehicle> BuildVehicleCollection() => ChangeVehicleModel.FetchUnits(false);
 
         /// <summary>
         /// The vehicles whose registration or fleet holds the search text (any case); all of them for an empty search.
         /// </summary>
-        public IEnumerable<Vehicle> Filter(IEnumerable<Vehicle> collection, string search)
-        {
-            if (string.IsNullOrWhiteSpace(search))
-                return collection;
-
-            return collection.Where(o => (o.Registration ?? "").IndexOf(search, StringComparison.OrdinalIgnoreCase) >= 0
-                                      || (o.FleetName ?? "").IndexOf(search, StringComparison.OrdinalIgnoreCase) >= 0);
-        }
+        public IEnumerable<Vehicle> Filter(IEnumerable<Vehicle> collection, string search) => ChangeVehicleModel.FilterUnits(collection, search);
 
         public override bool Validate()
         {
