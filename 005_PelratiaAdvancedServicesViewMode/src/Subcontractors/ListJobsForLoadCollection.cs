@@ -16,12 +16,9 @@ namespace Pelratia.AdvancedServices.ViewModels.Subcontractors
     /// The jobs on one exported load (set by the page's "ExportedLoad" parameter), with allocation
     /// of the ticked jobs to a mobile user and their de-allocation.
     /// </summary>
-    public class ListJobsForLoadCollection : BaseListView<JobIndexItem>
+    public class ListJobsForLoadCollection : AllocationListView<JobIndexItem>
     {
         private ExportedLoad exportedLoad;
-        private ObservableCollection<MobileUser> userCollection;
-        private DelegateCommand<object> allocateCommand;
-        private DelegateCommand<object> deAllocateCommand;
 
         public string CompanyName { get; set; }
 
@@ -39,44 +36,6 @@ namespace Pelratia.AdvancedServices.ViewModels.Subcontractors
         public string LoadTitle
         {
             get { return exportedLoad == null ? string.Empty : string.Format("Load {0}", exportedLoad.LoadReference); }
-        }
-
-        public ObservableCollection<MobileUser> UserCollection
-        {
-            get
-            {
-                if (userCollection == null)
-                {
-                    userCollection = new ObservableCollection<MobileUser>(MobileUserCollection.Fill());
-                }
-                return userCollection;
-            }
-        }
-
-        public MobileUser SelectedUser { get; set; }
-
-        public ICommand AllocateCommand
-        {
-            get
-            {
-                if (allocateCommand == null)
-                {
-                    allocateCommand = new DelegateCommand<object>(executeAllocate);
-                }
-                return allocateCommand;
-            }
-        }
-
-        public ICommand DeAllocateCommand
-        {
-            get
-            {
-                if (deAllocateCommand == null)
-                {
-                    deAllocateCommand = new DelegateCommand<object>(executeDeAllocate);
-                }
-                return deAllocateCommand;
-            }
         }
 
         public ListJobsForLoadCollection()
@@ -108,7 +67,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Subcontractors
             return new ObservableCollection<string>(OriginalCollection.Where(o => o.CheckState == true).Select(o => o.JobGuid));
         }
 
-        private void executeAllocate(object arg)
+        protected override void executeAllocate(object arg)
         {
             var jobs = CheckedJobGuids();
             if (jobs.Count == 0 || SelectedUser == null || exportedLoad == null)
@@ -118,7 +77,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Subcontractors
             jobClient.AllocateJobsAsync(exportedLoad.LoadDate, jobs, Application.UserId, SelectedUser.Id);
         }
 
-        private void executeDeAllocate(object arg)
+        protected override void executeDeAllocate(object arg)
         {
             var jobs = CheckedJobGuids();
             if (jobs.Count == 0)
@@ -134,14 +93,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Subcontractors
             {
                 var jobs = CompressionManager.ObjectCollectionFromCompressedXml<JobIndexItemCollection>(e.Result).ToList();
 
-                CurrentDispatcher.BeginInvoke(() =>
-                {
-                    OriginalCollection.Clear();
-                    OriginalCollection.AddRange(jobs);
-                    SourceCollection.Clear();
-                    SourceCollection.AddRange(jobs);
-                    OnActionCompleted(ViewActionType.Refresh, "SourceCollection");
-                });
+                ShowRows(jobs);
             }
             else
             {
@@ -159,19 +111,6 @@ namespace Pelratia.AdvancedServices.ViewModels.Subcontractors
         private void jobClient_DeAllocateJobsCompleted(object sender, DeAllocateJobsCompletedEventArgs e)
         {
             AllocationCompleted(e.Error, "DeAllocateJobs");
-        }
-
-        private void AllocationCompleted(Exception error, string source)
-        {
-            IsRefreshing = false;
-            if (error == null)
-            {
-                Refresh.Execute(null);
-            }
-            else
-            {
-                NotifyError(error, source);
-            }
         }
     }
 }

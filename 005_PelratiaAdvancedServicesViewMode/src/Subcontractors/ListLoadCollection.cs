@@ -16,14 +16,11 @@ namespace Pelratia.AdvancedServices.ViewModels.Subcontractors
     /// The loads the hauliers exported to this subcontractor for one day (all hauliers, or the one
     /// picked), with allocation of the ticked loads to a mobile user and their de-allocation.
     /// </summary>
-    public class ListLoadCollection : BaseListView<ExportedLoad>
+    public class ListLoadCollection : AllocationListView<ExportedLoad>
     {
         private DateTime loadDate = DateTime.Today;
         private int selectedHaulierCompanyId;
         private SubcontractorPartnerDetail partnerDetails;
-        private ObservableCollection<MobileUser> userCollection;
-        private DelegateCommand<object> allocateCommand;
-        private DelegateCommand<object> deAllocateCommand;
 
         public DateTime LoadDate
         {
@@ -72,44 +69,6 @@ namespace Pelratia.AdvancedServices.ViewModels.Subcontractors
             }
         }
 
-        public ObservableCollection<MobileUser> UserCollection
-        {
-            get
-            {
-                if (userCollection == null)
-                {
-                    userCollection = new ObservableCollection<MobileUser>(MobileUserCollection.Fill());
-                }
-                return userCollection;
-            }
-        }
-
-        public MobileUser SelectedUser { get; set; }
-
-        public ICommand AllocateCommand
-        {
-            get
-            {
-                if (allocateCommand == null)
-                {
-                    allocateCommand = new DelegateCommand<object>(executeAllocate);
-                }
-                return allocateCommand;
-            }
-        }
-
-        public ICommand DeAllocateCommand
-        {
-            get
-            {
-                if (deAllocateCommand == null)
-                {
-                    deAllocateCommand = new DelegateCommand<object>(executeDeAllocate);
-                }
-                return deAllocateCommand;
-            }
-        }
-
         public ListLoadCollection()
         {
             jobClient.FetchSubcontractorDailyLoadCollectionCompleted += jobClient_FetchSubcontractorDailyLoadCollectionCompleted;
@@ -127,7 +86,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Subcontractors
             return new ObservableCollection<string>(OriginalCollection.Where(o => o.CheckState == true).Select(o => o.LoadReference));
         }
 
-        private void executeAllocate(object arg)
+        protected override void executeAllocate(object arg)
         {
             var loads = CheckedLoadReferences();
             if (loads.Count == 0 || SelectedUser == null)
@@ -137,7 +96,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Subcontractors
             jobClient.AllocateLoadAsync(loadDate.Date, loads, Application.UserId, SelectedUser.Id);
         }
 
-        private void executeDeAllocate(object arg)
+        protected override void executeDeAllocate(object arg)
         {
             var loads = CheckedLoadReferences();
             if (loads.Count == 0)
@@ -155,14 +114,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Subcontractors
                 var loads = CompressionManager.ObjectCollectionFromCompressedXml<ExportedLoadCollection>(e.Result)
                     .OrderBy(o => o.CompanyName).ThenBy(o => o.LoadReference).ToList();
 
-                CurrentDispatcher.BeginInvoke(() =>
-                {
-                    OriginalCollection.Clear();
-                    OriginalCollection.AddRange(loads);
-                    SourceCollection.Clear();
-                    SourceCollection.AddRange(loads);
-                    OnActionCompleted(ViewActionType.Refresh, "SourceCollection");
-                });
+                ShowRows(loads);
             }
             else
             {
@@ -180,19 +132,6 @@ namespace Pelratia.AdvancedServices.ViewModels.Subcontractors
         private void jobClient_DeAllocateLoadCompleted(object sender, DeAllocateLoadCompletedEventArgs e)
         {
             AllocationCompleted(e.Error, "DeAllocateLoad");
-        }
-
-        private void AllocationCompleted(Exception error, string source)
-        {
-            IsRefreshing = false;
-            if (error == null)
-            {
-                Refresh.Execute(null);
-            }
-            else
-            {
-                NotifyError(error, source);
-            }
         }
     }
 }
