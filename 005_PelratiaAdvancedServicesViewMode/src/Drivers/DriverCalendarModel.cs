@@ -7,7 +7,6 @@ using Pelratia.Base.ViewModel;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using System.Windows.Input;
 
 namespace Pelratia.AdvancedServices.ViewModels.Drivers
 {

@@ -9,7 +9,6 @@ using Pelratia.Common.UI;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using System.Windows.Input;
 
 namespace Pelratia.AdvancedServices.ViewModels.HumanResources
 {

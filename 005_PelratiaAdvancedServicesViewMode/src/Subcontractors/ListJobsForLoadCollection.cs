@@ -2,13 +2,11 @@ using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.DataClient.JobDataServiceReference;
 using Pelratia.AdvancedServices.DataClient.ViewModel;
 using Pelratia.AdvancedServices.Jobs;
-using Pelratia.AdvancedServices.Settings;
 using Pelratia.Base;
 using Pelratia.Base.ViewModel;
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;
-using System.Windows.Input;
 
 namespace Pelratia.AdvancedServices.ViewModels.Subcontractors
 {

@@ -8,7 +8,6 @@ using Pelratia.Base.ViewModel;
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;
-using System.Windows.Input;
 
 namespace Pelratia.AdvancedServices.ViewModels.Subcontractors
 {
