@@ -3,6 +3,9 @@ using Android.Content.PM;
 using Pelratia.AdvancedServices.Settings;
 using Pelratia.Base.Support;
 
+// The signature pad's drawing (SignDocumentPage's SignaturesPage) comes from the platform renderer.
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Pelratia.Common.UI.SignaturePad), typeof(Pelratia.Base.Support.SignaturePadRenderer))]
+
 namespace Pelratia.AdvancedServices.HumanResourcesHub.Droid
 {
     /// <summary>

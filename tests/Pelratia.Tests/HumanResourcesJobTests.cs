@@ -59,24 +59,41 @@ namespace Pelratia.Tests
         [Fact]
         public void ANewDocumentIsViewedAndAnsweredAndItsOpeningQueuedForUpload()
         {
-            string screen = Run("tap New documents", "tap View", "tap Next", "tap Next", "tap OK",
-                "tap Select an answer", "tap 10 hours", "tap Next", "tap Finish", "tap OK", "tap I have read", "tap Finish", "tap OK",
-                "menu", "tap My documents", "menu", "tap Account", "tap Log out");
-            Assert.Contains("Driver handbook 2026\n  [Next]", screen.Replace("\r", ""));
-            // An unanswered mandatory question keeps the staff member on the questions.
-            Assert.Contains("Please answer question 1.", screen);
-            Assert.Contains("> 1. What is the maximum daily driving time? 10 hours", screen);
-            Assert.Contains("I have read and understood the handbook.", screen);
-            // Finish asks for the declaration first, then for the signature.
-            Assert.Contains("Please accept the declaration.", screen);
-            Assert.Contains("Please sign the document.", screen);
-            // The signed document is listed with its signing date among the staff member's documents, not the new ones.
-            string mine = screen.Substring(screen.LastIndexOf("Search documents:"));
-            Assert.Contains("Fuel card policy", mine);
-            Assert.Contains("Signed on\n  20/11/2026", mine.Replace("\r", ""));
-            Assert.DoesNotContain("Fuel card policy", screen.Substring(0, screen.IndexOf("Questions")));
-            // Opening the new document queued its first-opened update for upload: logging out warns of it.
-            Assert.Contains("Some items have not been sent yet. Log out anyway?", screen);
+            TestServer.Start();
+            XElement recipient = Store.Records("PublishedDocumentRecipient").Single(r => r.Long("Id") == 1401);
+            var before = new XElement(recipient);
+            try
+            {
+                string screen = Run("tap New documents", "tap View", "tap Next", "tap Next", "tap OK",
+                    "tap Select an answer", "tap 10 hours", "tap Next", "tap Finish", "tap OK", "tap I have read", "tap Finish", "tap OK",
+                    "tap Tap to sign", "draw drawSignature", "tap Submit", "tap Finish", "tap Yes", "show", "show", "menu", "tap My documents", "show");
+                Assert.Contains("Driver handbook 2026\n  [Next]", screen.Replace("\r", ""));
+                // An unanswered mandatory question keeps the staff member on the questions.
+                Assert.Contains("Please answer question 1.", screen);
+                Assert.Contains("> 1. What is the maximum daily driving time? 10 hours", screen);
+                Assert.Contains("I have read and understood the handbook.", screen);
+                // Finish asks for the declaration first, then for the signature.
+                Assert.Contains("Please accept the declaration.", screen);
+                Assert.Contains("Please sign the document.", screen);
+                // A finger's stroke on the signature page's pad signs it; the signed document is uploaded and listed with
+                // the staff member's documents, with its signing date.
+                Assert.Contains("pad: drawSignature", screen);
+                Assert.Contains("Are you sure you want to sign this document?", screen);
+                string mine = screen.Substring(screen.LastIndexOf("Search documents:")).Replace("\r", "");
+                Assert.Contains("Fuel card policy", mine);
+                Assert.Contains("Signed on\n  20/11/2026", mine);
+                Assert.Contains("Signed on\n  " + DateTime.Today.ToString("dd/MM/yyyy"), mine.Substring(mine.IndexOf("Driver handbook 2026")));
+                // The first-opened update and the signed document were queued and uploaded by the synchronisation.
+                Assert.NotNull(recipient.Element("FirstOpened"));
+                Assert.Equal("Signed", recipient.Text("Status"));
+                Assert.Matches("^([0-9A-F]{4}){2,}$", recipient.Text("Signature"));
+            }
+            finally
+            {
+                recipient.ReplaceNodes(before.Nodes());
+                Store.Remove("DocumentAnswer", r => r.Long("PublishedDocumentRecipientId") == 1401);
+                Store.Remove("DocumentUpdate", r => r.Long("PublishedDocumentRecipientId") == 1401);
+            }
         }
 
         [Fact]

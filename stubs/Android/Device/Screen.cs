@@ -21,6 +21,7 @@ namespace Pelratia.Device
             public string Text;
             public Action Tap;
             public Action<string> Type;
+            public Action Draw;
         }
 
         private readonly List<Target> targets = new List<Target>();
@@ -104,13 +105,20 @@ namespace Pelratia.Device
                     if (input == null) { Console.WriteLine("  ! no field called '" + field + "'"); return false; }
                     OnUi(() => input.Type(text));
                     return true;
+                case "draw":
+                    // A finger stroke across a pad that its registered renderer draws (e.g. a signature pad).
+                    OnUi(Build);
+                    var pad = Find(rest, t => t.Draw != null);
+                    if (pad == null) { Console.WriteLine("  ! no pad called '" + rest + "'"); return false; }
+                    OnUi(pad.Draw);
+                    return true;
                 case "pick":
                     // The gallery or file chooser another app would show: the file the user picks.
                     if (!System.IO.File.Exists(rest)) { Console.WriteLine("  ! no file " + rest); return false; }
                     if (!DeviceHost.AnswerForResult(rest)) { Console.WriteLine("  ! nothing waits for a file"); return false; }
                     return true;
                 default:
-                    Console.WriteLine("  ! commands: tap TEXT | type FIELD TEXT | pick FILE | back | menu | show | jobs | quit");
+                    Console.WriteLine("  ! commands: tap TEXT | type FIELD TEXT | draw PAD | pick FILE | back | menu | show | jobs | quit");
                     return false;
             }
         }
@@ -412,6 +420,11 @@ namespace Pelratia.Device
                 case ItemsView items:
                     AddItemsView(items, indent);
                     return;
+                case Image image when RendererOf(image) is Xamarin.Forms.Platform.Android.IVisualElementRenderer renderer:
+                    string padName = image.AutomationId ?? image.StyleId ?? image.GetType().Name;
+                    lines.Add(indent + "pad: " + padName);
+                    targets.Add(new Target { Text = padName, Draw = () => Stroke(renderer.View) });
+                    return;
                 case Image _:
                 case BoxView _:
                     return;
@@ -419,6 +432,41 @@ namespace Pelratia.Device
 
             foreach (var child in Children(element))
                 Walk(child, indent);
+        }
+
+        private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Element, Xamarin.Forms.Platform.Android.IVisualElementRenderer> renderers =
+            new System.Runtime.CompilerServices.ConditionalWeakTable<Element, Xamarin.Forms.Platform.Android.IVisualElementRenderer>();
+
+        /// <summary>The platform's attached renderer property (named "Renderer" as the platform names it).</summary>
+        private static readonly BindableProperty RendererProperty = BindableProperty.CreateAttached("Renderer", typeof(object), typeof(Screen), null);
+
+        /// <summary>The renderer an app part registers for the element's type (ExportRenderer), made once, given the element,
+        /// attached and laid out on the screen as the platform does; null when none is registered.</summary>
+        private static Xamarin.Forms.Platform.Android.IVisualElementRenderer RendererOf(VisualElement element)
+        {
+            if (renderers.TryGetValue(element, out var made)) return made;
+            var type = AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic)
+                .SelectMany(a => { try { return a.GetCustomAttributesData(); } catch (Exception) { return new List<System.Reflection.CustomAttributeData>(); } })
+                .Where(d => d.AttributeType == typeof(ExportRendererAttribute) && d.ConstructorArguments.Count >= 2 && (Type)d.ConstructorArguments[0].Value == element.GetType())
+                .Select(d => (Type)d.ConstructorArguments[1].Value).FirstOrDefault();
+            if (type == null) return null;
+            var renderer = (Xamarin.Forms.Platform.Android.IVisualElementRenderer)Activator.CreateInstance(type, Xamarin.Forms.Forms.Context);
+            renderer.SetElement(element);
+            element.SetValue(RendererProperty, renderer);
+            int width = element.WidthRequest > 0 ? (int)element.WidthRequest : 600, height = element.HeightRequest > 0 ? (int)element.HeightRequest : 300;
+            renderer.View.Layout(0, 0, width, height);
+            renderers.Add(element, renderer);
+            return renderer;
+        }
+
+        /// <summary>A finger drawn across the middle of the view, a little wavy: down, moves, up.</summary>
+        private static void Stroke(Android.Views.View view)
+        {
+            float y = view.Height / 2f;
+            view.OnTouchEvent(new Android.Views.MotionEvent(Android.Views.MotionEventActions.Down, view.Width * 0.1f, y));
+            for (int i = 1; i < 16; i++)
+                view.OnTouchEvent(new Android.Views.MotionEvent(Android.Views.MotionEventActions.Move, view.Width * (0.1f + 0.05f * i), y + (i % 2 == 0 ? -1 : 1) * view.Height * 0.1f));
+            view.OnTouchEvent(new Android.Views.MotionEvent(Android.Views.MotionEventActions.Up, view.Width * 0.9f, y));
         }
 
         /// <summary>The name a page gives the control that the element fills (e.g. an icon button's), if any.</summary>

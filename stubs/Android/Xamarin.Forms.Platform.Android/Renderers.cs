@@ -255,3 +255,13 @@ namespace Xamarin.Forms.Platform.Android.AppCompat
         [Obsolete] public NavigationPageRenderer() : base(Forms.Context) { }
     }
 }
+
+namespace Xamarin.Forms
+{
+    /// <summary>Registers a platform renderer for a Forms element type (the first argument is the element's type, the second the renderer's).</summary>
+    [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
+    public sealed class ExportRendererAttribute : HandlerAttribute
+    {
+        public ExportRendererAttribute(Type handler, Type target) : base(handler, target) { }
+    }
+}

@@ -121,7 +121,8 @@ namespace Pelratia.Stubs.Server.Handlers
 								signed.Add(new XElement(record.Element(field)));
 							}
 						}
-						if (record.Bool("HasSignature"))
+						// HasSignature is worked out from the signature on the client, so the upload carries the signature alone.
+						if (record.Bool("HasSignature") || !string.IsNullOrEmpty(record.Text("Signature")))
 						{
 							signed.Set("Status", "Signed");
 						}
