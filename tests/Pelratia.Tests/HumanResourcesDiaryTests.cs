@@ -65,9 +65,17 @@ namespace Pelratia.Tests
         [Fact]
         public void ATimesheetRecordedForTheDayIsQueuedAndReachesTheServer()
         {
+            // The server's copy of today (not yet on the phone) is the page's timesheet: it is fetched for the signed-in staff member.
+            string day = DateTime.Today.ToString("yyyy-MM-dd");
+            TestServer.Start();
+            var store = TestServer.host.Services.First().Handler.Store;
+            store.Add(System.Xml.Linq.XElement.Parse("<TimesheetShiftRecord><Id>9800</Id><CompanyId>1</CompanyId><Active>true</Active><StaffId>201</StaffId><ShiftGuid>2b7d4e00-0000-4000-8000-000000009800</ShiftGuid><ShiftStartTime>" + day + "T08:00:00</ShiftStartTime><ShiftEndTime>" + day
+                + "T09:00:00</ShiftEndTime><Status>Pending</Status><TimesheetActivityRecordCollection><TimesheetActivityRecord><Id>9801</Id><CompanyId>1</CompanyId><ActivityGuid>6f1c2a00-0000-4000-8000-000000009801</ActivityGuid><StaffId>201</StaffId><Date>" + day + "T00:00:00</Date><ShiftGuid>2b7d4e00-0000-4000-8000-000000009800</ShiftGuid><ActivityId>1</ActivityId><ActivityDescription>Office work</ActivityDescription><WorkStartDateTime>" + day
+                + "T08:00:00</WorkStartDateTime><WorkEndDateTime>" + day + "T09:00:00</WorkEndDateTime><TimeRecorded>60</TimeRecorded></TimesheetActivityRecord></TimesheetActivityRecordCollection></TimesheetShiftRecord>"));
             // The header's plus adds an activity; its "..." picks the activity, its fields take hours and minutes.
             string screen = RunStaff("tap Timesheets", "show", "tap imagePlus", "show", "tap ...", "tap Driving",
                 "type field2 2", "type field3 15", "show", "tap Done", "show", "show", "show", "show", "show", "menu");
+            Assert.Contains("> Activity Office work ... 01 : 00", screen);
             Assert.Contains("> Activity Driving ... 02 : 15 Start Delete", screen);
             Assert.Contains("Successfully synchronised at", screen.Substring(screen.LastIndexOf("== menu ==")));
 

@@ -514,7 +514,7 @@ namespace Pelratia.AdvancedServices.ViewModels.HumanResources
                 }
                 else
                 {
-                    this.humanResourcesClient.FetchStaffTimesheetForDayAsync(Application.CompanyId, Application.UserId, this.selectedDateTime.Date);
+                    this.humanResourcesClient.FetchStaffTimesheetForDayAsync(Application.CompanyId, ClientDataCache.Staff.Id, this.selectedDateTime.Date);
                 }
                 
             }
