@@ -40,19 +40,24 @@ namespace Pelratia.Tests
             {
                 string screen = Run("tap Expense claims", "tap Delete", "tap Yes",
                     "type Amount 12.50", "tap Attach photo", "tap Add", "tap Find image from existing file", "pick " + SolutionFile("stubs/Server/files/receipt-EC-1101.png"),
-                    "tap File name", "tap Done", "tap Close", "type Expense Parking", "tap Submit", "tap Yes");
+                    "tap File name", "tap Done", "tap Close", "type Expense Parking", "tap Submit", "tap Yes",
+                    "show", "show", "show", "show", "tap Refresh", "show");
                 Assert.Contains("Expense: <Fuel> (Fuel | Parking | Subsistence)", screen);
                 Assert.Contains("Pending " + DateTime.Today.ToString("dd MMMM yyyy") + " Subsistence 4.20 Cash", screen);
                 Assert.Contains("> File name receipt-EC-1101.png", screen);
                 Assert.Contains("## receipt-EC-1101.png", screen);
-                string last = screen.Substring(screen.LastIndexOf("[Submit]"));
-                Assert.Contains("Uploading " + DateTime.Today.ToString("dd MMMM yyyy") + " Parking 12.50 Cash", last);
-                Assert.DoesNotContain("Subsistence 4.20", last);
+                Assert.Contains("Uploading " + DateTime.Today.ToString("dd MMMM yyyy") + " Parking 12.50 Cash", screen);
                 Assert.DoesNotContain(Store.Records("ExpenseClaim"), r => r.Long("Id") == 9105);
+                // The synchronisation uploads the claim; the list's refresh then shows the server's state of it.
+                Assert.Contains(Store.Records("ExpenseClaim"), r => r.Long("StaffId") == 201 && decimal.Parse(r.Text("Amount"), System.Globalization.CultureInfo.InvariantCulture) == 12.5m);
+                string refreshed = screen.Substring(screen.LastIndexOf("toolbar:"));
+                Assert.Contains("Pending " + DateTime.Today.ToString("dd MMMM yyyy") + " Parking 12.50 Cash", refreshed);
+                Assert.DoesNotContain("Uploading", refreshed);
+                Assert.DoesNotContain("Subsistence 4.20", refreshed);
             }
             finally
             {
-                Store.Remove("ExpenseClaim", r => r.Long("Id") == 9105);
+                Store.Remove("ExpenseClaim", r => r.Long("Id") == 9105 || (r.Long("StaffId") == 201 && decimal.Parse(r.Text("Amount"), System.Globalization.CultureInfo.InvariantCulture) == 12.5m));
             }
         }
 
