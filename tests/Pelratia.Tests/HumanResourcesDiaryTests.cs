@@ -63,30 +63,58 @@ namespace Pelratia.Tests
         }
 
         [Fact]
-        public void ATimesheetRecordedForTheDayIsQueuedAndReachesTheServer()
+        public void TheTimesheetPageShowsTheServersCopyOfTheDay()
         {
-            // The server's copy of today (not yet on the phone) is the page's timesheet: it is fetched for the signed-in staff member.
+            // A timesheet of today stored on the server only: the page fetches it for the signed-in staff member.
             string day = DateTime.Today.ToString("yyyy-MM-dd");
             TestServer.Start();
             var store = TestServer.host.Services.First().Handler.Store;
-            store.Add(System.Xml.Linq.XElement.Parse("<TimesheetShiftRecord><Id>9800</Id><CompanyId>1</CompanyId><Active>true</Active><StaffId>201</StaffId><ShiftGuid>2b7d4e00-0000-4000-8000-000000009800</ShiftGuid><ShiftStartTime>" + day + "T08:00:00</ShiftStartTime><ShiftEndTime>" + day
-                + "T09:00:00</ShiftEndTime><Status>Pending</Status><TimesheetActivityRecordCollection><TimesheetActivityRecord><Id>9801</Id><CompanyId>1</CompanyId><ActivityGuid>6f1c2a00-0000-4000-8000-000000009801</ActivityGuid><StaffId>201</StaffId><Date>" + day + "T00:00:00</Date><ShiftGuid>2b7d4e00-0000-4000-8000-000000009800</ShiftGuid><ActivityId>1</ActivityId><ActivityDescription>Office work</ActivityDescription><WorkStartDateTime>" + day
-                + "T08:00:00</WorkStartDateTime><WorkEndDateTime>" + day + "T09:00:00</WorkEndDateTime><TimeRecorded>60</TimeRecorded></TimesheetActivityRecord></TimesheetActivityRecordCollection></TimesheetShiftRecord>"));
+            var activity = System.Xml.Linq.XElement.Parse("<TimesheetActivityRecord><Id>9801</Id><CompanyId>1</CompanyId><ActivityGuid>6f1c2a00-0000-4000-8000-000000009801</ActivityGuid><StaffId>201</StaffId><Date>" + day
+                + "T00:00:00</Date><ActivityId>1</ActivityId><ActivityDescription>Office work</ActivityDescription><WorkStartDateTime>" + day + "T08:00:00</WorkStartDateTime><WorkEndDateTime>" + day + "T09:00:00</WorkEndDateTime><TimeRecorded>60</TimeRecorded></TimesheetActivityRecord>");
+            // Into the server's timesheet of today if another test stored one, else a timesheet of its own.
+            var shift = store.Records("TimesheetShiftRecord").FirstOrDefault(r => r.Element("StaffId")?.Value == "201" && (r.Element("ShiftStartTime")?.Value ?? "").StartsWith(day));
+            if (shift == null)
+                store.Add(shift = System.Xml.Linq.XElement.Parse("<TimesheetShiftRecord><Id>9800</Id><CompanyId>1</CompanyId><Active>true</Active><StaffId>201</StaffId><ShiftStartTime>" + day + "T08:00:00</ShiftStartTime><ShiftEndTime>" + day
+                    + "T09:00:00</ShiftEndTime><Status>Pending</Status><TimesheetActivityRecordCollection /></TimesheetShiftRecord>"));
+            shift.Element("TimesheetActivityRecordCollection").Add(activity);
+            try
+            {
+                string screen = RunStaff("tap Timesheets", "show");
+                Assert.Contains("> Activity Office work ... 01 : 00", screen);
+            }
+            finally
+            {
+                store.Records("TimesheetShiftRecord").SelectMany(r => r.Descendants("TimesheetActivityRecord")).Where(a => a.Element("Id")?.Value == "9801").ToList().ForEach(a => a.Remove());
+                store.Remove("TimesheetShiftRecord", r => r.Element("Id")?.Value == "9800");
+            }
+        }
+
+        [Fact]
+        public void ATimesheetRecordedForTheDayIsQueuedAndReachesTheServer()
+        {
             // The header's plus adds an activity; its "..." picks the activity, its fields take hours and minutes.
+            // Its Vehicle button (the company records vehicles on timesheets) opens the vehicle's odometers.
             string screen = RunStaff("tap Timesheets", "show", "tap imagePlus", "show", "tap ...", "tap Driving",
-                "type field2 2", "type field3 15", "show", "tap Done", "show", "show", "show", "show", "show", "menu");
-            Assert.Contains("> Activity Office work ... 01 : 00", screen);
-            Assert.Contains("> Activity Driving ... 02 : 15 Start Delete", screen);
+                "type field2 2", "type field3 15", "show", "tap Vehicle", "tap Vehicle No vehicle", "tap NW21 ABC", "type field2 1000", "type field3 1050", "show",
+                "tap Done", "show", "tap Done", "show", "show", "show", "show", "show", "menu");
+            Assert.Contains("> Vehicle NW21 ABC Start odometer 1000 End odometer 1050 Distance 50", screen);
+            Assert.Contains("> Activity NW21 ABC Driving ... 02 : 15 NW21 ABC Start Delete", screen);
             Assert.Contains("Successfully synchronised at", screen.Substring(screen.LastIndexOf("== menu ==")));
 
-            string result = Fetch((client, done) =>
+            // The server stores the day's activity with its vehicle and odometers (read from its records: the stand-in
+            // turns a record with a vehicle into the client's type only where the client's vehicle cache is).
+            var store = TestServer.host.Services.First().Handler.Store;
+            string day = DateTime.Today.ToString("yyyy-MM-dd");
+            var today = store.Records("TimesheetShiftRecord").Where(r => r.Element("StaffId")?.Value == "201" && (r.Element("ShiftStartTime")?.Value ?? "").StartsWith(day)).ToList();
+            try
             {
-                client.FetchStaffTimesheetForDayCompleted += (s, e) => { if (e.Error != null) done.SetException(e.Error); else done.SetResult(e.Result); };
-                client.FetchStaffTimesheetForDayAsync(1, 201, DateTime.Today);
-            });
-            var timesheet = CompressionManager.ObjectFromCompressedXml<TimesheetShiftRecord>(result);
-            Assert.NotEqual(0, timesheet.Id);
-            Assert.Contains(timesheet.TimesheetActivityRecordCollection, a => a.ActivityDescription == "Driving" && a.TimeRecorded == 135);
+                Assert.Contains(today.SelectMany(r => r.Descendants("TimesheetActivityRecord")), a => a.Element("ActivityDescription")?.Value == "Driving" && a.Element("TimeRecorded")?.Value == "135"
+                    && a.Element("VehicleId")?.Value == "2001" && a.Element("ODOStart")?.Value == "1000" && a.Element("ODOEnd")?.Value == "1050");
+            }
+            finally
+            {
+                store.Remove("TimesheetShiftRecord", r => today.Contains(r) && r.Element("Id")?.Value != "9800");
+            }
         }
 
         [Fact]
