@@ -33,9 +33,7 @@ namespace Pelratia.Tests
 
         private static string RunBehaviourFor(string job, string[] period, params string[] commands)
         {
-            // "show" lets the first-time set-up end before the menu is opened.
-            var all = ProgramTests.Login("hub.manager", "Behaviour1!").Concat(new[] { "show", "menu", "tap " + job, "tap Settings" });
-            return ProgramTests.Run("BehaviourHub", all.Concat(period).Concat(commands).ToArray());
+            return ProgramTests.RunLoggedIn(new[] { "tap " + job, "tap Settings" }.Concat(period).Concat(commands).ToArray());
         }
 
         /// <summary>The last screen printed.</summary>
@@ -44,22 +42,10 @@ namespace Pelratia.Tests
             return output.Split(new[] { new string('-', 60) }, StringSplitOptions.None).Last(part => part.Contains("## "));
         }
 
-        /// <summary>Signed in as the transport manager, with the company's drivers cached.</summary>
+        /// <summary>Signed in as the transport manager, with the company's drivers cached, and no page's settings kept.</summary>
         private static void SignedInAndStarted()
         {
-            TestDevice.Start();
-            TestServer.Start();
-            var response = DataClientTests.SignIn("hub.manager", "Behaviour1!");
-            CoreApplication.SessionId = response.SessionId;
-            CoreApplication.SelectCompany(1);
-            // The company's drivers, cached as BehaviourHub's StartupModel caches them.
-            var drivers = new TaskCompletionSource<string>();
-            var client = ServiceFactory.Create();
-            client.FetchDriverCollectionCompleted += (s, e) => { if (e.Error != null) drivers.SetException(e.Error); else drivers.SetResult(e.Result); };
-            client.FetchDriverCollectionAsync(1, 11);
-            Assert.True(drivers.Task.Wait(TimeSpan.FromSeconds(30)));
-            CompressionManager.ObjectCollectionFromCompressedXml<DriverCollection>(drivers.Task.Result).RefreshCache();
-            ClientDataCache.DestroyVehicleCollections();
+            ViewModelTests.LogInAndCacheDrivers();
             BindingContextManager.Clear();
         }
 

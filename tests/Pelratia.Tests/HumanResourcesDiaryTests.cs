@@ -14,14 +14,10 @@ namespace Pelratia.Tests
     /// <summary>HumanResourcesHub's diary, timesheets and leave as a staff member runs them on the device stand-in (issue 14, jobs 1-4).</summary>
     public class HumanResourcesDiaryTests
     {
-        /// <summary>Logs sarah.staff in, lets the first-time download finish, opens the menu and runs the commands.</summary>
+        /// <summary>Logs sarah.staff in, opens the menu and runs the commands.</summary>
         private static string RunStaff(params string[] commands)
         {
-            string server = TestServer.Start();
-            var all = new List<string> { "type New " + server, "tap Add web server", "type Web " + server,
-                "type Username sarah.staff", "type Password TeamAdmin1!", "tap Login", "show", "show", "menu" };
-            all.AddRange(commands);
-            return ProgramTests.Run("HumanResourcesHub", all.ToArray());
+            return ProgramTests.RunHumanResources("TeamAdmin1!", commands);
         }
 
         private static string Fetch(Action<Pelratia.AdvancedServices.DataClient.HumanResourcesServiceReference.DataServiceClient, TaskCompletionSource<string>> call)

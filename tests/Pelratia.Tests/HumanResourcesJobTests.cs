@@ -120,11 +120,7 @@ namespace Pelratia.Tests
         {
             TestDevice.Start();
             TestServer.Start();
-            var done = new System.Threading.Tasks.TaskCompletionSource<string>();
-            var client = Pelratia.AdvancedServices.DataClient.ServiceReference.ServiceFactory.CreateAuthenticationClient();
-            client.FetchMobileAuthenticationCompleted += (s, e) => { if (e.Error != null) done.SetException(e.Error); else done.SetResult(e.Result); };
-            client.FetchMobileAuthenticationAsync("sarah.staff", 1, "TeamAdmin1!", "");
-            var response = Pelratia.Base.CompressionManager.ObjectFromCompressedXml<Pelratia.AdvancedServices.Core.AspBridge.AuthenticationResponse>(done.Task.Result);
+            var response = DataClientTests.SignIn("sarah.staff", "TeamAdmin1!");
             Pelratia.AdvancedServices.Core.Application.SessionId = response.SessionId;
             Pelratia.AdvancedServices.Core.Application.SelectCompany(1);
         }
@@ -158,11 +154,7 @@ namespace Pelratia.Tests
             client.FetchHumanResourcesStartupInformationCompleted += (s, e) => done.TrySetResult(e.Error == null ? e.Result : null);
             client.FetchHumanResourcesStartupInformationAsync(1, 201, "");
             Assert.NotNull(done.Task.Result);
-            // As ProgramTests.RunHumanResources, with time for the first-time setup to end before the menu opens.
-            var all = new System.Collections.Generic.List<string> { "type New " + TestServer.Url, "tap Add web server", "type Web " + TestServer.Url,
-                "type Username sarah.staff", "type Password TeamAdmin1!", "tap Login", "show", "show", "menu" };
-            all.AddRange(commands);
-            return ProgramTests.Run("HumanResourcesHub", all.ToArray());
+            return ProgramTests.RunHumanResources("TeamAdmin1!", commands);
         }
 
         /// <summary>

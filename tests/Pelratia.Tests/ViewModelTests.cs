@@ -16,7 +16,7 @@ namespace Pelratia.Tests
     public class ViewModelTests
     {
         /// <summary>As LoginModel and MasApplication.SessionIdDownloaded set the session, and the start-up caches the company's drivers.</summary>
-        private static void LogInAndCacheDrivers()
+        internal static void LogInAndCacheDrivers()
         {
             TestDevice.Start();
             TestServer.Start();
