@@ -1,4 +1,4 @@
-// Stand-in for the back end's WCF services (issue 11; PLAN.md "stubs/Server"). Not the back end:
+// Stand-in for the back end's WCF services. Not the back end:
 // a console program on loopback that answers the SOAP 1.1 calls the clients of part 001 make, from
 // the records of a data file and from what the clients save while it runs.
 //

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Pelratia.Tests
 {
-    /// <summary>BehaviourHub's jobs as a user runs them from the start (issue 13: log in, weekly shift, driver limits, account, help, feedback, background services).</summary>
+    /// <summary>BehaviourHub's jobs as a user runs them from the start (log in, weekly shift, driver limits, account, help, feedback, background services).</summary>
     public class BehaviourHubJobTests
     {
         private const string FirstShift = "12/07/2026 06:00 - 12/07/2026 16:30 Driving time: 07:25:00 Working time: 01:30:00 Available: 00:30:00 Rest: 01:05:00 Overall: 10:30:00";

@@ -11,7 +11,7 @@ using CoreApplication = Pelratia.AdvancedServices.Core.Application;
 
 namespace Pelratia.Tests
 {
-    /// <summary>HumanResourcesHub's diary, timesheets and leave as a staff member runs them on the device stand-in (issue 14, jobs 1-4).</summary>
+    /// <summary>HumanResourcesHub's diary, timesheets and leave as a staff member runs them on the device stand-in.</summary>
     public class HumanResourcesDiaryTests
     {
         /// <summary>Logs sarah.staff in, opens the menu and runs the commands.</summary>

@@ -15,7 +15,7 @@ using Xunit;
 namespace Pelratia.Tests
 {
     /// <summary>
-    /// HumanResourcesHub's expenses, documents, settings and server actions (issue 14, jobs 5-8). The stand-in
+    /// HumanResourcesHub's expenses, documents, settings and server actions. The stand-in
     /// server's records are shared by the tests: a test adds its own records and takes them away again.
     /// </summary>
     public class HumanResourcesJobTests

@@ -80,11 +80,15 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
 
 		public static HelpFileServiceReference.HelpFileServiceClient CreateHelpServiceClient()
 		{
-			// The help service is on the web server the user signed in to (UriHelper.WebServer),
-			// so its scheme follows that server. No inspector is added, so its calls carry no
-			// session or company headers.
+			// The help service uses a fixed host, not UriHelper.WebServer. Only its scheme follows
+			// the shared security mode: Transport gives "https", anything else gives "http". No
+			// inspector is added, so its calls carry no session or company headers.
+			string mode = UriHelper.SecurityMode == BasicHttpSecurityMode.Transport ? "s" : "";
+			// The help server is the deployment's setting PELRATIA_HELP_SERVER where one is given.
+			string server = System.Environment.GetEnvironmentVariable("PELRATIA_HELP_SERVER") ?? String.Format("http{0}://as.example", mode);
+
 			string endPointAddress = String.Format(
-				"{0}/Advancedservices.Web/HelpFileService.svc", UriHelper.WebServer);
+				"{0}/Advancedservices.Web/HelpFileService.svc", server);
 
 			var client = new HelpFileServiceReference.HelpFileServiceClient(UriHelper.Binding, new EndpointAddress(endPointAddress));
 			return client;

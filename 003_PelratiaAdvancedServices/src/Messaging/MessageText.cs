@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Xml.Linq;
 using Pelratia.Base.DataAccess;
 using Pelratia.Base.ObjectModel;
 using Pelratia.AdvancedServices.Core;
@@ -110,10 +109,6 @@ namespace Pelratia.AdvancedServices.Messaging
         }
 
         /// <summary>
-        /// Head of a multi-row insert; the column order must match the values that GenerateInsert
-        /// emits.
-        /// </summary>
-        /// <summary>
         /// The chat's name for the sender (SenderId).
         /// </summary>
         public long ParticipantId
@@ -130,8 +125,6 @@ namespace Pelratia.AdvancedServices.Messaging
             get { return MessageTimestamp; }
             set { MessageTimestamp = value; }
         }
-
-        public const string InsertSql = "INSERT INTO COMPANY_MessageTexts (Id, CompanyId, MessageHeaderId, SenderId, Text, State, MessageTimestamp) VALUES ";
 
         /// <summary>
         /// Tells the app that this text has arrived (DriverNotificationManager's MessageTextNotification,
@@ -194,23 +187,6 @@ namespace Pelratia.AdvancedServices.Messaging
             text = DataField.GetValue<string>(reader["Text"]);
             state = (MessageState)DataField.GetValue<int>(reader["State"]);
             messageTimestamp = DataField.GetValue<DateTime>(reader["MessageTimestamp"]);
-        }
-
-        /// <summary>
-        /// Builds one VALUES row from an XML element, in the column order of InsertSql.
-        /// </summary>
-        public static string GenerateInsert(XElement messageText)
-        {
-            var sb = new System.Text.StringBuilder();
-            sb.Append(SqlHelper.GenerateInsertStart<long>(messageText, "Id"));
-            sb.Append(SqlHelper.GenerateInsertMerge<int>(messageText, "CompanyId"));
-            sb.Append(SqlHelper.GenerateInsertMerge<long>(messageText, "MessageHeaderId"));
-            sb.Append(SqlHelper.GenerateInsertMerge<long>(messageText, "SenderId"));
-            sb.Append(SqlHelper.GenerateInsertMerge<string>(messageText, "Text"));
-            sb.Append(SqlHelper.GenerateInsertMerge(SqlHelper.GenerateValueFromEnumType(messageText, "State", typeof(MessageState))));
-            sb.Append(SqlHelper.GenerateInsertMerge<DateTime>(messageText, "MessageTimestamp"));
-            sb.Append(SqlHelper.GenerateInsertEnd());
-            return sb.ToString();
         }
 
         public static string CreateTableCommand()

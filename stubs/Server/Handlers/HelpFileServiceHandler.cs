@@ -1,6 +1,6 @@
 // Stand-in server (see Program.cs): the back end's HelpFileService (ServiceFactory's help client;
-// its fixed host is pointed at this machine by a setting). Answers the stored help libraries and
-// articles by id, as compressed HelpLibrary/HelpArticle objects.
+// its fixed host is pointed at this machine by the setting PELRATIA_HELP_SERVER). Answers the stored
+// help libraries and articles by id, as compressed HelpLibrary/HelpArticle objects.
 using System.Linq;
 using Pelratia.Stubs.Server.Framework;
 
