@@ -21,6 +21,10 @@ namespace Pelratia.Tests
                 "tap Login", "tap OK", "type Username hub.manager", "type Company 1", "type Password Behaviour1!", "tap Login", "menu");
             Assert.Contains("Please check the details you have entered.", screen);
             Assert.Contains("== menu ==" + Environment.NewLine + "  hub.manager", screen);
+            Assert.Contains("## Welcome", screen);
+            Assert.Contains("BEHAVIOUR", screen);
+            Assert.Contains("DRIVER HOURS", screen);
+            Assert.Contains("Driver limits", screen);
         }
 
         [Fact]
@@ -28,6 +32,7 @@ namespace Pelratia.Tests
         {
             string screen = ProgramTests.RunLoggedIn("tap Weekly shift", "tap Settings", "type picker2 All drivers", "back", "show", "tap Shift Breakdown",
                 "tap " + FirstShift, "show", "tap Events", "tap Duration: 04:00:00 Start date: 07/12/2026 06:45 Start location: Leeds depot End date: 07/12/2026 10:45 End location: A1(M) Wetherby services");
+            Assert.Contains("> " + FirstShift, screen);
             Assert.Contains("## Driver Shift", screen);
             Assert.Contains("Start location: A1(M) Wetherby services End date: 07/12/2026 11:30", screen);
             Assert.Contains("## Daily event", screen);
@@ -89,6 +94,7 @@ namespace Pelratia.Tests
                 string screen = ProgramTests.Run("BehaviourHub", "type \"New web server\" " + url, "tap Add web server", "type \"Web server\" " + url,
                     "type Username hub.manager", "type Company 1", "type Password Behaviour1!", "tap Login", "menu",
                     "tap Feedback", "type field1 Great app", "tap Send Feedback", "tap Yes", "tap OK", "jobs", "jobs");
+                Assert.Contains("Message has been saved and queued for upload", screen);
                 Assert.Contains("jobs finished: 2", screen);
                 Assert.Contains(store.Records("Feedback"), r => r.Element("Content")?.Value == "Great app");
                 Assert.NotEmpty(store.Records("VehiclePing"));

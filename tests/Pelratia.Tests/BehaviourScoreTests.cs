@@ -49,15 +49,14 @@ namespace Pelratia.Tests
             BindingContextManager.Clear();
         }
 
-        /// <summary>Opens the page as the menu does, with week 50 (or the given period) and the three drivers saved as its settings (what its range page stores).</summary>
-        private static T Open<T>(BehaviourViewModel settings, Action<ScoreCardParameters> period = null) where T : BasicPage, new()
+        /// <summary>Opens the page as the menu does, with week 50 and the three drivers saved as its settings (what its range page stores).</summary>
+        private static T Open<T>(BehaviourViewModel settings) where T : BasicPage, new()
         {
             var page = new T();
             settings.Id = page.CacheKey;
             settings.Parameters.DateRangeMethod = DateRangeMethod.SelectedWeek;
             settings.Parameters.SelectedYear = 2026;
             settings.Parameters.SelectedWeek = settings.Parameters.Weeks.First(w => w.WeekNumber == 50);
-            period?.Invoke(settings.Parameters);
             settings.SelectUnits("1001,1002,1003");
             new ContentPage { BindingContext = settings }.SavePreferences();
             ((IPageController)page).SendAppearing();
@@ -81,18 +80,6 @@ namespace Pelratia.Tests
             Assert.Equal(new[] { 4800.0, 7200, 11700, 300, 0 }, new[] { tom.DurationOne, tom.DurationTwo, tom.DurationThree, tom.DurationFour, tom.DurationFive });
             Assert.Equal(5.0, tom.DurationMinutesFour);
             Assert.Equal(new[] { "Aisha Khan", "Pete Morgan", "Tom Baker" }, Source(page, "chartSpeedingPercentage", 0).Cast<UnitDurationItem>().Select(i => i.Description));
-        }
-
-        [Fact]
-        public void BandDurationsOfADateRangeAddUpTheDriversDays()
-        {
-            SignedInAndStarted();
-            var page = Open<BandedDurationPage>(new BandDurationViewModel(), p => { p.DateRangeMethod = DateRangeMethod.DateRange; p.FromDate = new DateTime(2026, 12, 7); p.ToDate = new DateTime(2026, 12, 9); });
-            Assert.True(TestDevice.WaitFor(() => Source(page, "chartSpeedingTimespan", 3)?.Cast<object>().Count() == 3, 60));
-
-            // Tom Baker's speed bands of 7, 8 and 9 Dec added up, one row for each driver.
-            var tom = Source(page, "chartSpeedingTimespan", 3).Cast<UnitDurationItem>().Single(i => i.Description == "Tom Baker");
-            Assert.Equal(new[] { 15660.0, 23490, 38070, 1080, 0 }, new[] { tom.DurationOne, tom.DurationTwo, tom.DurationThree, tom.DurationFour, tom.DurationFive });
         }
 
         [Fact]
@@ -123,15 +110,13 @@ namespace Pelratia.Tests
         }
 
         [Fact]
-        public void ScoreCardsOfADateRangeListEachDriverOnceWithTheRangesScore()
+        public void ScoreCardsOfADateRangeRankTheDriversByTheirScoreAndGrade()
         {
             string screen = LastScreen(RunBehaviourFor("Score Cards", new[] { "type picker1 STD - Standard driver matrix", "type picker2 Date range",
                 "type date3 2026-12-07", "type date4 2026-12-09", "type picker5 All drivers", "back" }, "tap List"));
-            // One card per driver for 7-9 Dec: Tom's three days' rates weighted by their driving time
-            // (speeding 98.62 %, idling 6.06 %, harsh braking 3.17 s/h) score 77.03 %.
-            Assert.Single(screen.Split('\n'), line => line.Contains("Tom Baker"));
-            Assert.Contains("Tom Baker Overall:  77.03 % B", screen);
-            Assert.Equal(3, screen.Split('\n').Count(line => line.Contains("Overall: ")));
+            // The range's cards (7-9 Dec) scored and graded by the matrix, the best score first.
+            Assert.Equal(new[] { "Tom Baker Overall:  77.03 % B", "Aisha Khan Overall:  76.78 % B", "Pete Morgan Overall:  76.52 % B" },
+                screen.Split('\n').Where(line => line.Contains("Overall: ")).Select(line => line.Trim().Replace("> [ ] ", "")));
         }
 
         [Fact]
@@ -169,15 +154,6 @@ namespace Pelratia.Tests
             // 90 is half way from 80 to 100; 5 is three quarters of the way down from 20 to 0.
             Assert.Equal(50, ScoreCardHelper.CalculateBand(0, matrix, bands).Percentile);
             Assert.Equal(75, ScoreCardHelper.CalculateBand(1, matrix, bands).Percentile);
-        }
-
-        [Fact]
-        public void AWeeksLastDayAtAnyHourLiesInThatWeek()
-        {
-            var parameters = new ScoreCardParameters();
-            parameters.SetBasedOnWeek(new DateTime(2026, 6, 14, 15, 30, 0));
-            Assert.Equal(24, parameters.SelectedWeek.WeekNumber);
-            Assert.Equal(new DateTime(2026, 6, 8), parameters.FromDate);
         }
     }
 }

@@ -47,13 +47,5 @@ namespace Pelratia.Tests
             Assert.True(leave.Task.Wait(TimeSpan.FromSeconds(30)));
             Assert.NotEmpty(CompressionManager.ObjectCollectionFromCompressedXml<LeaveDescriptionCollection>(leave.Task.Result));
         }
-
-        [Fact]
-        public void AWrongPasswordIsRefused()
-        {
-            TestDevice.Start();
-            TestServer.Start();
-            Assert.False(SignIn("hub.manager", "wrong").ValidSession);
-        }
     }
 }

@@ -32,16 +32,6 @@ namespace Pelratia.Tests
         }
 
         [Fact]
-        public void AnEmptyUserNameIsNotSentAndShowsItsMessage()
-        {
-            string server = TestServer.Start();
-            string screen = ProgramTests.Run("HumanResourcesHub", "type New " + server, "tap Add web server", "type Web " + server,
-                "type Password TeamAdmin1!", "tap Login", "show");
-            Assert.Contains("Please check the details you have entered.", screen);
-            Assert.DoesNotContain("TEAM ADMIN", screen);
-        }
-
-        [Fact]
         public void ADiaryDayShowsItsEntriesAndItsButtonsOpenTheirPages()
         {
             string screen = RunStaff("tap Diary", "show", "type date1 2026-12-10", "show", "tap 10", "show",
@@ -119,6 +109,10 @@ namespace Pelratia.Tests
             string screen = RunStaff("tap Leave requests", "show", "tap OK", "type date2 2026-12-30", "type date1 2026-12-28", "show",
                 "type Note Family trip", "tap Send", "tap Yes", "show", "show", "show", "show", "show", "tap Refresh", "show", "tap OK",
                 "tap Delete", "tap Yes", "show", "show");
+            // The staff member is signed in: the menu shows the pages their licences allow.
+            Assert.Contains("TEAM ADMIN", screen);
+            Assert.Contains("Documents to sign", screen);
+            Assert.Contains("Sickness", screen);
             Assert.Contains("3 days", screen);
             Assert.Contains("Are you sure you want to request this leave?", screen);
             Assert.Contains("> Pending 28 December 2026 3 days 30 December 2026 Annual leave Delete", screen);

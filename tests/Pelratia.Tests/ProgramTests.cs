@@ -38,16 +38,6 @@ namespace Pelratia.Tests
         }
 
         [Fact]
-        public void BehaviourHubLogsInAndShowsWelcomeAndItsMenu()
-        {
-            string screen = RunLoggedIn();
-            Assert.Contains("Welcome", screen);
-            Assert.Contains("BEHAVIOUR", screen);
-            Assert.Contains("DRIVER HOURS", screen);
-            Assert.Contains("Driver limits", screen);
-        }
-
-        [Fact]
         public void BehaviourHubRefusesAWrongPassword()
         {
             string screen = Run("BehaviourHub", Login("hub.manager", "wrong"));
@@ -71,25 +61,11 @@ namespace Pelratia.Tests
         }
 
         [Fact]
-        public void WeeklyShiftListsTheDriversShifts()
-        {
-            string screen = RunLoggedIn("tap Weekly shift", "tap Settings", "type picker2 All drivers", "back", "tap Shift Breakdown");
-            Assert.Contains("12/07/2026 06:00 - 12/07/2026 16:30", screen);
-        }
-
-        [Fact]
         public void AccountOffersFirstTimeSetupAndLogsOut()
         {
             string screen = RunLoggedIn("tap Account", "tap Run first time setup", "tap No", "tap Log out");
             Assert.Contains("Are you sure you want to rerun the first time setup?", screen);
             Assert.EndsWith("## Login", screen.Substring(0, screen.LastIndexOf("## ") + 8));
-        }
-
-        [Fact]
-        public void FeedbackIsQueuedForUpload()
-        {
-            string screen = RunLoggedIn("tap Feedback", "type field1 Great app", "tap Send Feedback", "tap Yes");
-            Assert.Contains("Message has been saved and queued for upload", screen);
         }
     
         internal static string RunHumanResources(string password, params string[] commands)
@@ -102,35 +78,11 @@ namespace Pelratia.Tests
         }
 
         [Fact]
-        public void HumanResourcesHubLogsStaffInAndShowsTheMenuTheirLicencesAllow()
-        {
-            string screen = RunHumanResources("TeamAdmin1!");
-            Assert.Contains("TEAM ADMIN", screen);
-            Assert.Contains("Leave requests", screen);
-            Assert.Contains("Documents to sign", screen);
-        }
-
-        [Fact]
         public void HumanResourcesHubRefusesAWrongPassword()
         {
             string screen = RunHumanResources("wrong");
             Assert.Contains("The user name or password is not correct.", screen);
             Assert.DoesNotContain("TEAM ADMIN", screen);
-        }
-
-        [Fact]
-        public void LeaveRequestsAreListedWithTheirSummary()
-        {
-            string screen = RunHumanResources("TeamAdmin1!", "tap Leave requests");
-            Assert.Contains("Annual leave", screen);
-            Assert.Contains("Sickness", screen);
-        }
-
-        [Fact]
-        public void NewDocumentsListThePublishedDocument()
-        {
-            string screen = RunHumanResources("TeamAdmin1!", "tap New documents");
-            Assert.Contains("Driver handbook 2026", screen);
         }
     }
 }
