@@ -968,6 +968,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Settings
             // not updated.
             companyId = await SecureStorage.GetAsync("companyid");
             Password = await SecureStorage.GetAsync("password");
+            WebServer = await SecureStorage.GetAsync("webserver");
         }
         #endregion
 

@@ -331,6 +331,7 @@ namespace Pelratia.Device
         {
             if (element == null) return;
             if (element is VisualElement visual && !visual.IsVisible) return;
+            if (element.Parent is Grid grid && grid.ColumnDefinitions.ElementAtOrDefault(Grid.GetColumn(element))?.Width is GridLength width && width.IsAbsolute && width.Value == 0) return; // a column of no width hides what it holds
 
             var tap = TapOf(element);
             if (tap != null && !(element is Button))
