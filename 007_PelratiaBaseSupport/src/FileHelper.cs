@@ -123,10 +123,20 @@ namespace Pelratia.Base.Support
             return Task.Run(() => AttemptToScaleImage(file));
         }
 
+        /// <summary>
+        /// Writes the scaled image to the destination and gives its path; with no destination the
+        /// copy goes, as a JPEG of the same name, into the app's folder of scaled images.
+        /// </summary>
         public Task<string> AttemptToScaleImageToFile(FileInfoDetails file, string destination)
         {
             return Task.Run(() =>
             {
+                if (String.IsNullOrEmpty(destination))
+                {
+                    string folder = Path.Combine(GetApplicationFileRootPath(), "ScaledImages");
+                    Directory.CreateDirectory(folder);
+                    destination = Path.Combine(folder, Path.GetFileNameWithoutExtension(file.FileLocation) + ".jpg");
+                }
                 using (MemoryStream scaled = AttemptToScaleImage(file))
                 using (var target = File.Create(destination))
                     scaled.CopyTo(target);

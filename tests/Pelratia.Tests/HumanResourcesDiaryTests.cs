@@ -93,6 +93,9 @@ namespace Pelratia.Tests
             string screen = RunStaff("tap Timesheets", "show", "tap imagePlus", "show", "tap ...", "tap Driving",
                 "type field2 2", "type field3 15", "show", "tap Vehicle", "tap Vehicle No vehicle", "tap NW21 ABC", "type field2 1000", "type field3 1050", "show",
                 "tap Done", "show", "tap Done", "show", "show", "show", "show", "show", "menu");
+            // The vehicle pick list: the page finds its templates, the group header shows the fleet (none here), not a type.
+            Assert.DoesNotContain("is not present in the dictionary", screen);
+            Assert.DoesNotContain("GroupHeaderContext", screen);
             Assert.Contains("> Vehicle NW21 ABC Start odometer 1000 End odometer 1050 Distance 50", screen);
             Assert.Contains("> Activity NW21 ABC Driving ... 02 : 15 NW21 ABC Start Delete", screen);
             Assert.Contains("Successfully synchronised at", screen.Substring(screen.LastIndexOf("== menu ==")));

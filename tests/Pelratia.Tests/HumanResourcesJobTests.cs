@@ -44,8 +44,9 @@ namespace Pelratia.Tests
                     "show", "show", "show", "show", "tap Refresh", "show");
                 Assert.Contains("Expense: <Fuel> (Fuel | Parking | Subsistence)", screen);
                 Assert.Contains("Pending " + DateTime.Today.ToString("dd MMMM yyyy") + " Subsistence 4.20 Cash", screen);
-                Assert.Contains("> File name receipt-EC-1101.png", screen);
-                Assert.Contains("## receipt-EC-1101.png", screen);
+                // The picked picture is attached as its scaled JPEG copy.
+                Assert.Contains("> File name receipt-EC-1101.jpg", screen);
+                Assert.Contains("## receipt-EC-1101.jpg", screen);
                 Assert.Contains("Uploading " + DateTime.Today.ToString("dd MMMM yyyy") + " Parking 12.50 Cash", screen);
                 Assert.DoesNotContain(Store.Records("ExpenseClaim"), r => r.Long("Id") == 9105);
                 // The synchronisation uploads the claim; the list's refresh then shows the server's state of it.

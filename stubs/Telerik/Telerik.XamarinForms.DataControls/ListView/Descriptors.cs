@@ -115,5 +115,11 @@ namespace Telerik.XamarinForms.DataControls.ListView
         public int Level { get; }
 
         public System.Collections.Generic.IList<object> Items { get; }
+
+        /// <summary>A header bound to the context itself shows the group's key.</summary>
+        public override string ToString()
+        {
+            return Key?.ToString() ?? "";
+        }
     }
 }
