@@ -99,6 +99,8 @@ namespace Pelratia.Tests
             Assert.Contains("> Vehicle NW21 ABC Start odometer 1000 End odometer 1050 Distance 50", screen);
             Assert.Contains("> Activity NW21 ABC Driving ... 02 : 15 NW21 ABC Start Delete", screen);
             Assert.Contains("Successfully synchronised at", screen.Substring(screen.LastIndexOf("== menu ==")));
+            // The menu, shown again, counts the time recorded today.
+            Assert.Contains("Today's timesheet\n  02:15", screen.Substring(screen.LastIndexOf("== menu ==")).Replace("\r", ""));
 
             // The server stores the day's activity with its vehicle and odometers (read from its records: the stand-in
             // turns a record with a vehicle into the client's type only where the client's vehicle cache is).

@@ -120,6 +120,16 @@ namespace Pelratia.AdvancedServices.HumanResourcesHub.ViewModel
             RefreshSummary();
         }
 
+        /// <summary>
+        /// The menu page asks for this each time the menu is shown or hidden: today's summary is
+        /// read again, so time recorded since is counted.
+        /// </summary>
+        public override void Fetch()
+        {
+            base.Fetch();
+            ReadSummary();
+        }
+
         #endregion
 
         #region Methods
@@ -133,7 +143,21 @@ namespace Pelratia.AdvancedServices.HumanResourcesHub.ViewModel
             try
             {
                 AddMenuItems();
+                ReadSummary();
+            }
+            catch (Exception e)
+            {
+                ErrorLogger.WriteLog(e);
+            }
+        }
 
+        /// <summary>
+        /// Today's timesheet time and leave, and the unsigned documents.
+        /// </summary>
+        private void ReadSummary()
+        {
+            try
+            {
                 var today = DailySummary.Fetch(DateTime.Today);
                 TimesheetSummary = today.TimesheetMinutesForMenu;
                 HolidaySummary = today.HolidayForMenu;
