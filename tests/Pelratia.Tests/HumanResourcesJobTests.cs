@@ -72,7 +72,8 @@ namespace Pelratia.Tests
             {
                 string screen = Run("tap New documents", "tap View", "tap Next", "tap Next", "tap OK",
                     "tap Select an answer", "tap 10 hours", "tap Next", "tap Finish", "tap OK", "tap I have read", "tap Finish", "tap OK",
-                    "tap Tap to sign", "draw drawSignature", "tap Submit", "tap Finish", "tap Yes", "show", "show", "menu", "tap My documents", "show");
+                    "tap Tap to sign", "draw drawSignature", "tap Submit", "tap Finish", "tap Yes", "show", "show", "menu", "tap My documents", "show",
+                    "type Search fuel", "show");
                 Assert.Contains("Driver handbook 2026\n  [Next]", screen.Replace("\r", ""));
                 // An unanswered mandatory question keeps the staff member on the questions.
                 Assert.Contains("Please answer question 1.", screen);
@@ -85,10 +86,14 @@ namespace Pelratia.Tests
                 // the staff member's documents, with its signing date.
                 Assert.Contains("pad: drawSignature", screen);
                 Assert.Contains("Are you sure you want to sign this document?", screen);
-                string mine = screen.Substring(screen.LastIndexOf("Search documents:")).Replace("\r", "");
+                string mine = screen.Substring(screen.LastIndexOf("Search documents: ________")).Replace("\r", "");
                 Assert.Contains("Fuel card policy", mine);
                 Assert.Contains("Signed on\n  20/11/2026", mine);
                 Assert.Contains("Signed on\n  " + DateTime.Today.ToString("dd/MM/yyyy"), mine.Substring(mine.IndexOf("Driver handbook 2026")));
+                // The search lists only the documents whose title holds its text.
+                string found = screen.Substring(screen.LastIndexOf("Search documents: ____fuel____"));
+                Assert.Contains("Fuel card policy", found);
+                Assert.DoesNotContain("Driver handbook 2026", found);
                 // The first-opened update and the signed document were queued and uploaded by the synchronisation.
                 Assert.NotNull(recipient.Element("FirstOpened"));
                 Assert.Equal("Signed", recipient.Text("Status"));

@@ -25,6 +25,7 @@ namespace Pelratia.AdvancedServices.ViewModels.HumanResources
         private PublishedDocument selectedPublishedDocument;
         private PublishedDocumentRecipient selectedPublishedDocumentRecipient;
         private DelegateCommand<object> viewDocument;
+        private string filterString = "";
 
         /// <summary>
         /// Set while a share waits for the file records and the download.
@@ -49,6 +50,20 @@ namespace Pelratia.AdvancedServices.ViewModels.HumanResources
         public ObservableCollection<DocumentGroup> SourceCollection
         {
             get { return sourceCollection; }
+        }
+
+        /// <summary>
+        /// The search text: only documents whose title holds it are listed.
+        /// </summary>
+        public string FilterString
+        {
+            get { return filterString; }
+            set
+            {
+                filterString = value ?? "";
+                OnPropertyChanged("FilterString");
+                Reload();
+            }
         }
 
         public Document SelectedDocument
@@ -149,8 +164,8 @@ namespace Pelratia.AdvancedServices.ViewModels.HumanResources
         }
 
         /// <summary>
-        /// Rebuilds the groups from the local database, keeping only the staff member's copies
-        /// that belong to this list, and drops what is left empty.
+        /// Rebuilds the groups from the local database, keeping only the documents that match the
+        /// search and the staff member's copies that belong to this list, and drops what is left empty.
         /// </summary>
         public void Reload()
         {
@@ -161,7 +176,7 @@ namespace Pelratia.AdvancedServices.ViewModels.HumanResources
             {
                 foreach (var group in DocumentGroupCollection.Fill())
                 {
-                    foreach (var document in DocumentCollection.Fill(group.Id))
+                    foreach (var document in DocumentCollection.Fill(group.Id).Where(o => (o.Title ?? "").IndexOf(filterString, StringComparison.OrdinalIgnoreCase) >= 0))
                     {
                         foreach (var publishedDocument in PublishedDocumentCollection.Fill(document.Guid))
                         {
