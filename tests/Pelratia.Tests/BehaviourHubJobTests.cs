@@ -35,6 +35,19 @@ namespace Pelratia.Tests
         }
 
         [Fact]
+        public void ADriverPickedOnItsOwnIsTheOneWhoseBandsTheChartShows()
+        {
+            string screen = ProgramTests.RunLoggedIn("tap Band Durations", "tap Settings", "type picker1 STD - Standard driver matrix", "type picker2 For a week",
+                "type picker3 2026", "type picker4 " + Pelratia.AdvancedServices.Core.WeekCollection.Fill(2026).First(w => w.WeekNumber == 50),
+                "tap 0 selected", "tap tick Tom Baker", "back", "back");
+            Assert.Contains("    > [x] Tom Baker", screen);
+            Assert.Contains("> 1 selected", screen);
+            // Tom Baker's week 50 speed bands in minutes, and no other driver's.
+            Assert.Contains("chart chartSpeedingTimespan:" + Environment.NewLine + "    BarSeries 1 (DurationMinutesOne): Tom Baker 80" + Environment.NewLine, screen);
+            Assert.Contains("BarSeries 4 (DurationMinutesFour): Tom Baker 5" + Environment.NewLine, screen);
+        }
+
+        [Fact]
         public void AWeekIsFoundForAnyTimeOfItsLastDay()
         {
             TestDevice.Start();

@@ -1,7 +1,7 @@
 // The screen of the device stand-in (stubs/Android): starts an app head's MainLauncher activity on the device
 // (Android.App.DeviceHost), prints the current Xamarin.Forms page as text and reads commands from standard input:
 //   tap TEXT | type FIELD TEXT | draw PAD (a finger stroke on a pad) | pick FILE (the gallery's answer) | back | menu | show | jobs (runs the scheduled background jobs now) | quit
-//   (a list row's check box: tap tick ROW)
+//   (a list row's check box or switch: tap tick ROW)
 using System;
 using System.IO;
 using System.Linq;

@@ -357,6 +357,9 @@ namespace Pelratia.Device
 
             switch (element)
             {
+                case Telerik.XamarinForms.Chart.RadChartBase chart:
+                    lines.AddRange(ChartText.Lines(chart, indent));
+                    return;
                 case WebView web:
                     // The page a web view shows: its address, or the start of its HTML.
                     string source = web.Source is UrlWebViewSource url ? url.Url : (web.Source as HtmlWebViewSource)?.Html;
@@ -579,9 +582,12 @@ namespace Pelratia.Device
             }
             View rowView = (cell as ViewCell)?.View;
             var checks = rowView == null ? new List<CheckBox>() : Descendants(rowView).OfType<CheckBox>().Where(c => c.IsVisible).ToList();
-            lines.Add(indent + "> " + string.Concat(checks.Select(c => c.IsChecked ? "[x] " : "[ ] ")) + text);
+            var switches = rowView == null ? new List<Switch>() : Descendants(rowView).OfType<Switch>().Where(s => s.IsVisible).ToList();
+            lines.Add(indent + "> " + string.Concat(checks.Select(c => c.IsChecked ? "[x] " : "[ ] ")) + string.Concat(switches.Select(s => s.IsToggled ? "[x] " : "[ ] ")) + text);
             foreach (var check in checks)
                 targets.Add(new Target { Text = "tick " + text, Tap = () => check.IsChecked = !check.IsChecked });
+            foreach (var toggle in switches)
+                targets.Add(new Target { Text = "tick " + text, Tap = () => toggle.IsToggled = !toggle.IsToggled });
             var gesture = rowView == null ? null : TapOf(rowView);
             if (gesture != null)
                 targets.Add(new Target { Text = text, Tap = () => gesture.SendTapped(rowView) });
