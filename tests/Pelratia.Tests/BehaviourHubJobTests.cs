@@ -4,6 +4,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using Pelratia.Stubs.Server.Framework;
+using Xamarin.Forms;
 using Xunit;
 
 namespace Pelratia.Tests
@@ -45,6 +46,18 @@ namespace Pelratia.Tests
             // Tom Baker's week 50 speed bands in minutes, and no other driver's.
             Assert.Contains("chart chartSpeedingTimespan:" + Environment.NewLine + "    BarSeries 1 (DurationMinutesOne): Tom Baker 80" + Environment.NewLine, screen);
             Assert.Contains("BarSeries 4 (DurationMinutesFour): Tom Baker 5" + Environment.NewLine, screen);
+        }
+
+        [Fact]
+        public void WeeklyShiftsFirstTotalsDrawThePieAndOfferTheOtherDrivers()
+        {
+            BehaviourScoreTests.SignedInAndStarted();
+            var page = BehaviourScoreTests.Open<Pelratia.AdvancedServices.UserInterface.Behaviour.DriverWeeklyShiftPage>(new Pelratia.AdvancedServices.ViewModels.Behaviour.BehaviourViewModel());
+            var pie = page.FindByName<Telerik.XamarinForms.Chart.RadPieChart>("radPieChartWeekTotals").Series[0];
+            // Tom Baker's (the first of the three) driving time of week 50, and the buttons that step to the others.
+            Assert.True(TestDevice.WaitFor(() => pie.DataPoints.FirstOrDefault()?.Value == 155700, 60));
+            Assert.True(page.FindByName<View>("buttonNext").IsVisible);
+            Assert.Equal("Week 50 (12/07/2026 - 12/13/2026)", ((Pelratia.AdvancedServices.ViewModels.Behaviour.DriverWeeklyShiftViewModel)page.BindingContext).Parameters.PeriodDescription);
         }
 
         [Fact]

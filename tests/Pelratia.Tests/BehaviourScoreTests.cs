@@ -43,14 +43,14 @@ namespace Pelratia.Tests
         }
 
         /// <summary>Signed in as the transport manager, with the company's drivers cached, and no page's settings kept.</summary>
-        private static void SignedInAndStarted()
+        internal static void SignedInAndStarted()
         {
             ViewModelTests.LogInAndCacheDrivers();
             BindingContextManager.Clear();
         }
 
         /// <summary>Opens the page as the menu does, with week 50 (or the given period) and the three drivers saved as its settings (what its range page stores).</summary>
-        private static T Open<T>(BehaviourViewModel settings, Action<ScoreCardParameters> period = null) where T : BasicPage, new()
+        internal static T Open<T>(BehaviourViewModel settings, Action<ScoreCardParameters> period = null) where T : BasicPage, new()
         {
             var page = new T();
             settings.Id = page.CacheKey;

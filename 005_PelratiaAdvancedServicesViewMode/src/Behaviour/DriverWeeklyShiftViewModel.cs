@@ -76,12 +76,9 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
         {
             ReportingGroupCollection.Add(new ReportingGroup() { Name = "<No Group>", Id = -1 });
             ReportingGroupCollection.AddRange(Pelratia.AdvancedServices.Settings.ReportingGroupCollection.FillByDriverGroup());
+            // The header's period reads as a week.
+            Parameters.Frequency = 1;
             client.FetchDriverTachoPeriodTotalsInDateRangeCompleted += new EventHandler<FetchDriverTachoPeriodTotalsInDateRangeCompletedEventArgs>(client_FetchDriverTachoPeriodTotalsInDateRangeCompleted);
-        }
-
-        public override void Initialize()
-        {
-            Fetch();
         }
 
         /// <summary>
@@ -103,7 +100,9 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
             else
             {
                 sourceCollection.Clear();
-                RefreshTotals();
+                // Totals shown before are redrawn empty; before the first totals there is nothing to redraw.
+                if (workingWeekShiftInformationCollection.Count > 0)
+                    RefreshTotals();
                 IsRefreshing = false;
             }
         }
