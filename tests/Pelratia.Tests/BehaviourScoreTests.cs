@@ -139,7 +139,7 @@ namespace Pelratia.Tests
         {
             string screen = RunBehaviour("Score Cards", "tap Overall", "tap Speeding", "tap List", "tap tick Tom Baker", "tap tick Pete Morgan",
                 "tap Compare", "back", "tap Tom Baker", "tap Legend", "tap Speeding");
-            Assert.Contains("> [x] Tom Baker Speeding:", screen);
+            Assert.Contains("> [x] Tom Baker Speeding:  93.75 % A", screen);
             Assert.Contains("## Speeding Comparison", screen);
             // The legend's Speeding row opens its history: the weeks before week 50.
             Assert.Contains("> Speeding A", screen);

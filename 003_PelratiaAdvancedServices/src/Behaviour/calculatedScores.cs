@@ -68,6 +68,7 @@ namespace Pelratia.AdvancedServices.Behaviour
                 foreach (var matrixColumn in matrix.MatrixColumnCollection)
                 {
                     var calculatedScoreResult = ScoreCardHelper.CalculateBand(matrixColumn.MatrixColumnId, matrix, performanceBandCollection);
+                    calculatedScoreResult.Grade = ScoreCardHelper.GradeScore(calculatedScoreResult.ActualPercentile, matrix.MatrixGradeBandCollection);
                     componentScoreResultCollection.Add(calculatedScoreResult);
 
                     // A column with no percentile still takes a 0 slot, so list positions stay
