@@ -84,6 +84,7 @@ namespace Pelratia.Tests
         {
             string screen = ProgramTests.RunLoggedIn("tap Weekly shift", "tap Settings", "type picker2 All drivers", "back", "menu",
                 "tap Account", "tap Run first time setup", "tap Yes", "menu", "tap Weekly shift", "tap Settings");
+            Assert.Contains("  Warning" + Environment.NewLine + "  First time setup removes the data on this device and downloads it again." + Environment.NewLine + "  [Run first time setup]", screen);
             string after = screen.Substring(screen.LastIndexOf("## Driver Weekly Shift Range"));
             Assert.Contains("picker2: <<No Group>> (<No Group> | All drivers)", after);
             Assert.Contains("0 selected", after);
