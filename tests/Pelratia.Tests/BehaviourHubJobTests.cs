@@ -4,6 +4,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using Pelratia.Stubs.Server.Framework;
+using Xamarin.Forms;
 using Xunit;
 
 namespace Pelratia.Tests
@@ -40,6 +41,31 @@ namespace Pelratia.Tests
         }
 
         [Fact]
+        public void ADriverPickedOnItsOwnIsTheOneWhoseBandsTheChartShows()
+        {
+            string screen = ProgramTests.RunLoggedIn("tap Band Durations", "tap Settings", "type picker1 STD - Standard driver matrix", "type picker2 For a week",
+                "type picker3 2026", "type picker4 " + Pelratia.AdvancedServices.Core.WeekCollection.Fill(2026).First(w => w.WeekNumber == 50),
+                "tap 0 selected", "tap tick Tom Baker", "back", "back");
+            Assert.Contains("    > [x] Tom Baker", screen);
+            Assert.Contains("> 1 selected", screen);
+            // Tom Baker's week 50 speed bands in minutes, and no other driver's.
+            Assert.Contains("chart chartSpeedingTimespan:" + Environment.NewLine + "    BarSeries 1 (DurationMinutesOne): Tom Baker 80" + Environment.NewLine, screen);
+            Assert.Contains("BarSeries 4 (DurationMinutesFour): Tom Baker 5" + Environment.NewLine, screen);
+        }
+
+        [Fact]
+        public void WeeklyShiftsFirstTotalsDrawThePieAndOfferTheOtherDrivers()
+        {
+            BehaviourScoreTests.SignedInAndStarted();
+            var page = BehaviourScoreTests.Open<Pelratia.AdvancedServices.UserInterface.Behaviour.DriverWeeklyShiftPage>(new Pelratia.AdvancedServices.ViewModels.Behaviour.BehaviourViewModel());
+            var pie = page.FindByName<Telerik.XamarinForms.Chart.RadPieChart>("radPieChartWeekTotals").Series[0];
+            // Tom Baker's (the first of the three) driving time of week 50, and the buttons that step to the others.
+            Assert.True(TestDevice.WaitFor(() => pie.DataPoints.FirstOrDefault()?.Value == 155700, 60));
+            Assert.True(page.FindByName<View>("buttonNext").IsVisible);
+            Assert.Equal("Week 50 (12/07/2026 - 12/13/2026)", ((Pelratia.AdvancedServices.ViewModels.Behaviour.DriverWeeklyShiftViewModel)page.BindingContext).Parameters.PeriodDescription);
+        }
+
+        [Fact]
         public void AWeekIsFoundForAnyTimeOfItsLastDay()
         {
             TestDevice.Start();
@@ -63,6 +89,7 @@ namespace Pelratia.Tests
         {
             string screen = ProgramTests.RunLoggedIn("tap Weekly shift", "tap Settings", "type picker2 All drivers", "back", "menu",
                 "tap Account", "tap Run first time setup", "tap Yes", "menu", "tap Weekly shift", "tap Settings");
+            Assert.Contains("  Warning" + Environment.NewLine + "  First time setup removes the data on this device and downloads it again." + Environment.NewLine + "  [Run first time setup]", screen);
             string after = screen.Substring(screen.LastIndexOf("## Driver Weekly Shift Range"));
             Assert.Contains("picker2: <<No Group>> (<No Group> | All drivers)", after);
             Assert.Contains("0 selected", after);

@@ -43,14 +43,14 @@ namespace Pelratia.Tests
         }
 
         /// <summary>Signed in as the transport manager, with the company's drivers cached, and no page's settings kept.</summary>
-        private static void SignedInAndStarted()
+        internal static void SignedInAndStarted()
         {
             ViewModelTests.LogInAndCacheDrivers();
             BindingContextManager.Clear();
         }
 
         /// <summary>Opens the page as the menu does, with week 50 and the three drivers saved as its settings (what its range page stores).</summary>
-        private static T Open<T>(BehaviourViewModel settings) where T : BasicPage, new()
+        internal static T Open<T>(BehaviourViewModel settings) where T : BasicPage, new()
         {
             var page = new T();
             settings.Id = page.CacheKey;
@@ -124,7 +124,7 @@ namespace Pelratia.Tests
         {
             string screen = RunBehaviour("Score Cards", "tap Overall", "tap Speeding", "tap List", "tap tick Tom Baker", "tap tick Pete Morgan",
                 "tap Compare", "back", "tap Tom Baker", "tap Legend", "tap Speeding");
-            Assert.Contains("> [x] Tom Baker Speeding:", screen);
+            Assert.Contains("> [x] Tom Baker Speeding:  93.75 % A", screen);
             Assert.Contains("## Speeding Comparison", screen);
             // The legend's Speeding row opens its history: the weeks before week 50.
             Assert.Contains("> Speeding A", screen);
