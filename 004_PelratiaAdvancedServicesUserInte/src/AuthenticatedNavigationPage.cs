@@ -77,7 +77,16 @@ namespace Pelratia.AdvancedServices.UserInterface
             {
                 Current_AuthenticationSuccess(this, EventArgs.Empty);
             }
-            else
+        }
+
+        /// <summary>
+        /// Shows the login page once the page is attached to the application, so the detail is not swapped on the UI
+        /// thread while the application (built on a worker thread at start-up) is still attaching it
+        /// </summary>
+        protected override void OnParentSet()
+        {
+            base.OnParentSet();
+            if (Parent != null && !MasApplication.Current.IsAuthenticated)
             {
                 this.RefreshDetail(new Settings.LoginPage());
             }
