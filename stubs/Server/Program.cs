@@ -26,7 +26,6 @@ namespace Pelratia.Stubs.Server
 			}
 
 			DataStore store = DataStore.Load(options.DataFile);
-			store.FillClientCaches();
 			using (var host = new SoapHost(options, store))
 			{
 				host.Start();

@@ -80,7 +80,6 @@ namespace Pelratia.Tests
             string url = "http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
             var store = DataStore.Load(Path.Combine(AppContext.BaseDirectory, "sample-data.xml"));
-            store.FillClientCaches();
             var host = new SoapHost(ServerOptions.Parse(new[] { "--urls", url, "--data", Path.Combine(AppContext.BaseDirectory, "sample-data.xml"), "--quiet" }), store);
             host.Start();
             Environment.SetEnvironmentVariable("PELRATIA_ANALYTICS_SERVER", url);

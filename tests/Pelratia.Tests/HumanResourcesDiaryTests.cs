@@ -97,8 +97,7 @@ namespace Pelratia.Tests
             Assert.Contains("> Activity NW21 ABC Driving ... 02 : 15 NW21 ABC Start Delete", screen);
             Assert.Contains("Successfully synchronised at", screen.Substring(screen.LastIndexOf("== menu ==")));
 
-            // The server stores the day's activity with its vehicle and odometers (read from its records: the stand-in
-            // turns a record with a vehicle into the client's type only where the client's vehicle cache is).
+            // The server stores the day's activity with its vehicle and odometers.
             var store = TestServer.host.Services.First().Handler.Store;
             string day = DateTime.Today.ToString("yyyy-MM-dd");
             var today = store.Records("TimesheetShiftRecord").Where(r => r.Element("StaffId")?.Value == "201" && (r.Element("ShiftStartTime")?.Value ?? "").StartsWith(day)).ToList();

@@ -112,6 +112,27 @@ namespace Pelratia.Tests
             Assert.EndsWith("## Login", screen.Substring(0, screen.LastIndexOf("## ") + 8));
         }
 
+        [Fact]
+        public void ATimesheetWithAVehicleComesBackToTheDiaryAndTheTimesheetPage()
+        {
+            TestServer.Start();
+            string day = DateTime.Today.ToString("yyyy-MM-dd");
+            Store.Add(XElement.Parse("<TimesheetShiftRecord><Id>9810</Id><CompanyId>1</CompanyId><DateTimeCreated>" + day + "T08:00:00</DateTimeCreated><DateTimeUpdated>" + day + "T08:00:00</DateTimeUpdated><Active>true</Active><StaffId>201</StaffId><ShiftGuid>2b7d4e00-0000-4000-8000-000000009810</ShiftGuid><ShiftStartTime>" + day + "T06:00:00</ShiftStartTime><ShiftEndTime>" + day
+                + "T07:40:00</ShiftEndTime><Status>Pending</Status><TimesheetActivityRecordCollection><TimesheetActivityRecord><DateTimeCreated>" + day + "T08:00:00</DateTimeCreated><DateTimeUpdated>" + day + "T08:00:00</DateTimeUpdated><Id>9811</Id><CompanyId>1</CompanyId><ActivityGuid>6f1c2a00-0000-4000-8000-000000009811</ActivityGuid><StaffId>201</StaffId><Date>" + day
+                + "T00:00:00</Date><ShiftGuid>2b7d4e00-0000-4000-8000-000000009810</ShiftGuid><ActivityId>2</ActivityId><ActivityDescription>Driving</ActivityDescription><TimeRecorded>100</TimeRecorded><VehicleId>2002</VehicleId><ODOStart>500</ODOStart><ODOEnd>560</ODOEnd></TimesheetActivityRecord></TimesheetActivityRecordCollection></TimesheetShiftRecord>"));
+            try
+            {
+                string screen = Run("tap Diary", "show", "menu", "tap Timesheets", "show");
+                Assert.DoesNotContain("error in XML document", screen);
+                Assert.Contains("> " + DateTime.Today.Day + " 01:40", screen);
+                Assert.Contains("> Activity NW22 DEF Driving ... 01 : 40", screen);
+            }
+            finally
+            {
+                Store.Remove("TimesheetShiftRecord", r => r.Long("Id") == 9810);
+            }
+        }
+
         private const string HumanResourcesHub = "com.pelratia.advancedservices.humanresourceshub";
 
         private static T Read<T>(string xml) => (T)new XmlSerializer(typeof(T)).Deserialize(new StringReader(xml));

@@ -61,7 +61,6 @@ namespace Pelratia.Tests
             Url = "http://127.0.0.1:" + port;
             var options = ServerOptions.Parse(new[] { "--urls", Url, "--data", Path.Combine(AppContext.BaseDirectory, "sample-data.xml"), "--quiet" });
             var store = DataStore.Load(options.DataFile);
-            store.FillClientCaches();
             host = new SoapHost(options, store);
             host.Start();
             UriHelper.WebServer = Url;

@@ -59,6 +59,17 @@ namespace Pelratia.Stubs.Server.Framework
 			int count = 0;
 			foreach (XElement group in root.Elements("Records"))
 			{
+				foreach (XElement element in group.Elements())
+				{
+					store.Add(new XElement(element));
+					count++;
+				}
+			}
+			// The business objects read the client caches while they are read, so the caches are filled before the check.
+			store.FillClientCaches();
+
+			foreach (XElement group in root.Elements("Records"))
+			{
 				string typeName = (string)group.Attribute("type");
 				Type type = ResolveType(typeName);
 				XmlSerializer serializer = null;
@@ -94,8 +105,6 @@ namespace Pelratia.Stubs.Server.Framework
 							Console.WriteLine("data: a {0} does not read as {1}: {2}", element.Name.LocalName, typeName, ex.GetBaseException().Message);
 						}
 					}
-					store.Add(new XElement(element));
-					count++;
 				}
 			}
 
@@ -172,13 +181,13 @@ namespace Pelratia.Stubs.Server.Framework
 
 		/// <summary>
 		/// The server has no device database, so the client caches that business objects read while they
-		/// are built (ClientDataCache's timesheet activities and leave descriptions) are filled from the
-		/// data file's records.
+		/// are built (ClientDataCache's timesheet activities, leave descriptions and vehicles) are filled
+		/// from the data file's records.
 		/// </summary>
 		public void FillClientCaches()
 		{
 			Type cache = ResolveType("Pelratia.AdvancedServices.Core.ClientDataCache");
-			foreach (string name in new[] { "timesheetActivities", "leaveDescriptions" })
+			foreach (string name in new[] { "timesheetActivities", "leaveDescriptions", "vehicles" })
 			{
 				FieldInfo field = cache?.GetField(name, BindingFlags.NonPublic | BindingFlags.Static);
 				if (field == null)
