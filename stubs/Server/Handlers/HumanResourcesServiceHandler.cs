@@ -131,32 +131,58 @@ namespace Pelratia.Stubs.Server.Handlers
 			SyncronisationServiceHandler.Forget(Store, PayloadSerializer.ToRecord(instance));
 		}
 
-		/// <summary>The stored acceptance summary of the staff member for the period asked (the server's figures, not worked out here).</summary>
+		/// <summary>The stored acceptance summary of the staff member for the period that holds the request's start (the server's figures, not worked out here).</summary>
 		public string FetchLeaveRequestAcceptanceSummaryByLeaveRequest(int companyId, long staffId, long staffCategoryId, DateTime fromDate, DateTime toDate)
 		{
 			RequireSession();
-			List<XElement> summaries = OfCompany("LeaveRequestAcceptanceSummary", companyId).Where(r => r.Long("StaffId") == staffId).ToList();
-			XElement summary = summaries.FirstOrDefault(r => r.Date("ThisPeriodFromDate") <= fromDate && r.Date("NextPeriodFromDate") > fromDate) ?? summaries.FirstOrDefault();
-			return Single(HumanResources + "LeaveRequestAcceptanceSummary", summary, "No leave acceptance summary for staff member " + staffId);
+			XElement summary = OfCompany("LeaveRequestAcceptanceSummary", companyId)
+				.FirstOrDefault(r => r.Long("StaffId") == staffId && r.Date("ThisPeriodFromDate") <= fromDate && r.Date("NextPeriodFromDate") > fromDate);
+			return Single(HumanResources + "LeaveRequestAcceptanceSummary", summary, "No leave acceptance summary for staff member " + staffId + " on " + fromDate.ToString("yyyy-MM-dd"));
 		}
 
+		/// <summary>The working days of the range, and the holiday days they take of the leave type.</summary>
 		public string FetchHolidayDaysForLeaveRequest(int companyId, long staffId, long leaveDescriptionId, DateTime fromTime, DateTime toTime)
 		{
 			RequireSession();
-			return Single(HumanResources + "HolidayDaysResult", HolidayDays(companyId, staffId, fromTime, r => r.Date("ToTime").Date == toTime.Date), "No holiday days stored for " + fromTime.ToString("yyyy-MM-dd") + " to " + toTime.ToString("yyyy-MM-dd"));
+			int days = 0;
+			for (DateTime day = fromTime.Date; day <= toTime.Date; day = day.AddDays(1))
+			{
+				days += IsWorkingDay(companyId, staffId, day) ? 1 : 0;
+			}
+			return HolidayDays(companyId, leaveDescriptionId, fromTime, toTime, days);
 		}
 
+		/// <summary>The range from the start that holds the requested number of working days.</summary>
 		public string FetchHolidayDaysForLeaveRequestByDays(int companyId, long staffId, long leaveDescriptionId, DateTime fromTime, int requestedDays)
 		{
 			RequireSession();
-			return Single(HumanResources + "HolidayDaysResult", HolidayDays(companyId, staffId, fromTime, r => r.Int("Days") == requestedDays), "No holiday days stored for " + requestedDays + " days from " + fromTime.ToString("yyyy-MM-dd"));
+			DateTime toTime = fromTime.Date;
+			for (int days = IsWorkingDay(companyId, staffId, toTime) ? 1 : 0; days < requestedDays; days += IsWorkingDay(companyId, staffId, toTime) ? 1 : 0)
+			{
+				toTime = toTime.AddDays(1);
+			}
+			return HolidayDays(companyId, leaveDescriptionId, fromTime, toTime, Math.Max(requestedDays, 0));
 		}
 
-		/// <summary>The stored HolidayDaysResult for the request (the back end's calendar is not worked out here); a record may name its staff member.</summary>
-		private XElement HolidayDays(int companyId, long staffId, DateTime fromTime, Func<XElement, bool> matches)
+		/// <summary>Each working day takes the leave type's reduction in allowance (a whole day where the type is not stored).</summary>
+		private string HolidayDays(int companyId, long leaveDescriptionId, DateTime fromTime, DateTime toTime, int days)
 		{
-			return OfCompany("HolidayDaysResult", companyId).FirstOrDefault(r => (r.Element("StaffId") == null || r.Long("StaffId") == staffId)
-				&& r.Date("FromTime").Date == fromTime.Date && matches(r));
+			XElement description = ById("LeaveDescription", companyId, leaveDescriptionId);
+			double reduction = description == null ? 1 : double.Parse(description.Text("ReductionInAllowance") ?? "1", System.Globalization.CultureInfo.InvariantCulture);
+			var result = new XElement("HolidayDaysResult", new XElement("CompanyId", companyId));
+			result.Set("FromTime", fromTime).Set("ToTime", toTime).Set("Days", days).Set("HolidayDays", days * reduction);
+			return Single(HumanResources + "HolidayDaysResult", result, null);
+		}
+
+		/// <summary>
+		/// Monday to Friday, but for the non-working days of the data file's calendar (CalendarEventDate records, whose
+		/// CalendarDate holds its Value: bank holidays, or a staff member's own days where the record names its StaffId).
+		/// </summary>
+		private bool IsWorkingDay(int companyId, long staffId, DateTime day)
+		{
+			return day.DayOfWeek != DayOfWeek.Saturday && day.DayOfWeek != DayOfWeek.Sunday
+				&& !OfCompany("CalendarEventDate", companyId).Any(r => r.Bool("NonWorkingDay") && (r.Element("StaffId") == null || r.Long("StaffId") == staffId)
+					&& r.Date("CalendarDate").Date == day);
 		}
 
 		#endregion
