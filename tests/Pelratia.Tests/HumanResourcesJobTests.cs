@@ -104,11 +104,23 @@ namespace Pelratia.Tests
         [Fact]
         public void SettingsHelpAndAboutShowAndTheAccountLogsOut()
         {
-            string screen = Run("tap Settings", "tap Done", "tap Help", "menu", "tap About", "menu", "tap Account", "tap Log out");
+            // A leave request queued and sent by the synchronisation, which the server acknowledges: the log-out has nothing
+            // left to warn of.
+            string screen;
+            try
+            {
+                screen = Run("tap Settings", "tap Done", "tap Help", "menu", "tap About", "menu", "tap Leave requests", "type date2 2027-03-01", "type date1 2027-03-01",
+                    "tap Send", "tap Yes", "jobs", "menu", "tap Account", "tap Log out");
+            }
+            finally
+            {
+                Store.Remove("LeaveRequest", r => r.Text("FromTime").StartsWith("2027-03-01"));
+            }
             Assert.Contains("## Settings", screen);
             Assert.Contains("> Reset", screen);
             Assert.Contains("web: https://help.pelratia.example/apps/teamadmin/default.htm?S1=Y&S2=Y&S3=Y", screen);
             Assert.Contains("> Support Telephone", screen);
+            Assert.DoesNotContain("Some items have not been sent yet", screen);
             Assert.EndsWith("## Login", screen.Substring(0, screen.LastIndexOf("## ") + 8));
         }
 

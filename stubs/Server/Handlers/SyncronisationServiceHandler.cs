@@ -1,6 +1,7 @@
 // Stand-in server (see Program.cs): the back end's SyncronisationService, for what the
 // background services call: the offline upload (SaveBatch: each queued item is kept as the
-// record it carries, so later fetches return it; queued zips arrive through the upload handler),
+// record it carries, so later fetches return it, and acknowledged by a pull notification; queued
+// zips arrive through the upload handler),
 // vehicle pings, pull notifications and the device's notification summary.
 using System;
 using System.Linq;
@@ -33,14 +34,31 @@ namespace Pelratia.Stubs.Server.Handlers
 				{
 					// A queued zip (its local path): the file itself comes through the upload handler.
 					Store.Add(new XElement(item));
-					continue;
 				}
-				XElement record = XElement.Parse(value);
-				record.Attributes().Where(a => a.IsNamespaceDeclaration).Remove();
-				Apply(record, companyId);
+				else
+				{
+					XElement record = XElement.Parse(value);
+					record.Attributes().Where(a => a.IsNamespaceDeclaration).Remove();
+					Apply(record, companyId);
+				}
+				Acknowledge(batch.Text("ApplicationIdentifier"), item.Text("Id"), companyId);
 			}
 			Store.Add(new XElement("ReceivedBatch", batch.Elements().Where(e => e.Name.LocalName != "ItemCollection"), new XElement("ItemCount", batch.Elements("ItemCollection").Elements().Count())));
 			return true;
+		}
+
+		/// <summary>
+		/// The back end's answer to a kept item: an AcknowledgeUpload action naming the item's id, pulled by the
+		/// session that sent it (the devices here all report the same serial number), which marks the item sent.
+		/// </summary>
+		private void Acknowledge(string applicationIdentifier, string batchItemId, int companyId)
+		{
+			XNamespace xsi = "http://www.w3.org/2001/XMLSchema-instance";
+			long id = Store.NewId();
+			Func<string, object, XElement> data = (key, value) => new XElement("NameValueItem", new XElement("Key", key), new XElement("Value", new XAttribute(xsi + "type", "xsd:string"), value));
+			Store.Add(new XElement("PullNotification", new XAttribute(XNamespace.Xmlns + "xsi", xsi), new XAttribute(XNamespace.Xmlns + "xsd", "http://www.w3.org/2001/XMLSchema"),
+				new XElement("Id", id), new XElement("CompanyId", companyId), new XElement("ApplicationIdentifier", applicationIdentifier), new XElement("SessionId", Call?.SessionId),
+				new XElement("MessageData", data("AcknowledgeUpload", batchItemId), data("PullNotificationQueueId", id))));
 		}
 
 		public void SaveVehiclePing(string compressedVehiclePing)
@@ -53,7 +71,8 @@ namespace Pelratia.Stubs.Server.Handlers
 		{
 			RequireSession();
 			return Collection(Synchronisation + "PullNotificationCollection", Records("PullNotification").Where(r => r.OfCompany(CompanyId)
-				&& (r.Element("ApplicationIdentifier") == null || r.Text("ApplicationIdentifier") == applicationIdentifier)));
+				&& (r.Element("ApplicationIdentifier") == null || r.Text("ApplicationIdentifier") == applicationIdentifier)
+				&& (r.Element("SessionId") == null || r.Text("SessionId") == Call?.SessionId)));
 		}
 
 		public bool AcknowledgePullNotificationReceived(long messageId)
