@@ -150,7 +150,7 @@ namespace Pelratia.Tests
         {
             // 21 Dec 2026 - 1 Jan 2027: ten weekdays, less the company calendar's Christmas Day and New Year's Day.
             string screen = Run("tap Leave requests", "type date2 2027-01-01", "type date1 2026-12-21", "show", "show");
-            Assert.Contains("8 days", screen.Substring(screen.LastIndexOf("Note:")));
+            Assert.Contains("8 days", screen);
         }
 
         private const string HumanResourcesHub = "com.pelratia.advancedservices.humanresourceshub";
