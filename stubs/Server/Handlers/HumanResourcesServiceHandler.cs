@@ -1,7 +1,8 @@
 // Stand-in server (see Program.cs): the back end's HumanResources DataService, for the operations
 // of HumanResourcesHub's pages and deep-link handlers (diary, timesheets, leave, expenses,
 // documents, staff). Answers are the stored records the client reads, filtered by the call's
-// arguments; saves and deletes change the stored records.
+// arguments (a leave request's holiday days are worked out from the calendar); saves and deletes
+// change the stored records.
 using System;
 using System.Collections.Generic;
 using System.Linq;
