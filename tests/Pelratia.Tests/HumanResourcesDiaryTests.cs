@@ -92,8 +92,7 @@ namespace Pelratia.Tests
             // The menu, shown again, counts the time recorded today.
             Assert.Contains("Today's timesheet\n  02:15", screen.Substring(screen.LastIndexOf("== menu ==")).Replace("\r", ""));
 
-            // The server stores the day's activity with its vehicle and odometers (read from its records: the stand-in
-            // turns a record with a vehicle into the client's type only where the client's vehicle cache is).
+            // The server stores the day's activity with its vehicle and odometers.
             var store = TestServer.host.Services.First().Handler.Store;
             string day = DateTime.Today.ToString("yyyy-MM-dd");
             var today = store.Records("TimesheetShiftRecord").Where(r => r.Element("StaffId")?.Value == "201" && (r.Element("ShiftStartTime")?.Value ?? "").StartsWith(day)).ToList();
