@@ -41,7 +41,7 @@ namespace Pelratia.Tests
                 string screen = Run("tap Expense claims", "tap Delete", "tap Yes",
                     "type Amount 12.50", "tap Attach photo", "tap Add", "tap Find image from existing file", "pick " + SolutionFile("stubs/Server/files/receipt-EC-1101.png"),
                     "tap File name", "tap Done", "tap Close", "type Expense Parking", "tap Submit", "tap Yes",
-                    "show", "show", "show", "show", "tap Refresh", "show");
+                    "show", "show", "show", "show", "jobs", "tap Refresh", "show", "tap Photo");
                 Assert.Contains("Expense: <Fuel> (Fuel | Parking | Subsistence)", screen);
                 Assert.Contains("Pending " + DateTime.Today.ToString("dd MMMM yyyy") + " Subsistence 4.20 Cash", screen);
                 // The picked picture is attached as its scaled JPEG copy.
@@ -55,10 +55,13 @@ namespace Pelratia.Tests
                 Assert.Contains("Pending " + DateTime.Today.ToString("dd MMMM yyyy") + " Parking 12.50 Cash", refreshed);
                 Assert.DoesNotContain("Uploading", refreshed);
                 Assert.DoesNotContain("Subsistence 4.20", refreshed);
+                // The server files the uploaded photo as the claim's file, which the claim's Photo lists.
+                Assert.Matches(@"> File name [0-9a-f-]{36}-receipt-EC-1101\.jpg", refreshed);
             }
             finally
             {
                 Store.Remove("ExpenseClaim", r => r.Long("Id") == 9105 || (r.Long("StaffId") == 201 && decimal.Parse(r.Text("Amount"), System.Globalization.CultureInfo.InvariantCulture) == 12.5m));
+                Store.Remove("FilePreview", r => r.Text("CabinetName") == "StaffExpenseCabinet");
             }
         }
 

@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Net;
 using System.Reflection;
@@ -12,6 +13,7 @@ using System.ServiceModel.Channels;
 using System.Text;
 using System.Threading.Tasks;
 using System.Xml;
+using System.Xml.Linq;
 
 namespace Pelratia.Stubs.Server.Framework
 {
@@ -169,7 +171,9 @@ namespace Pelratia.Stubs.Server.Framework
 		/// <summary>
 		/// A file posted to the back end's upload handler (UriHelper.FileUploadServiceString, the
 		/// offline upload's attachment zips, named by ?Filename=): kept in the uploads folder and
-		/// recorded as an UploadedFile record.
+		/// recorded as an UploadedFile record. The files its index (the zip's "NAME.xml") names for
+		/// the StaffExpenseCabinet are filed as FilePreview records of the expense claim (the index's
+		/// first entry), served from the uploads folder.
 		/// </summary>
 		private void ReceiveFile(HttpListenerContext context)
 		{
@@ -184,6 +188,19 @@ namespace Pelratia.Stubs.Server.Framework
 				new System.Xml.Linq.XElement("Filename", name),
 				new System.Xml.Linq.XElement("Path", path),
 				new System.Xml.Linq.XElement("Length", new FileInfo(path).Length)));
+			using (ZipArchive zip = ZipFile.OpenRead(path))
+			{
+				ZipArchiveEntry manifest = zip.GetEntry(Path.ChangeExtension(name, ".xml"));
+				foreach (XElement index in manifest == null ? Enumerable.Empty<XElement>() : XDocument.Load(new StreamReader(manifest.Open())).Root.Elements("Index").Where(i => (string)i.Element("Cabinet") == "StaffExpenseCabinet"))
+				{
+					string filename = (string)index.Element("Filename"), kept = Path.GetFileNameWithoutExtension(name) + "-" + Path.GetFileName(filename);
+					zip.GetEntry(filename).ExtractToFile(Path.Combine(options.UploadFolder, kept), true);
+					List<string> entries = index.Element("EntryCollection").Elements().Select(e => e.Value).ToList();
+					store.Add(new XElement("FilePreview", new XElement("DocumentId", entries[0]), new XElement("CabinetName", "StaffExpenseCabinet"), new XElement("Name", Path.GetFileName(filename)),
+						new XElement("Filename", Path.GetFileName(filename)), new XElement("UsersFilename", Path.GetFileName(filename)), new XElement("FileType", Path.GetExtension(filename).TrimStart('.')),
+						new XElement("Description", entries[2]), new XElement("Url", "/files/" + kept), new XElement("IsDownloadAvailable", true)));
+				}
+			}
 			Log("{0} received {1}", context.Request.Url.AbsolutePath, name);
 			WriteText(context.Response, 200, "OK");
 		}
