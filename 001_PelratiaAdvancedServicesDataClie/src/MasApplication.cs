@@ -239,6 +239,7 @@ namespace Pelratia.AdvancedServices.DataClient
             Application.ClearSession();
             Application.SessionId = "";
             ClientDataCache.Logout();
+            BindingContextManager.Clear();
 
             AuthenticationFailure?.Invoke(this, EventArgs.Empty);
         }

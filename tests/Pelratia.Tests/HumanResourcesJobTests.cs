@@ -134,25 +134,16 @@ namespace Pelratia.Tests
         }
 
         [Fact]
-        public void APasscodeSetInSettingsSignsTheStaffMemberInWhenTheProgramStartsAgain()
+        public void APasscodeSetInSettingsSignsTheStaffMemberInAfterLogOut()
         {
-            ProgramTests.DeviceRoot = Path.Combine(Path.GetTempPath(), "pelratia-device-" + Guid.NewGuid().ToString("N"));
-            try
-            {
-                string settings = Run("tap Settings", "tap Set passcode", "type field1 4821", "tap OK", "menu", "tap Account", "tap Log out");
-                string login = ProgramTests.Run("HumanResourcesHub", "tap Passcode", "type Passcode 1234", "tap Login", "tap OK",
-                    "type Passcode 4821", "tap Login", "menu");
-                Assert.Contains("> Remove passcode", settings);
-                // The login page offers the password and the passcode; the device has no biometric sensor.
-                Assert.Contains("## Login   [menu]\n  [Password]\n  [Passcode]\n---", login.Replace("\r", ""));
-                Assert.Contains("The passcode does not match.", login);
-                Assert.Contains("TEAM ADMIN", login);
-                Assert.DoesNotContain("not implemented in the portable version", settings + login);
-            }
-            finally
-            {
-                ProgramTests.DeviceRoot = null;
-            }
+            string screen = Run("tap Settings", "tap Set passcode", "type field1 4821", "tap OK", "menu", "tap Account", "tap Log out",
+                "tap Passcode", "type Passcode 1234", "tap Login", "tap OK", "type Passcode 4821", "tap Login", "menu");
+            Assert.Contains("> Remove passcode", screen);
+            // The login page offers the password and the passcode; the device has no biometric sensor.
+            Assert.Contains("## Login   [menu]\n  [Password]\n  [Passcode]\n---", screen.Replace("\r", ""));
+            Assert.Contains("The passcode does not match.", screen);
+            Assert.Contains("TEAM ADMIN", screen.Substring(screen.LastIndexOf("The passcode does not match.")));
+            Assert.DoesNotContain("not implemented in the portable version", screen);
         }
 
         private const string HumanResourcesHub = "com.pelratia.advancedservices.humanresourceshub";

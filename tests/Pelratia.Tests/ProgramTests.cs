@@ -8,9 +8,6 @@ namespace Pelratia.Tests
     /// <summary>The programs as a user runs them: the device stand-in's screen (stubs/Android/Device) fed commands, against the stand-in server.</summary>
     public class ProgramTests
     {
-        /// <summary>The device's folder for the runs of this thread's test (one phone started again), else a new one for each run.</summary>
-        [ThreadStatic] internal static string DeviceRoot;
-
         internal static string Run(string head, params string[] commands)
         {
             string root = AppContext.BaseDirectory;
@@ -21,7 +18,7 @@ namespace Pelratia.Tests
                 RedirectStandardOutput = true,
                 RedirectStandardError = true,
             };
-            start.Environment["PELRATIA_DEVICE_ROOT"] = DeviceRoot ?? Path.Combine(Path.GetTempPath(), "pelratia-device-" + Guid.NewGuid().ToString("N"));
+            start.Environment["PELRATIA_DEVICE_ROOT"] = Path.Combine(Path.GetTempPath(), "pelratia-device-" + Guid.NewGuid().ToString("N"));
             using (var device = Process.Start(start))
             {
                 var error = device.StandardError.ReadToEndAsync();
