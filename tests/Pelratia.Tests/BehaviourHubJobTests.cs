@@ -45,7 +45,9 @@ namespace Pelratia.Tests
         {
             string screen = ProgramTests.RunLoggedIn("tap Band Durations", "tap Settings", "type picker1 STD - Standard driver matrix", "type picker2 For a week",
                 "type picker3 2026", "type picker4 " + Pelratia.AdvancedServices.Core.WeekCollection.Fill(2026).First(w => w.WeekNumber == 50),
-                "tap 0 selected", "tap tick Tom Baker", "back", "back");
+                "back", "tap Settings", "tap 0 selected", "tap tick Tom Baker", "back", "back");
+            // With no driver ticked ("0 selected") the drivers' chart shows no vehicle.
+            Assert.DoesNotContain("NW21 ABC", screen);
             Assert.Contains("    > [x] Tom Baker", screen);
             Assert.Contains("> 1 selected", screen);
             // Tom Baker's week 50 speed bands in minutes, and no other driver's.
@@ -63,6 +65,12 @@ namespace Pelratia.Tests
             Assert.True(TestDevice.WaitFor(() => pie.DataPoints.FirstOrDefault()?.Value == 155700, 60));
             Assert.True(page.FindByName<View>("buttonNext").IsVisible);
             Assert.Equal("Week 50 (12/07/2026 - 12/13/2026)", ((Pelratia.AdvancedServices.ViewModels.Behaviour.DriverWeeklyShiftViewModel)page.BindingContext).Parameters.PeriodDescription);
+            // Opened again from the menu, the new page on the kept model draws the week too.
+            ((IPageController)page).SendDisappearing();
+            var again = new Pelratia.AdvancedServices.UserInterface.Behaviour.DriverWeeklyShiftPage();
+            ((IPageController)again).SendAppearing();
+            var pieAgain = again.FindByName<Telerik.XamarinForms.Chart.RadPieChart>("radPieChartWeekTotals").Series[0];
+            Assert.True(TestDevice.WaitFor(() => pieAgain.DataPoints.FirstOrDefault()?.Value == 155700, 60));
         }
 
         [Fact]

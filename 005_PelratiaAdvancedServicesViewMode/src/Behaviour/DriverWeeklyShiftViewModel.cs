@@ -56,13 +56,15 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
             set
             {
                 // Stepping to another driver fetches that driver's week; setting the same index
-                // again only refreshes the bindings.
+                // again (a page opened on a cached model) redraws the week already fetched.
                 var changed = selectedIndex != value;
                 selectedIndex = value;
                 OnPropertyChanged(nameof(SelectedItem));
                 OnPropertyChanged(nameof(SelectedDriverName));
                 if (changed)
                     Fetch();
+                else
+                    OnActionCompleted(ViewActionType.RefreshCompleted, nameof(SelectedItem));
             }
         }
 

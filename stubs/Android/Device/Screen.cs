@@ -94,6 +94,10 @@ namespace Pelratia.Device
                 case "tap":
                     OnUi(Build);
                     var target = Find(rest, t => t.Tap != null);
+                    // `tap TEXT #N`: the Nth of the targets that TEXT names (e.g. the second row's Photo).
+                    var numbered = System.Text.RegularExpressions.Regex.Match(rest, @"^(.+) #([0-9]+)$");
+                    if (target == null && numbered.Success)
+                        target = Find(numbered.Groups[1].Value, t => t.Tap != null, int.Parse(numbered.Groups[2].Value));
                     if (target == null) { Console.WriteLine("  ! nothing to tap called '" + rest + "'"); return false; }
                     OnUi(target.Tap);
                     return true;
@@ -118,7 +122,7 @@ namespace Pelratia.Device
                     if (!DeviceHost.AnswerForResult(rest)) { Console.WriteLine("  ! nothing waits for a file"); return false; }
                     return true;
                 default:
-                    Console.WriteLine("  ! commands: tap TEXT | type FIELD TEXT | draw PAD | pick FILE | back | menu | show | jobs | quit");
+                    Console.WriteLine("  ! commands: tap TEXT [#N] | type FIELD TEXT | draw PAD | pick FILE | back | menu | show | jobs | quit");
                     return false;
             }
         }
@@ -140,12 +144,14 @@ namespace Pelratia.Device
             text = space < 0 ? "" : rest.Substring(space + 1);
         }
 
-        private Target Find(string text, Func<Target, bool> usable)
+        /// <summary>The nth target that the text names: its whole text, else its start, else a part of it.</summary>
+        private Target Find(string text, Func<Target, bool> usable, int nth = 1)
         {
             var list = targets.Where(usable).ToList();
-            return list.FirstOrDefault(t => string.Equals(t.Text, text, StringComparison.OrdinalIgnoreCase))
-                ?? list.FirstOrDefault(t => t.Text != null && t.Text.StartsWith(text, StringComparison.OrdinalIgnoreCase))
-                ?? list.FirstOrDefault(t => t.Text != null && t.Text.IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0);
+            var named = new Func<Target, bool>[] { t => string.Equals(t.Text, text, StringComparison.OrdinalIgnoreCase),
+                t => t.Text != null && t.Text.StartsWith(text, StringComparison.OrdinalIgnoreCase),
+                t => t.Text != null && t.Text.IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0 };
+            return named.Select(n => list.Where(n).ToList()).FirstOrDefault(l => l.Count > 0)?.ElementAtOrDefault(nth - 1);
         }
 
         public void Print()

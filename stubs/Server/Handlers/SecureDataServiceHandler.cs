@@ -254,10 +254,10 @@ namespace Pelratia.Stubs.Server.Handlers
 			return Records(name).Where(r => r.OfCompany(companyId) && ForUnits(r, "UnitId", unitIds));
 		}
 
-		/// <summary>Whether the record's unit (driver or vehicle id) is one asked for; no ids asks for all.</summary>
+		/// <summary>Whether the record's unit (driver or vehicle id) is one asked for; no ids asks for none (the callers send the ticked units).</summary>
 		private static bool ForUnits(XElement record, string field, IEnumerable<long> unitIds)
 		{
-			return unitIds == null || !unitIds.Any() || unitIds.Contains(record.Long(field));
+			return unitIds != null && unitIds.Contains(record.Long(field));
 		}
 
 		#endregion
