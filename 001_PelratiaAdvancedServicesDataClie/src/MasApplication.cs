@@ -107,12 +107,15 @@ namespace Pelratia.AdvancedServices.DataClient
 
         /// <summary>
         /// Starts the session the server handed out for the user: every later call carries its id
-        /// and company. The data is downloaded first when that never completed.
+        /// and company, whose cached data is read afresh. The data is downloaded first when that
+        /// never completed.
         /// </summary>
         public void SessionIdDownloaded(int companyId, string sessionId)
         {
             Application.SessionId = sessionId;
             Application.SelectCompany(companyId);
+            // What was read before the company was known (the start's theme setting) is dropped.
+            ClientDataCache.Logout();
             Application.LogOn(UserDetails.Username, UserDetails.Password, Application.CurrentLanguage);
 
             UserDetails.CompanyId = companyId;

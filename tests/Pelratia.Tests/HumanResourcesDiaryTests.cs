@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using Pelratia.AdvancedServices.DataClient.ServiceReference;
@@ -83,9 +85,10 @@ namespace Pelratia.Tests
             string screen = RunStaff("tap Timesheets", "show", "tap imagePlus", "show", "tap ...", "tap Driving",
                 "type field2 2", "type field3 15", "show", "tap Vehicle", "tap Vehicle No vehicle", "tap NW21 ABC", "type field2 1000", "type field3 1050", "show",
                 "tap Done", "show", "tap Done", "show", "show", "show", "show", "show", "menu");
-            // The vehicle pick list: the page finds its templates, the group header shows the fleet (none here), not a type.
+            // The vehicle pick list: the page finds its templates, the group header shows the fleet, not a type.
             Assert.DoesNotContain("is not present in the dictionary", screen);
             Assert.DoesNotContain("GroupHeaderContext", screen);
+            Assert.Contains("Fleet\n  > NW21 ABC", screen.Replace("\r", ""));
             Assert.Contains("> Vehicle NW21 ABC Start odometer 1000 End odometer 1050 Distance 50", screen);
             Assert.Contains("> Activity NW21 ABC Driving ... 02 : 15 NW21 ABC Start Delete", screen);
             Assert.Contains("Successfully synchronised at", screen.Substring(screen.LastIndexOf("== menu ==")));
@@ -107,16 +110,55 @@ namespace Pelratia.Tests
             }
         }
 
+        /// <summary>The device's screen on the storage given, as ProgramTests.Run (which takes a new storage each run).</summary>
+        private static string RunOn(string storage, params string[] commands)
+        {
+            string root = AppContext.BaseDirectory;
+            while (!File.Exists(Path.Combine(root, "Pelratia.sln"))) root = Path.GetDirectoryName(root.TrimEnd('/'));
+            var start = new ProcessStartInfo("dotnet", "\"" + Path.Combine(root, "stubs/Android/Device/bin/Debug/net10.0/Device.dll") + "\" HumanResourcesHub")
+            {
+                RedirectStandardInput = true,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true,
+            };
+            start.Environment["PELRATIA_DEVICE_ROOT"] = storage;
+            using (var device = Process.Start(start))
+            {
+                var error = device.StandardError.ReadToEndAsync();
+                foreach (var command in commands) device.StandardInput.WriteLine(command);
+                device.StandardInput.WriteLine("quit");
+                var output = device.StandardOutput.ReadToEndAsync();
+                Assert.True(device.WaitForExit(180000), "the device did not stop");
+                return output.Result + error.Result;
+            }
+        }
+
+        [Fact]
+        public void StartedAgainTheTimesheetKeepsTheCompanysSettings()
+        {
+            // The program quits after the first-time setup and starts again on the same storage: the sign-in reads the
+            // company's settings, so the header's plus and the row's Vehicle button are there.
+            string server = TestServer.Start();
+            string storage = Path.Combine(Path.GetTempPath(), "pelratia-device-" + Guid.NewGuid().ToString("N"));
+            Assert.Contains("TEAM ADMIN", RunOn(storage, "type New " + server, "tap Add web server", "type Web " + server,
+                "type Username sarah.staff", "type Password TeamAdmin1!", "tap Login", "menu"));
+            string screen = RunOn(storage, "type Web " + server, "type Password TeamAdmin1!", "tap Login", "menu",
+                "tap Timesheets", "tap imagePlus", "tap ...", "tap Driving", "show");
+            Assert.Contains("> Activity Driving ... 00 : 00 Vehicle Start Delete", screen);
+        }
+
         [Fact]
         public void ALeaveRequestIsSentWithItsHolidayDaysAndDeleted()
         {
-            string screen = RunStaff("tap Leave requests", "show", "tap OK", "type date2 2026-12-30", "type date1 2026-12-28", "show",
+            string screen = RunStaff("tap Leave requests", "show", "tap OK", "tap Accepted 21 December 2026", "tap OK", "type date2 2026-12-30", "type date1 2026-12-28", "show",
                 "type Note Family trip", "tap Send", "tap Yes", "show", "show", "show", "show", "show", "tap Refresh", "show", "tap OK",
                 "tap Delete", "tap Yes", "show", "show");
             // The staff member is signed in: the menu shows the pages their licences allow.
             Assert.Contains("TEAM ADMIN", screen);
             Assert.Contains("Documents to sign", screen);
             Assert.Contains("Sickness", screen);
+            // A tapped request shows its note.
+            Assert.Contains("Note: Christmas shopping", screen);
             Assert.Contains("3 days", screen);
             Assert.Contains("Are you sure you want to request this leave?", screen);
             Assert.Contains("> Pending 28 December 2026 3 days 30 December 2026 Annual leave Delete", screen);

@@ -38,12 +38,14 @@ namespace Pelratia.Tests
                 + "</Date><NetAmount>4.2</NetAmount><VatAmount>0</VatAmount><Amount>4.2</Amount><PaidBy>Cash</PaidBy><Status>Pending</Status><CurrencyCode>GBP</CurrencyCode><CanBeDeleted>true</CanBeDeleted></ExpenseClaim>"));
             try
             {
-                string screen = Run("tap Expense claims", "tap Delete", "tap Yes",
+                string screen = Run("tap Expense claims", "tap Photo", "tap OK", "tap Delete", "tap Yes",
                     "type Amount 12.50", "tap Attach photo", "tap Add", "tap Find image from existing file", "pick " + SolutionFile("stubs/Server/files/receipt-EC-1101.png"),
                     "tap File name", "tap Done", "tap Close", "type Expense Parking", "tap Submit", "tap Yes",
                     "show", "show", "show", "show", "jobs", "tap Refresh", "show", "tap Photo");
                 Assert.Contains("Expense: <Fuel> (Fuel | Parking | Subsistence)", screen);
                 Assert.Contains("Pending " + DateTime.Today.ToString("dd MMMM yyyy") + " Subsistence 4.20 Cash", screen);
+                // The claim has no files: its Photo says so.
+                Assert.Contains("There are no attachments.", screen);
                 // The picked picture is attached as its scaled JPEG copy.
                 Assert.Contains("> File name receipt-EC-1101.jpg", screen);
                 Assert.Contains("## receipt-EC-1101.jpg", screen);

@@ -84,7 +84,7 @@ namespace Pelratia.AdvancedServices.UserInterface.HumanResources
                     {
                         // The user gets a localized "no attachments" message through the view
                         // model instead of an empty page.
-                        CurrentView.OnActionCompleted(ViewActionType.Message, LanguageManager.GetString("RequestLeaveNoAttachmentsText"));
+                        CurrentView.OnActionCompleted(ViewActionType.Error, LanguageManager.GetString("RequestLeaveNoAttachmentsText"));
                     }
                 }
             }

@@ -679,7 +679,7 @@ namespace Pelratia.AdvancedServices.ViewModels.HumanResources
 
 				if (!string.IsNullOrEmpty(message))
 				{
-					OnActionCompleted(ViewActionType.Message, message);
+					OnActionCompleted(ViewActionType.Error, message);
 				}
 			}
 			catch (Exception e)

@@ -587,7 +587,7 @@ namespace Pelratia.AdvancedServices.ViewModels.HumanResources
 							
 				if (!string.IsNullOrEmpty(message))
 				{
-					OnActionCompleted(ViewActionType.Notified, message);
+					OnActionCompleted(ViewActionType.Error, message);
 				}
 			}
 			catch (Exception ex)
@@ -655,7 +655,7 @@ namespace Pelratia.AdvancedServices.ViewModels.HumanResources
 
 					leaveRequest.PropertyChanged += LeaveRequest_PropertyChanged;
 
-					OnActionCompleted (ViewActionType.Notified, "Device does not have an internet connection. You can still queue your request, but the values displayed may not reflect your actual holiday usage.");
+					OnActionCompleted (ViewActionType.Error, "Device does not have an internet connection. You can still queue your request, but the values displayed may not reflect your actual holiday usage.");
 
 					return;
 				}
