@@ -10,6 +10,7 @@ using Pelratia.AdvancedServices.HumanResources;
 using Pelratia.AdvancedServices.Synchronisation;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Stubs.Server.Framework;
+using SkiaSharp;
 using Xunit;
 
 namespace Pelratia.Tests
@@ -57,6 +58,15 @@ namespace Pelratia.Tests
                 Assert.DoesNotContain("Subsistence 4.20", refreshed);
                 // The server files the uploaded photo as the claim's file, which the claim's Photo lists.
                 Assert.Matches(@"> File name [0-9a-f-]{36}-receipt-EC-1101\.jpg", refreshed);
+                // The file the server got is a JPEG of the picked picture, at its size (no side over the scaled copy's 1280).
+                string url = Store.Records("FilePreview").Last(r => r.Text("CabinetName") == "StaffExpenseCabinet").Text("Url");
+                byte[] uploaded = new System.Net.Http.HttpClient().GetByteArrayAsync(TestServer.Url + url).Result;
+                Assert.Equal(SKEncodedImageFormat.Jpeg, SKCodec.Create(new MemoryStream(uploaded)).EncodedFormat);
+                using (SKBitmap photo = SKBitmap.Decode(uploaded), picked = SKBitmap.Decode(SolutionFile("stubs/Server/files/receipt-EC-1101.png")))
+                {
+                    Assert.Equal((picked.Width, picked.Height), (photo.Width, photo.Height));
+                    Assert.All(photo.Pixels.Zip(picked.Pixels), p => Assert.True(Math.Abs(p.First.Red - p.Second.Red) + Math.Abs(p.First.Green - p.Second.Green) + Math.Abs(p.First.Blue - p.Second.Blue) < 24, p.ToString()));
+                }
             }
             finally
             {
