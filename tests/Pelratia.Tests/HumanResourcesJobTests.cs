@@ -73,10 +73,13 @@ namespace Pelratia.Tests
             var before = new XElement(recipient);
             try
             {
-                string screen = Run("tap New documents", "tap View", "tap Next", "tap Next", "tap OK",
+                // The two lists opened in turn, searched and refreshed, as a staff member goes back and forth between them.
+                var turns = Enumerable.Repeat(new[] { "tap New documents", "tap Refresh", "menu", "tap My documents", "type Search fuel", "menu" }, 5).SelectMany(c => c);
+                string screen = Run(turns.Concat(new[] { "tap New documents", "tap View", "tap Next", "tap Next", "tap OK",
                     "tap Select an answer", "tap 10 hours", "tap Next", "tap Finish", "tap OK", "tap I have read", "tap Finish", "tap OK",
                     "tap Tap to sign", "draw drawSignature", "tap Submit", "tap Finish", "tap Yes", "show", "show", "menu", "tap My documents", "show",
-                    "type Search fuel", "show");
+                    "type Search fuel", "show" }).ToArray());
+                Assert.DoesNotContain("Unhandled exception", screen);
                 Assert.Contains("Driver handbook 2026\n  [Next]", screen.Replace("\r", ""));
                 // An unanswered mandatory question keeps the staff member on the questions.
                 Assert.Contains("Please answer question 1.", screen);

@@ -1,6 +1,7 @@
 // Stand-in for Telerik UI for Xamarin (Telerik.XamarinForms.Primitives.ExpanderHeader): the
 // header of an expander; its content sits beside a text indicator that tells whether the
-// expander is open, and a tap on it opens or closes the expander.
+// expander is open, and a tap on it opens or closes the expander. The content is placed on the
+// thread that sets it.
 using Xamarin.Forms;
 
 namespace Telerik.XamarinForms.Primitives
@@ -40,7 +41,7 @@ namespace Telerik.XamarinForms.Primitives
 
         private Grid grid;
         private Label indicator;
-        private ContentPresenter presenter;
+        private readonly ContentView contentHost = new ContentView();
 
         public ExpanderHeader()
         {
@@ -51,9 +52,8 @@ namespace Telerik.XamarinForms.Primitives
                 grid.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Star });
                 grid.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Auto });
                 indicator = new Label { VerticalTextAlignment = TextAlignment.Center };
-                presenter = new ContentPresenter();
                 grid.Children.Add(indicator);
-                grid.Children.Add(presenter, 1, 0);
+                grid.Children.Add(contentHost, 1, 0);
                 UpdateIndicator();
                 return grid;
             });
@@ -97,6 +97,13 @@ namespace Telerik.XamarinForms.Primitives
         {
             get { return (bool)GetValue(IsExpandedProperty); }
             set { SetValue(IsExpandedProperty, value); }
+        }
+
+        protected override void OnPropertyChanged(string propertyName = null)
+        {
+            base.OnPropertyChanged(propertyName);
+            if (propertyName == ContentProperty.PropertyName)
+                contentHost.Content = Content;
         }
 
         private void UpdateIndicator()

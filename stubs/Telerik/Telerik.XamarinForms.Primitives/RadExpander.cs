@@ -1,6 +1,7 @@
 // Stand-in for Telerik UI for Xamarin (Telerik.XamarinForms.Primitives.RadExpander): a header
 // above a content view; tapping the header folds the content in and out. A header is made from
-// HeaderText until one is set.
+// HeaderText until one is set. Header and content are placed in their hosts on the thread that
+// sets them, as the control's own views are.
 using Xamarin.Forms;
 
 namespace Telerik.XamarinForms.Primitives
@@ -26,7 +27,7 @@ namespace Telerik.XamarinForms.Primitives
             BindableProperty.Create(nameof(BorderThickness), typeof(Thickness), typeof(RadExpander), default(Thickness));
 
         private readonly ContentView headerHost = new ContentView();
-        private ContentPresenter presenter;
+        private readonly ContentView contentHost = new ContentView();
         private Label headerTextLabel;
 
         public RadExpander()
@@ -34,9 +35,8 @@ namespace Telerik.XamarinForms.Primitives
             ControlTemplate = new ControlTemplate(() =>
             {
                 var stack = new StackLayout { Spacing = 0 };
-                presenter = new ContentPresenter();
                 stack.Children.Add(headerHost);
-                stack.Children.Add(presenter);
+                stack.Children.Add(contentHost);
                 UpdateState();
                 return stack;
             });
@@ -72,6 +72,13 @@ namespace Telerik.XamarinForms.Primitives
         {
             get { return (Thickness)GetValue(BorderThicknessProperty); }
             set { SetValue(BorderThicknessProperty, value); }
+        }
+
+        protected override void OnPropertyChanged(string propertyName = null)
+        {
+            base.OnPropertyChanged(propertyName);
+            if (propertyName == ContentProperty.PropertyName)
+                contentHost.Content = Content;
         }
 
         internal void Toggle()
@@ -113,8 +120,7 @@ namespace Telerik.XamarinForms.Primitives
             if (Header != null)
                 Header.IsExpanded = IsExpanded;
 
-            if (presenter != null)
-                presenter.IsVisible = IsExpanded;
+            contentHost.IsVisible = IsExpanded;
         }
     }
 }
