@@ -31,8 +31,14 @@ namespace Pelratia.Tests
         [Fact]
         public void AShiftOfTheWeekShowsItsEventsAndAnEventsMap()
         {
-            string screen = ProgramTests.RunLoggedIn("tap Weekly shift", "tap Settings", "type picker2 All drivers", "back", "show", "tap Shift Breakdown",
-                "tap " + FirstShift, "show", "tap Events", "tap Duration: 04:00:00 Start date: 07/12/2026 06:45 Start location: Leeds depot End date: 07/12/2026 10:45 End location: A1(M) Wetherby services");
+            var changes = Enumerable.Repeat(new[] { "tap Settings", "type picker1 Last week", "type picker1 This week", "back" }, 4).SelectMany(c => c);
+            string screen = ProgramTests.RunLoggedIn(new[] { "tap Weekly shift", "tap Settings", "type picker2 All drivers", "back" }.Concat(changes).Concat(new[] { "show", "tap Shift Breakdown",
+                "tap " + FirstShift, "show", "tap Events", "tap Duration: 04:00:00 Start date: 07/12/2026 06:45 Start location: Leeds depot End date: 07/12/2026 10:45 End location: A1(M) Wetherby services" }).ToArray());
+            // Each return from the settings redraws the week: Tom Baker's pie and the buttons that step to the other drivers.
+            var weeks = screen.Split("## ").Where(p => p.StartsWith("Driver Weekly Shift   [")).Skip(1).Take(6).ToList();
+            Assert.Equal(6, weeks.Count);
+            Assert.All(weeks, week => Assert.Contains("> buttonPrevious", week));
+            Assert.All(weeks, week => Assert.Contains("PieSeries 1 (Value): Driving time 155700 |", week));
             Assert.Contains("> " + FirstShift, screen);
             Assert.Contains("## Driver Shift", screen);
             Assert.Contains("Start location: A1(M) Wetherby services End date: 07/12/2026 11:30", screen);

@@ -1,6 +1,7 @@
 // Stand-in for Xamarin.Forms.Platform.Android's FormsAppCompatActivity and platform: LoadApplication sets
 // Application.Current, sends OnStart and shows MainPage on the device's screen (no views are drawn); pages get
-// Appearing/Disappearing as they come and go; alerts and action sheets become device dialogs.
+// Appearing/Disappearing as they come and go (a page revealed by a pop appears when the pop is done); alerts and
+// action sheets become device dialogs.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -155,9 +156,14 @@ namespace Xamarin.Forms.Platform.Android
                     Collect(flyout.Detail, pages, true);
                     break;
                 case NavigationPage navigation:
-                    // As on a phone, a popped page disappears while it is still on top of the stack.
+                    // As on a phone, a popped page disappears while it is still on top of the stack, and the page it
+                    // reveals appears as soon as the pop is done.
                     ((INavigationPageController)navigation).PopRequested -= OnPopRequested;
                     ((INavigationPageController)navigation).PopRequested += OnPopRequested;
+                    navigation.Popped -= OnPopped;
+                    navigation.Popped += OnPopped;
+                    navigation.PoppedToRoot -= OnPopped;
+                    navigation.PoppedToRoot += OnPopped;
                     Collect(navigation.CurrentPage, pages, true);
                     break;
                 case TabbedPage tabbed:
@@ -174,6 +180,8 @@ namespace Xamarin.Forms.Platform.Android
             if (shown.Remove(e.Page))
                 e.Page.SendDisappearing();
         }
+
+        private static void OnPopped(object sender, NavigationEventArgs e) => Refresh();
 
         /// <summary>Sends Disappearing to pages no longer shown and Appearing to newly shown ones (on the UI thread).</summary>
         public static void Refresh()
