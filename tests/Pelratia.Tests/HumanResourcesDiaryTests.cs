@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
@@ -110,29 +109,6 @@ namespace Pelratia.Tests
             }
         }
 
-        /// <summary>The device's screen on the storage given, as ProgramTests.Run (which takes a new storage each run).</summary>
-        private static string RunOn(string storage, params string[] commands)
-        {
-            string root = AppContext.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "Pelratia.sln"))) root = Path.GetDirectoryName(root.TrimEnd('/'));
-            var start = new ProcessStartInfo("dotnet", "\"" + Path.Combine(root, "stubs/Android/Device/bin/Debug/net10.0/Device.dll") + "\" HumanResourcesHub")
-            {
-                RedirectStandardInput = true,
-                RedirectStandardOutput = true,
-                RedirectStandardError = true,
-            };
-            start.Environment["PELRATIA_DEVICE_ROOT"] = storage;
-            using (var device = Process.Start(start))
-            {
-                var error = device.StandardError.ReadToEndAsync();
-                foreach (var command in commands) device.StandardInput.WriteLine(command);
-                device.StandardInput.WriteLine("quit");
-                var output = device.StandardOutput.ReadToEndAsync();
-                Assert.True(device.WaitForExit(180000), "the device did not stop");
-                return output.Result + error.Result;
-            }
-        }
-
         [Fact]
         public void StartedAgainTheTimesheetKeepsTheCompanysSettings()
         {
@@ -140,9 +116,9 @@ namespace Pelratia.Tests
             // company's settings, so the header's plus and the row's Vehicle button are there.
             string server = TestServer.Start();
             string storage = Path.Combine(Path.GetTempPath(), "pelratia-device-" + Guid.NewGuid().ToString("N"));
-            Assert.Contains("TEAM ADMIN", RunOn(storage, "type New " + server, "tap Add web server", "type Web " + server,
+            Assert.Contains("TEAM ADMIN", ProgramTests.RunOn(storage, "HumanResourcesHub", "type New " + server, "tap Add web server", "type Web " + server,
                 "type Username sarah.staff", "type Password TeamAdmin1!", "tap Login", "menu"));
-            string screen = RunOn(storage, "type Web " + server, "type Password TeamAdmin1!", "tap Login", "menu",
+            string screen = ProgramTests.RunOn(storage, "HumanResourcesHub", "type Web " + server, "type Password TeamAdmin1!", "tap Login", "menu",
                 "tap Timesheets", "tap imagePlus", "tap ...", "tap Driving", "show");
             Assert.Contains("> Activity Driving ... 00 : 00 Vehicle Start Delete", screen);
         }

@@ -10,6 +10,12 @@ namespace Pelratia.Tests
     {
         internal static string Run(string head, params string[] commands)
         {
+            return RunOn(Path.Combine(Path.GetTempPath(), "pelratia-device-" + Guid.NewGuid().ToString("N")), head, commands);
+        }
+
+        /// <summary>The device's screen on the storage given (a program started again on the data it kept).</summary>
+        internal static string RunOn(string storage, string head, params string[] commands)
+        {
             string root = AppContext.BaseDirectory;
             while (!File.Exists(Path.Combine(root, "Pelratia.sln"))) root = Path.GetDirectoryName(root.TrimEnd('/'));
             var start = new ProcessStartInfo("dotnet", "\"" + Path.Combine(root, "stubs/Android/Device/bin/Debug/net10.0/Device.dll") + "\" " + head)
@@ -18,7 +24,7 @@ namespace Pelratia.Tests
                 RedirectStandardOutput = true,
                 RedirectStandardError = true,
             };
-            start.Environment["PELRATIA_DEVICE_ROOT"] = Path.Combine(Path.GetTempPath(), "pelratia-device-" + Guid.NewGuid().ToString("N"));
+            start.Environment["PELRATIA_DEVICE_ROOT"] = storage;
             using (var device = Process.Start(start))
             {
                 var error = device.StandardError.ReadToEndAsync();
