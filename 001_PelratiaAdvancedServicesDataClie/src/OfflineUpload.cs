@@ -366,6 +366,15 @@ namespace Pelratia.AdvancedServices.DataClient
                             // Completion is marked whatever the outcome; e.Error is not examined.
                             hasCompleted = true;
                             resetEvent.Set();
+                            try
+                            {
+                                client.CloseAsync();
+                            }
+                            catch (Exception closeEx)
+                            {
+                                ErrorLogger.WriteLog(closeEx);
+                                client.Abort();
+                            }
                         });
                         client.SaveVehiclePingAsync(CompressionManager.ToCompressedString<VehiclePing>(ping));
                     }
