@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
+using System.Text;
 
 namespace Pelratia.AdvancedServices.Accounts.QuickBooks
 {
@@ -28,9 +29,8 @@ namespace Pelratia.AdvancedServices.Accounts.QuickBooks
                 if (body != null)
                     return body;
                 string text;                
-                // Disposing the reader also disposes Stream, so the Seek must happen inside the
-                // using block.
-                using (var reader = new StreamReader(Stream))
+                // The reader leaves Stream open, so Stream can still be read after the Seek.
+                using (var reader = new StreamReader(Stream, Encoding.UTF8, true, 1024, true))
                 {
                     text = reader.ReadToEnd();
                     Stream.Seek(0, SeekOrigin.Begin);
