@@ -198,6 +198,7 @@ namespace Pelratia.AdvancedServices.Accounts.SageOne
             // fetched contact.
             if (instance != null)
             {
+                instance.IsNew = false;
                 instance.Address = FetchAddress(instance.Address.Id);
                 instance.MainContact = FetchPerson(instance.MainContact.Id);
             }
