@@ -59,9 +59,11 @@ namespace Pelratia.AdvancedServices.Accounts.Xero
             string queryString = uri.Query.TrimStart('?');
             if (!string.IsNullOrEmpty(queryString))
             {
-                // The existing query string is appended after oauth_version without being sorted
-                // in with the oauth_ parameters.
-                query += "%26" + HmacSha1.Encode(queryString);
+                // The existing query string is merged with the oauth_ parameters and the whole
+                // list is sorted by byte value.
+                string[] pairs = (query + "%26" + HmacSha1.Encode(queryString)).Split(new[] { "%26" }, StringSplitOptions.None);
+                Array.Sort(pairs, StringComparer.Ordinal);
+                query = string.Join("%26", pairs);
             }
 
             // Generate signature base
