@@ -35,10 +35,11 @@ namespace Pelratia.AdvancedServices.Behaviour
 			{
 				using (IDbCommand command = DatabaseCommand.Create())
 				{
-					// Unlike the other daily records, this only inserts and sends no ID, so the
-					// INTEGER PRIMARY KEY column is filled by the database and each save adds a
-					// new row.
+					// Unlike the other daily records, this sends no ID, so the INTEGER PRIMARY KEY
+					// column is filled by the database; any earlier row for the same unit, day and
+					// indicator is deleted first.
 					command.CommandText =
+						"DELETE FROM TR_DailyPerformanceBands WHERE CompanyID = @CompanyID AND UnitID = @UnitID AND DayStamp = @DayStamp AND PerformanceIndicatorNumber = @PerformanceIndicatorNumber;" +
 						"INSERT INTO TR_DailyPerformanceBands (CompanyID, UnitID, DayStamp, PerformanceIndicatorNumber, Band0, Band1, Band2, Band3, Band4, Band5)" +
 						"VALUES (@CompanyID, @UnitID, @DayStamp, @PerformanceIndicatorNumber, @Band0, @Band1, @Band2, @Band3, @Band4, @Band5);";
 
@@ -56,8 +57,8 @@ namespace Pelratia.AdvancedServices.Behaviour
 
 					DatabaseCommand.ExecuteNonQuery(command, Transaction);
 
-					// After this a second Save still inserts a new row, since no delete precedes
-					// it.
+					// After this a second Save replaces the row, since a delete precedes the
+					// insert.
 					IsNew = false;
 				}
 			}
