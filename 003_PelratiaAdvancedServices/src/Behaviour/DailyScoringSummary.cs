@@ -88,9 +88,8 @@ namespace Pelratia.AdvancedServices.Behaviour
 			{
 				scoringSummary.UnitId = unitId;
 				scoringSummary.CompanyId = Application.CompanyId;
-				// The date is stored without truncating the time, so Save would write it with the
-				// time included, while lookups use the day only.
-				scoringSummary.date = date;
+				// The date is stored as the calendar day only, matching how lookups use it.
+				scoringSummary.date = date.Date;
 				scoringSummary.Label = label;
 			}
 
