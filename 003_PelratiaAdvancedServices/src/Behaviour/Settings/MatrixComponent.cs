@@ -145,8 +145,7 @@ namespace Pelratia.AdvancedServices.Behaviour.Settings
 
         /// <summary>
         /// Change and validation notifications for this property are raised under the name
-        /// "BandDirection", not "RangeDirection", so listeners bound to "RangeDirection" get no
-        /// notice.
+        /// "RangeDirection".
         /// </summary>
         public short RangeDirection
         {
@@ -156,8 +155,8 @@ namespace Pelratia.AdvancedServices.Behaviour.Settings
                 if (OnPropertyChanging(rangeDirection, value))
                 {
                     rangeDirection = value;
-                    OnValidateProperty("BandDirection");
-                    OnPropertyChanged("BandDirection");
+                    OnValidateProperty("RangeDirection");
+                    OnPropertyChanged("RangeDirection");
                 }
             }
         }
