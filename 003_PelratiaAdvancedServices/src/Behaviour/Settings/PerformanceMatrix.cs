@@ -223,8 +223,8 @@ namespace Pelratia.AdvancedServices.Behaviour.Settings
 
         /// <summary>
         /// Inserts only, never updates, so saving an already cached matrix adds a second row; clear
-        /// the cache first. Any exception is swallowed, so a failure partway leaves earlier inserts
-        /// in place and the caller is not told.
+        /// the cache first. Any exception is rethrown to the caller; a failure partway leaves earlier
+        /// inserts in place unless the caller rolls back the transaction.
         /// </summary>
         public override void Save()
         {
@@ -263,6 +263,7 @@ namespace Pelratia.AdvancedServices.Behaviour.Settings
             }
             catch (Exception)
             {
+                throw;
             }
         }
         #endregion
