@@ -365,11 +365,11 @@ namespace Pelratia.AdvancedServices.Behaviour
             idlingTimeString = "N/A";
             fuelEconomyString = "N/A";
 
-            // Colours are stored as their Xamarin.Forms string form; the columns hold at most 10
+            // Colours are stored as their Xamarin.Forms hex string form; the columns hold at most 10
             // characters.
-            this.textColorString = Color.Transparent.ToString();
-            this.shapeBorderColorString = Color.Transparent.ToString();
-            this.shapeBackgroundColorString = Color.Transparent.ToString();
+            this.textColorString = Color.Transparent.ToHex();
+            this.shapeBorderColorString = Color.Transparent.ToHex();
+            this.shapeBackgroundColorString = Color.Transparent.ToHex();
             // Grade defaults to a single space rather than an empty string.
             this.grade = " ";
             this.label = "";
