@@ -728,7 +728,7 @@ namespace Pelratia.AdvancedServices.Compliance
             declaration = DataField.GetValue<string>(reader["Declaration"]);
             Active = DataField.GetValue<bool>(reader["Active"]);
             lastPublishDate = DataField.GetValue<DateTime?>(reader["LastPublishDate"]);
-            lastPublishedBy = DataField.GetValue<long>(reader["LastPublishBy"]);
+            lastPublishedBy = DataField.GetValue<long?>(reader["LastPublishBy"], null);
             securityLevel = DataField.GetValue<int>(reader["SecurityLevel"]);
 	        videoURL = DataField.GetValue<string>(reader["VideoURL"]);
             DateTimeCreated = DataField.GetValue<DateTime?>(reader["DateTimeCreated"]);
