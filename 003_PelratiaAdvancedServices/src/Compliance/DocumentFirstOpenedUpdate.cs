@@ -149,7 +149,7 @@ namespace Pelratia.AdvancedServices.Compliance
             {
                 // The column order must match InsertSql and the table created by
                 // CreateTableCommand.
-                command.CommandText = "INSERT INTO DocumentFirstOpenedUpdate (CompanyId, DocumentGuid, StaffId, DocumentId, PublishedDocumentId, PublishedDocumentRecipientId, FirstOpened, DateTimeCreated, DateTimeUpdated ) VALUES (@CompanyId, @DocumentGuid, @StaffId, @DocumentId, @PublishedDocumentId, @PublishedDocumentRecipientId, @FirstOpened, @DateTimeCreated, @DateTimeUpdated);";
+                command.CommandText = "INSERT INTO DocumentFirstOpenedUpdate (CompanyId, DocumentGuid, StaffId, DocumentId, PublishedDocumentId, PublishedDocumentRecipientId, FirstOpened, DateTimeCreated, DateTimeUpdated ) VALUES (@CompanyId, @DocumentGuid, @StaffId, @DocumentId, @PublishedDocumentId, @PublishedDocumentRecipientId, @FirstOpened, @DateTimeCreated, @DateTimeUpdated); SELECT last_insert_rowid();";
 
                 DatabaseCommand.Add(command.Parameters, "@CompanyId", SqlDbType.Int).Value = CompanyId;
                 DatabaseCommand.Add(command.Parameters, "@DocumentGuid", SqlDbType.VarChar, 50).Value = documentGuid;
@@ -162,8 +162,8 @@ namespace Pelratia.AdvancedServices.Compliance
                 // allow null but a nullable with no value cannot be bound directly.
                 DatabaseCommand.Add(command.Parameters, "@DateTimeCreated", SqlDbType.DateTime).Value = DateTimeCreated.HasValue ? DateTimeCreated : DependencyService.Get<IDbFactory>().NullValue();
                 DatabaseCommand.Add(command.Parameters, "@DateTimeUpdated", SqlDbType.DateTime).Value = DateTimeUpdated.HasValue ? DateTimeUpdated : DependencyService.Get<IDbFactory>().NullValue();
-                // Id is taken from whatever the scalar call returns for this insert-only
-                // statement; Delete and Save share Transaction, so both run in the same unit when
+                // Id is taken from the row id the statement selects after the insert;
+                // Delete and Save share Transaction, so both run in the same unit when
                 // one is set.
                 Id = DataField.GetValue<long>(DatabaseCommand.ExecuteScalar(command, Transaction));
             }
