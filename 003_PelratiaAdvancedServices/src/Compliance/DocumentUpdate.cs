@@ -202,7 +202,7 @@ namespace Pelratia.AdvancedServices.Compliance
 
             using (IDbCommand command = DatabaseCommand.Create())
             {
-                command.CommandText = "INSERT INTO DocumentUpdate (CompanyId, DocumentGuid, StaffId, DocumentId, PublishedDocumentId, PublishedDocumentRecipientId, Signature, SignatureDate, Latitude, Longitude, DateTimeCreated, DateTimeUpdated ) VALUES (@CompanyId, @DocumentGuid, @StaffId, @DocumentId, @PublishedDocumentId, @PublishedDocumentRecipientId, @Signature, @SignatureDate, @Latitude, @Longitude, @DateTimeCreated, @DateTimeUpdated);";
+                command.CommandText = "INSERT INTO DocumentUpdate (CompanyId, DocumentGuid, StaffId, DocumentId, PublishedDocumentId, PublishedDocumentRecipientId, Signature, SignatureDate, Latitude, Longitude, DateTimeCreated, DateTimeUpdated ) VALUES (@CompanyId, @DocumentGuid, @StaffId, @DocumentId, @PublishedDocumentId, @PublishedDocumentRecipientId, @Signature, @SignatureDate, @Latitude, @Longitude, @DateTimeCreated, @DateTimeUpdated); SELECT last_insert_rowid();";
 
                 DatabaseCommand.Add(command.Parameters, "@CompanyId", SqlDbType.Int).Value = CompanyId;
                 DatabaseCommand.Add(command.Parameters, "@DocumentGuid", SqlDbType.VarChar, 50).Value = documentGuid;
