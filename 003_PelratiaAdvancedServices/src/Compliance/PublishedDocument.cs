@@ -181,9 +181,9 @@ namespace Pelratia.AdvancedServices.Compliance
 				DatabaseCommand.Add(command.Parameters, "@PublishedBy", SqlDbType.BigInt).Value = publishedBy;
 				DatabaseCommand.Add(command.Parameters, "@PublishedOn", SqlDbType.DateTime).Value = publishedOn;
 				// The column is NOT NULL, but this field has no default in the constructor. An
-				// instance whose EmailOnSignature was never assigned reaches this line holding
-				// null.
-				DatabaseCommand.Add(command.Parameters, "@EmailOnSignature", SqlDbType.NVarChar, 255).Value = emailOnSignature;
+				// instance whose EmailOnSignature was never assigned is written as an empty
+				// string.
+				DatabaseCommand.Add(command.Parameters, "@EmailOnSignature", SqlDbType.NVarChar, 255).Value = emailOnSignature ?? "";
 				// A null creation or update time is written as the factory's database null value
 				// rather than as a CLR null. This matches the two nullable columns in
 				// CreateTableCommand.
