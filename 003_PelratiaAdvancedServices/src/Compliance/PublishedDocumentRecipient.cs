@@ -262,8 +262,8 @@ namespace Pelratia.AdvancedServices.Compliance
         }
 
         /// <summary>
-        /// Signed has no case of its own and falls to the default, so a signed recipient is also
-        /// labelled "Awaiting signature".
+        /// Signed has a case of its own; any state without a case falls to the default,
+        /// "Awaiting signature".
         /// </summary>
         public string StatusLabel
         {
@@ -277,6 +277,8 @@ namespace Pelratia.AdvancedServices.Compliance
                         return "Awaiting signature warning date reached";
                     case PublishedDocumentRecipientState.AwaitingSignatureDeadlinePassed:
                         return "Awaiting signature deadline passed";
+                    case PublishedDocumentRecipientState.Signed:
+                        return "Signed";
                     default:
                         return "Awaiting signature";
                 }
