@@ -88,14 +88,14 @@ namespace Pelratia.AdvancedServices.Core
 
         public int CompareTo(Address other)
         {
-            // Returns 0 when the ToString texts match and 1 otherwise. A null other throws.
+            // Returns 0 when the ToString texts match, otherwise their ordinal order. A null other throws.
             if (this.ToString() == other.ToString())
             {
                 return 0;
             }
             else
             {
-                return 1;
+                return string.CompareOrdinal(this.ToString(), other.ToString());
             }
         }
     }
