@@ -277,12 +277,13 @@ namespace Pelratia.AdvancedServices.Core
 
         public static void InitializeFromSession(AspBridge.Session session)
         {
-            // An empty session marks the user logged off, but execution still continues to the
-            // code after the else, which sets isLoggedIn back to true.
+            // An empty session marks the user logged off and returns without touching the rest of
+            // the state.
             if (session.SessionVariables.Count == 0)
             {
                 isLoggedIn = false;
                 RedirectToAccessDenied();
+                return;
             }
             else
                 try
@@ -301,18 +302,21 @@ namespace Pelratia.AdvancedServices.Core
                     var info = session["LoggedOnAccount"];
                     // LoggedOnAccount is expected as "bool|int", e.g. "True|42" gives
                     // loggedOnAsHaulier true and loggedOnCompanyId 42. A value without a '|'
-                    // throws and is swallowed by the catch below, leaving earlier fields already
-                    // assigned.
+                    // throws; the catch below logs it and marks the user logged off, leaving
+                    // earlier fields already assigned.
                     loggedOnAsHaulier = bool.Parse(info.Split('|')[0]);
                     loggedOnCompanyId = int.Parse(info.Split('|')[1]);
                 }
-                catch
+                catch (Exception ex)
                 {
+                    WriteLog(ex);
+                    isLoggedIn = false;
+                    RedirectToAccessDenied();
+                    return;
                 }
 
-            // Runs whether or not the session parse above succeeded, so subscribers may get a
-            // stale or default creatorId; the sender is the session's company code and the
-            // argument is the creator id.
+            // Runs only when the session parse above succeeded; the sender is the session's
+            // company code and the argument is the creator id.
             MessagingCenter.Send<string, int>(session["CompanyCode"], "CompanyChanged", creatorId);
 
             SelectLanguage(LanguageManager);
