@@ -297,9 +297,10 @@ namespace Pelratia.AdvancedServices.Core.AspBridge
 			}
 			catch (Exception exp)
 			{
-				// Failures are only logged, so the delete may succeed while later inserts fail,
-				// leaving the table partly written.
+				// Failures are logged and passed on to the caller, since the delete may succeed
+				// while later inserts fail, leaving the table partly written.
 				Application.WriteLog(exp);
+				throw;
 			}
 		}
 		public static string CreateTableCommand()
