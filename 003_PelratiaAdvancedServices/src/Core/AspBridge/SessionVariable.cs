@@ -158,6 +158,8 @@ namespace Pelratia.AdvancedServices.Core.AspBridge
                 // Name and value are encrypted before the parameters are bound, so the database
                 // holds only encrypted text.
                 Encrypt();
+                try
+                {
                 using (IDbCommand cmd = DatabaseCommand.Create())
                 {
                     if (IsNew)
@@ -176,14 +178,18 @@ namespace Pelratia.AdvancedServices.Core.AspBridge
 
 					DatabaseCommand.ExecuteNonQuery(cmd);
                 }
+                }
+                finally
+                {
                 // Decrypting again restores the readable name and value in memory after the write.
-                // If the write throws, this step is skipped and the object keeps its encrypted
-                // values.
+                // This runs whether or not the write throws.
                 Decrypt();
+                }
             }
             catch (Exception exp)
             {
                 Application.WriteLog(exp);
+                throw;
             }
         }
 
