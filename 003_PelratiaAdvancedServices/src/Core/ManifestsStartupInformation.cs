@@ -428,6 +428,11 @@ namespace Pelratia.AdvancedServices.Core
                 this.jobSelectionRuleCollection.RefreshCache();
             }
 
+            if (this.goodsDescriptionSelectionRuleCollection != null)
+            {
+                this.goodsDescriptionSelectionRuleCollection.RefreshCache();
+            }
+
             if( (this.rSSFeedCollection != null) )
             {
                 this.rSSFeedCollection.RefreshCache();
