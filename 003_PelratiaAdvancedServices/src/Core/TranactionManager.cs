@@ -27,10 +27,11 @@ namespace Pelratia.AdvancedServices.Core
 				}
 				catch (Exception ex)
 				{
-					// On any failure the whole batch is rolled back and the exception is only
-					// logged, so the caller is not told the save failed.
+					// On any failure the whole batch is rolled back and the exception is
+					// logged, then passed on to the caller.
 					transactionCoordinator.Rollback();
 					Application.WriteLog(ex);
+					throw;
 				}
 				finally
 				{
