@@ -143,7 +143,10 @@ namespace Pelratia.AdvancedServices.Core.UI
                 filterLines = CompressionManager.DeserializeTypeFromString<ObservableCollection<FilterLine>>(definitionXml);    
                 // The first line's operation Id is forced to 0, so the first line never carries a
                 // joining operation.
-                filterLines[0].Operation.Id = 0;
+                if (filterLines.Count > 0)
+                {
+                    filterLines[0].Operation.Id = 0;
+                }
             }
         }
 
