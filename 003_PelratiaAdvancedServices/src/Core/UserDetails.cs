@@ -283,9 +283,11 @@ namespace Pelratia.AdvancedServices.Core
 		/// </summary>
 		public override void Save()
 		{
+			bool encrypted = false;
 			try
 			{
 				Encrypt();
+				encrypted = true;
 				using (IDbCommand databaseCommand = DatabaseCommand.Create())
 				{
 					// Delete-then-insert replaces the row instead of updating it, so every column
@@ -316,13 +318,18 @@ namespace Pelratia.AdvancedServices.Core
 					IsNew = false;
 				}
 
-				// Skipped if an exception occurs, so after a failed save the object may still hold
-				// encrypted credentials.
+				// On a failed write the catch below decrypts instead, so the object keeps plain
+				// credentials.
+				encrypted = false;
 				Decrypt();
 			}
 			catch (Exception ex)
 			{
 				Application.WriteLog(ex);
+				if (encrypted)
+				{
+					Decrypt();
+				}
 			}
 		}
 
