@@ -80,7 +80,7 @@ namespace Pelratia.AdvancedServices.Core
 		}
 
 		/// <summary>
-		/// Always inserts, so saving an existing name again leaves duplicate rows with that name.
+		/// Replaces any rows saved earlier under the same name, then inserts.
 		/// </summary>
 		public override void Save()
 		{
@@ -88,7 +88,8 @@ namespace Pelratia.AdvancedServices.Core
 			{
 				using (IDbCommand databaseCommand = DatabaseCommand.Create())
 				{
-					databaseCommand.CommandText = "INSERT INTO XmlStorage (ObjectName, Xml)" +
+					databaseCommand.CommandText = "DELETE FROM XmlStorage WHERE ObjectName=@ObjectName;" +
+					"INSERT INTO XmlStorage (ObjectName, Xml)" +
 					"VALUES (@ObjectName, @Xml);";
 
 					DatabaseCommand.Add(databaseCommand.Parameters, "@ObjectName", SqlDbType.NVarChar, 255).Value = objectName;
