@@ -113,7 +113,9 @@ namespace Pelratia.AdvancedServices.Dashboards
         public void LoadViewCollection()
         {
             saveViewItemCollection.Clear();
-            saveViewItemCollection.AddRange(Pelratia.Base.CompressionManager.DeserializeTypeFromString<List<SavedViewItem>>(SavedViewSettingsString));
+            List<SavedViewItem> items = Pelratia.Base.CompressionManager.DeserializeTypeFromString<List<SavedViewItem>>(SavedViewSettingsString);
+            if (items != null)
+                saveViewItemCollection.AddRange(items);
         }
         
         public SavedView()
