@@ -275,7 +275,7 @@ namespace Pelratia.AdvancedServices.Drivers
             {
                 // The lowest manifest is cached after the first lookup. It is only reset when
                 // ManifestCollection is replaced, not when items change inside the collection.
-                if ((object)lowestManifest == null)
+                if ((object)lowestManifest == null && this.manifestCollection != null)
                 {
                     lowestManifest = this.manifestCollection.OrderBy(o => o.StatusCode).FirstOrDefault();
                 }
