@@ -43,7 +43,7 @@ public class ActivityBasedPlanningStepCollection : BaseObjectCollection<Activity
     {
         using (var dbCommand = DatabaseCommand.Create())
         {
-            dbCommand.CommandText = "SELECT COUNT(ID) FROM [ActivityBasedPlanningSteps] WHERE VehicleRegistration = @VehicleRegistration AND LoadDate = @LoadDate AND LoadId = @LoadId ORDER BY [Index] ASC";
+            dbCommand.CommandText = "SELECT COUNT(ID) FROM [ActivityBasedPlanningSteps] WHERE VehicleRegistration = @VehicleRegistration AND LoadDate = @LoadDate AND LoadId = @LoadId";
             dbCommand.Parameters.Add("@VehicleRegistration", SqlDbType.NVarChar, 50).Value = vehicleRegistration;
             dbCommand.Parameters.Add("@LoadDate", SqlDbType.DateTime).Value = day.Date;
             dbCommand.Parameters.Add("@LoadId", SqlDbType.NVarChar, 50).Value = loadReference;
