@@ -20,11 +20,12 @@ namespace Pelratia.AdvancedServices.Drivers
             List<string> loadReferenceCollection = new List<string>();
             using (IDbCommand command = DatabaseCommand.Create())
             {
-                command.CommandText = "SELECT DISTINCT(LoadID) As loadReference " +
+                command.CommandText = "SELECT LoadID As loadReference " +
                                       "FROM Manifests " +
                                       "WHERE VehicleReg = @VehicleReg " +
                                       "AND LoadDate = @LoadDate " +
-                                      "ORDER BY ManifestGroupSequence ASC, LoadOrder ASC";
+                                      "GROUP BY LoadID " +
+                                      "ORDER BY MIN(ManifestGroupSequence) ASC, MIN(LoadOrder) ASC";
                 DatabaseCommand
                     .Add(command.Parameters, "@VehicleReg", SqlDbType.NVarChar, 50)
                     .Value = vehicleRegistration;
@@ -58,11 +59,12 @@ namespace Pelratia.AdvancedServices.Drivers
             List<string> loadReferenceCollection = new List<string>();
             using (IDbCommand command = DatabaseCommand.Create())
             {
-                command.CommandText = "SELECT DISTINCT(LoadID) As loadReference " +
+                command.CommandText = "SELECT LoadID As loadReference " +
                                       "FROM Manifests " +
                                       "WHERE DriverID = @DriverID " +
                                       "AND LoadDate = @LoadDate " +
-                                      "ORDER BY ManifestGroupSequence ASC, LoadOrder ASC";
+                                      "GROUP BY LoadID " +
+                                      "ORDER BY MIN(ManifestGroupSequence) ASC, MIN(LoadOrder) ASC";
                 DatabaseCommand
                     .Add(command.Parameters, "@DriverID", SqlDbType.NVarChar, 50)
                     .Value = driver;
