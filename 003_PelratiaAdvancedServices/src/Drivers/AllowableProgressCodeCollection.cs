@@ -49,7 +49,9 @@ namespace Pelratia.AdvancedServices.Drivers
                     DatabaseCommand.Add(command.Parameters, parameterName, SqlDbType.BigInt).Value = idValue;
                     count++;
                 }
-                // If no ID parses the text ends as "IN ()", which some databases reject.
+                // If no ID parses, NULL keeps the list valid and matches no row.
+                if (count == 0)
+                    command.CommandText += "NULL";
                 command.CommandText += ")";
                 return AllowableProgressCodeCollection.Fill<AllowableProgressCodeCollection>(command);
             }
