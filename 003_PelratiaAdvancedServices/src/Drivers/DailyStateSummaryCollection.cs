@@ -187,7 +187,7 @@ namespace Pelratia.AdvancedServices.Drivers
 											"AND M.LoadDate BETWEEN @FromDate AND @ToDate {1}" + 
 											"GROUP BY State", 
                                             excludeManifestsWithCompleteStatus ? "LEFT OUTER JOIN JB_Statuses S ON S.StatusCode = M.StatusCode AND S.StatusExtra = M.StatusExtra " : "",
-                                            excludeManifestsWithCompleteStatus ? "AND S.IsCompleteStatus <> 1 " : "");
+                                            excludeManifestsWithCompleteStatus ? "AND IFNULL(S.IsCompleteStatus, 0) <> 1 " : "");
 
 						cmd.Parameters.Clear();
 						cmd.Parameters.Add("@FromDate", SqlDbType.DateTime).Value = fromDate;
@@ -247,7 +247,7 @@ namespace Pelratia.AdvancedServices.Drivers
 											"AND M.LoadDate BETWEEN @FromDate AND @ToDate {1}" + 
 											"GROUP BY State",
                                             excludeManifestsWithCompleteStatus ? "LEFT OUTER JOIN JB_Statuses S ON S.StatusCode = M.StatusCode AND S.StatusExtra = M.StatusExtra " : "",
-                                            excludeManifestsWithCompleteStatus ? "AND S.IsCompleteStatus <> 1 " : ""); 
+                                            excludeManifestsWithCompleteStatus ? "AND IFNULL(S.IsCompleteStatus, 0) <> 1 " : ""); 
 
 						cmd.Parameters.Clear();
 						cmd.Parameters.Add("@FromDate", SqlDbType.DateTime).Value = fromDate;
