@@ -73,10 +73,12 @@ namespace Pelratia.AdvancedServices.Drivers
       // recursed into, so child rows are inserted after their parents within the same transaction.
       foreach (XElement clauseXml in jobSelectionClauseCollectionXml.Elements("GoodsDescriptionSelectionClause"))
       {
+        if (clauseXml.Element("ClauseCollection") == null)
+          continue;
         SqlHelper.Commit(clauseXml.Element("ClauseCollection"), GoodsDescriptionSelectionClause.InsertSql, GoodsDescriptionSelectionClause.GenerateInsert, "", transaction, true);
 
         // Add child clauses
-        JobSelectionClauseCollection.BulkInsert(clauseXml.Element("ClauseCollection"), transaction);
+        GoodsDescriptionSelectionClauseCollection.BulkInsert(clauseXml.Element("ClauseCollection"), transaction);
       }
     }
 
