@@ -52,12 +52,14 @@ namespace Pelratia.AdvancedServices.Drivers
         /// Walks the nested XML. For each clause element, it inserts the rows from its
         /// ClauseCollection and then recurses into them. Rows in the outermost element are not
         /// inserted here, so the caller must insert them. An element with no ClauseCollection
-        /// passes null to both calls.
+        /// is skipped, since the insert call refuses null.
         /// </summary>
         public static void BulkInsert(XElement jobSelectionClauseCollectionXml, IDbTransaction transaction)
         {
             foreach (XElement element in jobSelectionClauseCollectionXml.Elements((XName) "JobSelectionClause"))
             {
+                if (element.Element((XName) "ClauseCollection") == null)
+                    continue;
                 SqlHelper.Commit(element.Element((XName) "ClauseCollection"), "INSERT INTO MANIFEST_JobSelectionClause (Id, CompanyId, RuleID, ClauseID, Operator, FieldName, Condition, Value ) VALUES ", new Func<XElement, string>(JobSelectionClause.GenerateInsert), "", transaction, true);
                 BulkInsert(element.Element((XName) "ClauseCollection"), transaction);
             }
