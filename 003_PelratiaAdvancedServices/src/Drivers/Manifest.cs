@@ -2465,7 +2465,7 @@ namespace Pelratia.AdvancedServices.Drivers
                     DatabaseCommand.Add(command.Parameters, "@Notes", SqlDbType.NVarChar, 500).Value = notes;
                     DatabaseCommand.Add(command.Parameters, "@ExchangeID", SqlDbType.Int).Value = exchangeId;
                     DatabaseCommand.Add(command.Parameters, "@Status", SqlDbType.NVarChar, 50).Value = status;
-                    DatabaseCommand.Add(command.Parameters, "@TakenByUser", SqlDbType.NVarChar, 50).Value = takenBy.ToString();
+                    DatabaseCommand.Add(command.Parameters, "@TakenByUser", SqlDbType.NVarChar, 50).Value = takenByUser;
                     DatabaseCommand.Add(command.Parameters, "@ToCheck", SqlDbType.NVarChar, 50).Value = toCheck;
                     DatabaseCommand.Add(command.Parameters, "@WorkType", SqlDbType.NVarChar, 10).Value = workType;
                     DatabaseCommand.Add(command.Parameters, "@Batch", SqlDbType.NVarChar, 50).Value = batch;
@@ -2892,9 +2892,8 @@ namespace Pelratia.AdvancedServices.Drivers
             loadReference = DataField.GetValue<string>(reader[4]).TrimEnd();
             loadDate = DataField.GetValue<DateTime>(reader[5]);
             loadSequence = DataField.GetValue<string>(reader[6]);
-            // Column 7 is JobStatus in the table. Its value is put into status, and that field is
-            // assigned again from column 66.
-            status = DataField.GetValue<string>(reader[7]);
+            // Column 7 is JobStatus in the table. Status is read separately from column 66.
+            jobStatus = DataField.GetValue<string>(reader[7]);
             userId = DataField.GetValue<string>(reader[8]);
             CompanyId = DataField.GetValue<int>(reader[9]);
             subDate = DataField.GetValue<DateTime>(reader[10]);
@@ -3088,16 +3087,16 @@ namespace Pelratia.AdvancedServices.Drivers
             jobCollectionAddress.AddressLine4 = DataField.GetValue<string>(reader[172]);
             jobCollectionAddress.AddressLine5 = DataField.GetValue<string>(reader[173]);
             jobCollectionAddress.AddressLine6 = DataField.GetValue<string>(reader[174]);
-            // The seventh job address line goes into AddressLine7 here, while Save writes Postcode
-            // into JobFromAddress7 and JobToAddress7.
-            jobCollectionAddress.AddressLine7 = DataField.GetValue<string>(reader[175]);
+            // The seventh job address line goes into Postcode here, matching Save, which writes
+            // Postcode into JobFromAddress7 and JobToAddress7.
+            jobCollectionAddress.Postcode = DataField.GetValue<string>(reader[175]);
             jobDeliveryAddress.AddressLine1 = DataField.GetValue<string>(reader[176]);
             jobDeliveryAddress.AddressLine2 = DataField.GetValue<string>(reader[177]);
             jobDeliveryAddress.AddressLine3 = DataField.GetValue<string>(reader[178]);
             jobDeliveryAddress.AddressLine4 = DataField.GetValue<string>(reader[179]);
             jobDeliveryAddress.AddressLine5 = DataField.GetValue<string>(reader[180]);
             jobDeliveryAddress.AddressLine6 = DataField.GetValue<string>(reader[181]);
-            jobDeliveryAddress.AddressLine7 = DataField.GetValue<string>(reader[182]);
+            jobDeliveryAddress.Postcode = DataField.GetValue<string>(reader[182]);
             // Columns 183 to 186 are JobCollectDate, JobCollectTime, JobDeliveryDate and
             // JobDeliveryTime, in the table's order.
             jobCollectionDate = Manpack3Functions.DateTimeFromManpack3Format(DataField.GetValue<DateTime>(reader[183]), DataField.GetValue<DateTime>(reader[184]));
