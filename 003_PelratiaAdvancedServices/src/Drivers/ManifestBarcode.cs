@@ -729,8 +729,8 @@ namespace Pelratia.AdvancedServices.Drivers
                         DatabaseCommand.Add(command.Parameters, "@ScanLocationLatitude", SqlDbType.Float).Value = DependencyService.Get<IDbFactory>().NullValue();
                         DatabaseCommand.Add(command.Parameters, "@ScanLocationLongitude", SqlDbType.Float).Value = DependencyService.Get<IDbFactory>().NullValue();
                     }
-                    // The ScanLocationDateTime column is filled from utcScanDateTime.
-                    DatabaseCommand.Add(command.Parameters, "@ScanLocationDateTime", SqlDbType.DateTime).Value = this.utcScanDateTime;
+                    // The ScanLocationDateTime column is filled from scanLocationDateTime.
+                    DatabaseCommand.Add(command.Parameters, "@ScanLocationDateTime", SqlDbType.DateTime).Value = this.scanLocationDateTime;
 
                     // With no ID assigned, the delete matches on BarcodeGUID and the ID column and
                     // parameter are removed from the insert. Two barcodes sharing an empty
@@ -762,6 +762,7 @@ namespace Pelratia.AdvancedServices.Drivers
             catch (Exception ex)
             {
                 Core.Application.WriteLog(ex);
+                throw;
             }
         }
 
@@ -920,7 +921,7 @@ namespace Pelratia.AdvancedServices.Drivers
                 Location = this.Location,
                 LocationColor = new Color(this.LocationColor.R, this.LocationColor.G, this.LocationColor.B, this.LocationColor.A),
                 LocationFont = this.LocationFont,
-                LocationPlaceholder = this.LocationPlaceholder,
+                LocationPlaceholder = this.Location,
                 NonConformance = this.NonConformance,
                 Notes = this.Notes,
                 OpLock = this.OpLock,
