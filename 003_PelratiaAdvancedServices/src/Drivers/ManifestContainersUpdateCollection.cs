@@ -58,9 +58,9 @@ namespace Pelratia.AdvancedServices.Drivers
             }
             catch (Exception exception)
             {
-                // Errors are logged and not passed on, so the caller is not told that a save
-                // failed.
+                // Errors are logged and passed on, so the caller is told that a save failed.
                 Pelratia.Base.ErrorLogger.WriteLog(exception);
+                throw;
             }
         }
     }
