@@ -1586,7 +1586,7 @@ namespace Pelratia.AdvancedServices.Drivers
             // Quantity, Weight, Volume and CurrencyRate setters run Recalculate on a partly built
             // object; CurrencyValue is copied earlier in the list and then recomputed from the
             // copied quantity and currency rate. Setting VatCodeId also triggers a VAT code lookup
-            // using the new object's Transaction. Total, ProductCode, IsJobGoods and HasChanges
+            // using the new object's Transaction. Total, IsJobGoods and HasChanges
             // are not copied.
             return new ManifestGoods
             {
@@ -1631,6 +1631,7 @@ namespace Pelratia.AdvancedServices.Drivers
                 GoodsDescriptionId = goodsDescriptionId,
                 ExtraChargeId = extraChargeId,
                 ChargeUnitId = chargeUnitId,
+                ProductCode = productCode,
              
                 LineGuid = lineGuid,
                 Description2 = description2,
