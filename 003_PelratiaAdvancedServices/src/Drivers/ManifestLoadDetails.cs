@@ -825,12 +825,12 @@ namespace Pelratia.AdvancedServices.Drivers
           DatabaseCommand.Add(cmd.Parameters, "@LoadId", SqlDbType.VarChar, 50).Value = loadId;
           DatabaseCommand.Add(cmd.Parameters, "@LoadRef", SqlDbType.VarChar, 50).Value = loadRef;
           DatabaseCommand.Add(cmd.Parameters, "@Depot1Code", SqlDbType.VarChar, 10).Value = depot1Code;
-          DatabaseCommand.Add(cmd.Parameters, "@Depot1Description", SqlDbType.VarChar, 50).Value = depot1Description;
+          DatabaseCommand.Add(cmd.Parameters, "@Depot1Description", SqlDbType.NVarChar, 50).Value = depot1Description;
           DatabaseCommand.Add(cmd.Parameters, "@Depot2Code", SqlDbType.VarChar, 10).Value = depot2Code;
-          DatabaseCommand.Add(cmd.Parameters, "@Depot2Description", SqlDbType.VarChar, 50).Value = depot2Description;
+          DatabaseCommand.Add(cmd.Parameters, "@Depot2Description", SqlDbType.NVarChar, 50).Value = depot2Description;
           DatabaseCommand.Add(cmd.Parameters, "@CategoryCode", SqlDbType.VarChar, 10).Value = categoryCode;
-          DatabaseCommand.Add(cmd.Parameters, "@CategoryDescription", SqlDbType.VarChar, 50).Value = categoryDescription;
-          DatabaseCommand.Add(cmd.Parameters, "@CategoryReference", SqlDbType.VarChar, 60).Value = categoryReference;
+          DatabaseCommand.Add(cmd.Parameters, "@CategoryDescription", SqlDbType.NVarChar, 50).Value = categoryDescription;
+          DatabaseCommand.Add(cmd.Parameters, "@CategoryReference", SqlDbType.NVarChar, 60).Value = categoryReference;
           DatabaseCommand.Add(cmd.Parameters, "@LoadDate", SqlDbType.DateTime).Value = loadDate;
           DatabaseCommand.Add(cmd.Parameters, "@LoadStartTime", SqlDbType.DateTime).Value = loadStartTime;
           DatabaseCommand.Add(cmd.Parameters, "@LoadEndDate", SqlDbType.DateTime).Value = loadEndDate;
@@ -840,7 +840,7 @@ namespace Pelratia.AdvancedServices.Drivers
           DatabaseCommand.Add(cmd.Parameters, "@LoadOrder2", SqlDbType.Int).Value = loadOrder2;
           DatabaseCommand.Add(cmd.Parameters, "@CarryOver", SqlDbType.Int).Value = carryOver;
           DatabaseCommand.Add(cmd.Parameters, "@UnitCode", SqlDbType.VarChar, 12).Value = unitCode;
-          DatabaseCommand.Add(cmd.Parameters, "@UnitName", SqlDbType.VarChar, 50).Value = unitName;
+          DatabaseCommand.Add(cmd.Parameters, "@UnitName", SqlDbType.NVarChar, 50).Value = unitName;
           // Char of length 1 matches the OwnVehicle CHAR(1) column.
           DatabaseCommand.Add(cmd.Parameters, "@OwnVehicle", SqlDbType.Char, 1).Value = ownVehicle;
           DatabaseCommand.Add(cmd.Parameters, "@DriverCode", SqlDbType.VarChar, 6).Value = driverCode;
@@ -876,8 +876,9 @@ namespace Pelratia.AdvancedServices.Drivers
       catch(Exception ex)
       {
         // Any exception from building or running the command is written to the application log and
-        // not rethrown. A caller cannot tell from this method whether the row was stored.
+        // then rethrown, so the caller sees that the row was not stored.
         Application.WriteLog(ex);
+        throw;
       }
     }
 
