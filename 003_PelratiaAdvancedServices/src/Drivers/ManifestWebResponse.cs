@@ -181,6 +181,7 @@ public class ManifestWebResponse : Pelratia.Base.ObjectModel.BaseObject
 		catch (Exception e)
 		{
 			ErrorLogger.WriteLog(e);
+			throw;
 		}
 	}
 }
