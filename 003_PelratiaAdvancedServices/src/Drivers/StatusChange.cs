@@ -645,10 +645,15 @@ namespace Pelratia.AdvancedServices.Drivers
             // clock time as the line above.
             clone.TimeStampIncOffset = this.TimeStampIncOffset;
             clone.Username = this.username;
+            clone.Manifest = this.manifest;
             //Copy our upload files
             foreach (var fileInfo in this.uploadCollection)
             {
                 clone.UploadCollection.Add(fileInfo.Clone());
+            }
+            foreach (var fileInfo in this.jobAttachmentUploadCollection)
+            {
+                clone.JobAttachmentUploadCollection.Add(fileInfo.Clone());
             }
             return clone;
         }
@@ -709,17 +714,18 @@ namespace Pelratia.AdvancedServices.Drivers
                 //One has a value while the other doesn't
                 if (this.Geopoint.HasValue != statusChange.Geopoint.HasValue)
                 {
-                    //See if the coords have changed
-                    if (this.Geopoint.Lat != statusChange.Geopoint.Lat || this.Geopoint.Long != statusChange.Geopoint.Long)
-                    {
-                        HasChanges = true;
-                    }
+                    HasChanges = true;
                 }
-                //One is null and the other isn't
-                else if ((this.Geopoint == null && statusChange.Geopoint != null) || (this.Geopoint != null && statusChange.Geopoint == null))
+                //See if the coords have changed
+                else if (this.Geopoint.Lat != statusChange.Geopoint.Lat || this.Geopoint.Long != statusChange.Geopoint.Long)
                 {
                     HasChanges = true;
                 }
+            }
+            //One is null and the other isn't
+            else if ((this.Geopoint == null && statusChange.Geopoint != null) || (this.Geopoint != null && statusChange.Geopoint == null))
+            {
+                HasChanges = true;
             }
 
             //Check the conformance code
@@ -896,7 +902,7 @@ namespace Pelratia.AdvancedServices.Drivers
             pODRef = Pelratia.Base.DataAccess.DataField.GetValue<string>(reader[10]);
             pODRef2 = Pelratia.Base.DataAccess.DataField.GetValue<string>(reader[11]);
             pODBy = Pelratia.Base.DataAccess.DataField.GetValue<string>(reader[12]);
-            pODDate = Pelratia.Base.DataAccess.DataField.GetValue<DateTime>(reader[13]);
+            pODDate = Pelratia.Base.DataAccess.DataField.GetValue<DateTime?>(reader[13]);
             pODSignatureData = Pelratia.Base.DataAccess.DataField.GetValue<string>(reader[14]);
             // Only the conformance label text is kept here. LoadChildObjects turns it into a
             // DisplayMenu afterwards, so selectedConformance stays null until child objects are
@@ -906,7 +912,7 @@ namespace Pelratia.AdvancedServices.Drivers
             // selected conformance rather than stored in a field.
             customerInformed = Pelratia.Base.DataAccess.DataField.GetValue<bool>(reader[17]);
             customerName = Pelratia.Base.DataAccess.DataField.GetValue<string>(reader[18]);
-            informedDate = Pelratia.Base.DataAccess.DataField.GetValue<DateTime>(reader[19]);
+            informedDate = Pelratia.Base.DataAccess.DataField.GetValue<DateTime?>(reader[19]);
             informedBy = Pelratia.Base.DataAccess.DataField.GetValue<string>(reader[20]);
             confOurRef = Pelratia.Base.DataAccess.DataField.GetValue<string>(reader[21]);
             confCustRef = Pelratia.Base.DataAccess.DataField.GetValue<string>(reader[22]);
