@@ -75,11 +75,12 @@ namespace Pelratia.AdvancedServices.Drivers
                 }
                 catch (Exception exception)
                 {
-                    // Failures are logged and rolled back rather than rethrown, so callers get no
-                    // signal that the save failed.
+                    // Failures are logged and rolled back, then rethrown so callers know
+                    // that the save failed.
                     Application.WriteLog(exception);
 
                     transaction.Rollback();
+                    throw;
                 }
                 finally
                 {
