@@ -390,7 +390,7 @@ namespace Pelratia.AdvancedServices.HumanResources
 
 		/// <summary>
 		/// Copies another claim into this instance field by field through the setters, so bindings
-		/// see each change. RejectionReason, AccountingCode, CurrencyCode and Note are not copied.
+		/// see each change.
 		/// Errors are logged and the copy stops partway.
 		/// </summary>
 		public void Reload(ExpenseClaim newExpenseClaim)
@@ -411,6 +411,10 @@ namespace Pelratia.AdvancedServices.HumanResources
 				this.PaidBy = newExpenseClaim.PaidBy;
 				this.StaffId = newExpenseClaim.StaffId;
 				this.Status = newExpenseClaim.status;
+				this.RejectionReason = newExpenseClaim.RejectionReason;
+				this.AccountingCode = newExpenseClaim.AccountingCode;
+				this.CurrencyCode = newExpenseClaim.CurrencyCode;
+				this.Note = newExpenseClaim.Note;
 
 				// Attachments are cloned so the two claims do not share FileInfoDetails objects.
 				this.AttachmentUploadCollection.Clear ();
@@ -455,6 +459,10 @@ namespace Pelratia.AdvancedServices.HumanResources
 				expenseClaim.PaidBy = this.PaidBy;
 				expenseClaim.StaffId = this.StaffId;
 				expenseClaim.Status = this.Status;
+				expenseClaim.RejectionReason = this.RejectionReason;
+				expenseClaim.AccountingCode = this.AccountingCode;
+				expenseClaim.CurrencyCode = this.CurrencyCode;
+				expenseClaim.Note = this.Note;
 
 				expenseClaim.AttachmentUploadCollection.Clear ();
 				foreach (var obj in AttachmentUploadCollection)
