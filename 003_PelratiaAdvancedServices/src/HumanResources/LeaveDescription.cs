@@ -247,13 +247,12 @@ namespace Pelratia.AdvancedServices.HumanResources
 		}
 
 		/// <summary>
-		/// The query is the same as Fill and does not filter on Active, so inactive descriptions
-		/// are returned as well.
+		/// The query is the same as Fill but returns only descriptions whose Active flag is set.
 		/// </summary>
 		public static LeaveDescriptionCollection FillActive() {
 			using (IDbCommand databaseCommand = DatabaseCommand.Create()) {
 				databaseCommand.CommandText =
-					"SELECT * FROM STP_LeaveDescriptions ORDER BY Description;";
+					"SELECT * FROM STP_LeaveDescriptions WHERE Active = 1 ORDER BY Description;";
 				return BaseObjectCollection<LeaveDescription>.Fill<LeaveDescriptionCollection>(dbCommand: databaseCommand);
 			}
 		}
