@@ -56,9 +56,10 @@ namespace Pelratia.AdvancedServices.HumanResources
 			this.fromTime = DateTime.Now;
 			this.toTime = DateTime.Now;
 			this.days = 1;
-			// This defaults to the first cached description, but leaveDescriptionId stays 0, so
-			// the LeaveDescription getter resolves again by Id 0.
+			// This defaults to the first cached description, and leaveDescriptionId is set to
+			// match it so the LeaveDescription getter keeps it.
 			this.leaveDescription = ClientDataCache.LeaveDescriptions.FirstOrDefault();
+			this.leaveDescriptionId = this.leaveDescription != null ? this.leaveDescription.Id : 0;
 			// This needs days and leaveDescription to be set first; with days 1 and a 0.5
 			// reduction the result is 0.5.
 			this.CalculateHolidayDays();
@@ -375,13 +376,14 @@ namespace Pelratia.AdvancedServices.HumanResources
 				this.DateTimeCreated = newLeaveRequest.DateTimeCreated;
 				this.DateTimeUpdated = newLeaveRequest.DateTimeUpdated;
 				// LeaveDescription is set before the other fields so that its setter syncs
-				// LeaveDescriptionId; HolidayDays is not copied.
+				// LeaveDescriptionId.
 				this.LeaveDescription = newLeaveRequest.LeaveDescription;
 				this.FromTime = newLeaveRequest.FromTime;
 				this.ToTime = newLeaveRequest.ToTime;
 				this.StaffId = newLeaveRequest.StaffId;
 				this.Status = newLeaveRequest.Status;
 				this.Days = newLeaveRequest.Days;
+				this.HolidayDays = newLeaveRequest.HolidayDays;
 				this.RequestId = newLeaveRequest.RequestId;
 				this.Note = newLeaveRequest.Note;
 				this.RejectionReason = newLeaveRequest.RejectionReason;
@@ -411,6 +413,7 @@ namespace Pelratia.AdvancedServices.HumanResources
 				tempLeaveRequest.StaffId = this.StaffId;
 				tempLeaveRequest.Status = this.Status;
 				tempLeaveRequest.Days = this.Days;
+				tempLeaveRequest.HolidayDays = this.HolidayDays;
 				tempLeaveRequest.RequestId = this.RequestId;
 				tempLeaveRequest.Note = this.Note;
 				tempLeaveRequest.RejectionReason = this.RejectionReason;
