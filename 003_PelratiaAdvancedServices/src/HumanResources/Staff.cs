@@ -317,12 +317,13 @@ namespace Pelratia.AdvancedServices.HumanResources
 
 		/// <summary>
 		/// Name, email and password are stored encrypted, so they are encrypted before writing and
-		/// decrypted afterwards to leave the object readable; if the insert throws, Decrypt is not
-		/// reached and the object keeps the encrypted values.
+		/// decrypted afterwards to leave the object readable, even if the delete or insert throws.
 		/// </summary>
 		public override void Save()
 		{
 			Encrypt();
+			try
+			{
 			// The existing row with this Id is deleted first so the insert cannot clash with it;
 			// both run in the same Transaction.
 			Delete(); // ensure unique (incase of transactions which haven't been comitted)
@@ -352,7 +353,11 @@ namespace Pelratia.AdvancedServices.HumanResources
 				DatabaseCommand.Add(command.Parameters, "@LicensedForDocumentAccess", SqlDbType.Bit).Value = licensedForDocumentAccess;
                 DatabaseCommand.ExecuteNonQuery(command, Transaction);
             }
-			Decrypt();
+			}
+			finally
+			{
+				Decrypt();
+			}
 		}
 
 		/// <summary>
