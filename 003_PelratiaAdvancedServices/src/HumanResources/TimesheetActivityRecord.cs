@@ -105,10 +105,10 @@ namespace Pelratia.AdvancedServices.HumanResources
         public string LoadNumber { get { return loadNumber; } set { if (OnPropertyChanging(loadNumber, value)) { loadNumber = value; OnValidateProperty("LoadNumber"); OnPropertyChanged("LoadNumber"); } } }
 
         /// <summary>
-        /// Raises Manifest so bindings re-read it, which makes the getter fetch by the new
-        /// StageWebGuid when the cached one is null or new.
+        /// Clears the cached manifest when the guid changes and raises Manifest so bindings re-read
+        /// it, which makes the getter fetch by the new StageWebGuid.
         /// </summary>
-        public string StageWebGuid { get { return stageWebGuid; } set { if (OnPropertyChanging(stageWebGuid, value)) { stageWebGuid = value; OnValidateProperty("StageWebGuid"); OnPropertyChanged("StageWebGuid"); } OnPropertyChanged("Manifest"); } }
+        public string StageWebGuid { get { return stageWebGuid; } set { if (OnPropertyChanging(stageWebGuid, value)) { stageWebGuid = value; manifest = null; OnValidateProperty("StageWebGuid"); OnPropertyChanged("StageWebGuid"); } OnPropertyChanged("Manifest"); } }
         public bool AutoAdded { get { return autoAdded; } set { if (OnPropertyChanging(autoAdded, value)) { autoAdded = value; OnValidateProperty("AutoAdded"); OnPropertyChanged("AutoAdded"); } } }
 
         public double TimeRecorded
@@ -570,12 +570,12 @@ namespace Pelratia.AdvancedServices.HumanResources
                     DateTime dt = this.date;
                     if (workEndDateTime != null)
                     {
-                        // When the new time is earlier than an end time already set, the end moves
-                        // to the day after Date, so a shift that crosses midnight still ends after
-                        // it starts. Example: with Date of the 3rd and an existing end of 22:00, a
-                        // new end of 02:00 is stored as 02:00 on the 4th. When no end is set yet,
-                        // the value always lands on Date itself.
-                        if (workEndDateTime.Value.TimeOfDay > value)
+                        // When the new time is earlier than the start time, the end moves to the
+                        // day after Date, so a shift that crosses midnight still ends after it
+                        // starts. Example: with Date of the 3rd and a start of 22:00, a new end of
+                        // 02:00 is stored as 02:00 on the 4th. When no end is set yet, the value
+                        // always lands on Date itself.
+                        if (workStartDateTime != null && workStartDateTime.Value.TimeOfDay > value)
                         {
                             DateTime postDate = dt.AddDays(1);
                             WorkEndDateTime = new DateTime(postDate.Year, postDate.Month, postDate.Day, value.Hours, value.Minutes, value.Seconds, value.Milliseconds);
@@ -843,10 +843,10 @@ namespace Pelratia.AdvancedServices.HumanResources
             DateTimeCreated = DataField.GetValue<DateTime>(reader["DateTimeCreated"]);
             DateTimeUpdated = DataField.GetValue<DateTime>(reader["DateTimeUpdated"]);
             activityType = (ActivitySource)DataField.GetValue<int>(reader["ActivityType"]);
-            // These columns allow NULL but are read as non-nullable DateTime, so the stored null
-            // state is not preserved through this conversion.
-            workStartDateTime = DataField.GetValue<DateTime>(reader["WorkStartDateTime"]);
-            workEndDateTime = DataField.GetValue<DateTime>(reader["WorkEndDateTime"]);
+            // These columns allow NULL and are read as nullable DateTime, so the stored null
+            // state is preserved through this conversion.
+            workStartDateTime = DataField.GetValue<DateTime?>(reader["WorkStartDateTime"]);
+            workEndDateTime = DataField.GetValue<DateTime?>(reader["WorkEndDateTime"]);
             vehicleAdditionalNote = DataField.GetValue<string>(reader["VehicleAdditionalNote"]);
         }
         #endregion static table methods
