@@ -266,8 +266,8 @@ namespace Pelratia.AdvancedServices.Jobs
         {
             // Every step runs in this object's Transaction, and the job is saved first because the
             // status check and the collections use its job guid. An exception stops the remaining
-            // steps and is only logged, not rethrown, so callers cannot tell from this method that
-            // the save failed.
+            // steps and is logged, then rethrown so callers can tell from this method that the
+            // save failed.
             try
             {
                 job.AddToTransaction(Transaction);
@@ -310,6 +310,7 @@ namespace Pelratia.AdvancedServices.Jobs
             catch (Exception ex)
             {
                 Core.Application.WriteLog(ex);
+                throw;
             }
         }
 
@@ -378,10 +379,10 @@ namespace Pelratia.AdvancedServices.Jobs
                 {
                     DatabaseCommand.Add(updateCmd.Parameters, "@MIConformed", SqlDbType.VarChar, 1).Value = "N";
                 }
-                // SelectedConformance is read without a null check, so a status change whose
-                // conformance list was empty fails here.
-                DatabaseCommand.Add(updateCmd.Parameters, "@MIConformance", SqlDbType.VarChar, 20).Value = statusChange.SelectedConformance.Val;
-                DatabaseCommand.Add(updateCmd.Parameters, "@MIConfReason", SqlDbType.VarChar, 30).Value = statusChange.SelectedConformance.Label;
+                // A status change whose conformance list was empty has no SelectedConformance, so
+                // the conformance columns are written as null.
+                DatabaseCommand.Add(updateCmd.Parameters, "@MIConformance", SqlDbType.VarChar, 20).Value = statusChange.SelectedConformance != null ? (object)statusChange.SelectedConformance.Val : DBNull.Value;
+                DatabaseCommand.Add(updateCmd.Parameters, "@MIConfReason", SqlDbType.VarChar, 30).Value = statusChange.SelectedConformance != null ? (object)statusChange.SelectedConformance.Label : DBNull.Value;
                 DatabaseCommand.Add(updateCmd.Parameters, "@MIConfCustRef", SqlDbType.VarChar, 30).Value = statusChange.ConfCustRef;
                 DatabaseCommand.Add(updateCmd.Parameters, "@MINotes1", SqlDbType.VarChar, 30).Value = statusChange.ConformanceNotes1;
                 DatabaseCommand.Add(updateCmd.Parameters, "@MINotes2", SqlDbType.VarChar, 30).Value = statusChange.ConformanceNotes2;
