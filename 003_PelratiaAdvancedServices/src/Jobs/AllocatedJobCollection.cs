@@ -101,9 +101,9 @@ namespace Pelratia.AdvancedServices.Jobs
                                     (job_latestDeviceStatus == null && dbJob.LatestStatus != null)) { // If we have no latest status and we have a locally updated latest status
                                     // Update new job record to include latest status 
                                     if (!string.IsNullOrEmpty(dbJob.LatestStatus.Status)) {
-                                        xmlJob.Element("LatestStatus").Element("Status").Value = dbJob.LatestStatus.Status;
-                                        xmlJob.Element("LatestStatus").Element("StatusCode").Value = dbJob.LatestStatus.StatusCode;
-                                        xmlJob.Element("LatestStatus").Element("StatusExtra").Value = dbJob.LatestStatus.StatusExtra;
+                                        job.Element("LatestStatus").Element("Status").Value = dbJob.LatestStatus.Status;
+                                        job.Element("LatestStatus").Element("StatusCode").Value = dbJob.LatestStatus.StatusCode;
+                                        job.Element("LatestStatus").Element("StatusExtra").Value = dbJob.LatestStatus.StatusExtra;
                                     }
                                 }
                             }
@@ -342,11 +342,11 @@ namespace Pelratia.AdvancedServices.Jobs
             
             // Now Goods Lines
         
-             foreach (XElement goodsLine in job.Elements("GoodsLineCollection"))
+             foreach (XElement goodsLine in job.Elements("GoodsLineCollection").Elements())
              {
-                this.goodsLineDeleteSql.Append("DELETE FROM Goods WHERE JobId = '" + EscapeSql(job.Element("JobId")) + "';");
+                this.goodsLineDeleteSql.Append("DELETE FROM Goods WHERE JobId = '" + EscapeSql(job.Element("JobGuid")) + "';");
                 this.goodsLineInsertSql.Append(
-                    "'" + DataField.GetValue<int>(goodsLine.Element("Id")).ToString(CultureInfo.InvariantCulture) + "', '" +
+                    (this.goodsLineInsertSql.Length > 0 ? "|(" : "(") + "'" + DataField.GetValue<int>(goodsLine.Element("Id")).ToString(CultureInfo.InvariantCulture) + "', '" +
                     EscapeSql(goodsLine.Element("JobId")) + "', '" +
                     EscapeSql(goodsLine.Element("Goods")) + "', '" +
                     EscapeSql(goodsLine.Element("MeasureIn")) + "', '" +
@@ -385,7 +385,7 @@ namespace Pelratia.AdvancedServices.Jobs
                 }
                 // Goods config doubles
                 for (int j = 0; j <= 4; j++) {
-                    XElement config = goodsLine.Element("ConfigurationDoubles").Elements("JobConfigurationInteger").ElementAtOrDefault(j);
+                    XElement config = goodsLine.Element("ConfigurationDoubles").Elements("JobConfigurationDouble").ElementAtOrDefault(j);
                     if (config == null) {
                         this.goodsLineInsertSql.Append("'',");
                     }
@@ -393,15 +393,16 @@ namespace Pelratia.AdvancedServices.Jobs
                         this.goodsLineInsertSql.Append("'" + DataField.GetValue<double>(config.Element("Value")).ToString(CultureInfo.InvariantCulture) + "',");
                     }
                 }
+                this.goodsLineInsertSql.Remove(this.goodsLineInsertSql.Length - 1, 1).Append(")");
             }
 
             // Now References
 
-            foreach (XElement reference in job.Elements("ReferencesCollection"))
+            foreach (XElement reference in job.Elements("ReferencesCollection").Elements())
             {
-                this.referencesDeleteSql.Append("DELETE FROM JB_References " + " WHERE JobId = '" + EscapeSql(job.Element("JobId")) + "';");
+                this.referencesDeleteSql.Append("DELETE FROM JB_References " + " WHERE JobId = '" + EscapeSql(job.Element("JobGuid")) + "';");
                 this.referencesInsertSql.Append(
-                    "'" + DataField.GetValue<int>(reference.Element("Id")).ToString(CultureInfo.InvariantCulture) + "', '" +
+                    (this.referencesInsertSql.Length > 0 ? "|(" : "(") + "'" + DataField.GetValue<int>(reference.Element("Id")).ToString(CultureInfo.InvariantCulture) + "', '" +
                     EscapeSql(reference.Element("JobGuid")) + "', '" +
                     DataField.GetValue<int>(reference.Element("CompanyId")).ToString(CultureInfo.InvariantCulture) + "', '" +
                     EscapeSql(reference.Element("ExRefOne")) + "', '" +
@@ -414,14 +415,13 @@ namespace Pelratia.AdvancedServices.Jobs
              
             // Now Extra Fields
 
-            foreach (XElement extraField in job.Elements("ExtraFieldCollection"))
+            foreach (XElement extraField in job.Elements("ExtraFieldCollection").Elements())
             {
-                this.extraFieldDeleteSql.Append("DELETE FROM JB_JobExtraFields " + " WHERE JobId = '" + EscapeSql(job.Element("JobId")) + "';");
+                this.extraFieldDeleteSql.Append("DELETE FROM JB_JobExtraFields " + " WHERE JobId = '" + EscapeSql(job.Element("JobGuid")) + "';");
                 this.extraFieldInsertSql.Append(
-                    "'" + DataField.GetValue<int>(extraField.Element("Id")).ToString(CultureInfo.InvariantCulture) + "', '" +
+                    (this.extraFieldInsertSql.Length > 0 ? "|(" : "(") + "'" + DataField.GetValue<int>(extraField.Element("Id")).ToString(CultureInfo.InvariantCulture) + "', '" +
                     EscapeSql(extraField.Element("JobGuid")) + "', '" +
                     DataField.GetValue<int>(extraField.Element("CompanyId")).ToString(CultureInfo.InvariantCulture) + "', '" +
-                    EscapeSql(extraField.Element("Job")) + "', '" +
                     EscapeSql(extraField.Element("Name")) + "', '" +
                     EscapeSql(extraField.Element("Value")) + "') "
                 );
@@ -429,11 +429,11 @@ namespace Pelratia.AdvancedServices.Jobs
 
             // Now Restrictions
 
-            foreach (XElement restriction in job.Elements("RestrictionCollection"))
+            foreach (XElement restriction in job.Elements("RestrictionCollection").Elements())
             {
-                this.restrictionDeleteSql.Append("DELETE FROM JB_Restrictions " + " WHERE JobId = '" + EscapeSql(job.Element("JobId")) + "';");
+                this.restrictionDeleteSql.Append("DELETE FROM JB_Restrictions " + " WHERE StageID = '" + EscapeSql(job.Element("JobGuid")) + "';");
                 this.restrictionInsertSql.Append(
-                    "'" + DataField.GetValue<int>(restriction.Element("Id")).ToString(CultureInfo.InvariantCulture) + "', '" +
+                    (this.restrictionInsertSql.Length > 0 ? "|(" : "(") + "'" + DataField.GetValue<int>(restriction.Element("Id")).ToString(CultureInfo.InvariantCulture) + "', '" +
                     EscapeSql(restriction.Element("JobGuid")) + "', '" +
                     EscapeSql(restriction.Element("RestrictionType")) + "', '" +
                     EscapeSql(restriction.Element("Value")) + "') "
@@ -468,7 +468,7 @@ namespace Pelratia.AdvancedServices.Jobs
 
                 if (this.goodsLineInsertSql.Length > 0)
                 {
-                    command.CommandText += SqlHelper.GenerateInsertBlocks("INSERT INTO JB_JobExtraFields (ID, JobID, CompanyID, JobExtraFieldName, JobExtraFieldValue) VALUES", this.goodsLineInsertSql.ToString().Split(new char[]{'|'})) + ";";
+                    command.CommandText += SqlHelper.GenerateInsertBlocks(GoodsLine.InsertSql, this.goodsLineInsertSql.ToString().Split(new char[]{'|'})) + ";";
                 }
 
                 if (this.extraFieldDeleteSql.Length > 0)
@@ -498,7 +498,7 @@ namespace Pelratia.AdvancedServices.Jobs
 
                 if (this.restrictionInsertSql.Length > 0)
                 {
-                    command.CommandText += SqlHelper.GenerateInsertBlocks("INSERT INTO JB_References(ID, JobID, CompanyID, ExRef1, ExRef2, RefType, UniqueLineGUID, ParentLineGUID) VALUES", this.restrictionInsertSql.ToString().Split(new char[]{'|'})) + ";";
+                    command.CommandText += SqlHelper.GenerateInsertBlocks(Restriction.InsertSql, this.restrictionInsertSql.ToString().Split(new char[]{'|'})) + ";";
                 }
                 
 
