@@ -259,7 +259,7 @@ namespace Pelratia.AdvancedServices.Jobs
         {
             get
             {
-                return jobCollection.FirstOrDefault().Job.CompanyManpack3Name;
+                return jobCollection.FirstOrDefault()?.Job.CompanyManpack3Name;
             }
         }
 
