@@ -1520,7 +1520,7 @@ namespace Pelratia.AdvancedServices.Jobs
             // The conformance and customer-informed flags are set through methods rather than
             // initialisers. Save writes them back through GetConformanceFlag and
             // GetCustomerInformedFlag, into MIConformed and MICustomerInformed.
-            latestStatus.PodDetail.SetConformanceFlag(DataField.GetValue<string>(reader[148]));
+            latestStatus.PodDetail.SetConformanceFlag(DataField.GetValue<string>(reader[147]));
             latestStatus.PodDetail.SetCustomerInformedFlag(DataField.GetValue<string>(reader[160]));
 
             // Writes into the JobCompanyDetail instances the constructor created. This only works
@@ -1647,9 +1647,9 @@ namespace Pelratia.AdvancedServices.Jobs
                 var statusShort = "";
                 if (latestStatus != null && !String.IsNullOrEmpty(latestStatus.Status))
                 {
-                    // Split() with no arguments splits on any whitespace. It keeps empty entries,
-                    // so where words begin depends on the exact spacing in Status.
-                    var statusWords = latestStatus.Status.Split();
+                    // Splits on any whitespace and drops empty entries, so extra spacing in
+                    // Status does not produce empty words.
+                    var statusWords = latestStatus.Status.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
                     if (statusWords.Length >= 1)
                     {
                         statusShort = statusWords[0].ToCharArray()[0].ToString();
