@@ -33,12 +33,12 @@ namespace Pelratia.AdvancedServices.Jobs
     }
 
     /// <summary>
-    /// Reports Double even though the stored value is a DateTime, so callers that switch on the
-    /// type code will treat it as a number.
+    /// Reports DateTime, matching the stored value, so callers that switch on the
+    /// type code will treat it as a date.
     /// </summary>
     public TypeCode GetTypeCode()
     {
-      return TypeCode.Double;
+      return TypeCode.DateTime;
     }
 
     public bool ToBoolean(IFormatProvider provider)
