@@ -61,42 +61,42 @@ namespace Pelratia.AdvancedServices.Jobs
 
     public DateTime ToDateTime(IFormatProvider provider)
     {
-      return Convert.ToDateTime(_value.ToString(provider));
+      return Convert.ToDateTime(_value, provider);
     }
 
     public decimal ToDecimal(IFormatProvider provider)
     {
-      return Convert.ToDecimal(_value.ToString(provider));
+      return Convert.ToDecimal(_value, provider);
     }
 
     public double ToDouble(IFormatProvider provider)
     {
-      return Convert.ToDouble(_value.ToString(provider));
+      return Convert.ToDouble(_value, provider);
     }
 
     public short ToInt16(IFormatProvider provider)
     {
-      return Convert.ToInt16(_value.ToString(provider));
+      return Convert.ToInt16(_value, provider);
     }
 
     public int ToInt32(IFormatProvider provider)
     {
-      return Convert.ToInt32(_value.ToString(provider));
+      return Convert.ToInt32(_value, provider);
     }
 
     public long ToInt64(IFormatProvider provider)
     {
-      return Convert.ToInt64(_value.ToString(provider));
+      return Convert.ToInt64(_value, provider);
     }
 
     public sbyte ToSByte(IFormatProvider provider)
     {
-      return Convert.ToSByte(_value.ToString(provider));
+      return Convert.ToSByte(_value, provider);
     }
 
     public float ToSingle(IFormatProvider provider)
     {
-      return Convert.ToSingle(_value.ToString(provider));
+      return Convert.ToSingle(_value, provider);
     }
 
     public string ToString(IFormatProvider provider)
@@ -106,7 +106,7 @@ namespace Pelratia.AdvancedServices.Jobs
 
     public object ToType(Type conversionType, IFormatProvider provider)
     {
-      return Convert.ChangeType(_value.ToString(provider), conversionType);
+      return Convert.ChangeType(_value, conversionType, provider);
     }
 
     public ushort ToUInt16(IFormatProvider provider)
