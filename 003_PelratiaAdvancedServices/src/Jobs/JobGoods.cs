@@ -31,9 +31,9 @@ namespace Pelratia.AdvancedServices.Jobs
     {
       get
       {
-        // Replaces only ", " (comma then space). ToString joins with "," alone, so only commas
-        // followed by a space inside a value become line breaks.
-        return ToString().Replace(", ", System.Environment.NewLine);
+        // Replaces each "," (the separator ToString joins with) by a line break, so each value
+        // goes on its own line.
+        return ToString().Replace(",", System.Environment.NewLine);
       }
     }
 
