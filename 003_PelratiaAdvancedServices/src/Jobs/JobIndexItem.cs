@@ -408,9 +408,9 @@ namespace Pelratia.AdvancedServices.Jobs
                 string statusLetters = "";
                 if (!String.IsNullOrEmpty(this.status))
                 {
-                    // Split with no arguments breaks on any whitespace, so double spaces give
-                    // empty parts, and indexing the first character of an empty part would throw.
-                    string[] parts = this.status.Split();
+                    // Splitting on any whitespace and dropping empty parts keeps every part at
+                    // least one character long.
+                    string[] parts = this.status.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
                     if (parts.Length >= 1)
                     {
                         statusLetters = parts[0].ToCharArray()[0].ToString();
