@@ -27,7 +27,7 @@ namespace Pelratia.AdvancedServices.Jobs
            
             foreach (JobQuantity qty in this)
             {
-                retVal += qty.Value.ToString() + ",";
+                retVal += qty.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + ",";
             }
             // Drops the trailing comma left by the loop.
             if(retVal.EndsWith(",")) retVal = retVal.Substring(0, retVal.Length -1 );
