@@ -138,10 +138,10 @@ namespace Pelratia.AdvancedServices.Jobs
                 if (this.OnPropertyChanging(this.fromDate, value))
                 {
                     this.fromDate = value;
-                    // The events use "CollectionDate" rather than "FromDate", so bindings on
-                    // FromDate are not notified.
-                    this.OnValidateProperty("CollectionDate");
-                    this.OnPropertyChanged("CollectionDate");
+                    // The events use "FromDate", so bindings on
+                    // FromDate are notified.
+                    this.OnValidateProperty("FromDate");
+                    this.OnPropertyChanged("FromDate");
                 }
             }
         }
@@ -154,10 +154,10 @@ namespace Pelratia.AdvancedServices.Jobs
                 if (this.OnPropertyChanging(this.toDate, value))
                 {
                     this.toDate = value;
-                    // The events use "DeliveryDate" rather than "ToDate", so bindings on ToDate
-                    // are not notified.
-                    this.OnValidateProperty("DeliveryDate");
-                    this.OnPropertyChanged("DeliveryDate");
+                    // The events use "ToDate", so bindings on ToDate
+                    // are notified.
+                    this.OnValidateProperty("ToDate");
+                    this.OnPropertyChanged("ToDate");
                 }
             }
         }
