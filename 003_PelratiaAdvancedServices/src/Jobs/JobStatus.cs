@@ -93,8 +93,8 @@ namespace Pelratia.AdvancedServices.Jobs
         /// <summary>
         /// Builds up to two initials from the description: the first letter of the first word and
         /// the first letter of the last word. For example, "Out For Delivery" gives "OD" and
-        /// "Delivered" gives "D". A null or empty description gives "". String.Split() with no
-        /// arguments splits on any whitespace.
+        /// "Delivered" gives "D". A null or empty description gives "". A null separator splits
+        /// on any whitespace, and empty words are dropped.
         /// </summary>
         public string JobStatusLetter
         {
@@ -103,7 +103,7 @@ namespace Pelratia.AdvancedServices.Jobs
                 string result = "";
                 if (!String.IsNullOrEmpty(description))
                 {
-                    string[] str = description.Split();
+                    string[] str = description.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
                     if (str.Length >= 1)
                     {
                         char[] c = str[0].ToCharArray();
