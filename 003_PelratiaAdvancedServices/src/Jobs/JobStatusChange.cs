@@ -721,15 +721,22 @@ namespace Pelratia.AdvancedServices.Jobs
 		static public JobStatusChange FindLatestDeviceStatus(string jobId, IDbTransaction transaction)
 		{
 			// The transaction is kept in a static field because LoadFromReader reads it when
-			// fetching the conformance menu. It must be set before Fetch runs. It stays set for
-			// later reads on any instance, including the overload without a transaction.
+			// fetching the conformance menu. It must be set before Fetch runs. It is cleared
+			// once Fetch returns, so later reads on any instance do not use it.
 			internalTransaction = transaction;
 
 			using (IDbCommand cmd = DatabaseCommand.Create())
 			{
 				cmd.CommandText = "SELECT * FROM JB_JobStatusChange WHERE JobID=@JobID ORDER BY TimeStamp DESC LIMIT 1";
 				DatabaseCommand.Add(cmd.Parameters, "@JobID", SqlDbType.VarChar, 50).Value = jobId;
-				return (Fetch<JobStatusChange>(cmd, transaction));
+				try
+				{
+					return (Fetch<JobStatusChange>(cmd, transaction));
+				}
+				finally
+				{
+					internalTransaction = null;
+				}
 			}
 		}
 		
@@ -819,6 +826,7 @@ namespace Pelratia.AdvancedServices.Jobs
 			loadDate = DataField.GetValue<DateTime>(reader["LoadDate"]);
 			status = DataField.GetValue<string>(reader["Status"]);
 			statusCode = DataField.GetValue<string>(reader["StatusCode"]);
+			statusExtra = DataField.GetValue<string>(reader["StatusExtra"]);
 			isPOD = DataField.GetValue<bool>(reader["POD"]);
 			pODRef = DataField.GetValue<string>(reader["PODRef"]);
 			pODRef2 = DataField.GetValue<string>(reader["PODRef2"]);
