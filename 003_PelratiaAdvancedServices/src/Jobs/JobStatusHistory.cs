@@ -502,9 +502,9 @@ namespace Pelratia.AdvancedServices.Jobs
 			get
 			{
                 String result = "";
-                // Split() with no arguments splits on whitespace, so any run of spaces or tabs
-                // separates words.
-                String[] statusWords = status.Split();
+                // A null separator splits on whitespace and empty entries are dropped, so any run
+                // of spaces or tabs separates words.
+                String[] statusWords = (status ?? "").Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
 
                 if (String.IsNullOrEmpty(status) == false && statusWords.Length >= 1)
                 {
