@@ -64,10 +64,10 @@ namespace Pelratia.AdvancedServices.Jobs
                 if (OnPropertyChanging(standardDirectJobCode, value))
                 {
                     standardDirectJobCode = value;
-                    // Raises "StandardJobCode", not this property's name, so listeners watching
-                    // StandardDirectJobCode by name are not notified.
-                    OnValidateProperty("StandardJobCode");
-                    OnPropertyChanged("StandardJobCode");
+                    // Raises this property's name, so listeners watching
+                    // StandardDirectJobCode by name are notified.
+                    OnValidateProperty(nameof(StandardDirectJobCode));
+                    OnPropertyChanged(nameof(StandardDirectJobCode));
                 }
             }
         }
@@ -108,10 +108,10 @@ namespace Pelratia.AdvancedServices.Jobs
                 if (OnPropertyChanging(defaultAmbientSplitPoint, value))
                 {
                     defaultAmbientSplitPoint = value;
-                    // Raises "DefaultAmbientSplit", not this property's name, so validation and
-                    // listeners keyed to DefaultAmbientSplitPoint do not fire.
-                    OnValidateProperty("DefaultAmbientSplit");
-                    OnPropertyChanged("DefaultAmbientSplit");
+                    // Raises this property's name, so validation and
+                    // listeners keyed to DefaultAmbientSplitPoint fire.
+                    OnValidateProperty(nameof(DefaultAmbientSplitPoint));
+                    OnPropertyChanged(nameof(DefaultAmbientSplitPoint));
                 }
             }
         }
