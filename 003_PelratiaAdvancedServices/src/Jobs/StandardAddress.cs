@@ -46,11 +46,12 @@ namespace Pelratia.AdvancedServices.Jobs
             get => address;
             set
             {
-                // Replacing Address does not clear addressAsString, so AddressAsString can keep
-                // describing the previous address until it is set again or cleared.
+                // Replacing Address clears addressAsString, so AddressAsString is rebuilt from the
+                // new address when next read.
                 if (OnPropertyChanging(address, value))
                 {
                     address = value;
+                    addressAsString = null;
                     OnValidateProperty();
                     OnPropertyChanged();
                 }
@@ -65,7 +66,7 @@ namespace Pelratia.AdvancedServices.Jobs
             get
             {
                 // The cached text is rebuilt from Address only while it is null or empty, so once
-                // it has been set or filled it is kept even after Address is replaced.
+                // it has been set or filled it is kept until Address is replaced.
                 if (string.IsNullOrEmpty(addressAsString))
                 {
                     // With no Address and nothing cached the getter returns the null or empty
