@@ -93,10 +93,10 @@ namespace Pelratia.AdvancedServices.Manpack3
         EmptiesAndDeliveriesAndTrunks = Empties + Deliveries + Trunks,
 
         /// <summary>
-        /// The description text matches value 22 rather than this value of 23, so code that reads
-        /// descriptions cannot tell the two apart.
+        /// The description text names all four parts of this value of 23, so it differs from the
+        /// description of value 22.
         /// </summary>
-        [Description("Empties, Deliveries and Trunks")]
+        [Description("Empties, Collections, Deliveries and Trunks")]
         EmptiesAndCollectionsAndDeliveriesAndTrunks = Empties + Collections + Deliveries + Trunks,
 
         [Description("Empties and Full Moves")]
