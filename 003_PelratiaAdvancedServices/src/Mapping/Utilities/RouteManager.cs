@@ -1,5 +1,6 @@
 using System;
 using System.Collections.ObjectModel;
+using System.Globalization;
 using System.Linq;
 using System.Net.Http;
 using System.Xml.Linq;
@@ -58,9 +59,9 @@ namespace Pelratia.AdvancedServices.Mapping.Utilities
             // waypoint1.
             foreach (GeoPoint waypoint in request.Waypoints)
             {
-                // Coordinates are formatted with the current culture, so a comma decimal separator
-                // changes the query.
-                waypointString += string.Format("&waypoint{0}=geo!{1},{2}", waypointCount, waypoint.Lat, waypoint.Long);
+                // Coordinates are formatted with the invariant culture, so the decimal separator is
+                // always a dot.
+                waypointString += string.Format(CultureInfo.InvariantCulture, "&waypoint{0}=geo!{1},{2}", waypointCount, waypoint.Lat, waypoint.Long);
                 waypointCount++;
             }
 
@@ -80,7 +81,19 @@ namespace Pelratia.AdvancedServices.Mapping.Utilities
                 // Credentials come from PelratiaKeys, not from the ApplicationId and
                 // ApplicationCode given to this instance.
                 string url = string.Format("{0}app_id={1}&app_code={2}&{3}&mode={4}&routeattributes=lg,sh&language=en", HereManager.RouteRestUrl, PelratiaKeys.HereApplicationId, PelratiaKeys.HereApplicationCode, waypointString, modeString);
-                string response = await (new HttpClient()).GetStringAsync(url);
+                string response;
+                try
+                {
+                    response = await (new HttpClient()).GetStringAsync(url);
+                }
+                catch (HttpRequestException)
+                {
+                    response = null;
+                }
+                catch (OperationCanceledException)
+                {
+                    response = null;
+                }
 
                 ProcessDownloadedString(response);
             }
@@ -88,7 +101,7 @@ namespace Pelratia.AdvancedServices.Mapping.Utilities
 
         /// <summary>
         /// Raises RoutingCompleted with the route, or with null for an empty response. A response
-        /// with no Response or Route element raises nothing.
+        /// with no Response or Route element also raises it with null.
         /// </summary>
         private void ProcessDownloadedString(string value)
         {
@@ -112,9 +125,9 @@ namespace Pelratia.AdvancedServices.Mapping.Utilities
                         if (summaryElement != null)
                         {
                             // Missing Summary leaves distance and duration at 0; parsing uses the
-                            // current culture.
-                            totalDistanceMeters = double.Parse(DataField.GetValue<string>(summaryElement.Element(XName.Get("Distance"))));
-                            totalDurationInSeconds = long.Parse(DataField.GetValue<string>(summaryElement.Element(XName.Get("TrafficTime"))));
+                            // invariant culture.
+                            totalDistanceMeters = double.Parse(DataField.GetValue<string>(summaryElement.Element(XName.Get("Distance"))), CultureInfo.InvariantCulture);
+                            totalDurationInSeconds = long.Parse(DataField.GetValue<string>(summaryElement.Element(XName.Get("TrafficTime"))), CultureInfo.InvariantCulture);
                         }
 
 
@@ -127,12 +140,11 @@ namespace Pelratia.AdvancedServices.Mapping.Utilities
 
                         if (legElementList != null)
                         {
+                            // One segment list collects the maneuvers of all legs.
+                            route.SegmentCollection = new ObservableCollection<RouteSegment>();
+
                             foreach (XElement legElement in legElementList)
                             {
-                                // The segment list is replaced for every leg, so only the last
-                                // leg's maneuvers remain on the route.
-                                route.SegmentCollection = new ObservableCollection<RouteSegment>();
-
                                 var maneuverElementList = legElement.Descendants("Maneuver");
                                 if (maneuverElementList != null)
                                 {
@@ -144,8 +156,8 @@ namespace Pelratia.AdvancedServices.Mapping.Utilities
                                         // position point; a maneuver without Position throws.
                                         routeSegment.PointCollection.Add(new Point
                                         {
-                                            Latitude = double.Parse(DataField.GetValue<string>(maneuverElement.Element("Position").Element(XName.Get("Latitude")))),
-                                            Longitude = double.Parse(DataField.GetValue<string>(maneuverElement.Element("Position").Element(XName.Get("Longitude"))))
+                                            Latitude = double.Parse(DataField.GetValue<string>(maneuverElement.Element("Position").Element(XName.Get("Latitude"))), CultureInfo.InvariantCulture),
+                                            Longitude = double.Parse(DataField.GetValue<string>(maneuverElement.Element("Position").Element(XName.Get("Longitude"))), CultureInfo.InvariantCulture)
                                         });
 
                                         routeSegment.Description = DataField.GetValue<string>(maneuverElement.Element(XName.Get("Instruction")));
@@ -160,6 +172,8 @@ namespace Pelratia.AdvancedServices.Mapping.Utilities
                         return;
                     }
                 }
+
+                OnRoutingCompleted(null);
             }
             else
             {
