@@ -194,8 +194,9 @@ namespace Pelratia.AdvancedServices.Messaging
         {
             using (IDbCommand cmd = DatabaseCommand.Create())
             {
-                cmd.CommandText = "DELETE FROM [TMS_Recipient] WHERE Id = @Id";
-                DatabaseCommand.Add(cmd.Parameters, "@Id", SqlDbType.BigInt).Value = this.Id;
+                cmd.CommandText = "DELETE FROM [TMS_Recipient] WHERE MemberId = @MemberId AND Type = @Type";
+                DatabaseCommand.Add(cmd.Parameters, "@MemberId", SqlDbType.BigInt).Value = this.MemberId;
+                DatabaseCommand.Add(cmd.Parameters, "@Type", SqlDbType.Int).Value = (int)this.Type;
                 DatabaseCommand.ExecuteNonQuery(cmd, this.Transaction);
             }
         }
