@@ -152,6 +152,7 @@ namespace Pelratia.AdvancedServices.Navigation
                     favourite = value;
                     OnValidateProperty("Favourite");
                     OnPropertyChanged("Favourite");
+                    OnPropertyChanged("FavouriteIcon");
                 }
             }
         }        
@@ -226,8 +227,8 @@ namespace Pelratia.AdvancedServices.Navigation
         {
             get
             {
-                // The icon is picked from favourite each time it is read, but setting Favourite
-                // raises a change only for "Favourite", so a binding to FavouriteIcon is not told
+                // The icon is picked from favourite each time it is read, and setting Favourite
+                // also raises a change for "FavouriteIcon", so a binding to FavouriteIcon is told
                 // to refresh.
                 if (favourite)
                     return ImageSource.FromFile("star_filled");
