@@ -122,8 +122,10 @@ namespace Pelratia.AdvancedServices.PDA
                     this.checkState = false;
                 }
             }
-            // The backing fields were written directly above, so the combined label is refreshed
-            // once here.
+            // The backing fields were written directly above, so the state, check flag and
+            // combined label are refreshed once here.
+            OnPropertyChanged("State");
+            OnPropertyChanged("CheckState");
             OnPropertyChanged("StateLabel");
         }
 
