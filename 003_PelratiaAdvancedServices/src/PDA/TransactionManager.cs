@@ -27,10 +27,11 @@ namespace Pelratia.AdvancedServices.PDA {
                     dac.Commit();
                 }
                 catch (Exception exc) {
-                    // Any failure undoes every save in the batch; the error is logged and not
-                    // rethrown, so the caller gets no exception.
+                    // Any failure undoes every save in the batch; the error is logged and
+                    // rethrown, so the caller learns the batch was not saved.
                     dac.Rollback();
                     Core.Application.WriteLog(exc); 
+                    throw;
                 }
                 finally {
                     // Finish runs after either commit or rollback.
