@@ -508,8 +508,12 @@ namespace Pelratia.AdvancedServices.PDAInspections
                 if (this.OnPropertyChanging(this.fromTMSDriver, value))
                 {
                     this.fromTMSDriver = value;
-                    // This writes into the FromDriver object, so it requires FromDriver to hold an
-                    // instance when the setter runs.
+                    // This writes into the FromDriver object, creating an empty one first when
+                    // FromDriver holds no instance yet.
+                    if (this.fromDriver == null)
+                    {
+                        this.FromDriver = new Driver();
+                    }
                     this.fromDriver.DriverName = fromTMSDriver;
                     this.OnValidateProperty("FromTMSDriver");
                     this.OnPropertyChanged("FromTMSDriver");
