@@ -304,8 +304,17 @@ namespace Pelratia.AdvancedServices.PDAInspections
         #region Public Methods ---------------------------
         public object Clone()
         {
-            // Return a memory object clone
-            return this.MemberwiseClone();
+            // Return a memory object clone with its own answer collection
+            InspectionQuestion clone = (InspectionQuestion)this.MemberwiseClone();
+            if (this.answerCollection != null)
+            {
+                clone.answerCollection = new ObservableCollection<InspectionAnswer>();
+                foreach (InspectionAnswer answer in this.answerCollection)
+                {
+                    clone.answerCollection.Add(answer);
+                }
+            }
+            return clone;
         }
 
         /// <summary>
