@@ -226,14 +226,14 @@ namespace Pelratia.AdvancedServices.Questionnaires
         }
 
         /// <summary>
-        /// This returns the single row whose ID column matches. The result comes from the base
+        /// This returns the single row whose ExternalID column matches. The result comes from the base
         /// Fetch helper.
         /// </summary>
         public static Answer Fetch(long id)
         {
             using (var command = DatabaseCommand.Create())
             {
-                command.CommandText = "SELECT * FROM QST_Answers WHERE ID=@ID";               
+                command.CommandText = "SELECT * FROM QST_Answers WHERE ExternalID=@ID";               
                 DatabaseCommand.Add(command.Parameters, "@ID", SqlDbType.BigInt).Value = id;                
                 return Fetch<Answer>(command);
             }
@@ -279,8 +279,8 @@ namespace Pelratia.AdvancedServices.Questionnaires
             {
                 using (var command = DatabaseCommand.Create())
                 {
-                    // This removes rows by the ID column, using the object's Id.
-                    command.CommandText = "DELETE FROM QST_Answers WHERE ID=@ID;";                    
+                    // This removes rows by the ExternalID column, using the object's Id.
+                    command.CommandText = "DELETE FROM QST_Answers WHERE ExternalID=@ID;";                    
                     DatabaseCommand.Add(command.Parameters, "@ID", SqlDbType.BigInt).Value = Id;
                     DatabaseCommand.ExecuteNonQuery(command, this.Transaction);
                 }
