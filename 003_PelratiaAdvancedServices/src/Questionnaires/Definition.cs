@@ -1588,9 +1588,8 @@ namespace Pelratia.AdvancedServices.Questionnaires
                 //  Add the parameters
                 using (IDbCommand cmd = DatabaseCommand.Create())
                 {
-                    // This matches on ID, whereas the fetch and exists queries match on
-                    // ExternalID.
-                    cmd.CommandText = "UPDATE QST_Definitions SET CheckState = @CheckState WHERE ID = @ID;";
+                    // This matches on ExternalID, like the fetch and exists queries.
+                    cmd.CommandText = "UPDATE QST_Definitions SET CheckState = @CheckState WHERE ExternalID = @ID;";
 
                     DatabaseCommand.Add(cmd.Parameters, "@ID", SqlDbType.BigInt).Value = Id;
                     DatabaseCommand.Add(cmd.Parameters, "@CheckState", SqlDbType.Bit).Value = this.CheckState;
@@ -1613,7 +1612,7 @@ namespace Pelratia.AdvancedServices.Questionnaires
                 //  Add the parameters
                 using (IDbCommand cmd = DatabaseCommand.Create())
                 {
-                    cmd.CommandText = "DELETE FROM QST_Definitions WHERE ID=@ID;";
+                    cmd.CommandText = "DELETE FROM QST_Definitions WHERE ExternalID=@ID;";
 
                     DatabaseCommand.Add(cmd.Parameters, "@ID", SqlDbType.BigInt).Value = Id;
 
