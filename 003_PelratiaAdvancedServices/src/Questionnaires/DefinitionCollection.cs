@@ -128,6 +128,9 @@ namespace Pelratia.AdvancedServices.Questionnaires
         StringBuilder questionSql;
         StringBuilder answerSql;
 
+        // A control character that XML 1.0 text cannot contain, so it never occurs inside a value.
+        const char RowSeparator = '\u001F';
+
         bool isFirstInsert = true;
         bool isFirstGroupInsert = true;
         bool isFirstQuestionInsert = true;
@@ -167,11 +170,11 @@ namespace Pelratia.AdvancedServices.Questionnaires
         /// </summary>
         public void BulkInsert(XElement definition)
         {
-            // Rows are separated by "|" so that BulkCommit can split each buffer back into
+            // Rows are separated by RowSeparator so that BulkCommit can split each buffer back into
             // individual tuples. No separator goes before the first row.
             if (isFirstInsert == false)
             {
-                definitionSql.Append("|");
+                definitionSql.Append(RowSeparator);
             }
 
             isFirstInsert = false;
@@ -212,7 +215,7 @@ namespace Pelratia.AdvancedServices.Questionnaires
             {
                 if (isFirstGroupInsert == false)
                 {
-                    groupSql.Append("|");
+                    groupSql.Append(RowSeparator);
                 }
 
                 isFirstGroupInsert = false;
@@ -235,7 +238,7 @@ namespace Pelratia.AdvancedServices.Questionnaires
                 {
                     if (isFirstQuestionInsert == false)
                     {
-                        questionSql.Append("|");
+                        questionSql.Append(RowSeparator);
                     }
 
                     isFirstQuestionInsert = false;
@@ -271,7 +274,7 @@ namespace Pelratia.AdvancedServices.Questionnaires
                     {
                         if (isFirstAnswerInsert == false)
                         {
-                            answerSql.Append("|");
+                            answerSql.Append(RowSeparator);
                         }
 
                         isFirstAnswerInsert = false;
@@ -320,24 +323,24 @@ namespace Pelratia.AdvancedServices.Questionnaires
                 // valid SQL.
                 if (this.definitionSql.Length > 0)
                 {
-                    // The tuples are split back apart on "|" and handed to GenerateInsertBlocks.
+                    // The tuples are split back apart on RowSeparator and handed to GenerateInsertBlocks.
                     // Each table's statement ends with ";" so all four run as one command.
-                    command.CommandText += SqlHelper.GenerateInsertBlocks("INSERT INTO [QST_Definitions] ( [ExternalID], [CompanyID], [Description], [TargetType], [IsDeleted], [PDA_LogonDefinitionID], [IsSignatureRequired],  [CheckState],  [Code], [Availability], [Active], [ReloadFromPreviousInspection] ) VALUES ", this.definitionSql.ToString().Split('|')) + ";";
+                    command.CommandText += SqlHelper.GenerateInsertBlocks("INSERT INTO [QST_Definitions] ( [ExternalID], [CompanyID], [Description], [TargetType], [IsDeleted], [PDA_LogonDefinitionID], [IsSignatureRequired],  [CheckState],  [Code], [Availability], [Active], [ReloadFromPreviousInspection] ) VALUES ", this.definitionSql.ToString().Split(RowSeparator)) + ";";
                 }
 
                 if (this.groupSql.Length > 0)
                 {
-                    command.CommandText += SqlHelper.GenerateInsertBlocks("INSERT INTO QST_QuestionGroups ( ExternalID, CompanyID, DefinitionID, Text, DisplayIndex, IsRequired ) VALUES ", this.groupSql.ToString().Split('|')) + ";";
+                    command.CommandText += SqlHelper.GenerateInsertBlocks("INSERT INTO QST_QuestionGroups ( ExternalID, CompanyID, DefinitionID, Text, DisplayIndex, IsRequired ) VALUES ", this.groupSql.ToString().Split(RowSeparator)) + ";";
                 }
 
                 if (this.questionSql.Length > 0)
                 {
-                    command.CommandText += SqlHelper.GenerateInsertBlocks("INSERT INTO QST_Questions ( ExternalID, CompanyID, DefinitionID, GroupID, Label, InputType, DisplayIndex, SelectedOptionIndex, RangeMax, RangeMin, DecimalPlaces, AdditionalOptionsType, IsRequired, AllowNegatives, ShowCommentInput, ReloadFromPreviousInspection, DisableOnCollection, DisableOnDelivery, DisableOnNoProofDocument ) VALUES ", this.questionSql.ToString().Split('|')) + ";";
+                    command.CommandText += SqlHelper.GenerateInsertBlocks("INSERT INTO QST_Questions ( ExternalID, CompanyID, DefinitionID, GroupID, Label, InputType, DisplayIndex, SelectedOptionIndex, RangeMax, RangeMin, DecimalPlaces, AdditionalOptionsType, IsRequired, AllowNegatives, ShowCommentInput, ReloadFromPreviousInspection, DisableOnCollection, DisableOnDelivery, DisableOnNoProofDocument ) VALUES ", this.questionSql.ToString().Split(RowSeparator)) + ";";
                 }
 
                 if (this.answerSql.Length > 0)
                 {
-                    command.CommandText += SqlHelper.GenerateInsertBlocks("INSERT INTO QST_Answers ( ExternalID, CompanyID, DefinitionID, QuestionID, DisplayIndex, Text, FailureLevel, IsDefault) VALUES ", this.answerSql.ToString().Split('|')) + ";";
+                    command.CommandText += SqlHelper.GenerateInsertBlocks("INSERT INTO QST_Answers ( ExternalID, CompanyID, DefinitionID, QuestionID, DisplayIndex, Text, FailureLevel, IsDefault) VALUES ", this.answerSql.ToString().Split(RowSeparator)) + ";";
                 }
 
                 // If all four buffers are empty, the command text stays empty and nothing is
