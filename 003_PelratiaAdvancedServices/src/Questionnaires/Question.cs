@@ -764,7 +764,7 @@ namespace Pelratia.AdvancedServices.Questionnaires
             {
                 using (var cmd = DatabaseCommand.Create())
                 {
-                    cmd.CommandText = @"DELETE FROM QST_Questions WHERE ID=@ID;";
+                    cmd.CommandText = @"DELETE FROM QST_Questions WHERE ExternalID=@ID;";
                     DatabaseCommand.Add(cmd.Parameters, "@ID", SqlDbType.BigInt).Value = Id;
 
                     DatabaseCommand.ExecuteNonQuery(cmd, Transaction);
