@@ -64,9 +64,9 @@ namespace Pelratia.AdvancedServices.Questionnaires
                     {
                         // Each question gets the first response item with a matching QuestionId.
                         // If no item matches, ResponseItem is null and the depot assignment below
-                        // throws.
+                        // is skipped.
                         question.ResponseItem = definition.Response.ItemCollection.FirstOrDefault(i => i.QuestionId == question.Id);
-                        question.ResponseItem.UnitDepot = depot;
+                        if (question.ResponseItem != null) question.ResponseItem.UnitDepot = depot;
                     }
                 }
             }
@@ -83,7 +83,7 @@ namespace Pelratia.AdvancedServices.Questionnaires
                     foreach (var question in group.QuestionCollection)
                     {
                         question.ResponseItem = childDefinition.Response.ItemCollection.FirstOrDefault(i => i.QuestionId == question.Id);
-                        question.ResponseItem.UnitDepot = depot;
+                        if (question.ResponseItem != null) question.ResponseItem.UnitDepot = depot;
                     }
                 }
                 definition.ChildDefinition = childDefinition;
