@@ -48,7 +48,7 @@ namespace Pelratia.AdvancedServices.Questionnaires
 
         /// <summary>
         /// ExtraData is not set in the constructor. It stays null until it is assigned, and Clone
-        /// reads it without a null check.
+        /// copies it only when it is set.
         /// </summary>
         private NameValueItemCollection extraData;
         private bool hasFiles;
@@ -408,8 +408,8 @@ namespace Pelratia.AdvancedServices.Questionnaires
         /// Builds a separate copy. Child collections are filled with the Clone of each element, so
         /// changes to the copy's children do not reach this instance. The Id, identifiers and
         /// OpLock are kept as they are, IsNew is forced to false, and both timestamps are reset to
-        /// the current time. ExtraData must be non-null on both this instance and the new Response,
-        /// or the ExtraData loop throws.
+        /// the current time. ExtraData is copied into a new collection when it is set, and left
+        /// null otherwise.
         /// </summary>
         public object Clone()
         {
@@ -461,12 +461,15 @@ namespace Pelratia.AdvancedServices.Questionnaires
                 r.AttachmentsCollection.Add((ResponseItemAttachment)ai.Clone());
             }
 
-            // The new Response never gets an ExtraData collection of its own. Any entry here
-            // therefore means r.ExtraData must already exist for Add to succeed.
-            for(int i = 0; i < extraData.Count; i++)
+            // The new Response gets an ExtraData collection of its own only when this one has one.
+            if(extraData != null)
             {
-                var eix = extraData[i];
-                r.ExtraData.Add((NameValueItem)eix.Clone());
+                r.ExtraData = new NameValueItemCollection();
+                for(int i = 0; i < extraData.Count; i++)
+                {
+                    var eix = extraData[i];
+                    r.ExtraData.Add((NameValueItem)eix.Clone());
+                }
             }
 
             for(int i = 0; i < itemCollection.Count; i++)
