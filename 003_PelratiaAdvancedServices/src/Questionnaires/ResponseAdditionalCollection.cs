@@ -9,6 +9,9 @@ namespace Pelratia.AdvancedServices.Questionnaires
     /// </summary>
     public class ResponseAdditionalCollection : BaseObjectCollection<ResponseAdditional>
     {        
+        private bool filledForResponse;
+        private string filledResponseIdentifier;
+
         #region Constructors
         public ResponseAdditionalCollection(): base()
         {
@@ -28,7 +31,10 @@ namespace Pelratia.AdvancedServices.Questionnaires
             {
                 cmd.CommandText = "SELECT * FROM QST_ResponseAdditionals WHERE ResponseIdentifier = @ResponseIdentifier";
                 DatabaseCommand.Add(cmd.Parameters, "@ResponseIdentifier", SqlDbType.NVarChar, 100).Value = responseIdentifier;
-                return Fill<ResponseAdditionalCollection>(cmd);
+                ResponseAdditionalCollection result = Fill<ResponseAdditionalCollection>(cmd);
+                result.filledForResponse = true;
+                result.filledResponseIdentifier = responseIdentifier;
+                return result;
             }
         }
 
@@ -39,8 +45,13 @@ namespace Pelratia.AdvancedServices.Questionnaires
         {
             using (IDbCommand cmd = DatabaseCommand.Create())
             {
-                // Empties the whole table regardless of which items this collection holds.
+                // Empties the whole table unless the collection was filled for one response.
                 cmd.CommandText = "DELETE FROM QST_ResponseAdditionals;";                
+                if (filledForResponse)
+                {
+                    cmd.CommandText = "DELETE FROM QST_ResponseAdditionals WHERE ResponseIdentifier = @ResponseIdentifier";
+                    DatabaseCommand.Add(cmd.Parameters, "@ResponseIdentifier", SqlDbType.NVarChar, 100).Value = filledResponseIdentifier;
+                }
                 DatabaseCommand.ExecuteNonQuery(cmd, this.Transaction);
             }
         }
