@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Text;
 using Pelratia.Base.DataAccess;
 using System.Xml.Linq;
@@ -56,8 +57,7 @@ namespace Pelratia.AdvancedServices.Questionnaires
         }
 
         /// <summary>
-        /// The SQL has no WHERE clause, so the bound company and subject type parameters do not
-        /// narrow the result.
+        /// The bound company and subject type parameters narrow the result.
         /// </summary>
         public static ResponseCollection FillByType(int companyId, string subjectType)
         {
@@ -68,6 +68,7 @@ namespace Pelratia.AdvancedServices.Questionnaires
                                   " INNER JOIN QST_Definitions as Q ON R.DefinitionId = Q.ExternalId" +
                                   " LEFT OUTER JOIN Vehicles as V ON R.SubjectId = V.Id" +
                                   " LEFT OUTER JOIN Drivers as D ON R.SubjectId = D.Id" +
+                                  " WHERE R.CompanyId = @CompanyId AND Q.TargetType = @SubjectType" +
                                   " ORDER BY R.CompletedDateTime DESC";
                 DatabaseCommand.Add(cmd.Parameters, "@CompanyId", SqlDbType.Int).Value = companyId;
                 DatabaseCommand.Add(cmd.Parameters, "@SubjectType", SqlDbType.NVarChar, 50).Value = subjectType;
@@ -76,8 +77,7 @@ namespace Pelratia.AdvancedServices.Questionnaires
         }
 
         /// <summary>
-        /// As with FillByType, the query text never refers to the bound parameters and returns all
-        /// responses.
+        /// As with FillByType, the bound parameters narrow the result, here to one subject.
         /// </summary>
         public static ResponseCollection FillBySubjectId(int companyId, string subjectType, long subjectId)
         {
@@ -88,6 +88,7 @@ namespace Pelratia.AdvancedServices.Questionnaires
                                   " INNER JOIN QST_Definitions as Q ON R.DefinitionId = Q.ExternalId" +
                                   " LEFT OUTER JOIN Vehicles as V ON R.SubjectId = V.Id" +
                                   " LEFT OUTER JOIN Drivers as D ON R.SubjectId = D.Id" +
+                                  " WHERE R.CompanyId = @CompanyId AND Q.TargetType = @SubjectType AND R.SubjectId = @SubjectId" +
                                   " ORDER BY R.CompletedDateTime DESC";
                 DatabaseCommand.Add(cmd.Parameters, "@CompanyId", SqlDbType.Int).Value = companyId;
                 DatabaseCommand.Add(cmd.Parameters, "@SubjectType", SqlDbType.NVarChar, 50).Value = subjectType;
@@ -121,6 +122,10 @@ namespace Pelratia.AdvancedServices.Questionnaires
             // Only responses whose definition shares the given code are searched; the matching
             // definition Ids are placed inline into the IN list.
             DefinitionCollection definitions = DefinitionCollection.FillByCode(code);
+            if (!definitions.Any())
+            {
+                return new ResponseCollection();
+            }
 
             using (IDbCommand cmd = DatabaseCommand.Create())
             {
@@ -245,9 +250,9 @@ namespace Pelratia.AdvancedServices.Questionnaires
                     responseItemSql.AppendFormat("'{0}',", DataField.GetValue<long>(responseItem.Element("QuestionId") , true));
                     responseItemSql.AppendFormat("'{0}',", DataField.GetValue<long>(responseItem.Element("AnswerId") , true));
                     responseItemSql.AppendFormat("'{0}',", EscapeSqlText(DataField.GetValue<string>(responseItem.Element("TextResponse") , true)));
-                    // The double is formatted with the current culture, so its decimal separator
-                    // follows device settings.
-                    responseItemSql.AppendFormat("'{0}',", DataField.GetValue<double>(responseItem.Element("NumericResponse") , true));
+                    // The double is formatted with the invariant culture, so its decimal separator
+                    // is always a point.
+                    responseItemSql.AppendFormat("'{0}',", DataField.GetValue<double>(responseItem.Element("NumericResponse") , true).ToString(CultureInfo.InvariantCulture));
                     responseItemSql.AppendFormat("'{0}',", EscapeSqlText(DataField.GetValue<string>(responseItem.Element("SignatureData") , true)));
                     responseItemSql.AppendFormat("'{0}',", EscapeSqlText(DataField.GetValue<string>(responseItem.Element("Comment") , true)));
                     // The DefectLevel element fills the FailureLevel column in the insert
