@@ -187,8 +187,8 @@ namespace Pelratia.AdvancedServices.Questionnaires
         [XmlIgnore]
         public bool IsPreview
         {
-            // The getter returns the inverse of the stored flag, so reading IsPreview and writing
-            // it back flips the value; Clone copies through this getter.
+            // The getter returns the inverse of the stored flag: the read-only multi-input view
+            // binds its IsEnabled to IsPreview. Clone copies the stored flag.
             get => !isPreview;
             set
             {
@@ -713,7 +713,7 @@ namespace Pelratia.AdvancedServices.Questionnaires
                 InputType = inputType,
                 IsEnabled = isEnabled,
                 IsNew = true,
-                IsPreview = IsPreview,
+                IsPreview = isPreview,
                 IsRequired = IsRequired,
                 ItemIdentifier = itemIdentifier,
                 Label = label,
@@ -863,9 +863,9 @@ namespace Pelratia.AdvancedServices.Questionnaires
             responseIdentifier = DataField.GetValue<string>(reader["ResponseIdentifier"]);
             itemIdentifier = DataField.GetValue<string>(reader["ItemIdentifier"]);
             questionId = DataField.GetValue<long>(reader["QuestionId"]);
-            answerId = DataField.GetValue<long>(reader["AnswerId"]);
+            answerId = DataField.GetValue<long?>(reader["AnswerId"], null);
             textResponse = DataField.GetValue<string>(reader["TextResponse"]);
-            numericResponse = DataField.GetValue<double>(reader["NumericResponse"]);
+            numericResponse = DataField.GetValue<double?>(reader["NumericResponse"]);
             signatureData = DataField.GetValue<string>(reader["SignatureData"]);
             comment = DataField.GetValue<string>(reader["Comment"]);
             defectLevel = DataField.GetValue<int>(reader["FailureLevel"]);
