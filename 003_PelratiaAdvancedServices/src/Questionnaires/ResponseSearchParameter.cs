@@ -113,8 +113,8 @@ namespace Pelratia.AdvancedServices.Questionnaires
                 if (this.OnPropertyChanging(this.fromDate, value) == true)
                 {
                     this.fromDate = value;
-                    this.OnValidateProperty("CollectionDate");
-                    this.OnPropertyChanged("CollectionDate");
+                    this.OnValidateProperty("FromDate");
+                    this.OnPropertyChanged("FromDate");
                 }
             }
         }
@@ -173,8 +173,8 @@ namespace Pelratia.AdvancedServices.Questionnaires
                 if (this.OnPropertyChanging(this.toDate, value) == true)
                 {
                     this.toDate = value;
-                    this.OnValidateProperty("DeliveryDate");
-                    this.OnPropertyChanged("DeliveryDate");
+                    this.OnValidateProperty("ToDate");
+                    this.OnPropertyChanged("ToDate");
                 }
             }
         }
