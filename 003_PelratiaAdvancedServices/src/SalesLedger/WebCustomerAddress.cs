@@ -124,9 +124,9 @@ namespace Pelratia.AdvancedServices.SalesLedger
 
         public override string ToString()
         {
-            // This needs Address to have been set. With the constructor defaults, Address is still
-            // null here.
-            return address.ToString();
+            // This returns an empty string until Address has been set. With the constructor defaults,
+            // Address is still null here.
+            return address != null ? address.ToString() : "";
         }
     }
 
