@@ -183,12 +183,12 @@ namespace Pelratia.AdvancedServices.Settings
         /// </summary>
         public void InitializeRanges()
         {
-            this.SelectedDate = new DateTime(2012, 08, 31);
+            this.SelectedDate = DateTime.Today;
             DateTime today = this.SelectedDate;
-            // The week list is built for the current calendar year but matched against the week
+            // The week list is built for the year of the selected date and matched against the week
             // number of the selected date. SingleOrDefault leaves selectedWeek null when no week
             // matches, and it throws if more than one week matches.
-            this.selectedWeek = WeekCollection.Fill(DateTime.Now.Year).Where(o => o.WeekNumber == DateFunctions.GetWeekNumber(today)).SingleOrDefault();
+            this.selectedWeek = WeekCollection.Fill(today.Year).Where(o => o.WeekNumber == DateFunctions.GetWeekNumber(today)).SingleOrDefault();
             // Stored zero-based, matching the +1 conversion in FromMonth and ToMonth.
             this.selectedMonth = today.Month - 1;
             this.selectedYear = today.Year;
