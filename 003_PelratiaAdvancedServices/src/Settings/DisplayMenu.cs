@@ -320,9 +320,9 @@ namespace Pelratia.AdvancedServices.Settings
             displayMenu.relatedToField = relatedToField;
             displayMenu.dayVal = dayVal;
             displayMenu.allowWeekends = allowWeekends;
-            // DtDeliveryTime and MenuHeaders are not copied; the clone keeps its own defaults for
-            // both.
+            // MenuHeaders is not copied; the clone keeps its own default for it.
             displayMenu.deliveryTime = deliveryTime;
+            displayMenu.dtDeliveryTime = dtDeliveryTime;
             displayMenu.delDateLocked = delDateLocked;
             displayMenu.delTimeLocked = delTimeLocked;
             displayMenu.setWeekendDelDateTo = setWeekendDelDateTo;
@@ -679,12 +679,11 @@ namespace Pelratia.AdvancedServices.Settings
             DateTime dtDeliver = DataField.GetValue<DateTime>(displayMenu.Element("DtDeliveryTime"), true);
             string DeliveryTime = string.Format("{0:00}:{1:00}", dtDeliver.Hour, dtDeliver.Minute);
             string setWendDate = SqlHelper.GenerateValue<string>(displayMenu, "SetWeekendDelDateTo");
-            // This maps "SA" and "SU" to "0" and "1", while Save writes the codes themselves for
-            // these columns.
-            if(setWendDate == "SA")
-                setWendDate = "0";
-            else if(setWendDate == "SU")
-                setWendDate = "1";
+            // This maps "0" and "1" to "SA" and "SU", the same codes Save writes for this column.
+            if(setWendDate == "0")
+                setWendDate = "SA";
+            else if(setWendDate == "1")
+                setWendDate = "SU";
             else
                 setWendDate = "";
 
