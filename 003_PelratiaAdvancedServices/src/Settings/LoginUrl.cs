@@ -76,7 +76,7 @@ namespace Pelratia.AdvancedServices.Settings
 			{
 				using (IDbCommand databaseCommand = DatabaseCommand.Create())
 				{
-					databaseCommand.CommandText = "INSERT INTO LoginUrl (Url, IsDefault)VALUES (@Url, @IsDefault);";
+					databaseCommand.CommandText = "INSERT INTO LoginUrl (Url, IsDefault)VALUES (@Url, @IsDefault);SELECT last_insert_rowid();";
 					DatabaseCommand.Add(databaseCommand.Parameters, "@Url", SqlDbType.NVarChar).Value = this.Url;
 					DatabaseCommand.Add(databaseCommand.Parameters, "@IsDefault", SqlDbType.Bit).Value = this.IsDefault;
 					base.Id = DataField.GetValue<int>(DatabaseCommand.ExecuteScalar(databaseCommand, base.Transaction));
