@@ -232,8 +232,8 @@ namespace Pelratia.AdvancedServices.Settings
                 if (this.OnPropertyChanging(preferredFleetFunctionType, value))
                 {
                     this.preferredFleetFunctionType = value;
-                    this.OnValidateProperty("PresetFleetFunctionType");
-                    this.OnPropertyChanged("PresetFleetFunctionType");
+                    this.OnValidateProperty("PreferredFleetFunctionType");
+                    this.OnPropertyChanged("PreferredFleetFunctionType");
                 }
             }
         }
