@@ -44,8 +44,7 @@ namespace Pelratia.AdvancedServices.Settings
 				var fTemplate = templates.SingleOrDefault(t => t.TemplateType == MapMenuTemplateType.NewFridgeData)
 				                         .Template;
 
-				// value is shared across fields, so if a lookup throws, the previous field's value
-				// is written into this placeholder.
+				// value is shared across fields and is cleared when a lookup throws.
 				var value = "";
 				if (templateFields2.Count > 0 && !String.IsNullOrEmpty(template))
 				{
@@ -76,7 +75,7 @@ namespace Pelratia.AdvancedServices.Settings
 								}
 								catch
 								{
-									//Do nothing
+									value = "";
 								}
 
 								//set the info against the template
