@@ -261,16 +261,16 @@ namespace Pelratia.AdvancedServices.Settings
                                           "VALUES (@ID, @CompanyID, @Description, @FeedURL, @Locale, @LocalURL, @Source, @FeedData, @DateTimeUpdated, @PDADescription, @IsMapEnabled, 0);";
                     DatabaseCommand.Add(command.Parameters, "@ID", SqlDbType.BigInt).Value = Id;
                     DatabaseCommand.Add(command.Parameters, "@CompanyID", SqlDbType.Int).Value = CompanyId;
-                    // Description is sent as VarChar(255), but the table column is NVARCHAR(50).
-                    DatabaseCommand.Add(command.Parameters, "@Description", SqlDbType.VarChar, 255).Value = description;
+                    // Description is sent as NVarChar(50), matching the table column NVARCHAR(50).
+                    DatabaseCommand.Add(command.Parameters, "@Description", SqlDbType.NVarChar, 50).Value = description;
                     DatabaseCommand.Add(command.Parameters, "@FeedURL", SqlDbType.NVarChar, 255).Value = feedURL;
                     DatabaseCommand.Add(command.Parameters, "@Locale", SqlDbType.Int).Value = locale;
                     DatabaseCommand.Add(command.Parameters, "@LocalURL", SqlDbType.NVarChar, 255).Value = localURL;
                     DatabaseCommand.Add(command.Parameters, "@Source", SqlDbType.NVarChar, 255).Value = source;
                     DatabaseCommand.Add(command.Parameters, "@FeedData", SqlDbType.NVarChar, 4000).Value = feedData;
-                    // DateTimeUpdated is nullable, and .Value throws InvalidOperationException if
-                    // it has not been set before Save is called.
-                    DatabaseCommand.Add(command.Parameters, "@DateTimeUpdated", SqlDbType.DateTime).Value = DateTimeUpdated.Value;
+                    // DateTimeUpdated is nullable, and is stored as NULL if it has not been set
+                    // before Save is called.
+                    DatabaseCommand.Add(command.Parameters, "@DateTimeUpdated", SqlDbType.DateTime).Value = (object)DateTimeUpdated ?? DBNull.Value;
                     DatabaseCommand.Add(command.Parameters, "@PDADescription", SqlDbType.NVarChar, 50).Value = descriptionForPDA;
                     DatabaseCommand.Add(command.Parameters, "@IsMapEnabled", SqlDbType.Bit).Value = IsMapEnabled;
 
