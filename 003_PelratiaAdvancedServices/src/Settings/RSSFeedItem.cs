@@ -292,8 +292,9 @@ namespace Pelratia.AdvancedServices.Settings
                 {
                     // This is a plain insert with no delete first, so saving the same item twice
                     // stores two rows.
-                    command.CommandText = "INSERT INTO RSSFeedItems (FeedID, CompanyID, GeoLat, GeoLong, FeedContent, FeedHtmlContent, Title, PublishDateString, Link, DateTime) " +
-                                          "VALUES (@FeedID, @CompanyID, @GeoLat, @GeoLong, @FeedContent, @FeedHtmlContent, @Title, @PublishDateTime, @Link, @DateTimeUpdated);";
+                    command.CommandText = "INSERT INTO RSSFeedItems (ItemID, FeedID, CompanyID, GeoLat, GeoLong, FeedContent, FeedHtmlContent, Title, PublishDateString, Link, DateTime) " +
+                                          "VALUES (@ItemID, @FeedID, @CompanyID, @GeoLat, @GeoLong, @FeedContent, @FeedHtmlContent, @Title, @PublishDateTime, @Link, @DateTimeUpdated);";
+                    DatabaseCommand.Add(command.Parameters, "@ItemID", SqlDbType.BigInt).Value = Id;
                     // feedId is a long but is sent as Int, and the FeedID column is INTEGER.
                     DatabaseCommand.Add(command.Parameters, "@FeedID", SqlDbType.Int).Value = feedId;
                     DatabaseCommand.Add(command.Parameters, "@CompanyID", SqlDbType.Int).Value = CompanyId;
@@ -371,8 +372,8 @@ namespace Pelratia.AdvancedServices.Settings
         /// <param name="reader">The data reader containing the data to populate the instance.</param>
         public override void LoadFromReader(IDataReader reader)
         {
-            // Id is not read from ItemID, so a loaded item keeps its default Id. Type, IconUrl and
-            // CategoryName are not stored in the table.
+            // Id is read from ItemID. Type, IconUrl and CategoryName are not stored in the table.
+            Id = reader["ItemID"].GetValue<long>();
             feedId = reader["FeedID"].GetValue<long>();
             CompanyId = reader["CompanyID"].GetValue<int>();
             geoPoint.Lat = reader["GeoLat"].GetValue<double>();
