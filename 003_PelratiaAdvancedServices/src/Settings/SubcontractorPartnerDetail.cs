@@ -99,7 +99,7 @@ namespace Pelratia.AdvancedServices.Settings
             {
                 DatabaseCommand.Add(cmd.Parameters, "@CompanyID", SqlDbType.Int).Value = companyId;
 
-                cmd.CommandText = "SELECT HaulierCompanyID, HaulierCompanyName FROM COMPANY_SubcontractorPartnerDetail WHERE HaulierCompany=@CompanyID";
+                cmd.CommandText = "SELECT HaulierCompanyID, HaulierCompanyName FROM COMPANY_SubcontractorPartnerDetail WHERE HaulierCompanyID=@CompanyID";
 
                 using (IDataReader reader = DatabaseCommand.ExecuteReader(cmd))
                 {
