@@ -1143,7 +1143,7 @@ namespace Pelratia.AdvancedServices.Settings
         /// <summary>
         /// Writes this user as a new row in the Users table inside the current Transaction. Encrypt
         /// runs first so that the personal fields reach the insert as ciphertext. Decrypt then puts
-        /// the plain values back in memory, but only when the insert succeeds. Every encrypted
+        /// the plain values back in memory, whether or not the insert succeeds. Every encrypted
         /// field is set through its property, so each one raises change and validation events in
         /// both directions.
         /// </summary>
@@ -1156,6 +1156,8 @@ namespace Pelratia.AdvancedServices.Settings
                 // Password, Title, Surname, Forename, AddedBy, UpdatedBy, EmailAddress,
                 // ContactNumber and NewPassword.
                 Encrypt();
+                try
+                {
                 using (IDbCommand cmd = DatabaseCommand.Create())
                 {
                     // The column list has to stay in step with InsertSql, GenerateInsert and
@@ -1219,8 +1221,12 @@ namespace Pelratia.AdvancedServices.Settings
                     // UserRestrictionCollection are held in memory only.
                     DatabaseCommand.ExecuteNonQuery(cmd, Transaction);
                 }
+                }
+                finally
+                {
                 // This restores the plain values that Encrypt replaced before the insert.
                 Decrypt();
+                }
             }
             catch (Exception ex)
             {
@@ -1295,7 +1301,7 @@ namespace Pelratia.AdvancedServices.Settings
             using (IDbCommand cmd = DatabaseCommand.Create())
             {
                 cmd.CommandText = @"DELETE FROM [Users] WHERE Id = @Id";
-                DatabaseCommand.Add(cmd.Parameters, "@Id", SqlDbType.BigInt).Value = Id;
+                DatabaseCommand.Add(cmd.Parameters, "@Id", SqlDbType.BigInt).Value = TMSUserId;
                 DatabaseCommand.ExecuteNonQuery(cmd, Transaction);
             }
 
