@@ -240,7 +240,7 @@ namespace Pelratia.AdvancedServices
             else if (type.IsArray || (type != typeof(string) && type.GetInterfaces().Contains(typeof(IEnumerable))))
             {
                 var first = true;
-                var itemType = type.GetProperty("Item").PropertyType;
+                var itemType = type.IsArray ? type.GetElementType() : type.GetProperty("Item").PropertyType;
                 foreach (var item in element.Elements(key))
                 {
                     if (first) { value = SqlHelper.GenerateValue(item, "", itemType); } else { value = value + string.Format(",{0}", SqlHelper.GenerateValue(item, "", itemType)); }
@@ -303,7 +303,7 @@ namespace Pelratia.AdvancedServices
                 }
                 else
                 {
-                    result = enumValue.ToString();
+                    result = Convert.ToString(enumValue, CultureInfo.InvariantCulture);
                 }
             }
             catch (Exception ex)
