@@ -303,7 +303,7 @@ namespace Pelratia.AdvancedServices.Synchronisation
         }
 
         /// <summary>
-        /// Unlike QueueSyncEntry, this insert leaves out UploadCount, which is declared NOT NULL
+        /// Like QueueSyncEntry, this insert supplies UploadCount, which is declared NOT NULL
         /// with no default.
         /// </summary>
         public override void Save()
@@ -312,13 +312,14 @@ namespace Pelratia.AdvancedServices.Synchronisation
             {
                 using(System.Data.IDbCommand cmd = DatabaseCommand.Create())
                 {
-                    cmd.CommandText = "INSERT INTO COMPANY_SyncronisationBatch (CreationDate, HaulierCompanyID, State, FullyQualifiedName, [Value]) VALUES (@CreationDate, @HaulierCompanyID, @State, @FullyQualifiedName, @Value);";
+                    cmd.CommandText = "INSERT INTO COMPANY_SyncronisationBatch (CreationDate, HaulierCompanyID, State, FullyQualifiedName, [Value], UploadCount) VALUES (@CreationDate, @HaulierCompanyID, @State, @FullyQualifiedName, @Value, @UploadCount);";
 
                     DatabaseCommand.Add(cmd.Parameters, "@CreationDate", SqlDbType.DateTime).Value = DateTime.UtcNow;
                     DatabaseCommand.Add(cmd.Parameters, "@HaulierCompanyID", SqlDbType.Int).Value = this.HaulierCompanyId;
                     DatabaseCommand.Add(cmd.Parameters, "@State", SqlDbType.Int).Value = this.State;
                     DatabaseCommand.Add(cmd.Parameters, "@FullyQualifiedName", SqlDbType.NVarChar, 255).Value = this.FullyQualifiedName;
                     DatabaseCommand.Add(cmd.Parameters, "@Value", SqlDbType.NVarChar, Int32.MaxValue).Value = this.Value;
+                    DatabaseCommand.Add(cmd.Parameters, "@UploadCount", SqlDbType.Int).Value = this.UploadCount;
 
                     DatabaseCommand.ExecuteNonQuery(cmd, this.Transaction);
                 }
