@@ -346,6 +346,9 @@ namespace Pelratia.AdvancedServices.Tacho
 			if (requestType == 1)
 				return null;
 
+			if (string.IsNullOrEmpty(requestOptions))
+				return GetToDate();
+
 			// The day count is taken from the last bracket pair, as in NumberOfDays, so it matches
 			// what NumberOfDays shows.
 			int startIndex	= requestOptions.LastIndexOf("(");
