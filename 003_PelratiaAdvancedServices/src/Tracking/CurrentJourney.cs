@@ -120,9 +120,10 @@ namespace Pelratia.AdvancedServices.Tracking
                     }
                     catch (Exception)
                     {
-                        // A failure inside the transaction is rolled back and not rethrown, so the
-                        // caller cannot tell that the save did not happen.
+                        // A failure inside the transaction is rolled back and rethrown, so the
+                        // caller can tell that the save did not happen.
                         tc.Rollback();
+                        throw;
                     }
                     finally
                     {
