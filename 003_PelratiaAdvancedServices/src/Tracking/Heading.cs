@@ -12,7 +12,7 @@ namespace Pelratia.AdvancedServices.Tracking
             set
             {
 
-                if ((_value < 0) || (_value > 360))
+                if ((value < 0) || (value > 360))
                 {
                     throw new Base.ValidationException("The heading value can only be in the range of 0-360");
                 }
