@@ -335,8 +335,7 @@ namespace Pelratia.AdvancedServices.Tracking
 
         /// <summary>
         /// Whole hours, minutes and seconds, with zero parts left out: 1:00:05 gives "1 Hours 5
-        /// Seconds ". The trailing space is kept. A zero duration gives "". Days are never shown,
-        /// since Duration is built from times of day.
+        /// Seconds ". The trailing space is kept. A zero duration gives "". Days are never shown.
         /// </summary>
         public string Header {
             get {
@@ -379,14 +378,13 @@ namespace Pelratia.AdvancedServices.Tracking
 
         /// <summary>
         /// Computed on first read and cached in duration. A zero result is not kept, so it is
-        /// recomputed on every read. Only the time of day is used: 23:30 to 00:15 the next day
-        /// gives -23:15, not 0:45. Later changes to Started or Ended do not reset a cached non-zero
-        /// value.
+        /// recomputed on every read. The full dates are used: 23:30 to 00:15 the next day gives
+        /// 0:45. Later changes to Started or Ended do not reset a cached non-zero value.
         /// </summary>
         public TimeSpan Duration {
             get {
                 if(duration.TotalSeconds == 0)
-                    duration = Ended.TimeOfDay.Subtract(Started.TimeOfDay);
+                    duration = Ended.Subtract(Started);
 
                 return duration;
             }
