@@ -1013,6 +1013,7 @@ namespace Pelratia.AdvancedServices.Tracking
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
