@@ -60,9 +60,8 @@ namespace Pelratia.AdvancedServices.Tracking
         {
             Id = DataField.GetValue<int>(reader["ID"]);
             LocaleId = DataField.GetValue<int>(reader["Locale"]);
-            // The SignificantBit column is read into StatisticId, while the table created below
-            // names that column StatisticID.
-            StatisticId = DataField.GetValue<int>(reader["SignificantBit"]);
+            // The StatisticID column, as named by the table created below, is read into StatisticId.
+            StatisticId = DataField.GetValue<int>(reader["StatisticID"]);
             Description = DataField.GetValue<string>(reader["Description"]);
         }
 
