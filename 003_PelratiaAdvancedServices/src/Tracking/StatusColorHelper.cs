@@ -34,7 +34,7 @@ namespace Pelratia.AdvancedServices.Tracking
 			}
 			else if (source.UnitStatuses.Where(o => o.Status == UnitStatusType.HadBadGPSFix).Count() > 0)
 			{
-				// LightGray has no case of its own below, so it takes the default red value.
+				// LightGray has a light grey value of its own below.
 				return GetHexColorFromColor(System.Drawing.KnownColor.LightGray);
 			}
 			else if (source.UnitStatuses.Where(o => o.Status == UnitStatusType.IsExcessivelyIdling || o.Status == UnitStatusType.IsIdling).Count() > 0)
@@ -69,6 +69,8 @@ namespace Pelratia.AdvancedServices.Tracking
 					return "#FF909090";
 				case System.Drawing.KnownColor.LightBlue:
 					return "#FF05E4FC";
+				case System.Drawing.KnownColor.LightGray:
+					return "#FFD3D3D3";
 				case System.Drawing.KnownColor.LightGreen:
 					return "#FF05FC6C";
 				case System.Drawing.KnownColor.LightPink:
