@@ -176,28 +176,17 @@ namespace Pelratia.AdvancedServices.Tracking
         /// </summary>
         public void ComposeEvents()
         {
-            string binaryString = "";
             int pos = 0;
             using (IEnumerator<TachoEndEvent> e = this.GetEnumerator())
             {
                 while (e.MoveNext())
                 {
                     TachoEndEvent o = e.Current;
-                    while ((int)o.Action > pos)
-                    {
-                        binaryString = "0" + binaryString;
-                        pos++;
-                    }
-                    binaryString = "1" + binaryString;
-                    pos++;
+                    pos |= 1 << (int)o.Action;
                 }
             }
             // An empty collection yields 0.
-            _value = 0;
-            if (binaryString.Length > 0)
-            {
-                _value = Convert.ToInt32(binaryString, 2);
-            }
+            _value = pos;
 
         }
 
