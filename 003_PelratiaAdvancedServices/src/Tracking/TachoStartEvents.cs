@@ -136,8 +136,8 @@ namespace Pelratia.AdvancedServices.Tracking
         {
             // The list is cleared first, so parsing replaces the items.
             this.Clear();
-            int significantbit = BinaryData.Count - 1;
-            while (significantbit >= 0)
+            int significantbit = 0;
+            while (significantbit < BinaryData.Count)
             {
 
                 if (BinaryData[significantbit] == '1')
@@ -152,7 +152,7 @@ namespace Pelratia.AdvancedServices.Tracking
                         this.Add(new TachoStartEvent() { Action = EnumHelper.ParseTachoStartEventType(significantbit), Message = em.Description });
                     };
                 }
-                significantbit--;
+                significantbit++;
             }
         }
 
