@@ -85,7 +85,7 @@ namespace Pelratia.AdvancedServices.Tracking
             get { return enabled; }
             set
             {
-                if (OnPropertyChanging(temperature, value))
+                if (OnPropertyChanging(enabled, value))
                 {
                     enabled = value;
                     OnValidateProperty("Enabled");
@@ -166,12 +166,12 @@ namespace Pelratia.AdvancedServices.Tracking
         }
 
         /// <summary>
-        /// This orders by temperature. A null on either side makes every lifted comparison false,
-        /// so the result stays -1.
+        /// This orders by temperature. A null reading sorts before any value, and two nulls
+        /// compare equal.
         /// </summary>
         public int CompareTo(TemperatureSensor other)
         {
-            int result = -1;
+            int result = Nullable.Compare(temperature, other.temperature);
 
             if ((temperature) < other.temperature)
             { result = -1; }
