@@ -106,6 +106,7 @@ namespace Pelratia.AdvancedServices.Tracking
             }
             set
             {               
+                ComposeEvents();
                 if (_value != value)
                 {
                     _value = value;
