@@ -167,7 +167,8 @@ namespace Pelratia.AdvancedServices.Tracking.UI
             
             // The IsNew check comes first, so with no picked-up status configured the result is
             // false and the code is not parsed.
-            if (!this.minPickedUpStatus.IsNew && Int32.Parse(manifest.Status.StatusCode) >= this.minPickedUpStatus.StatusCode)
+            Int32 statusCode;
+            if (!this.minPickedUpStatus.IsNew && Int32.TryParse(manifest.Status.StatusCode, out statusCode) && statusCode >= this.minPickedUpStatus.StatusCode)
                 manifestPickedUp = true;
 
             return manifestPickedUp;
@@ -178,9 +179,10 @@ namespace Pelratia.AdvancedServices.Tracking.UI
             
             foreach (JobStatus status in this.CompleteStatuses)
             {
-                // The status code must parse as an integer or this throws; the loop checks every
+                // A status code that does not parse as an integer matches no status; the loop checks every
                 // complete status with no early exit.
-                if (Int32.Parse(manifest.Status.StatusCode) == status.StatusCode)
+                Int32 statusCode;
+                if (Int32.TryParse(manifest.Status.StatusCode, out statusCode) && statusCode == status.StatusCode)
                     manifestComplete = true;
             }
 
