@@ -182,7 +182,7 @@ namespace Pelratia.AdvancedServices.Tracking.UI
                     DatabaseCommand.ExecuteNonQuery(command, Transaction);
                 }
             }
-            catch { }
+            catch { throw; }
         }
 
         /// <summary>
