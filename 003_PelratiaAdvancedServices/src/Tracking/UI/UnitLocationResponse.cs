@@ -114,8 +114,7 @@ namespace Pelratia.AdvancedServices.Tracking.UI
 		}
 
 		/// <summary>
-		/// Notifies under "Diver1Telephone", spelled as it stands. A binding to "Driver1Telephone"
-		/// is not refreshed by this setter.
+		/// Notifies under "Driver1Telephone".
 		/// </summary>
 		private string driver1Telephone;
 		[Obsolete("Remove this as it should be calculated in the presentation layer.")]
@@ -125,7 +124,7 @@ namespace Pelratia.AdvancedServices.Tracking.UI
 			}
 			set {
 				this.driver1Telephone = value;
-				this.OnPropertyChanged ("Diver1Telephone");
+				this.OnPropertyChanged ("Driver1Telephone");
 			}
 		}
 
@@ -145,8 +144,7 @@ namespace Pelratia.AdvancedServices.Tracking.UI
 		}
 
 		/// <summary>
-		/// Notifies under "Diver2Telephone", spelled as it stands. It does not match the property
-		/// name.
+		/// Notifies under "Driver2Telephone".
 		/// </summary>
 		private string driver2Telephone;
 		[Obsolete("Remove this as it should be calculated in the presentation layer.")]
@@ -156,7 +154,7 @@ namespace Pelratia.AdvancedServices.Tracking.UI
 			}
 			set {
 				this.driver2Telephone = value;
-				this.OnPropertyChanged ("Diver2Telephone");
+				this.OnPropertyChanged ("Driver2Telephone");
 			}
 		}
 
