@@ -90,12 +90,13 @@ namespace Pelratia.AdvancedServices.Tracking
             }
             set
             {
-                // Unlike the other setters, this one validates but raises no PropertyChanged, so
-                // screens bound to Speed are not refreshed when it is replaced.
+                // Like the other setters, this one validates and raises PropertyChanged, so
+                // screens bound to Speed are refreshed when it is replaced.
                 if (OnPropertyChanging(speed, value))
                 {
                     speed = value;
                     OnValidateProperty("Speed");
+                    OnPropertyChanged("Speed");
                 }
             }
         }
@@ -578,8 +579,8 @@ namespace Pelratia.AdvancedServices.Tracking
         }
 
         /// <summary>
-        /// Validation and change names for this property and its ISO string start lower case,
-        /// unlike the property names, so bindings keyed on the property names see no notification.
+        /// Validation and change names for this property and its ISO string match the property
+        /// names, so bindings keyed on the property names see the notification.
         /// </summary>
         System.DateTime? crossedUTCDateTime;
         public System.DateTime? CrossedUTCDateTime
@@ -593,8 +594,8 @@ namespace Pelratia.AdvancedServices.Tracking
                 if (OnPropertyChanging(crossedUTCDateTime, value))
                 {
                     crossedUTCDateTime = value;
-                    OnValidateProperty("crossedUTCDateTime");
-                    OnPropertyChanged("crossedUTCDateTime");
+                    OnValidateProperty("CrossedUTCDateTime");
+                    OnPropertyChanged("CrossedUTCDateTime");
                 }
             }
         }
@@ -614,8 +615,8 @@ namespace Pelratia.AdvancedServices.Tracking
                 if (OnPropertyChanging(iso_crossedUTCDateTime, value))
                 {
                     iso_crossedUTCDateTime = value;
-                    OnValidateProperty("ISO_crossedUTCDateTime");
-                    OnPropertyChanged("ISO_crossedUTCDateTime");
+                    OnValidateProperty("ISO_CrossedUTCDateTime");
+                    OnPropertyChanged("ISO_CrossedUTCDateTime");
                 }
             }
         }
