@@ -120,21 +120,22 @@ namespace Pelratia.AdvancedServices.Tracking
         }
 
         /// <summary>
-        /// This reads only ID, Locale, SignificantBit and Description, so EventStart and EventEnd
-        /// keep their defaults of 0 after loading.
+        /// This reads ID, Locale, SignificantBit, Description, EventStart and EventEnd.
         /// </summary>
         public override void LoadFromReader(IDataReader reader)
         {
 
             
-            // Each column is read by name, so the reader must expose ID, Locale, SignificantBit
-            // and Description.
+            // Each column is read by name, so the reader must expose ID, Locale, SignificantBit,
+            // Description, EventStart and EventEnd.
             Id = DataField.GetValue<int>(reader["ID"]);
             // The values go through the property setters, so each assignment runs the change and
             // validation hooks.
             Locale            = DataField.GetValue<int>(reader["Locale"]);
             SignificantBit    = DataField.GetValue<int>(reader["SignificantBit"]);
             Description       = DataField.GetValue<string>(reader["Description"]);
+            EventStart        = DataField.GetValue<int>(reader["EventStart"]);
+            EventEnd          = DataField.GetValue<int>(reader["EventEnd"]);
         }
 
         /// <summary>
