@@ -154,6 +154,7 @@ namespace Pelratia.AdvancedServices.Tracking
                     this.progress = value;
                     this.OnValidateProperty("Progress");
                     this.OnPropertyChanged("Progress");
+                    this.OnPropertyChanged("ProgressVisibility");
                 }
             }
         }
@@ -234,7 +235,7 @@ namespace Pelratia.AdvancedServices.Tracking
                 using (IDbCommand command = DatabaseCommand.Create())
                 {
                     command.CommandText = "INSERT INTO VehicleTrackingMetrics (UnitID, ForDate, ManifestDateOrder, ManifestCount, CompletedManifestCount, Progress, DownloadTimestamp)" +
-                                          "VALUES (@UnitID, @ForDate, @ManifestDateOrder,  @ManifestCount, @CompletedManifestCount, @Progress, @DownloadTimestamp);";
+                                          "VALUES (@UnitID, @ForDate, @ManifestDateOrder,  @ManifestCount, @CompletedManifestCount, @Progress, @DownloadTimestamp); SELECT last_insert_rowid();";
 
                     DatabaseCommand.Add(command.Parameters, "@UnitID", SqlDbType.BigInt).Value = this.UnitId;
                     DatabaseCommand.Add(command.Parameters, "@ForDate", SqlDbType.DateTime).Value = this.ForDate;
