@@ -91,11 +91,11 @@ namespace Pelratia.AdvancedServices.TradeLedger
                 // EventId, CalendarDate), so one date is not stored twice for the same calendar
                 // and event.
                 deleteSql.Append("DELETE FROM [TMS_CalendarEventDates] WHERE ID = '" + DataField.GetValue<long>(calDates.Element("Id"), true).ToString() + "';");
-                deleteSql.Append("DELETE FROM [TMS_CalendarEventDates] WHERE CompanyId = '" + DataField.GetValue<int>(calDates.Element("CompanyId"), true).ToString() + "' AND CalendarsId = '" + DataField.GetValue<int>(calDates.Element("CalendarId"), true).ToString() + "' AND EventId = '" + DataField.GetValue<int>(calDates.Element("EventId"), true).ToString() + "' AND CalendarDate = '" + DataField.GetValue<DateTime>(calDates.Element("CalendarDate"), true).ToString("yyyy-MM-dd HH:mm:ss") + "';");
+                deleteSql.Append("DELETE FROM [TMS_CalendarEventDates] WHERE CompanyId = '" + DataField.GetValue<int>(calDates.Element("CompanyId"), true).ToString() + "' AND CalendarsId = '" + DataField.GetValue<long>(calDates.Element("CalendarId"), true).ToString() + "' AND EventId = '" + DataField.GetValue<int>(calDates.Element("EventId"), true).ToString() + "' AND CalendarDate = '" + DataField.GetValue<DateTime>(calDates.Element("CalendarDate"), true).ToString("yyyy-MM-dd HH:mm:ss") + "';");
 
                 eventSql.Append("('" + DataField.GetValue<long>(calDates.Element("Id"), true).ToString() + "'," +
                    "'" + DataField.GetValue<int>(calDates.Element("CompanyId"), true).ToString() + "'," +
-                   "'" + DataField.GetValue<int>(calDates.Element("CalendarId"), true).ToString() + "'," +
+                   "'" + DataField.GetValue<long>(calDates.Element("CalendarId"), true).ToString() + "'," +
                    "'" + DataField.GetValue<int>(calDates.Element("EventId"), true).ToString() + "'," +
                    "'" + DataField.GetValue<DateTime>(calDates.Element("CalendarDate"), true).ToString("yyyy-MM-dd HH:mm:ss") + "'," +
                    "'" + DataField.GetValue<DateTime>(calDates.Element("DateTimeCreated"), true).ToString("yyyy-MM-dd HH:mm:ss") + "'," +
