@@ -91,11 +91,10 @@ namespace Pelratia.AdvancedServices.TradeLedger
             }
             set
             {
-                // Unlike the other setters, this one skips OnPropertyChanging and validation,
-                // always assigns, and announces the change under the name "RequestState" rather
-                // than "Action", so listeners bound to "Action" are not notified.
+                // Unlike the other setters, this one skips OnPropertyChanging and validation
+                // and always assigns before announcing the change under the name "Action".
                 this.action = value;
-                this.OnPropertyChanged("RequestState");
+                this.OnPropertyChanged("Action");
             }
         }
 
