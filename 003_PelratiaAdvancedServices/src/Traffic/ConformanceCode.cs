@@ -297,8 +297,8 @@ namespace Pelratia.AdvancedServices.Traffic
                 using (IDbCommand comm = DatabaseCommand.Create())
                 {
                     // Rows are replaced by Code, not by Id, so at most one row per code remains
-                    // however the Id has changed; the SELECT-free batch means the scalar read
-                    // below may be null.
+                    // however the Id has changed; the SELECT-free batch returns no result, so it
+                    // is run as a non-query below.
                     comm.CommandText = "DELETE FROM TMS_ConformanceCodes WHERE Code = @Code; " + ConformanceCode.InsertSql + "(@Id, @CompanyId, @Code, @Active, @Description, @DateTimeCreated, @DateTimeUpdated);";
 
                     DatabaseCommand.Add(comm.Parameters, "@Id", SqlDbType.BigInt).Value = Id;
@@ -319,9 +319,8 @@ namespace Pelratia.AdvancedServices.Traffic
                         temp.Save();
                     }
 
-                    // Id is overwritten with whatever the scalar execution returns, converted
-                    // through DataField.GetValue.
-                    this.Id = DataField.GetValue<Int64>(DatabaseCommand.ExecuteScalar(comm, this.Transaction));
+                    // The batch is run as a non-query, so Id keeps the value that was written.
+                    DatabaseCommand.ExecuteNonQuery(comm, this.Transaction);
                 }
             }
             catch (Exception ex)
@@ -593,7 +592,7 @@ namespace Pelratia.AdvancedServices.Traffic
                     DatabaseCommand.Add(comm.Parameters, "@ProgressCodeId", SqlDbType.BigInt).Value = progressCodeId;
                     DatabaseCommand.Add(comm.Parameters, "@DateTimeCreated", SqlDbType.DateTime).Value = DateTimeCreated;
                     DatabaseCommand.Add(comm.Parameters, "@DateTimeUpdated", SqlDbType.DateTime).Value = DateTimeUpdated;
-                    Id = DataField.GetValue<Int64>(DatabaseCommand.ExecuteScalar(comm, Transaction));
+                    DatabaseCommand.ExecuteNonQuery(comm, Transaction);
                 }
             }
             catch (Exception ex)
