@@ -119,9 +119,8 @@ namespace Pelratia.AdvancedServices.Traffic
         }
 
         /// <summary>
-        /// With calculation on, setting Value resets quantity to 1 and then Recalculate rebuilds
-        /// Value as 1 × Rate, so the value just set is replaced by the rate unless the rate is also
-        /// changed.
+        /// With calculation on, setting Value resets quantity to 1 and sets Rate to the value, then
+        /// Recalculate rebuilds Value as 1 × Rate.
         /// </summary>
         public double Value
         {
@@ -137,6 +136,7 @@ namespace Pelratia.AdvancedServices.Traffic
                     if (this.enableCalculation)
                     {
                         quantity = 1;
+                        rate = value;
                     }
                     Recalculate();
                 }
@@ -144,8 +144,8 @@ namespace Pelratia.AdvancedServices.Traffic
         }
 
         /// <summary>
-        /// Same as Value: with calculation on, quantity becomes 1 and CurrencyValue is rebuilt from
-        /// CurrencyRate.
+        /// Same as Value: with calculation on, quantity becomes 1, CurrencyRate takes the value and
+        /// CurrencyValue is rebuilt from CurrencyRate.
         /// </summary>
         public double CurrencyValue
         {
@@ -161,6 +161,7 @@ namespace Pelratia.AdvancedServices.Traffic
                     if (this.enableCalculation)
                     {
                         quantity = 1;
+                        currencyRate = value;
                     }
                     Recalculate();
                 }
