@@ -346,11 +346,13 @@ namespace Pelratia.AdvancedServices.Traffic
             {
                 currencyValue = Base.MathsFunctions.RoundValue(quantity * currencyRate, 2);
 
-                // An exchange rate of 0 makes this division give infinity or NaN, which then
-                // carries into rate and value.
-                rate = Base.MathsFunctions.RoundValue(currencyRate / exchangeRate, 3);
+                // Rate and value are worked back only once an exchange rate is set.
+                if (exchangeRate != 0)
+                {
+                    rate = Base.MathsFunctions.RoundValue(currencyRate / exchangeRate, 3);
 
-                _value = Base.MathsFunctions.RoundValue(quantity * rate, 2);
+                    _value = Base.MathsFunctions.RoundValue(quantity * rate, 2);
+                }
 
                 Refresh();
             }
@@ -380,11 +382,14 @@ namespace Pelratia.AdvancedServices.Traffic
                 quantity = 1;
                 currencyRate = currencyValue;
 
-                // The division by exchangeRate gives infinity or NaN when it is 0, as in
+                // The division by exchangeRate is skipped while it is 0, as in
                 // RecalculateValueCurrency.
-                rate = Base.MathsFunctions.RoundValue(currencyRate / exchangeRate, 3);
+                if (exchangeRate != 0)
+                {
+                    rate = Base.MathsFunctions.RoundValue(currencyRate / exchangeRate, 3);
 
-                _value = Base.MathsFunctions.RoundValue(quantity * rate, 2);
+                    _value = Base.MathsFunctions.RoundValue(quantity * rate, 2);
+                }
 
                 Refresh();
             }
