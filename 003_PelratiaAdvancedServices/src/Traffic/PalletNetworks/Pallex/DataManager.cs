@@ -34,6 +34,7 @@ namespace Pelratia.AdvancedServices.Traffic.PalletNetworks.Pallex
 				Task.Factory.StartNew(() =>
 				{
 					noServiceCollection.Clear();
+					InitializeNoService();
 				});
 			}
 		}
