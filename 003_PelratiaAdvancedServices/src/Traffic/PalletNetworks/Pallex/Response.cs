@@ -50,11 +50,11 @@ namespace Pelratia.AdvancedServices.Traffic.PalletNetworks.Pallex
 				if (body != null) return body;
 
 				// Throws if the response had no stream, since Stream is then left null.
-				using (var reader = new StreamReader(Stream))
+				using (var reader = new StreamReader(Stream, System.Text.Encoding.UTF8, true, 1024, true))
 				{
 					var value = reader.ReadToEnd();
 
-					// Disposing the reader closes the stream, so this seek can fail; a body that
+					// The reader leaves the stream open, so it is rewound for later reads; a body that
 					// is already cached is returned before this point is reached.
 					this.Stream.Seek(0, SeekOrigin.Begin);
 
