@@ -256,8 +256,8 @@ namespace Pelratia.AdvancedServices.Traffic
 			}
 		}
 		/// <summary>
-		/// Changing ExchangeRate triggers no recalculation. The foreign figures only catch up on
-		/// the next edit of Quantity, Rate, Value, CurrencyRate or CurrencyValue.
+		/// Changing ExchangeRate recalculates the foreign figures from the home rate once
+		/// calculations are enabled.
 		/// </summary>
 		private double exchangeRate;
 		/// <summary>
@@ -273,6 +273,7 @@ namespace Pelratia.AdvancedServices.Traffic
 					exchangeRate = value;
 					OnValidateProperty("ExchangeRate");
 					OnPropertyChanged("ExchangeRate");
+					RecalculateValue();
 				}
 			}
 		}
