@@ -177,11 +177,10 @@ namespace Pelratia.AdvancedServices.Traffic
 				if (OnPropertyChanging(collectionTimeType, value))
 				{
 					collectionTimeType = value;
-					// Validation and change notices use the name "TimeType", not
-					// "CollectionTimeType". Bindings to CollectionTimeType receive no notice from
-					// this setter.
-					OnValidateProperty("TimeType");
-					OnPropertyChanged("TimeType");
+					// Validation and change notices use the name "CollectionTimeType".
+					// Bindings to CollectionTimeType receive notice from this setter.
+					OnValidateProperty("CollectionTimeType");
+					OnPropertyChanged("CollectionTimeType");
 				}
 			}
 		}
@@ -205,10 +204,10 @@ namespace Pelratia.AdvancedServices.Traffic
 				if (OnPropertyChanging(collectionTimeOne, value))
 				{
 					collectionTimeOne = value;
-					// This setter also raises "TimeOne", not "CollectionTimeOne". The same name is
-					// raised by DeliveryTimeOne.
-					OnValidateProperty("TimeOne");
-					OnPropertyChanged("TimeOne");
+					// This setter raises "CollectionTimeOne". DeliveryTimeOne raises its own
+					// name.
+					OnValidateProperty("CollectionTimeOne");
+					OnPropertyChanged("CollectionTimeOne");
 				}
 			}
 		}
@@ -282,10 +281,10 @@ namespace Pelratia.AdvancedServices.Traffic
 				if (OnPropertyChanging(deliveryTimeType, value))
 				{
 					deliveryTimeType = value;
-					// This setter raises "TimeType", the same name the collection setter raises,
-					// so a listener cannot tell which of the two changed.
-					OnValidateProperty("TimeType");
-					OnPropertyChanged("TimeType");
+					// This setter raises "DeliveryTimeType", a name distinct from the one the
+					// collection setter raises, so a listener can tell which of the two changed.
+					OnValidateProperty("DeliveryTimeType");
+					OnPropertyChanged("DeliveryTimeType");
 				}
 			}
 		}
@@ -309,9 +308,9 @@ namespace Pelratia.AdvancedServices.Traffic
 				if (OnPropertyChanging(deliveryTimeOne, value))
 				{
 					deliveryTimeOne = value;
-					// This setter raises "TimeOne", not "DeliveryTimeOne".
-					OnValidateProperty("TimeOne");
-					OnPropertyChanged("TimeOne");
+					// This setter raises "DeliveryTimeOne".
+					OnValidateProperty("DeliveryTimeOne");
+					OnPropertyChanged("DeliveryTimeOne");
 				}
 			}
 		}
