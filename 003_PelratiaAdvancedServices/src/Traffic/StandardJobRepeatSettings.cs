@@ -420,7 +420,7 @@ namespace Pelratia.AdvancedServices.Traffic
 				bool lookingForAnswer = true;
 
 				// The loop exits only inside a Weekly, Monthly or Fortnightly branch. Any other
-				// frequency leaves lookingForAnswer true and the loop never stops.
+				// frequency returns at once and leaves NumberOfRepeats as it is.
 				while( lookingForAnswer )
 				{
 					switch( repeatFrequency )
@@ -462,6 +462,11 @@ namespace Pelratia.AdvancedServices.Traffic
 							}
 							break;
 						}
+
+						default:
+						{
+							return;
+						}
 					}
 				}
 
@@ -486,8 +491,8 @@ namespace Pelratia.AdvancedServices.Traffic
 
 				while( lookingForAnswer )
 				{
-					// As in OnEndDateChanged, a frequency other than these three never ends the
-					// loop.
+					// As in OnEndDateChanged, a frequency other than these three returns at once
+					// and leaves the end date as it is.
 					switch( repeatFrequency )
 					{
 						case StandardJobRepeatFrequency.Weekly:
@@ -526,6 +531,11 @@ namespace Pelratia.AdvancedServices.Traffic
 								lookingForAnswer = false;
 							}
 							break;
+						}
+
+						default:
+						{
+							return;
 						}
 					}
 				}
