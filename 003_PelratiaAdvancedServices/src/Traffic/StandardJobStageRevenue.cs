@@ -550,11 +550,11 @@ namespace Pelratia.AdvancedServices.Traffic
         {
             base.InitializeBusinessRules();
 
-            // A vehicle is required when the revenue type is None or Trailer, and must not be null
+            // A vehicle is required when the revenue type is Vehicle or Trailer, and must not be null
             // or unsaved.
             AddBusinessRule(new BusinessRule("SelectedVehicle", "Invalid vehicle", () =>
             {
-                if (revenueType == RevenueType.None || revenueType == RevenueType.Trailer)
+                if (revenueType == RevenueType.Vehicle || revenueType == RevenueType.Trailer)
                 {
                     // Trailer & Vehicle validation are essentially the same. No need to make this rule specific to trailer.
                     if (CollectionMethods.IsNullOrNew(selectedVehicle))
