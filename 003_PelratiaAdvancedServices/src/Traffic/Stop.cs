@@ -129,8 +129,8 @@ namespace Pelratia.AdvancedServices.Traffic
             }
         }
         /// <summary>
-        /// This setter validates and notifies under the name "GeoFence", not "GeoFenceCollection",
-        /// so bindings to the property name get no change notice. Adding or removing items in the
+        /// This setter validates and notifies under the name "GeoFenceCollection",
+        /// so bindings to the property name get a change notice. Adding or removing items in the
         /// list raises nothing, because only replacing the list goes through here.
         /// </summary>
         public List<StageGeofence> GeoFenceCollection
@@ -141,8 +141,8 @@ namespace Pelratia.AdvancedServices.Traffic
                 if (OnPropertyChanging(geoFenceCollection, value))
                 {
                     geoFenceCollection = value;
-                    OnValidateProperty("GeoFence");
-                    OnPropertyChanged("GeoFence");
+                    OnValidateProperty("GeoFenceCollection");
+                    OnPropertyChanged("GeoFenceCollection");
                 }
             }
         }
