@@ -41,8 +41,8 @@ namespace Pelratia.AdvancedServices.Traffic
             }
         }
         /// <summary>
-        /// Notifications go out as "StageId", not "JobStageId", so a binding to JobStageId by name
-        /// receives no change event.
+        /// Notifications go out as "JobStageId", so a binding to JobStageId by name
+        /// receives change events.
         /// </summary>
         public long JobStageId 
         {
@@ -52,8 +52,8 @@ namespace Pelratia.AdvancedServices.Traffic
                 if (OnPropertyChanging(jobStageId, value))
                 {
                     jobStageId = value;
-                    OnValidateProperty("StageId");
-                    OnPropertyChanged("StageId");
+                    OnValidateProperty("JobStageId");
+                    OnPropertyChanged("JobStageId");
                 }
             }
         }
