@@ -49,13 +49,13 @@ namespace Pelratia.AdvancedServices.Traffic.Web
             get { return consignmentNumber; }
             set
             {
-                // Validation and change notification here use the name "JobNumber", not
-                // "ConsignmentNumber", so bindings on ConsignmentNumber get no notification.
+                // Validation and change notification here use the name "ConsignmentNumber",
+                // so bindings on ConsignmentNumber are notified.
                 if (OnPropertyChanging(consignmentNumber, value))
                 {
                     this.consignmentNumber = value;
-                    OnValidateProperty("JobNumber");
-                    OnPropertyChanged("JobNumber");
+                    OnValidateProperty("ConsignmentNumber");
+                    OnPropertyChanged("ConsignmentNumber");
                 }
             }
         }
