@@ -34,7 +34,7 @@ namespace Pelratia.AdvancedServices.Traffic.Web
 
 					// Only newly created entries are added, so existing entries are not added a
 					// second time.
-					if (entity.IsNew)
+					if (!this.Any(o => ReferenceEquals(o, entity)))
 						Add(entity);
 
 				}
