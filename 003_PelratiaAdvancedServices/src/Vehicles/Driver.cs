@@ -717,14 +717,16 @@ namespace Pelratia.AdvancedServices.Vehicles
                     DatabaseCommand.ExecuteNonQuery(cmd, Transaction);
                 }
 
-                // Runs only on success. If the insert throws, the object is left holding encrypted
-                // values, and a second Save would encrypt them again.
-                Decrypt();
-
             }
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                // Runs whether or not the insert throws, so the object is always returned to
+                // plain text and a second Save does not encrypt the values twice.
+                Decrypt();
             }
         }
 
