@@ -162,7 +162,7 @@ namespace Pelratia.AdvancedServices.Vehicles
                 // outer join acts as an inner join and audits for unknown units are never
                 // returned.
                 command.CommandText = "SELECT * FROM DriverVehicleAudit AS A LEFT OUTER JOIN Vehicles AS V ON A.UnitId = V.Id " +
-                                      "WHERE V.IsTrailer = @IsTrailer ORDER BY ID DESC Limit 1";
+                                      "WHERE V.IsTrailer = @IsTrailer ORDER BY A.ID DESC Limit 1";
 
                 DatabaseCommand.Add(command.Parameters, "@IsTrailer", SqlDbType.Bit).Value = isTrailer;
 
