@@ -97,11 +97,11 @@ namespace Pelratia.AdvancedServices.Vehicles
 				if (OnPropertyChanging(manufacturerTable, value))
 				{
 					manufacturerTable = value;
-					// The validation and notification name here differs from the property name
-					// ManufacturerTable, so listeners filtering on that name will not see this
+					// The validation and notification name here matches the property name
+					// ManufacturerTable, so listeners filtering on that name will see this
 					// change.
-					OnValidateProperty("ManufaturerTable");
-					OnPropertyChanged("ManufaturerTable");
+					OnValidateProperty("ManufacturerTable");
+					OnPropertyChanged("ManufacturerTable");
 				}
 			}
 		}
