@@ -77,7 +77,7 @@ namespace Pelratia.AdvancedServices.Vehicles
         {
             // Only the name and the readable value are sent, under the same element names used for
             // serialization.
-            return "<UnitConfig><N>" + name + "</N><HumanValue>" + humanValue + "</HumanValue></UnitConfig>";
+            return "<UnitConfig><N>" + name + "</N><HumanValue>" + System.Security.SecurityElement.Escape(humanValue) + "</HumanValue></UnitConfig>";
         }
 
         #region Peripheral Management
@@ -185,6 +185,7 @@ namespace Pelratia.AdvancedServices.Vehicles
         private void ClearErrors()
         {
             errors.Clear();
+            hasErrors = false;
 
             if(this.ErrorsChanged != null)
             {
@@ -197,6 +198,7 @@ namespace Pelratia.AdvancedServices.Vehicles
             // The same range message covers empty, unparsable and out-of-range input.
             errors.Add("NewValue", "Minimum value: " + this.MinimumValue + Environment.NewLine
                        + "Maximum value: " + this.MaximumValue);
+            hasErrors = true;
 
             if (this.ErrorsChanged != null)
             {
