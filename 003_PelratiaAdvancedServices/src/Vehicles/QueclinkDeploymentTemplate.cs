@@ -200,7 +200,7 @@ namespace Pelratia.AdvancedServices.Vehicles
 
                 // With fewer fields nothing is copied, yet the input is still accepted and stored
                 // below.
-                if (tmpArray.Count() >= 24)
+                if (tmpArray.Count() >= 25)
                 {
                     // LastOrDefault takes the text after the last '='. Example: "X=pw" gives "pw".
                     TargetCommand.DevicePassword = tmpArray[0].Split('=').LastOrDefault();
