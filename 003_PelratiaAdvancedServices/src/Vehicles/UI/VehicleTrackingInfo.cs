@@ -273,7 +273,7 @@ namespace Pelratia.AdvancedServices.Vehicles.UI
             get
             {
                 string state = "";
-                if (currentLocation.CanData.CanPto != 0)
+                if (currentLocation != null && currentLocation.CanData.CanPto != 0)
                 {
                     state = "PTO is active";
                 }
@@ -333,7 +333,7 @@ namespace Pelratia.AdvancedServices.Vehicles.UI
         /// </summary>
         public string EngineTemperature
         {
-            get => currentLocation.CanData.EngineTemp.ToString();
+            get => currentLocation == null ? "" : currentLocation.CanData.EngineTemp.ToString();
         }
 
         /// <summary>
@@ -341,7 +341,7 @@ namespace Pelratia.AdvancedServices.Vehicles.UI
         /// </summary>
         public string CurrentLocationHeader
         {
-            get => "Current Location" + Environment.NewLine + CurrentLocation.EventTime.ToString();
+            get => "Current Location" + Environment.NewLine + (CurrentLocation == null ? "" : CurrentLocation.EventTime.ToString());
         }
 
         /// <summary>
@@ -605,7 +605,7 @@ namespace Pelratia.AdvancedServices.Vehicles.UI
         public Driver DriverOne
         {
             // Driver.Fetch runs on every read, so each binding refresh looks the driver up again.
-            get => Driver.Fetch(currentLocation.Driver1Id);
+            get => currentLocation == null ? null : Driver.Fetch(currentLocation.Driver1Id);
         }
 
         /// <summary>
@@ -613,7 +613,7 @@ namespace Pelratia.AdvancedServices.Vehicles.UI
         /// </summary>
         public Driver DriverTwo
         {
-            get => Driver.Fetch(currentLocation.Driver2Id);
+            get => currentLocation == null ? null : Driver.Fetch(currentLocation.Driver2Id);
         }
 
         /// <summary>
@@ -646,6 +646,7 @@ namespace Pelratia.AdvancedServices.Vehicles.UI
             StringBuilder sb = new StringBuilder();
             // Unlike the filtered message properties, this lists every status with its type and
             // message, one per line. With no statuses, the toast says "None".
+            if (currentLocation != null)
             foreach (var row in currentLocation.UnitStatuses)
             {
                 sb.Append(row.Status.ToString());
