@@ -64,7 +64,7 @@ namespace Pelratia.AdvancedServices.Vehicles.UI
             {
                 // The header is the registration and report time followed by a blank line. Address
                 // lines that are empty or only whitespace are skipped, so the address has no gaps.
-                string toolTip = vehicle.Registration + " Reported : " + location.EventTime.Value.ToString("") + Environment.NewLine + Environment.NewLine;
+                string toolTip = vehicle.Registration + " Reported : " + (location.EventTime.HasValue ? location.EventTime.Value.ToString("") : "N/A") + Environment.NewLine + Environment.NewLine;
 
                 if (location.Address.AddressLine1.Trim() != "")
                 {
