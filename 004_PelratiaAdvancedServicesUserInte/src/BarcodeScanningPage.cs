@@ -48,12 +48,12 @@ namespace Pelratia.AdvancedServices.UserInterface
         /// </summary>
         public void EnableScannerHandlers()
         {
-            // Handlers are only managed when the scanner reports ShouldDisableHandlers; otherwise
-            // they are never attached. Removing them first prevents a second subscription when the
-            // page reappears.
-            if ((Scanner != null) && (Scanner.ShouldDisableHandlers))
+            // Handlers are attached whenever a scanner is available. Removing them first prevents
+            // a second subscription when the page reappears.
+            if (Scanner != null)
             {
-                this.DisableScannerHandlers();
+                this.Scanner.Read -= Scanner_Read;
+                this.Scanner.Error -= Scanner_Error;
                 this.Scanner.Read += Scanner_Read;
                 this.Scanner.Error += Scanner_Error;
             }
