@@ -43,8 +43,10 @@ namespace Pelratia.AdvancedServices.UserInterface.Behaviour
                 // Column i holds day i, and row 0 holds the previous week.
                 hours.Children.Add(CreateDayLabel("SelectedItem.PreviousWeekHours", days[i]), i, 0);
             }
-            hours.Children.Add(CreateDayLabel("SelectedItem.SelectedWeekHours", "Monday"), 0, 1);
-            hours.Children.Add(CreateDayLabel("SelectedItem.SelectedWeekHours", "Tuesday"), 1, 1);
+            for (int i = 0; i < days.Length; i++)
+            {
+                hours.Children.Add(CreateDayLabel("SelectedItem.SelectedWeekHours", days[i]), i, 1);
+            }
             layout.Children.Add(hours);
 
             return layout;
