@@ -115,6 +115,10 @@ namespace Pelratia.AdvancedServices.UserInterface.Behaviour
                     break;
                 case ViewModels.Behaviour.DateRangeMethod.DateRange:
                     pickerSearchType.SelectedIndex = 9;
+
+                    gridDateRange.IsVisible = false;
+                    gridForDate.IsVisible = true;
+                    gridToDate.IsVisible = true;
                     break;
             }
 
