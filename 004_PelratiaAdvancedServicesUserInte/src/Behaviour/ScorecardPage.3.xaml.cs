@@ -68,7 +68,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Behaviour
                 HeightRequest = 30
             };
             // Column 1 is Auto-sized, so the badge's 30x30 request sets that column's width.
-            Grid.SetColumn(gradePolygon, 1);
+            Grid.SetColumn(panelParent, 1);
             gradePolygon.SetBinding(GradePolygon.StrokeProperty, new Binding(path: "Grade.ShapeBorderColorString",
                 converter: colorConverter));
             gradePolygon.SetBinding(GradePolygon.FillProperty, new Binding(path: "Grade.ShapeBackgroundColorString",
