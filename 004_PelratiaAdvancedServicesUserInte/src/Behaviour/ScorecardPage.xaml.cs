@@ -198,6 +198,11 @@ namespace Pelratia.AdvancedServices.UserInterface.Behaviour
             {
                 var seriesID = 0;
 
+                foreach (var staleOverlay in radChart.Series.OfType<AreaSeries>().ToList())
+                {
+                    radChart.Series.Remove(staleOverlay);
+                }
+
                 // The comparison overlay is only built on Android; elsewhere the "my score" stack
                 // stays hidden.
                 if (CurrentView.Comparison != null &&
