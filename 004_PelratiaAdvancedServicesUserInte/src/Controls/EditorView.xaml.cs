@@ -10,21 +10,21 @@ namespace Pelratia.AdvancedServices.UserInterface.Controls
 		{
 			InitializeComponent();
 			Text = Text;
-			IsEnabled = IsReadOnly;
+			IsEnabled = !IsReadOnly;
 		}
 
 		protected override void OnPropertyChanged(string propertyName = null)
 		{
 			base.OnPropertyChanged(propertyName);
 
-			// Each branch writes a property back to its current value, which BindableObject
-			// ignores, so this does not recurse.
+			// The text and placeholder branches write a property back to its current value, which
+			// BindableObject ignores; the read-only branch only updates IsEnabled, so this does not recurse.
 			if (propertyName == TextProperty.PropertyName)
 				Text = Text;
 			else if (propertyName == PlaceholderProperty.PropertyName)
 				Placeholder = Placeholder;
 			else if (propertyName == IsReadOnlyProperty.PropertyName)
-				IsReadOnly = IsEnabled;
+				IsEnabled = !IsReadOnly;
 		}
 
 		/// <summary>
