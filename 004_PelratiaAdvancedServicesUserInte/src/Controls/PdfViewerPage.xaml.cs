@@ -39,7 +39,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Controls {
                 if (CurrentView.Stream != null && CurrentView.Stream.Length > 0) {
                     pdfViewer.Source = CurrentView.GetFromStream();
                 }
-                else if (String.IsNullOrEmpty(CurrentView.FixedDocument) && CurrentView.FixedDocumentAssembly != null) {
+                else if (!String.IsNullOrEmpty(CurrentView.FixedDocument) && CurrentView.FixedDocumentAssembly != null) {
                     pdfViewer.Source = CurrentView.GetFixedDocument();
                 }
                 else if (CurrentView.Uri != null) {
