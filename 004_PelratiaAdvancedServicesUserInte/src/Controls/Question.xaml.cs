@@ -54,10 +54,10 @@ namespace Pelratia.AdvancedServices.UserInterface.Controls
             set => SetValue(StatusVisibleProperty, value);
         }
         /// <summary>
-        /// Until a value is bound, every Question reads and writes this one default ResponseItem
+        /// Until a value is bound, each Question reads and writes its own default ResponseItem
         /// instance.
         /// </summary>
-        public static readonly BindableProperty QuestionResponseItemProperty = BindableProperty.Create(nameof(QuestionResponseItem), typeof(ResponseItem), typeof(Question), new ResponseItem(), BindingMode.TwoWay);
+        public static readonly BindableProperty QuestionResponseItemProperty = BindableProperty.Create(nameof(QuestionResponseItem), typeof(ResponseItem), typeof(Question), null, BindingMode.TwoWay, defaultValueCreator: bindable => new ResponseItem());
         public ResponseItem QuestionResponseItem
         {
             get => (ResponseItem)GetValue(QuestionResponseItemProperty);
@@ -136,13 +136,13 @@ namespace Pelratia.AdvancedServices.UserInterface.Controls
                         answer.IsSelected = answer.Id == value.Id;
                 }
 
-                if (QuestionResponseItem.ShowError)
-                    QuestionResponseItem.Validate();
-
                 QuestionResponseItem.SelectedAnswer = value;
                 // A null selection leaves AnswerId at its previous value.
                 if(value != null)
                     QuestionResponseItem.AnswerId = value.Id;
+
+                if (QuestionResponseItem.ShowError)
+                    QuestionResponseItem.Validate();
                 SetValue(SelectedAnswerProperty, value);
             }
         }
@@ -388,6 +388,8 @@ namespace Pelratia.AdvancedServices.UserInterface.Controls
                             // additionalOptionsContainer is hidden in the XAML and is only ever
                             // made visible here. None hides the comment and the attachments but
                             // leaves the container as it is.
+                            CurrentDispatcher.BeginInvoke(() =>
+                            {
                             switch (AdditionalOptions)
                             {
                                 case AdditionalOptionsType.None:
@@ -410,6 +412,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Controls
                                     additionalOptionsContainer.IsVisible = true;
                                     break;
                             }
+                            });
 
                             initialisedAdditionals = true;
                         }
