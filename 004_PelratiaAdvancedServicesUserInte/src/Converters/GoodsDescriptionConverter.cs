@@ -41,7 +41,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Converters
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            // Null or other types produce N/A, which is then written back as the bound value.
+            // Null or other types produce null, which is then written back as the bound value.
             var result = "";
             try
             {
@@ -56,10 +56,10 @@ namespace Pelratia.AdvancedServices.UserInterface.Converters
             {
                 ErrorLogger.WriteLog(e);
             }
-            //There's no reason we want to show a null value in the UI, Set it to "N/A"
+            //An empty selection is written back as null so no placeholder text is stored
             if (string.IsNullOrEmpty(result))
             {
-                result = "N/A";
+                result = null;
             }
             return result;
         }
