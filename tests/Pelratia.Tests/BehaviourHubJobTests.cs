@@ -31,8 +31,11 @@ namespace Pelratia.Tests
         [Fact]
         public void AShiftOfTheWeekShowsItsEventsAndAnEventsMap()
         {
-            var changes = Enumerable.Repeat(new[] { "tap Settings", "type picker1 Last week", "type picker1 This week", "back" }, 4).SelectMany(c => c);
-            string screen = ProgramTests.RunLoggedIn(new[] { "tap Weekly shift", "tap Settings", "type picker2 All drivers", "back" }.Concat(changes).Concat(new[] { "show", "tap Shift Breakdown",
+            // A week of the sample data, chosen for itself so that the run does not hang on today's date.
+            var weeks2026 = Pelratia.AdvancedServices.Core.WeekCollection.Fill(2026);
+            string week49 = "type picker3 " + weeks2026.First(w => w.WeekNumber == 49), week50 = "type picker3 " + weeks2026.First(w => w.WeekNumber == 50);
+            var changes = Enumerable.Repeat(new[] { "tap Settings", week49, week50, "back" }, 4).SelectMany(c => c);
+            string screen = ProgramTests.RunLoggedIn(new[] { "tap Weekly shift", "tap Settings", "type picker2 All drivers", "type picker1 For a week", "type picker2 2026", week50, "back" }.Concat(changes).Concat(new[] { "show", "tap Shift Breakdown",
                 "tap " + FirstShift, "show", "tap Events", "tap Duration: 04:00:00 Start date: 07/12/2026 06:45 Start location: Leeds depot End date: 07/12/2026 10:45 End location: A1(M) Wetherby services" }).ToArray());
             // Each return from the settings redraws the week: Tom Baker's pie and the buttons that step to the other drivers.
             var weeks = screen.Split("## ").Where(p => p.StartsWith("Driver Weekly Shift   [")).Skip(1).Take(6).ToList();
