@@ -51,8 +51,8 @@ namespace Pelratia.AdvancedServices.Accounts.Xero
 
         private string body;
         /// <summary>
-        /// Read once and cached. Disposing the StreamReader closes Stream, so it cannot be read
-        /// again afterwards.
+        /// Read once and cached. The StreamReader leaves Stream open, and Stream is rewound, so it
+        /// can be read again afterwards.
         /// </summary>
         public string Body
         {
@@ -62,7 +62,7 @@ namespace Pelratia.AdvancedServices.Accounts.Xero
                 {
                     return body;
                 }
-                using (StreamReader streamReader = new StreamReader(Stream))
+                using (StreamReader streamReader = new StreamReader(Stream, System.Text.Encoding.UTF8, true, 1024, true))
                 {
                     string responseBody = streamReader.ReadToEnd();
                     Stream.Seek(0, SeekOrigin.Begin);
