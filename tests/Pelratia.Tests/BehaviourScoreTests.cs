@@ -120,6 +120,16 @@ namespace Pelratia.Tests
         }
 
         [Fact]
+        public void TheRangePageOpenedAgainShowsTheDatesOfTheChosenDateRange()
+        {
+            string screen = LastScreen(RunBehaviourFor("Score Cards", new[] { "type picker1 STD - Standard driver matrix", "type picker2 Date range",
+                "type date3 2026-12-07", "type date4 2026-12-09", "type picker5 All drivers", "back" }, "tap Settings"));
+            Assert.Contains("picker2: <Date range>", screen);
+            Assert.Contains("date3: <12/07/2026>", screen);
+            Assert.Contains("date4: <12/09/2026>", screen);
+        }
+
+        [Fact]
         public void ScoreCardsCompareTheTickedDriversAndShowADriversHistoryOfAKpi()
         {
             string screen = RunBehaviour("Score Cards", "tap Overall", "tap Speeding", "tap List", "tap tick Tom Baker", "tap tick Pete Morgan",
