@@ -171,10 +171,11 @@ namespace Pelratia.AdvancedServices.Settings
             try
             {
                 // Encrypt overwrites the fields in place, so the encrypted text is what gets bound
-                // below. Decrypt then puts the plain values back in memory. If anything in between
-                // throws, Decrypt is skipped and the fields keep the encrypted text.
+                // below. Decrypt then puts the plain values back in memory, whether or not anything
+                // in between throws.
                 Encrypt();
-
+                try
+                {
                 using (IDbCommand command = DatabaseCommand.Create())
                 {
                     // ClearTableCommand ends with a semicolon, so this forms a delete followed by
@@ -192,8 +193,11 @@ namespace Pelratia.AdvancedServices.Settings
 
                     DatabaseCommand.ExecuteNonQuery(command, Transaction);
                 }
-
+                }
+                finally
+                {
                 Decrypt();
+                }
             }
             catch (Exception ex)
             {
