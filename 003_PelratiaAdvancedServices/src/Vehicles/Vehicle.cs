@@ -1487,6 +1487,8 @@ namespace Pelratia.AdvancedServices.Vehicles
                 // ciphertext. Decrypt afterwards puts the plain values back. The order matters: if
                 // parameters were read before Encrypt, plain text would be stored.
                 Encrypt();
+                try
+                {
                 using (IDbCommand command = DatabaseCommand.Create())
                 {
                     command.CommandText += "INSERT INTO Vehicles (ID, Registration, Description, IsTrailer, " +
@@ -1518,9 +1520,14 @@ namespace Pelratia.AdvancedServices.Vehicles
 
                     DatabaseCommand.ExecuteNonQuery(command, base.Transaction);
                 }
+                }
+                finally
+                {
                 // This restores the values Encrypt replaced, so callers see plain text again after
-                // saving. It must decrypt exactly the same fields Encrypt encrypted.
+                // saving, whether or not the insert throws. It must decrypt exactly the same fields
+                // Encrypt encrypted.
                 Decrypt();
+                }
             }
             catch (Exception ex)
             {
