@@ -197,13 +197,18 @@ namespace Pelratia.Tests
         /// </summary>
         private static string Run(params string[] commands)
         {
+            AnswerStartUp();
+            return ProgramTests.RunHumanResources("TeamAdmin1!", commands);
+        }
+
+        private static void AnswerStartUp()
+        {
             SignIn();
             var done = new System.Threading.Tasks.TaskCompletionSource<string>();
             var client = Pelratia.AdvancedServices.DataClient.ServiceReference.ServiceFactory.Create();
             client.FetchHumanResourcesStartupInformationCompleted += (s, e) => done.TrySetResult(e.Error == null ? e.Result : null);
             client.FetchHumanResourcesStartupInformationAsync(1, 201, "");
             Assert.NotNull(done.Task.Result);
-            return ProgramTests.RunHumanResources("TeamAdmin1!", commands);
         }
 
         /// <summary>
@@ -211,6 +216,13 @@ namespace Pelratia.Tests
         /// acknowledges) and runs the synchronisation's download of them.
         /// </summary>
         private static void Pull(params (string Action, string Argument)[] actions)
+        {
+            Queue(actions);
+            Assert.Equal(actions.Length, PullNotificationDownload.DownloadAsync().Result);
+        }
+
+        /// <summary>Puts server actions in the stand-in's pull-notification queue, for the program's next synchronisation.</summary>
+        private static void Queue(params (string Action, string Argument)[] actions)
         {
             foreach (var (action, argument) in actions)
             {
@@ -220,7 +232,6 @@ namespace Pelratia.Tests
                 new XmlSerializer(typeof(PullNotification)).Serialize(writer, new PullNotification { Id = id, CompanyId = 1, ApplicationIdentifier = HumanResourcesHub, MessageData = data });
                 Store.Add(XElement.Parse(writer.ToString()));
             }
-            Assert.Equal(actions.Length, PullNotificationDownload.DownloadAsync().Result);
         }
 
         private static PublishedDocumentRecipient Recipient(long id) => PublishedDocumentRecipientCollection.Fill().FirstOrDefault(r => r.Id == id);
@@ -274,6 +285,32 @@ namespace Pelratia.Tests
                 Store.Remove("ExpenseClaim", r => r.Long("Id") == 9108);
                 Store.Remove("LeaveRequest", r => r.Long("Id") == 9118);
                 Store.Remove("PublishedDocumentRecipient", r => r.Long("Id") == 9148);
+            }
+        }
+
+        [Fact]
+        public void AClaimRejectedWhileTheListIsOpenShowsItsReasonWhenTapped()
+        {
+            AnswerStartUp();
+            string day = DateTime.Today.ToString("dd MMMM yyyy");
+            string claim = "<ExpenseClaim><Id>9109</Id><CompanyId>1</CompanyId><DateTimeCreated>{0}</DateTimeCreated><DateTimeUpdated>{0}</DateTimeUpdated><ClaimId>EC-9109</ClaimId><StaffId>201</StaffId><ExpenseDescriptionId>2</ExpenseDescriptionId><Date>{0}</Date>"
+                + "<NetAmount>9</NetAmount><VatAmount>0</VatAmount><Amount>9</Amount><PaidBy>Cash</PaidBy><Status>{1}</Status><RejectionReason>{2}</RejectionReason><CurrencyCode>GBP</CurrencyCode></ExpenseClaim>";
+            Store.Add(XElement.Parse(string.Format(claim, DateTime.Today.AddHours(12).ToString("s"), "Pending", "")));
+            try
+            {
+                // The list shows the claim pending; the server then rejects it and says so by a server action.
+                string screen = ProgramTests.Run("HumanResourcesHub", new[] { "type New " + TestServer.Url, "tap Add web server", "type Web " + TestServer.Url,
+                    "type Username sarah.staff", "type Password TeamAdmin1!", "tap Login", "menu", "tap Expense claims", "show" }, "Pending " + day + " Subsistence 9.00 Cash", () =>
+                {
+                    Store.Remove("ExpenseClaim", r => r.Long("Id") == 9109);
+                    Store.Add(XElement.Parse(string.Format(claim, DateTime.Today.AddHours(12).ToString("s"), "Rejected", "No receipt")));
+                    Queue(("ExpenseClaimStatusChanged", "9109-Rejected"));
+                }, "jobs", "show", "tap Rejected " + day, "show");
+                Assert.Contains("Rejection reason: No receipt", screen);
+            }
+            finally
+            {
+                Store.Remove("ExpenseClaim", r => r.Long("Id") == 9109);
             }
         }
 

@@ -16,6 +16,20 @@ namespace Pelratia.Tests
         /// <summary>The device's screen on the storage given (a program started again on the data it kept).</summary>
         internal static string RunOn(string storage, string head, params string[] commands)
         {
+            return RunOn(storage, head, commands, null, null);
+        }
+
+        /// <summary>
+        /// The device's screen on fresh storage, fed the first commands; once the screen shows the text awaited, the
+        /// action runs (the server's records change, say) and the other commands follow.
+        /// </summary>
+        internal static string Run(string head, string[] first, string awaited, Action then, params string[] rest)
+        {
+            return RunOn(Path.Combine(Path.GetTempPath(), "pelratia-device-" + Guid.NewGuid().ToString("N")), head, first, awaited, then, rest);
+        }
+
+        private static string RunOn(string storage, string head, string[] first, string awaited, Action then, params string[] rest)
+        {
             string root = AppContext.BaseDirectory;
             while (!File.Exists(Path.Combine(root, "Pelratia.sln"))) root = Path.GetDirectoryName(root.TrimEnd('/'));
             var start = new ProcessStartInfo("dotnet", "\"" + Path.Combine(root, "stubs/Android/Device/bin/Debug/net10.0/Device.dll") + "\" " + head)
@@ -28,11 +42,22 @@ namespace Pelratia.Tests
             using (var device = Process.Start(start))
             {
                 var error = device.StandardError.ReadToEndAsync();
-                foreach (var command in commands) device.StandardInput.WriteLine(command);
+                var output = new System.Text.StringBuilder();
+                device.OutputDataReceived += (s, e) => { if (e.Data != null) lock (output) output.AppendLine(e.Data); };
+                device.BeginOutputReadLine();
+                foreach (var command in first) device.StandardInput.WriteLine(command);
+                var end = DateTime.UtcNow.AddSeconds(120);
+                while (awaited != null && DateTime.UtcNow < end)
+                {
+                    lock (output) if (output.ToString().Contains(awaited)) break;
+                    System.Threading.Thread.Sleep(100);
+                }
+                then?.Invoke();
+                foreach (var command in rest) device.StandardInput.WriteLine(command);
                 device.StandardInput.WriteLine("quit");
-                var output = device.StandardOutput.ReadToEndAsync();
                 Assert.True(device.WaitForExit(180000), "the device did not stop");
-                return output.Result + error.Result;
+                device.WaitForExit();
+                lock (output) return output.ToString() + error.Result;
             }
         }
 
