@@ -71,12 +71,12 @@ namespace Pelratia.AdvancedServices.Jobs
 
     public decimal ToDecimal(IFormatProvider provider)
     {
-      return Convert.ToDecimal(_value.ToString(provider));
+      return Convert.ToDecimal(_value.ToString(provider), provider);
     }
 
     public double ToDouble(IFormatProvider provider)
     {
-      return Convert.ToDouble(_value.ToString(provider));
+      return Convert.ToDouble(_value.ToString(provider), provider);
     }
 
     public short ToInt16(IFormatProvider provider)
@@ -101,7 +101,7 @@ namespace Pelratia.AdvancedServices.Jobs
 
     public float ToSingle(IFormatProvider provider)
     {
-      return Convert.ToSingle(_value.ToString(provider));
+      return Convert.ToSingle(_value.ToString(provider), provider);
     }
 
     public string ToString(IFormatProvider provider)
@@ -111,7 +111,7 @@ namespace Pelratia.AdvancedServices.Jobs
 
     public object ToType(Type conversionType, IFormatProvider provider)
     {
-      return Convert.ChangeType(_value.ToString(provider), conversionType);
+      return Convert.ChangeType(_value.ToString(provider), conversionType, provider);
     }
 
     public ushort ToUInt16(IFormatProvider provider)
