@@ -370,7 +370,7 @@ namespace Pelratia.AdvancedServices.Questionnaires
             this.groupId = DataField.GetValue<long>(reader["GroupId"]);
             this.questionId = DataField.GetValue<long>(reader["QuestionId"]);
             this.questionText = DataField.GetValue<string>(reader["QuestionText"]);
-            this.answerId = DataField.GetValue<long>(reader["AnswerId"]);
+            this.answerId = DataField.GetValue<long?>(reader["AnswerId"], null);
             this.textResponse = DataField.GetValue<string>(reader["TextResponse"]);
             this.numericResponse = DataField.GetValue<double>(reader["NumericResponse"]);
             this.comment = DataField.GetValue<string>(reader["Comment"]);
