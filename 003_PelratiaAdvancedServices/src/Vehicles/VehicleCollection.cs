@@ -158,6 +158,9 @@ namespace Pelratia.AdvancedServices.Vehicles
 		private StringBuilder vehicleSql;
 		private bool isFirstInsert = true;
 
+		// A control character that XML 1.0 text cannot contain, so it never occurs inside a value.
+		const char RowSeparator = '\u001F';
+
 		/// <summary>
 		/// Starts a new batch; BulkInsert rows are collected in memory and only written by
 		/// BulkCommit.
@@ -179,13 +182,13 @@ namespace Pelratia.AdvancedServices.Vehicles
 		}
 
 		/// <summary>
-		/// Adds one "(...)" value tuple, separated from the previous one by '|', which BulkCommit
-		/// splits on.
+		/// Adds one "(...)" value tuple, separated from the previous one by RowSeparator, which
+		/// BulkCommit splits on.
 		/// </summary>
 		public void BulkInsert(XElement vehicle)
 		{
 			if (!isFirstInsert)
-				vehicleSql.Append("|");
+				vehicleSql.Append(RowSeparator);
 			isFirstInsert = false;
 
 			// Value order must match the column list in BulkCommit;
@@ -235,7 +238,7 @@ namespace Pelratia.AdvancedServices.Vehicles
 				{
 					// The tuples are passed to SqlHelper.GenerateInsertBlocks with the INSERT
 					// prefix to build the statement text.
-					command.CommandText += SqlHelper.GenerateInsertBlocks("INSERT INTO Vehicles (ID, Registration, Description, IsTrailer, FleetId, FleetName, CheckState, LocationHistoryCheckState, IsMT2Tracked, TrackingBoxSerialNumber, IMEI, SimNumber, IsConfiguredForTachoIntegration, Telephone, LicensedForSmartPhoneTracking, LicensedForSmartPhoneManifests, Depot) VALUES ", vehicleSql.ToString().Split('|'))
+					command.CommandText += SqlHelper.GenerateInsertBlocks("INSERT INTO Vehicles (ID, Registration, Description, IsTrailer, FleetId, FleetName, CheckState, LocationHistoryCheckState, IsMT2Tracked, TrackingBoxSerialNumber, IMEI, SimNumber, IsConfiguredForTachoIntegration, Telephone, LicensedForSmartPhoneTracking, LicensedForSmartPhoneManifests, Depot) VALUES ", vehicleSql.ToString().Split(RowSeparator))
 				   + ";";
 				}
 
