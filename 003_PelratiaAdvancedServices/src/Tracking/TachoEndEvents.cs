@@ -95,8 +95,9 @@ namespace Pelratia.AdvancedServices.Tracking
             }
             set
             {
-                // The comparison skips reparsing when the value is unchanged. Assigning the same
-                // value therefore leaves any manually edited items in place.
+                // _value is first rebuilt from the current items, so assigning the mask that the
+                // items no longer match reparses them.
+                ComposeEvents();
                 if (_value != value)
                 {
                     _value = value;

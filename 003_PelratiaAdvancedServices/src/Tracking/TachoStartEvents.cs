@@ -90,8 +90,9 @@ namespace Pelratia.AdvancedServices.Tracking
             }
             set
             {
-                // Reparsing happens only when the value differs, so assigning the same value keeps
-                // the existing items.
+                // _value is first rebuilt from the current items, so assigning the mask that the
+                // items no longer match reparses them.
+                ComposeEvents();
                 if (_value != value)
                 {
                     _value = value;
