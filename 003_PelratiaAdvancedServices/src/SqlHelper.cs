@@ -364,6 +364,12 @@ namespace Pelratia.AdvancedServices
             }
         }
 
+        /// <summary>
+        /// Separates the rows that a bulk insert collects before they are split for GenerateInsertBlocks: a control
+        /// character that XML 1.0 text cannot contain, so it never occurs inside a value.
+        /// </summary>
+        public const char RowSeparator = '\u001F';
+
         public static string GenerateInsertBlocks(string insertHeader, string[] values)
         {
             var commandText = new StringBuilder();

@@ -215,7 +215,7 @@ public class ActivityBasedPlanningStepCollection : BaseObjectCollection<Activity
         foreach (var step in this)
         {
             if (!firstItem)
-                sb.Append('\u0001');
+                sb.Append(SqlHelper.RowSeparator);
 
             firstItem = false;
 
@@ -246,9 +246,9 @@ public class ActivityBasedPlanningStepCollection : BaseObjectCollection<Activity
 
             if (sb.Length > 0)
             {
-                // The rows are joined with a control character that XML text cannot carry and
+                // The rows are joined with SqlHelper.RowSeparator, which no value holds, and
                 // then split again, so a '|' inside any value does not break a row apart.
-                dbCommand.CommandText += SqlHelper.GenerateInsertBlocks("INSERT INTO [ActivityBasedPlanningSteps] ([CompanyId], [LoadId], [LoadDate], [Index], [Address], [DateTime], [VehicleRegistration], [CollectionIds], [DeliveryIds]) VALUES ", sb.ToString().Split('\u0001')) + ";";
+                dbCommand.CommandText += SqlHelper.GenerateInsertBlocks("INSERT INTO [ActivityBasedPlanningSteps] ([CompanyId], [LoadId], [LoadDate], [Index], [Address], [DateTime], [VehicleRegistration], [CollectionIds], [DeliveryIds]) VALUES ", sb.ToString().Split(SqlHelper.RowSeparator)) + ";";
             }
 
             if (dbCommand.CommandText != null && dbCommand.CommandText.Length > 0)

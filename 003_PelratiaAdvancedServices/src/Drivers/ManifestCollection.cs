@@ -45,7 +45,6 @@ namespace Pelratia.AdvancedServices.Drivers {
         private StringBuilder containerSql;
         private StringBuilder containerDeleteSql;
         private JobStatus firstStatus;
-        private const char RowSeparator = '\u0001';
 
         /// <summary>
         /// Loads manifests for a vehicle on a certain day and load ID.
@@ -469,14 +468,14 @@ namespace Pelratia.AdvancedServices.Drivers {
         /// Appends one Manifests row to the buffers and returns the state to store. The column
         /// order here must match the column list in BulkCommit exactly: 10 goods, 10 quantities, 20
         /// config strings, 10 config ints, 4 config dates and 10 config doubles, each padded to a
-        /// fixed count. Rows are separated by RowSeparator so that BulkCommit can split them.
+        /// fixed count. Rows are separated by SqlHelper.RowSeparator so that BulkCommit can split them.
         /// </summary>
         public ManifestState BulkInsert(XElement manifest, ManifestState state) {
-            // Rows are joined with RowSeparator, a control character that XML text cannot carry,
+            // Rows are joined with SqlHelper.RowSeparator, a control character that XML text cannot carry,
             // because BulkCommit splits on it to build the insert blocks. A ',' or '|' inside a
             // field would not be mistaken for a row break.
             if (!isFirstInsert) {
-                manifestSql.Append(RowSeparator);
+                manifestSql.Append(SqlHelper.RowSeparator);
             }
             isFirstInsert = false;
             // Numbers use InvariantCulture and dates use "yyyy-MM-dd HH:mm:ss", so the SQL text
@@ -675,7 +674,7 @@ namespace Pelratia.AdvancedServices.Drivers {
                 // row is actually written.
                 if ((goods != null) && (goods.HasElements)) {
                     if (!isFirstGoods) {
-                        goodsSql.Append(RowSeparator);
+                        goodsSql.Append(SqlHelper.RowSeparator);
                     }
                     isFirstGoods = false;
                     goodsSql.Append("('" +
@@ -764,7 +763,7 @@ namespace Pelratia.AdvancedServices.Drivers {
             );
             if (manifest.Element("NavigationParameters") != null) {
                 if (!isFirstNavigationParameter) {
-                    navigationParameterSql.Append(RowSeparator);
+                    navigationParameterSql.Append(SqlHelper.RowSeparator);
                 }
                 isFirstNavigationParameter = false;
                 navigationParameterSql.Append(
@@ -803,7 +802,7 @@ namespace Pelratia.AdvancedServices.Drivers {
             foreach (XElement barcode in manifest.Element("BarcodeCollection").Elements("ManifestBarcode")) {
                 if ((barcode != null) && (barcode.HasElements)) {
                     if (!isFirstBarcode) {
-                        barcodesSql.Append(RowSeparator);
+                        barcodesSql.Append(SqlHelper.RowSeparator);
                     }
                     isFirstBarcode = false;
                     string nonConformance = DataField.GetValue<string>(barcode.Element("NonConformance"), true);
@@ -956,7 +955,7 @@ namespace Pelratia.AdvancedServices.Drivers {
                 // with the device's local time, and is stored as Acknowledged.
                 if (DataField.GetValue<bool>(manifest.Element("IsConfirmed"))) {
                     if (!isFirstConfirmation) {
-                        confirmationSql.Append(RowSeparator);
+                        confirmationSql.Append(SqlHelper.RowSeparator);
                     }
                     isFirstConfirmation = false;
                     confirmationSql.Append("('" +
@@ -1043,7 +1042,7 @@ namespace Pelratia.AdvancedServices.Drivers {
                     cmd.CommandText +=
                         SqlHelper.GenerateInsertBlocks(
                             "INSERT INTO [Manifests] ([UID],[ID],[RefID],[TraceID],[LoadID],[LoadDate],[LoadSequence],[JobStatus],[UserID],[CompanyID],[SubDate],[MP_DelNoteNum],[MP_Account],[MP_Sequence],[MP_SplitSequence],[CustRef],[CollectDate],[CollectTime],[DeliveryDate],[DeliveryTime],[Ref1],[Ref2],[Ref3],[Goods1],[Goods2],[Goods3],[Goods4],[Goods5],[Goods6],[Goods7],[Goods8],[Goods9],[Goods10],[FromAddress1],[FromAddress2],[FromAddress3],[FromAddress4],[FromAddress5],[FromAddress6],[FromAddress7],[ToAddress1],[ToAddress2],[ToAddress3],[ToAddress4],[ToAddress5],[ToAddress6],[ToAddress7],[VehicleReg],[DriverID],[TrailerReg],[Quantity1],[Quantity2],[Quantity3],[Quantity4],[Quantity5],[Quantity6],[Quantity7],[Quantity8],[Quantity9],[Quantity10],[Weight],[Measure],[Volume],[JobVal],[Notes],[ExchangeID],[Status],[TakenByUser],[ToCheck],[WorkType],[Batch],[ConfigStr1],[ConfigStr2],[ConfigStr3],[ConfigStr4],[ConfigStr5],[ConfigStr6],[ConfigStr7],[ConfigStr8],[ConfigStr9],[ConfigStr10],[ConfigStr11],[ConfigStr12],[ConfigStr13],[ConfigStr14],[ConfigStr15],[ConfigStr16],[ConfigStr17],[ConfigStr18],[ConfigStr19],[ConfigStr20],[ConfigInt1],[ConfigInt2],[ConfigInt3],[ConfigInt4],[ConfigInt5],[ConfigInt6],[ConfigInt7],[ConfigInt8],[ConfigInt9],[ConfigInt10],[ConfigDat1],[ConfigDat2],[ConfigDat3],[ConfigDat4],[ConfigDbl1],[ConfigDbl2],[ConfigDbl3],[ConfigDbl4],[ConfigDbl5],[ConfigDbl6],[ConfigDbl7],[ConfigDbl8],[ConfigDbl9],[ConfigDbl10],[StageType],[JobID],[CLat],[CLong],[DLat],[DLong],[LoadFrom],[LoadTo],[Instructions],[BarCode],[JobType],[DelType],[TakenBy],[CRadius],[DRadius],[Depot],[ActualDateTime],[AutoDelete],[Cemail],[Demail],[Cphone],[Dphone],[OwnerDepot],[ReceivingDepot],[Category],[ABPLoadSeq],[ColActiveFrom],[ColActiveTo],[DelActiveFrom],[DelActiveTo],[SuppressPDAExport],[StageNo],[ColAddressCode],[DelAddressCode],[ForcedExportAfterCompletion],[Cancelled],[CollectionRestriction],[DeliveryRestriction],[StatusCode],[StatusExtra],[StatusString],[IsConfirmed],[AccountName],[MessageDateTime],[State],[ManifestGroupSequence],[POCRequiredCount],[PODRequiredCount],[CustomerOwnPaperworkRequired],[ElectronicProofOfDelivery],[CustomerEmailAddress],[LoadOrder],[CustomerName],[CollectionInstructions],[JobFromAddress1],[JobFromAddress2],[JobFromAddress3],[JobFromAddress4],[JobFromAddress5],[JobFromAddress6],[JobFromAddress7],[JobToAddress1],[JobToAddress2],[JobToAddress3],[JobToAddress4],[JobToAddress5],[JobToAddress6],[JobToAddress7],[JobDeliveryDate],[JobDeliveryTime],[JobCollectDate],[JobCollectTime]) VALUES ",
-                            manifestSql.ToString().Split(RowSeparator)) + ";";
+                            manifestSql.ToString().Split(SqlHelper.RowSeparator)) + ";";
                 }
                 if (goodsDeleteSql.Length > 0) {
                     cmd.CommandText += goodsDeleteSql.ToString();
@@ -1052,13 +1051,13 @@ namespace Pelratia.AdvancedServices.Drivers {
                     cmd.CommandText +=
                         SqlHelper.GenerateInsertBlocks(
                             "INSERT INTO [ManifestGoods] (UID, JobID, Goods, Units, Wgt, Vol, PalletType, UseTemp, Temperature, LineNumber, Description1, OnInvoice, CompanyId, Hazardous, Quantity, AdditionalOne, AdditionalTwo, AdditionalThree, GoodsChargeLinkGuid, ChargeBy, Rate, Value, VatCodeId, ApplySurcharge, RevenueAnalysisId, CurrencyValue, CurrencyRate, ExchangeRate, RateTableCharge, EwcCode, GoodsDescriptionId, ExtraChargesId, ChargeUnitId, ProductCode, ConfigStr1, ConfigStr2, ConfigStr3, ConfigStr4, ConfigStr5, ConfigStr6, ConfigStr7, ConfigStr8, ConfigStr9, ConfigStr10, ConfigInt1, ConfigInt2, ConfigInt3, ConfigInt4, ConfigInt5, ConfigDbl1, ConfigDbl2, ConfigDbl3, ConfigDbl4, ConfigDbl5, Description2, Description3, LineGUID, Description4, Description5, Description6, Description7) VALUES ", 
-                            goodsSql.ToString().Split(RowSeparator)) + ";";
+                            goodsSql.ToString().Split(SqlHelper.RowSeparator)) + ";";
                 }
                 if (confirmationSql.Length > 0) {
                     cmd.CommandText +=
                         SqlHelper.GenerateInsertBlocks(
                             "INSERT INTO ManifestConfirmations (CompanyID, LoadID, TraceID, MessageDate, MessageTime, ActualDateTime) VALUES ",
-                            confirmationSql.ToString().Split(RowSeparator)) + ";";
+                            confirmationSql.ToString().Split(SqlHelper.RowSeparator)) + ";";
                 }
                 if (barcodesDeleteSql.Length > 0) {
                     cmd.CommandText += barcodesDeleteSql.ToString();
@@ -1067,7 +1066,7 @@ namespace Pelratia.AdvancedServices.Drivers {
                     cmd.CommandText +=
                         SqlHelper.GenerateInsertBlocks(
                             "INSERT INTO ManifestBarcodes (ID, JobGUID, StageGUID, BarcodeGUID, ParentGUID, GoodsGUID, BatchGUID, Barcode, StatusFlag, NonConf, Notes, CompanyID, Location, UtcScanDateTime, ScanLocationLatitude, ScanLocationLongitude, ScanLocationDateTime) VALUES ",
-                            barcodesSql.ToString().Split(RowSeparator)) + ";";
+                            barcodesSql.ToString().Split(SqlHelper.RowSeparator)) + ";";
                 }
                 if (navigationParameterDeleteSql.Length > 0) {
                     cmd.CommandText += navigationParameterDeleteSql.ToString();
@@ -1076,13 +1075,13 @@ namespace Pelratia.AdvancedServices.Drivers {
                     cmd.CommandText +=
                         SqlHelper.GenerateInsertBlocks(
                             "INSERT INTO VehicleNavigationParameters (Id, StageId, TruckType, Height, Width, Length, WeightPerAxle, LimitedWeight, AllowDifficultTurns, NumberOfTrailers, Active) VALUES ",
-                            navigationParameterSql.ToString().Split(RowSeparator)) + ";";
+                            navigationParameterSql.ToString().Split(SqlHelper.RowSeparator)) + ";";
                 }
                 if (barcodesStorageSql.Length > 0) {
                     cmd.CommandText +=
                         SqlHelper.GenerateInsertBlocks(
                             "INSERT INTO STORAGE_ManifestBarcodes (ID, JobGUID, StageGUID, BarcodeGUID, ParentGUID, GoodsGUID, BatchGUID, Barcode, StatusFlag, NonConf, Notes, CompanyID, Location, UtcScanDateTime, ScanLocationLatitude, ScanLocationLongitude, ScanLocationDateTime) VALUES ",
-                            barcodesStorageSql.ToString().Split(RowSeparator)) + ";";
+                            barcodesStorageSql.ToString().Split(SqlHelper.RowSeparator)) + ";";
                 }
                 if (assetsDeleteSql.Length > 0) {
                     cmd.CommandText += assetsDeleteSql.ToString();
@@ -1091,13 +1090,13 @@ namespace Pelratia.AdvancedServices.Drivers {
                     cmd.CommandText +=
                         SqlHelper.GenerateInsertBlocks(
                             "INSERT INTO XD_BarcodeAssets (ID, CompanyId, AssetId, StageId, JobId, Barcode, BarcodeGuid, GoodsDescription, AssetSerialNumber, DriverId, VehicleRegistration, DeviceId, UtcScanDateTime) VALUES ",
-                            assetsSql.ToString().Split(RowSeparator)) + ";";
+                            assetsSql.ToString().Split(SqlHelper.RowSeparator)) + ";";
                 }
                 if (assetsStorageSql.Length > 0) {
                     cmd.CommandText +=
                         SqlHelper.GenerateInsertBlocks(
                             "INSERT INTO STORAGE_XD_BarcodeAssets (ID, CompanyId, AssetId, StageId, JobId, Barcode, BarcodeGuid, GoodsDescription, AssetSerialNumber, DriverId, VehicleRegistration, DeviceId, UtcScanDateTime) VALUES ",
-                            assetsStorageSql.ToString().Split(RowSeparator)) + ";";
+                            assetsStorageSql.ToString().Split(SqlHelper.RowSeparator)) + ";";
                 }
                 if (containerDeleteSql.Length > 0) {
                     cmd.CommandText += containerDeleteSql.ToString();
@@ -1106,7 +1105,7 @@ namespace Pelratia.AdvancedServices.Drivers {
                     cmd.CommandText +=
                         SqlHelper.GenerateInsertBlocks(
                             "INSERT INTO [ManifestContainers] (Id, CompanyID, JobGUID, StageGUID, LoadID, ContainerGUID, Number, Type, SealNumber, Weight, UNNO, BatchGUID, AdrClass) VALUES ",
-                            containerSql.ToString().Split(RowSeparator)) + ";";
+                            containerSql.ToString().Split(SqlHelper.RowSeparator)) + ";";
                 }
                 // Nothing runs when every buffer is empty.
                 if (cmd.CommandText != null && cmd.CommandText.Length > 0) {

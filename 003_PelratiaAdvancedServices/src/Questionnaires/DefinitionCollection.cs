@@ -128,9 +128,6 @@ namespace Pelratia.AdvancedServices.Questionnaires
         StringBuilder questionSql;
         StringBuilder answerSql;
 
-        // A control character that XML 1.0 text cannot contain, so it never occurs inside a value.
-        const char RowSeparator = '\u001F';
-
         bool isFirstInsert = true;
         bool isFirstGroupInsert = true;
         bool isFirstQuestionInsert = true;
@@ -174,7 +171,7 @@ namespace Pelratia.AdvancedServices.Questionnaires
             // individual tuples. No separator goes before the first row.
             if (isFirstInsert == false)
             {
-                definitionSql.Append(RowSeparator);
+                definitionSql.Append(SqlHelper.RowSeparator);
             }
 
             isFirstInsert = false;
@@ -215,7 +212,7 @@ namespace Pelratia.AdvancedServices.Questionnaires
             {
                 if (isFirstGroupInsert == false)
                 {
-                    groupSql.Append(RowSeparator);
+                    groupSql.Append(SqlHelper.RowSeparator);
                 }
 
                 isFirstGroupInsert = false;
@@ -238,7 +235,7 @@ namespace Pelratia.AdvancedServices.Questionnaires
                 {
                     if (isFirstQuestionInsert == false)
                     {
-                        questionSql.Append(RowSeparator);
+                        questionSql.Append(SqlHelper.RowSeparator);
                     }
 
                     isFirstQuestionInsert = false;
@@ -274,7 +271,7 @@ namespace Pelratia.AdvancedServices.Questionnaires
                     {
                         if (isFirstAnswerInsert == false)
                         {
-                            answerSql.Append(RowSeparator);
+                            answerSql.Append(SqlHelper.RowSeparator);
                         }
 
                         isFirstAnswerInsert = false;
@@ -325,22 +322,22 @@ namespace Pelratia.AdvancedServices.Questionnaires
                 {
                     // The tuples are split back apart on RowSeparator and handed to GenerateInsertBlocks.
                     // Each table's statement ends with ";" so all four run as one command.
-                    command.CommandText += SqlHelper.GenerateInsertBlocks("INSERT INTO [QST_Definitions] ( [ExternalID], [CompanyID], [Description], [TargetType], [IsDeleted], [PDA_LogonDefinitionID], [IsSignatureRequired],  [CheckState],  [Code], [Availability], [Active], [ReloadFromPreviousInspection] ) VALUES ", this.definitionSql.ToString().Split(RowSeparator)) + ";";
+                    command.CommandText += SqlHelper.GenerateInsertBlocks("INSERT INTO [QST_Definitions] ( [ExternalID], [CompanyID], [Description], [TargetType], [IsDeleted], [PDA_LogonDefinitionID], [IsSignatureRequired],  [CheckState],  [Code], [Availability], [Active], [ReloadFromPreviousInspection] ) VALUES ", this.definitionSql.ToString().Split(SqlHelper.RowSeparator)) + ";";
                 }
 
                 if (this.groupSql.Length > 0)
                 {
-                    command.CommandText += SqlHelper.GenerateInsertBlocks("INSERT INTO QST_QuestionGroups ( ExternalID, CompanyID, DefinitionID, Text, DisplayIndex, IsRequired ) VALUES ", this.groupSql.ToString().Split(RowSeparator)) + ";";
+                    command.CommandText += SqlHelper.GenerateInsertBlocks("INSERT INTO QST_QuestionGroups ( ExternalID, CompanyID, DefinitionID, Text, DisplayIndex, IsRequired ) VALUES ", this.groupSql.ToString().Split(SqlHelper.RowSeparator)) + ";";
                 }
 
                 if (this.questionSql.Length > 0)
                 {
-                    command.CommandText += SqlHelper.GenerateInsertBlocks("INSERT INTO QST_Questions ( ExternalID, CompanyID, DefinitionID, GroupID, Label, InputType, DisplayIndex, SelectedOptionIndex, RangeMax, RangeMin, DecimalPlaces, AdditionalOptionsType, IsRequired, AllowNegatives, ShowCommentInput, ReloadFromPreviousInspection, DisableOnCollection, DisableOnDelivery, DisableOnNoProofDocument ) VALUES ", this.questionSql.ToString().Split(RowSeparator)) + ";";
+                    command.CommandText += SqlHelper.GenerateInsertBlocks("INSERT INTO QST_Questions ( ExternalID, CompanyID, DefinitionID, GroupID, Label, InputType, DisplayIndex, SelectedOptionIndex, RangeMax, RangeMin, DecimalPlaces, AdditionalOptionsType, IsRequired, AllowNegatives, ShowCommentInput, ReloadFromPreviousInspection, DisableOnCollection, DisableOnDelivery, DisableOnNoProofDocument ) VALUES ", this.questionSql.ToString().Split(SqlHelper.RowSeparator)) + ";";
                 }
 
                 if (this.answerSql.Length > 0)
                 {
-                    command.CommandText += SqlHelper.GenerateInsertBlocks("INSERT INTO QST_Answers ( ExternalID, CompanyID, DefinitionID, QuestionID, DisplayIndex, Text, FailureLevel, IsDefault) VALUES ", this.answerSql.ToString().Split(RowSeparator)) + ";";
+                    command.CommandText += SqlHelper.GenerateInsertBlocks("INSERT INTO QST_Answers ( ExternalID, CompanyID, DefinitionID, QuestionID, DisplayIndex, Text, FailureLevel, IsDefault) VALUES ", this.answerSql.ToString().Split(SqlHelper.RowSeparator)) + ";";
                 }
 
                 // If all four buffers are empty, the command text stays empty and nothing is

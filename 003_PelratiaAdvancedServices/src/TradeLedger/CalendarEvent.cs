@@ -289,7 +289,7 @@ namespace Pelratia.AdvancedServices.TradeLedger
         }
 
         /// <summary>
-        /// Cleared by the first BulkInsert so that "⛻" goes only between rows.
+        /// Cleared by the first BulkInsert so that SqlHelper.RowSeparator goes only between rows.
         /// </summary>
         bool isFirstInsert = true;
         private StringBuilder eventSql;
@@ -318,7 +318,7 @@ namespace Pelratia.AdvancedServices.TradeLedger
         {
             if (!isFirstInsert)
             {
-                eventSql.Append("⛻");
+                eventSql.Append(SqlHelper.RowSeparator);
             }
             isFirstInsert = false;
 
@@ -361,7 +361,7 @@ namespace Pelratia.AdvancedServices.TradeLedger
                     command.CommandText +=
                         SqlHelper.GenerateInsertBlocks(
                         "INSERT INTO [TMS_CalendarEvents] ( [Id], [CompanyId], [Type], [Reason], [Color], [PlanningWarning], [DateTimeCreated], [DateTimeUpdated]  ) VALUES ",
-                        eventSql.ToString().Split('⛻'))
+                        eventSql.ToString().Split(SqlHelper.RowSeparator))
                         + ";";
                 }
                 if (!string.IsNullOrEmpty(command.CommandText))

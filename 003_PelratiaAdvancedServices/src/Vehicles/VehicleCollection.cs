@@ -158,9 +158,6 @@ namespace Pelratia.AdvancedServices.Vehicles
 		private StringBuilder vehicleSql;
 		private bool isFirstInsert = true;
 
-		// A control character that XML 1.0 text cannot contain, so it never occurs inside a value.
-		const char RowSeparator = '\u001F';
-
 		/// <summary>
 		/// Starts a new batch; BulkInsert rows are collected in memory and only written by
 		/// BulkCommit.
@@ -188,7 +185,7 @@ namespace Pelratia.AdvancedServices.Vehicles
 		public void BulkInsert(XElement vehicle)
 		{
 			if (!isFirstInsert)
-				vehicleSql.Append(RowSeparator);
+				vehicleSql.Append(SqlHelper.RowSeparator);
 			isFirstInsert = false;
 
 			// Value order must match the column list in BulkCommit;
@@ -238,7 +235,7 @@ namespace Pelratia.AdvancedServices.Vehicles
 				{
 					// The tuples are passed to SqlHelper.GenerateInsertBlocks with the INSERT
 					// prefix to build the statement text.
-					command.CommandText += SqlHelper.GenerateInsertBlocks("INSERT INTO Vehicles (ID, Registration, Description, IsTrailer, FleetId, FleetName, CheckState, LocationHistoryCheckState, IsMT2Tracked, TrackingBoxSerialNumber, IMEI, SimNumber, IsConfiguredForTachoIntegration, Telephone, LicensedForSmartPhoneTracking, LicensedForSmartPhoneManifests, Depot) VALUES ", vehicleSql.ToString().Split(RowSeparator))
+					command.CommandText += SqlHelper.GenerateInsertBlocks("INSERT INTO Vehicles (ID, Registration, Description, IsTrailer, FleetId, FleetName, CheckState, LocationHistoryCheckState, IsMT2Tracked, TrackingBoxSerialNumber, IMEI, SimNumber, IsConfiguredForTachoIntegration, Telephone, LicensedForSmartPhoneTracking, LicensedForSmartPhoneManifests, Depot) VALUES ", vehicleSql.ToString().Split(SqlHelper.RowSeparator))
 				   + ";";
 				}
 
