@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using Pelratia.AdvancedServices.DataClient.ServiceReference;
@@ -115,9 +114,8 @@ namespace Pelratia.Tests
             // The program quits after the first-time setup and starts again on the same storage: the sign-in reads the
             // company's settings, so the header's plus and the row's Vehicle button are there.
             string server = TestServer.Start();
-            string storage = Path.Combine(Path.GetTempPath(), "pelratia-device-" + Guid.NewGuid().ToString("N"));
-            Assert.Contains("TEAM ADMIN", ProgramTests.RunOn(storage, "HumanResourcesHub", "type New " + server, "tap Add web server", "type Web " + server,
-                "type Username sarah.staff", "type Password TeamAdmin1!", "tap Login", "menu"));
+            string storage = ProgramTests.NewStorage();
+            Assert.Contains("TEAM ADMIN", ProgramTests.RunOn(storage, "HumanResourcesHub", ProgramTests.HumanResourcesLogin("TeamAdmin1!")));
             string screen = ProgramTests.RunOn(storage, "HumanResourcesHub", "type Web " + server, "type Password TeamAdmin1!", "tap Login", "menu",
                 "tap Timesheets", "tap imagePlus", "tap ...", "tap Driving", "show");
             Assert.Contains("> Activity Driving ... 00 : 00 Vehicle Start Delete", screen);

@@ -299,8 +299,7 @@ namespace Pelratia.Tests
             try
             {
                 // The list shows the claim pending; the server then rejects it and says so by a server action.
-                string screen = ProgramTests.Run("HumanResourcesHub", new[] { "type New " + TestServer.Url, "tap Add web server", "type Web " + TestServer.Url,
-                    "type Username sarah.staff", "type Password TeamAdmin1!", "tap Login", "menu", "tap Expense claims", "show" }, "Pending " + day + " Subsistence 9.00 Cash", () =>
+                string screen = ProgramTests.Run("HumanResourcesHub", ProgramTests.HumanResourcesLogin("TeamAdmin1!").Concat(new[] { "tap Expense claims", "show" }).ToArray(), "Pending " + day + " Subsistence 9.00 Cash", () =>
                 {
                     Store.Remove("ExpenseClaim", r => r.Long("Id") == 9109);
                     Store.Add(XElement.Parse(string.Format(claim, DateTime.Today.AddHours(12).ToString("s"), "Rejected", "No receipt")));

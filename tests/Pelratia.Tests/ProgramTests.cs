@@ -10,8 +10,11 @@ namespace Pelratia.Tests
     {
         internal static string Run(string head, params string[] commands)
         {
-            return RunOn(Path.Combine(Path.GetTempPath(), "pelratia-device-" + Guid.NewGuid().ToString("N")), head, commands);
+            return RunOn(NewStorage(), head, commands);
         }
+
+        /// <summary>A device storage folder that no run has used.</summary>
+        internal static string NewStorage() => Path.Combine(Path.GetTempPath(), "pelratia-device-" + Guid.NewGuid().ToString("N"));
 
         /// <summary>The device's screen on the storage given (a program started again on the data it kept).</summary>
         internal static string RunOn(string storage, string head, params string[] commands)
@@ -25,7 +28,7 @@ namespace Pelratia.Tests
         /// </summary>
         internal static string Run(string head, string[] first, string awaited, Action then, params string[] rest)
         {
-            return RunOn(Path.Combine(Path.GetTempPath(), "pelratia-device-" + Guid.NewGuid().ToString("N")), head, first, awaited, then, rest);
+            return RunOn(NewStorage(), head, first, awaited, then, rest);
         }
 
         private static string RunOn(string storage, string head, string[] first, string awaited, Action then, params string[] rest)
@@ -99,11 +102,17 @@ namespace Pelratia.Tests
             Assert.EndsWith("## Login", screen.Substring(0, screen.LastIndexOf("## ") + 8));
         }
     
-        internal static string RunHumanResources(string password, params string[] commands)
+        /// <summary>HumanResourcesHub's sign-in as sarah.staff on the stand-in server, ending on the open menu.</summary>
+        internal static string[] HumanResourcesLogin(string password)
         {
             string server = TestServer.Start();
-            var all = new System.Collections.Generic.List<string> { "type New " + server, "tap Add web server", "type Web " + server,
+            return new[] { "type New " + server, "tap Add web server", "type Web " + server,
                 "type Username sarah.staff", "type Password " + password, "tap Login", "menu" };
+        }
+
+        internal static string RunHumanResources(string password, params string[] commands)
+        {
+            var all = new System.Collections.Generic.List<string>(HumanResourcesLogin(password));
             all.AddRange(commands);
             return Run("HumanResourcesHub", all.ToArray());
         }
