@@ -126,6 +126,15 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
                             Command = new Command(() => ToggleCompletedSteps())
                         });
                     }
+                    else
+                    {
+                        ToolbarItems.Add(new ToolbarItem
+                        {
+                            Text = Application.LanguageManager.GetString("ActivityBasedPlanningToggleHideMessage"),
+                            IconImageSource = ToolBarIconHelper.GetName("visible", ClientDataCache.ToolbarIconThemeMode),
+                            Command = new Command(() => ToggleCompletedSteps())
+                        });
+                    }
                 }
 
                 if (ClientDataCache.GetCompanySettingToType<bool>("PelratiaNavigationEnabledManifests") || tomtomEnabled)
