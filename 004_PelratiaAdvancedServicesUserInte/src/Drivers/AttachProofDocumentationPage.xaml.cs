@@ -123,6 +123,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class AttachProofDocumentationPage : SaveablePage<AttachProofDocumentationModel>
     {
+        private TapGestureRecognizer boxViewTapRecognizer;
         public override string DefaultTitle
         {
             get
@@ -193,9 +194,11 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
                         if (boxView != null)
                         {
                             // In layouts other than version 2, tapping this box opens the status
-                            // change picker. Only one gesture recognizer is added per
-                            // InitializeCompleted call.
-                            boxView.GestureRecognizers.Add(new TapGestureRecognizer() { Command = new Command(() => { this.IndexPicker_Tapped(this, new EventArgs()); }) });
+                            // change picker. The one recognizer is removed before it is added, so a
+                            // repeated InitializeCompleted leaves a single one.
+                            boxViewTapRecognizer = boxViewTapRecognizer ?? new TapGestureRecognizer() { Command = new Command(() => { this.IndexPicker_Tapped(this, new EventArgs()); }) };
+                            boxView.GestureRecognizers.Remove(boxViewTapRecognizer);
+                            boxView.GestureRecognizers.Add(boxViewTapRecognizer);
                         }
 
                         // Totals are refreshed only for layouts other than version 2.
