@@ -97,9 +97,18 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
             // dispatcher because it must be touched on the UI thread.
             var task = Task.Run(() =>
             {
-                CurrentView.Reload();
-
-                CurrentDispatcher.BeginInvoke((Action)(() => WindowManager.HideWaitDialog()));
+                try
+                {
+                    CurrentView.Reload();
+                }
+                catch(Exception ex)
+                {
+                    ErrorLogger.WriteLog(ex);
+                }
+                finally
+                {
+                    CurrentDispatcher.BeginInvoke((Action)(() => WindowManager.HideWaitDialog()));
+                }
 
             });
         }
