@@ -65,7 +65,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews
             // passed on in the event args.
             var ml = (sender as Pelratia.Common.UI.LargeImageButton);
             var checkManifestItemVm = ml?.CommandParameter as IManifestItemViewModel;
-            DetailsClicked?.Invoke(sender,new  ManifestItemEventArgs(checkManifestItemVm));
+            AcknowledgeClicked?.Invoke(sender,new  ManifestItemEventArgs(checkManifestItemVm));
 
         }
 
@@ -74,7 +74,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews
             // Reads the item the same way as Accept_OnClick. A null item is still raised.
             var ml = (sender as Pelratia.Common.UI.LargeImageButton);
             var checkManifestItemVm = ml?.CommandParameter as IManifestItemViewModel;
-            AcknowledgeClicked?.Invoke(sender,new  ManifestItemEventArgs(checkManifestItemVm));
+            DetailsClicked?.Invoke(sender,new  ManifestItemEventArgs(checkManifestItemVm));
         }
 
         /// <summary>
