@@ -5,7 +5,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V1
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class BarcodesView : ContentView
     {
         private sealed partial class BarcodeCellTemplate
