@@ -234,8 +234,9 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V1
             };
             trailerLabel.SetBinding(Label.TextProperty, new Binding("TrailerRegistration"));
             // Row 1, column 2, beside the gauge. A Grid row defaults to 0 when not set, so the
-            // missing SetRow would place it over the load number. It is right-aligned so both
+            // row is set here to keep it off the load number. It is right-aligned so both
             // labels still read.
+            Grid.SetRow(trailerLabel, 1);
             Grid.SetColumn(trailerLabel, 2);
             Grid.SetColumnSpan(trailerLabel, 1);
             trailerLabel.SetDynamicResource(VisualElement.StyleProperty, "labelHeaderMainStyle");
