@@ -23,20 +23,20 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V1
 			ApplyBindings();
 
 			// These handlers only write property changes to the console; removing them changes no
-			// behaviour. The sender is cast to BaseListView or BaseModelList, so a sender of
-			// another type throws inside the handler.
+			// behaviour. The sender is read as BaseListView or BaseModelList, so a sender of
+			// another type logs an empty value.
 			DependencyPropertyDescriptor descriptorShowHint = DependencyPropertyDescriptor.FromProperty(BaseListView<Manifest>.ShowHintProperty, typeof(BaseListView<Manifest>));
-			descriptorShowHint.AddValueChanged(this, new EventHandler((o, e) => { Console.WriteLine($"Changed Hint Message to {((BaseListView<Manifest>)o).ShowHint}"); }) );
+			descriptorShowHint.AddValueChanged(this, new EventHandler((o, e) => { Console.WriteLine($"Changed Hint Message to {(o as BaseListView<Manifest>)?.ShowHint}"); }) );
 			DependencyPropertyDescriptor descriptorHintRext = DependencyPropertyDescriptor.FromProperty(BaseListView<Manifest>.HintTextProperty, typeof(BaseListView<Manifest>));
-			descriptorHintRext.AddValueChanged(this, new EventHandler((o, e) => { Console.WriteLine($"Changed Hint Text to {((BaseListView<Manifest>)o).HintText}"); }));
+			descriptorHintRext.AddValueChanged(this, new EventHandler((o, e) => { Console.WriteLine($"Changed Hint Text to {(o as BaseListView<Manifest>)?.HintText}"); }));
 			DependencyPropertyDescriptor descriptorFilterString = DependencyPropertyDescriptor.FromProperty(BaseListView<Manifest>.FilterStringProperty, typeof(BaseListView<Manifest>));
-			descriptorFilterString.AddValueChanged(this, new EventHandler((o, e) => { Console.WriteLine($"Changed FilterString to {((BaseListView<Manifest>)o).FilterString}"); }));
+			descriptorFilterString.AddValueChanged(this, new EventHandler((o, e) => { Console.WriteLine($"Changed FilterString to {(o as BaseListView<Manifest>)?.FilterString}"); }));
 			DependencyPropertyDescriptor descriptorFilter = DependencyPropertyDescriptor.FromProperty(BaseListView<Manifest>.FilterProperty, typeof(BaseListView<Manifest>));
-			descriptorFilter.AddValueChanged(this, new EventHandler((o, e) => { Console.WriteLine($"Changed Filter to {((BaseListView<Manifest>)o).Filter}"); }));
+			descriptorFilter.AddValueChanged(this, new EventHandler((o, e) => { Console.WriteLine($"Changed Filter to {(o as BaseListView<Manifest>)?.Filter}"); }));
 			DependencyPropertyDescriptor descriptorUncompleted = DependencyPropertyDescriptor.FromProperty(BaseListView<Manifest>.UncompletedjobMessageProperty, typeof(BaseListView<Manifest>));
-			descriptorUncompleted.AddValueChanged(this, new EventHandler((o, e) => { Console.WriteLine($"Changed Uncomplete Message to {((BaseListView<Manifest>)o).UncompletedjobMessage}"); }));
+			descriptorUncompleted.AddValueChanged(this, new EventHandler((o, e) => { Console.WriteLine($"Changed Uncomplete Message to {(o as BaseListView<Manifest>)?.UncompletedjobMessage}"); }));
 			DependencyPropertyDescriptor descriptorSource = DependencyPropertyDescriptor.FromProperty(BaseModelList<Manifest>.SourceCollectionProperty, typeof(BaseModelList<Manifest>));
-			descriptorSource.AddValueChanged(this, new EventHandler((o, e) => { Console.WriteLine($"New SourceCollection Property {((BaseModelList<Manifest>)o).SourceCollection}"); }));
+			descriptorSource.AddValueChanged(this, new EventHandler((o, e) => { Console.WriteLine($"New SourceCollection Property {(o as BaseModelList<Manifest>)?.SourceCollection}"); }));
 
 			// Changing the grouping closes any open swipe or expanded items so none stay open
 			// against rows that were regrouped.
