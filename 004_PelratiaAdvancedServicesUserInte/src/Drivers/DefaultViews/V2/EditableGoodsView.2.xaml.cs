@@ -6,7 +6,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class EditableGoodsView : ContentView
     {
         public EditableGoodsView()
