@@ -41,7 +41,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
       // Typing is blocked only when the picker already has choices. An empty list still allows
       // free text.
       if (sender is RadPicker radPicker)
-        if (radPicker.Picker.ItemsSource.Cast<object>().Any())
+        if (radPicker.Picker.ItemsSource?.Cast<object>().Any() == true)
           e.Handled = true;
     }
 
