@@ -76,7 +76,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
                 headerGrid.Children.Add(descriptionLabel);
 
                 global::Xamarin.Forms.Entry descriptionEntry = new global::Xamarin.Forms.Entry();
-                descriptionEntry.SetBinding(global::Xamarin.Forms.Entry.TextProperty, new global::Xamarin.Forms.Binding("Description", global::Xamarin.Forms.BindingMode.OneWay));
+                descriptionEntry.SetBinding(global::Xamarin.Forms.Entry.TextProperty, new global::Xamarin.Forms.Binding("Description", global::Xamarin.Forms.BindingMode.TwoWay));
                 descriptionEntry.SetValue(global::Xamarin.Forms.Grid.ColumnProperty, 2);
                 descriptionEntry.SetValue(global::Xamarin.Forms.View.VerticalOptionsProperty, global::Xamarin.Forms.LayoutOptions.FillAndExpand);
                 descriptionEntry.SetValue(global::Xamarin.Forms.View.HorizontalOptionsProperty, global::Xamarin.Forms.LayoutOptions.FillAndExpand);
