@@ -12,7 +12,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
 		/// </summary>
 		public MessageRecipientListView()
 		{
-			global::Xamarin.Forms.Xaml.Extensions.LoadFromXaml(this, typeof(MessageRecipientListView));
+			InitializeComponent();
 		}
 
 		private global::Xamarin.Forms.DataTemplate CreateRecipientItemTemplate()
