@@ -15,7 +15,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
         /// Builds the incoming-message bubble layout in code: a 60-unit date/time column on the
         /// left and the message bubble filling the rest of the row.
         /// </summary>
-        private sealed class IncomingMessageTemplate
+        private sealed partial class IncomingMessageTemplate
         {
             /// <summary>
             /// Returns a new Grid on every call, so each message gets its own view tree and
