@@ -8,7 +8,6 @@ using Xamarin.Forms.Xaml;
 using static Pelratia.AdvancedServices.UserInterface.DataTemplates.DefaultColors;
 namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class SignaturesView : ContentView
     {
         private ListView listViewItems;
