@@ -70,9 +70,11 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
 			};
 			descriptionNotRequiredTrigger.Setters.Add(new Setter { Property = InputView.IsReadOnlyProperty, Value = true });
 			// While the type is NotRequired, this fixed text replaces the bound description and
-			// the entry cannot be edited.
-			descriptionNotRequiredTrigger.Setters.Add(new Setter { Property = Entry.TextProperty, Value = "Not required" });
+			// the entry cannot be edited. It is bound one way, so it never reaches the item's
+			// Description; the exit action binds the description again.
+			descriptionNotRequiredTrigger.Setters.Add(new Setter { Property = Entry.TextProperty, Value = new Binding(".", BindingMode.OneWay, source: "Not required") });
 			descriptionNotRequiredTrigger.Setters.Add(new Setter { Property = Entry.FontAttributesProperty, Value = FontAttributes.Italic });
+			descriptionNotRequiredTrigger.ExitActions.Add(new DescriptionBindingAction());
 			descriptionEntry.Triggers.Add(descriptionNotRequiredTrigger);
 			grid.Children.Add(descriptionEntry);
 
@@ -168,6 +170,14 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
 			// Each list item gets its own card built by this method, so triggers and bindings are
 			// never shared between items.
 			return new ListViewTemplateCell { View = card };
+		}
+
+		private sealed class DescriptionBindingAction : TriggerAction<Entry>
+		{
+			protected override void Invoke(Entry entry)
+			{
+				entry.SetBinding(Entry.TextProperty, new Binding("Description", BindingMode.TwoWay));
+			}
 		}
 
 		private Binding CreateReadOnlyBinding(IValueConverter converter)
