@@ -77,9 +77,8 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2 {
 				grid.Children.Add(quantityCaptionLabel);
 
 				RadNumericInput quantityInput = new RadNumericInput();
-				// OneWay keeps the field display-only: edits in the input never write back to
-				// WaterQuantity.
-				quantityInput.SetBinding(RadNumericInput.ValueProperty, new Binding("WaterQuantity", BindingMode.OneWay));
+				// TwoWay writes edits in the input back to WaterQuantity.
+				quantityInput.SetBinding(RadNumericInput.ValueProperty, new Binding("WaterQuantity", BindingMode.TwoWay));
 				// Sets the input's lower limit to zero, since a quantity cannot be negative.
 				quantityInput.SetValue(RadNumericInput.MinimumProperty, 0.0);
 				quantityInput.SetValue(Xamarin.Forms.Layout.PaddingProperty, new Thickness(5.0, 0.0, 5.0, 0.0));
@@ -96,8 +95,8 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2 {
 				grid.Children.Add(volumeCaptionLabel);
 
 				RadNumericInput volumeInput = new RadNumericInput();
-				// OneWay, so edits never reach WaterVolume.
-				volumeInput.SetBinding(RadNumericInput.ValueProperty, new Binding("WaterVolume", BindingMode.OneWay));
+				// TwoWay, so edits reach WaterVolume.
+				volumeInput.SetBinding(RadNumericInput.ValueProperty, new Binding("WaterVolume", BindingMode.TwoWay));
 				volumeInput.SetValue(RadNumericInput.MinimumProperty, 0.0);
 				volumeInput.SetValue(Xamarin.Forms.Layout.PaddingProperty, new Thickness(5.0, 0.0, 5.0, 0.0));
 				Grid.SetRow(volumeInput, 4);
