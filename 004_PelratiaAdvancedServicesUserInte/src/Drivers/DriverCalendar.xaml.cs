@@ -275,7 +275,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
 					{
 						var currentGrid = ContentView.FindByName<Grid>("gridDay");
 						// With no grid, no model or no days the dispatcher is never reached, so
-						// the wait dialog is left open in that case.
+						// the wait dialog is closed here in that case.
 						if (currentGrid != null && CurrentView != null && CurrentView.DayCollection.Count > 0)
 							CurrentDispatcher.BeginInvoke(() =>
 							{
@@ -292,6 +292,8 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
 									WindowManager.HideWaitDialog();
 								}
 							});
+						else
+							WindowManager.HideWaitDialog();
 					}
 					catch (Exception ex)
 					{
