@@ -2519,7 +2519,8 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
                     case DataType.YesNoSwitch:
                         Switch yesNoSwitchCustomizeReferenceOne = new Switch()
                         {
-                            IsEnabled = true
+                            IsEnabled = true,
+                            IsToggled = true
                         };
 
                         // PODRef starts as "Yes". The Toggled handler writes "Yes" or "No" after
@@ -2689,7 +2690,8 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
                     case DataType.YesNoSwitch:
                         Switch yesNoSwitchCustomizeReferenceTwo = new Switch()
                         {
-                            IsEnabled = true
+                            IsEnabled = true,
+                            IsToggled = true
                         };
 
                         this.CurrentView.PODRef2 = "Yes";
