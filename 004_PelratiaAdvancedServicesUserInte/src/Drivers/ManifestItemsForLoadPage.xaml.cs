@@ -224,8 +224,8 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
                             // Only the first manifest's state decides whether the load still needs
                             // confirming, so the whole load is treated as sharing one state. An
                             // empty collection makes FirstOrDefault return null.
-                            if (CurrentView.DriverManifestCollection.FirstOrDefault().State == ManifestState.Modified ||
-                                CurrentView.DriverManifestCollection.FirstOrDefault().State == ManifestState.Assigned)
+                            if (CurrentView.DriverManifestCollection.FirstOrDefault()?.State == ManifestState.Modified ||
+                                CurrentView.DriverManifestCollection.FirstOrDefault()?.State == ManifestState.Assigned)
                             {
                                 ToolbarItems.Add(new ToolbarItem()
                                 {
