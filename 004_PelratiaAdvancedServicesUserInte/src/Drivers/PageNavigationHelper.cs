@@ -76,8 +76,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
         public static void NavigateToNextScreen(IBaseSaveableModel model, StatusType nextType, bool dialogWindow, Action<BasicPage> extraLogicOnNextPage)
         {
             // The wait dialog shown here is hidden by CreatePage once the page push finishes, by
-            // the same-status branch below, or by the catch block. Any new branch that opens no
-            // page has to decide for itself whether to hide it.
+            // each branch below that opens no page, or by the catch block.
             WindowManager.ShowWaitDialog();
 
             // ReSharper disable once UnusedVariable - ignore this warning; we want it running async without awaiting, so the async keyword is fine as local var
@@ -114,6 +113,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
                                              }
                                              else
                                              {
+                                                 WindowManager.HideWaitDialog();
                                                  return;
                                              }
                                          }
@@ -122,10 +122,12 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
                                          {
                                              case StatusType.None:
                                                  model.Save();
+                                                 WindowManager.HideWaitDialog();
                                                  break;
 
                                              case StatusType.Unknown:
                                                  model.Save();
+                                                 WindowManager.HideWaitDialog();
                                                  break;
 
                                              case StatusType.LoadConfirmation:
@@ -262,6 +264,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
                                              // the model and opens no page.
                                              default:
                                                  model.Save();
+                                                 WindowManager.HideWaitDialog();
                                                  break;
                                          }
                                      }
