@@ -136,10 +136,17 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
             }
 
             // Reload runs off the UI thread, so the dialog must be hidden through the dispatcher.
-            // If Reload throws, the hide never runs.
+            // If Reload throws, the error is logged and the dialog is still hidden.
             System.Threading.Tasks.Task.Run(() =>
             {
-                this.CurrentView.Reload();
+                try
+                {
+                    this.CurrentView.Reload();
+                }
+                catch (System.Exception ex)
+                {
+                    ErrorLogger.WriteLog(ex);
+                }
 
                 CurrentDispatcher.BeginInvoke(() =>
                 {
