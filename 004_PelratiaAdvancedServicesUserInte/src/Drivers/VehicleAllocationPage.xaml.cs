@@ -121,15 +121,24 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
             }
 
 
-            // If Reload throws, the dispatcher call never runs and the wait dialog stays up.
+            // If Reload throws, the error is logged and the wait dialog is still hidden.
             System.Threading.Tasks.Task.Run(() =>
             {
-                this.CurrentView.Reload();
-
-                CurrentDispatcher.BeginInvoke(() =>
+                try
                 {
-                    WindowManager.HideWaitDialog();
-                });
+                    this.CurrentView.Reload();
+                }
+                catch (System.Exception ex)
+                {
+                    ErrorLogger.WriteLog(ex);
+                }
+                finally
+                {
+                    CurrentDispatcher.BeginInvoke(() =>
+                    {
+                        WindowManager.HideWaitDialog();
+                    });
+                }
             }); 
         }
 
