@@ -327,11 +327,15 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
                 // address. The stage id goes into the matching stage collection.
                 if ((int)type == 0)
                 {
+                    if (CurrentView.Manifest.Collection == null)
+                        return;
                     navAddress.CollectionStageGuidCollection.Add(CurrentView.Manifest.StageId);
                     navAddress.Address = CurrentView.Manifest.Collection.Address;
                 }
                 else
                 {
+                    if (CurrentView.Manifest.Delivery == null)
+                        return;
                     navAddress.DeliveryStageGuidCollection.Add(CurrentView.Manifest.StageId);
                     navAddress.Address = CurrentView.Manifest.Delivery.Address;
                 }
@@ -777,14 +781,16 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
                     // back onto the manifest address, so a later call skips the lookup.
                     if (!CurrentView.Manifest.Collection.Address.GeoPoint.HasValue)
                     {
-                        var collectionPos = (await geocoder.GetPositionsForAddressAsync(CurrentView.Manifest.Collection.Address.AddressLine3 + " " + CurrentView.Manifest.Collection.Address.AddressLine4 + " " + CurrentView.Manifest.Collection.Address.AddressLine7)).FirstOrDefault();
-                        CurrentView.Manifest.Collection.Address.GeoPoint = new GeoPoint { Lat = collectionPos.Latitude, Long = collectionPos.Longitude };
+                        var collectionPos = (await geocoder.GetPositionsForAddressAsync(CurrentView.Manifest.Collection.Address.AddressLine3 + " " + CurrentView.Manifest.Collection.Address.AddressLine4 + " " + CurrentView.Manifest.Collection.Address.AddressLine7)).Cast<Xamarin.Forms.Maps.Position?>().FirstOrDefault();
+                        if (collectionPos.HasValue)
+                            CurrentView.Manifest.Collection.Address.GeoPoint = new GeoPoint { Lat = collectionPos.Value.Latitude, Long = collectionPos.Value.Longitude };
                     }
 
                     if (!CurrentView.Manifest.Delivery.Address.GeoPoint.HasValue)
                     {
-                        var deliveryPos = (await geocoder.GetPositionsForAddressAsync(CurrentView.Manifest.Delivery.Address.AddressLine3 + " " + CurrentView.Manifest.Delivery.Address.AddressLine4 + " " + CurrentView.Manifest.Delivery.Address.AddressLine7)).FirstOrDefault();
-                        CurrentView.Manifest.Delivery.Address.GeoPoint = new GeoPoint { Lat = deliveryPos.Latitude, Long = deliveryPos.Longitude };
+                        var deliveryPos = (await geocoder.GetPositionsForAddressAsync(CurrentView.Manifest.Delivery.Address.AddressLine3 + " " + CurrentView.Manifest.Delivery.Address.AddressLine4 + " " + CurrentView.Manifest.Delivery.Address.AddressLine7)).Cast<Xamarin.Forms.Maps.Position?>().FirstOrDefault();
+                        if (deliveryPos.HasValue)
+                            CurrentView.Manifest.Delivery.Address.GeoPoint = new GeoPoint { Lat = deliveryPos.Value.Latitude, Long = deliveryPos.Value.Longitude };
                     }
                 }
                 catch (Exception ex)
