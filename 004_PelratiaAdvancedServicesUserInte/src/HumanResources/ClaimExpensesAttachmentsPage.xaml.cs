@@ -134,7 +134,7 @@ namespace Pelratia.AdvancedServices.UserInterface.HumanResources
                 // Trailing whitespace is trimmed before encoding so it does not end up as "%20".
                 // For example, "scan 1.pdf " is opened as "scan%201.pdf".
                 string url = (e.Item as DIP.FilePreview).Url.TrimEnd();
-                DependencyService.Get<IFileHelper>().OpenUrl(HttpUtility.HtmlEncode(url).Replace(" ", "%20"));
+                DependencyService.Get<IFileHelper>().OpenUrl(url.Replace(" ", "%20"));
             }
             catch (Exception ex)
             {
