@@ -64,7 +64,6 @@ namespace Pelratia.AdvancedServices.UserInterface.HumanResources
         /// <param name="context">The context<see cref="object"/>.</param>
         protected override void InitializeCompleted(object context)
         {
-            base.InitializeCompleted(context);
             try
             {
                 base.InitializeCompleted(context);
