@@ -135,6 +135,7 @@ namespace Pelratia.AdvancedServices.UserInterface.HumanResources.DefaultViews {
 			contentGrid.Children.Add(startTimeCaptionLabel);
 
 			TimePicker startTimePicker = new TimePicker();
+			startTimePicker.SetBinding(TimePicker.TimeProperty, new Binding("WorkStart", BindingMode.TwoWay));
 			startTimePicker.Margin = new Thickness(5, 0, 0, 0);
 			startTimePicker.HorizontalOptions = LayoutOptions.Start;
 			Grid.SetColumn(startTimePicker, 1);
@@ -151,6 +152,7 @@ namespace Pelratia.AdvancedServices.UserInterface.HumanResources.DefaultViews {
 			contentGrid.Children.Add(endTimeCaptionLabel);
 
 			TimePicker endTimePicker = new TimePicker();
+			endTimePicker.SetBinding(TimePicker.TimeProperty, new Binding("WorkEnd", BindingMode.TwoWay));
 			endTimePicker.Margin = new Thickness(5, 0, 0, 0);
 			endTimePicker.HorizontalOptions = LayoutOptions.Start;
 			Grid.SetColumn(endTimePicker, 1);
