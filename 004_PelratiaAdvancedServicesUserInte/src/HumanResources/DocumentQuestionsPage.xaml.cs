@@ -192,6 +192,8 @@ namespace Pelratia.AdvancedServices.UserInterface.HumanResources
                         // saved answer one by one; a spinner shows in the meantime.
                         Task.Run(() => 
                         {
+                            try
+                            {
                             List<Card> questions = new List<Card>();
                             foreach (var question in this.CurrentView.Document.DocumentQuestionCollection)
                             {
@@ -215,6 +217,12 @@ namespace Pelratia.AdvancedServices.UserInterface.HumanResources
                                     ErrorLogger.WriteLog(ex);
                                 }
                             });
+                            }
+                            catch (Exception ex)
+                            {
+                                ErrorLogger.WriteLog(ex);
+                                CurrentDispatcher.BeginInvoke(() => stackContent.Children.Clear());
+                            }
                         });
                     }
                 }
