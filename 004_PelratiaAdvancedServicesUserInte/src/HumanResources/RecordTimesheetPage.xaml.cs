@@ -124,14 +124,14 @@ namespace Pelratia.AdvancedServices.UserInterface.HumanResources
                             // the scan stops.
                             if (record.VehicleId <= 0 || (record.ODOStart <= 0 && record.ODOEnd <= 0))
                             {
-                                response = await MessageWindow.ShowAsync(Application.LanguageManager.GetString("ErrorActionTitle"), Application.LanguageManager.GetString("RecordPerShiftMandatoryVehicleError"), MessageWindowButtonEnum.Ok);
-                                break;
+                                response = await MessageWindow.ShowAsync(Application.LanguageManager.GetString("ErrorActionTitle"), Application.LanguageManager.GetString("RecordPerShiftMandatoryVehicleError"), MessageWindowButtonEnum.OK);
+                                return;
                             }
                         }
                     }
 
-                    // The warning above offers only Ok, so its result is compared against Yes and
-                    // No here. When no warning was shown the response stays empty, which is
+                    // The warning above aborts the close, so only an empty response reaches the
+                    // checks against Yes and No here. When no warning was shown the response stays empty, which is
                     // neither Yes nor No, so the page saves and closes.
                     if (response == MessageWindow.ResultYes)
                     {
@@ -139,8 +139,8 @@ namespace Pelratia.AdvancedServices.UserInterface.HumanResources
                         return;
                     }
 
-                    // Any response other than No falls through to save and close, so this branch
-                    // also runs after the vehicle warning has been dismissed.
+                    // Any response other than No falls through to save and close; a dismissed
+                    // vehicle warning never reaches this branch.
                     if (response != MessageWindow.ResultNo)
                     {
                         // SaveAndUpload only starts a background task and does not wait for it, so
