@@ -83,7 +83,7 @@ namespace Pelratia.AdvancedServices.UserInterface.HumanResources
                     }
                     else
                     {
-                        // Runs off the UI thread after a 100 ms pause and then copies the
+                        // Waits 100 ms off the UI thread and then, on the UI thread, copies the
                         // recipient's existing signature into the update, so the view shows the
                         // signature already given. Any failure is only logged.
                         Task.Run(() =>
@@ -91,7 +91,17 @@ namespace Pelratia.AdvancedServices.UserInterface.HumanResources
                             try
                             {
                                 Thread.Sleep(100);
-                                CurrentView.DocumentUpdate.Signature = CurrentView.PublishedDocumentRecipient.Signature;
+                                Device.BeginInvokeOnMainThread(() =>
+                                {
+                                    try
+                                    {
+                                        CurrentView.DocumentUpdate.Signature = CurrentView.PublishedDocumentRecipient.Signature;
+                                    }
+                                    catch (Exception ex)
+                                    {
+                                        ErrorLogger.WriteLog(ex);
+                                    }
+                                });
                             }
                             catch (Exception ex)
                             {
