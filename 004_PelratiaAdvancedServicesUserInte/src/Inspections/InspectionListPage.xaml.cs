@@ -55,7 +55,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Inspections
                 {
                     Text = "Refresh",
                     IconImageSource = Common.UI.ToolBarIconHelper.GetName("refresh", ClientDataCache.ToolbarIconThemeMode),
-                    Command = new Command(() => { CurrentView.Refresh.Execute(null); })
+                    Command = new Command(() => { CurrentView?.Refresh.Execute(null); })
                 });
             }
             catch (Exception ex)
@@ -140,9 +140,28 @@ namespace Pelratia.AdvancedServices.UserInterface.Inspections
                     // touches pages, toasts or the wait dialog goes back through the dispatcher.
                     Task.Run(() => 
                     {
-                        InspectionDataWrapper inspectionData = new InspectionDataWrapper();
-                        inspectionData.CurrentDefinition = CurrentView.CloneDefinition(definition);
-                        InspectionWorkflowMode workflowToUse = CurrentView.GetInspectionWorkflowMode(inspectionData.CurrentDefinition);
+                        InspectionDataWrapper inspectionData;
+                        InspectionWorkflowMode workflowToUse;
+                        try
+                        {
+                            inspectionData = new InspectionDataWrapper();
+                            inspectionData.CurrentDefinition = CurrentView.CloneDefinition(definition);
+                            workflowToUse = CurrentView.GetInspectionWorkflowMode(inspectionData.CurrentDefinition);
+                        }
+                        catch (Exception ex)
+                        {
+                            ErrorLogger.WriteLog(ex);
+                            CurrentDispatcher.BeginInvoke(new Action(() => { try
+                            {
+                                WindowManager.ShowToast("Unable to start this inspection.", Common.UI.ToastLength.Long);
+                                WindowManager.HideWaitDialog();
+                            }
+                            catch (Exception ex2)
+                            {
+                                ErrorLogger.WriteLog(ex2);
+                            }}));
+                            return;
+                        }
 
                         CurrentDispatcher.BeginInvoke(new Action(() => { try
                         {
