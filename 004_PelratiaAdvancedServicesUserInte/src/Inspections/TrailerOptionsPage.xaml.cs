@@ -485,6 +485,8 @@ namespace Pelratia.AdvancedServices.UserInterface.Inspections
                                     }
                                 }
                             }
+
+                            initializeOnNavigateNext = false;
                         }
 
                         // A trailer that is not new supplies its stored Registration, which is
