@@ -18,6 +18,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs.DefaultViews
     {
         #region Props
         private AttachmentUploader Context => App.Server.Uploader;
+        private bool subscribed;
         #endregion
 
         #region Ctor
@@ -25,6 +26,14 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs.DefaultViews
         public JobAttachmentUploadView()
         {
             InitializeComponent();
+            SubscribeMessages();
+        }
+
+        private void SubscribeMessages()
+        {
+            if (subscribed)
+                return;
+            subscribed = true;
 
             //Supplies result to camera method through messaging center if camera chosen.
             MessagingCenter.Subscribe<object, byte[]>(this, "uploadImage", async (sender, arg) =>
@@ -46,7 +55,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs.DefaultViews
             });
 
             //outgoing message to listeners stating that the job card needs to update a status that the new attachments were acknowledged
-            MessagingCenter.Subscribe<AttachmentUploader>(Context, AttachmentUploader.MESSAGE_ITEM_UPLOADED, (sender) =>
+            MessagingCenter.Subscribe<AttachmentUploader>(this, AttachmentUploader.MESSAGE_ITEM_UPLOADED, (sender) =>
             {
                 // The uploader raises this from its own context; toasts and label updates must run
                 // on the UI thread.
@@ -115,12 +124,25 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs.DefaultViews
             base.OnParentSet();
             if (Parent != null)
             {
+                SubscribeMessages();
                 BindingContext = MainView.Instance.ViewModel.AllJobs;
                 EvaluateVisibility();
                 // Raises a change notice so bindings on the freshly attached view pick up current
                 // job state.
                 MainView.Instance.ViewModel.AllJobs.OnPropertyChanged();
             }
+            else
+            {
+                UnsubscribeMessages();
+            }
+        }
+
+        private void UnsubscribeMessages()
+        {
+            MessagingCenter.Unsubscribe<object, byte[]>(this, "uploadImage");
+            MessagingCenter.Unsubscribe<object>(this, "startupUploadService");
+            MessagingCenter.Unsubscribe<AttachmentUploader>(this, AttachmentUploader.MESSAGE_ITEM_UPLOADED);
+            subscribed = false;
         }
 
         //toggle the checkmark and update the Attachment field of the attachment in the view model.
