@@ -91,18 +91,20 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs
                     if (!CurrentView.Manifest.Collection.Address.GeoPoint.HasValue)
                     {
                         // The query joins AddressLine3, AddressLine4 and AddressLine7 with single
-                        // spaces. If the geocoder returns no results, FirstOrDefault gives a
-                        // default Position of (0, 0), and that is stored as a real GeoPoint.
-                        Position collectionPosition = (await geocoder.GetPositionsForAddressAsync(CurrentView.Manifest.Collection.Address.AddressLine3 + " " +
-                                         CurrentView.Manifest.Collection.Address.AddressLine4 + " " + CurrentView.Manifest.Collection.Address.AddressLine7)).FirstOrDefault();
+                        // spaces. If the geocoder returns no results, no GeoPoint is stored.
+                        var collectionPositions = (await geocoder.GetPositionsForAddressAsync(CurrentView.Manifest.Collection.Address.AddressLine3 + " " +
+                                         CurrentView.Manifest.Collection.Address.AddressLine4 + " " + CurrentView.Manifest.Collection.Address.AddressLine7)).ToList();
                         // Writing the GeoPoint back onto the manifest address means later
-                        // appearances skip this lookup for that address, including a (0, 0) point
-                        // stored from an empty result.
-                        CurrentView.Manifest.Collection.Address.GeoPoint = new GeoPoint
+                        // appearances skip this lookup for that address.
+                        if (collectionPositions.Count > 0)
                         {
-                            Lat = collectionPosition.Latitude,
-                            Long = collectionPosition.Longitude,
-                        };
+                            Position collectionPosition = collectionPositions[0];
+                            CurrentView.Manifest.Collection.Address.GeoPoint = new GeoPoint
+                            {
+                                Lat = collectionPosition.Latitude,
+                                Long = collectionPosition.Longitude,
+                            };
+                        }
                     }
 
                     //Checks if the Delivery address has a GeoPoint if it doesnt it makes one
@@ -111,13 +113,17 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs
                         // The delivery lookup runs after the collection lookup inside the same
                         // try. If the collection lookup throws, the delivery lookup never runs and
                         // its GeoPoint stays empty.
-                        Position deliveryPosition = (await geocoder.GetPositionsForAddressAsync(CurrentView.Manifest.Delivery.Address.AddressLine3 + " " +
-                                         CurrentView.Manifest.Delivery.Address.AddressLine4 + " " + CurrentView.Manifest.Delivery.Address.AddressLine7)).FirstOrDefault();
-                        CurrentView.Manifest.Delivery.Address.GeoPoint = new GeoPoint
+                        var deliveryPositions = (await geocoder.GetPositionsForAddressAsync(CurrentView.Manifest.Delivery.Address.AddressLine3 + " " +
+                                         CurrentView.Manifest.Delivery.Address.AddressLine4 + " " + CurrentView.Manifest.Delivery.Address.AddressLine7)).ToList();
+                        if (deliveryPositions.Count > 0)
                         {
-                            Lat = deliveryPosition.Latitude,
-                            Long = deliveryPosition.Longitude,
-                        };
+                            Position deliveryPosition = deliveryPositions[0];
+                            CurrentView.Manifest.Delivery.Address.GeoPoint = new GeoPoint
+                            {
+                                Lat = deliveryPosition.Latitude,
+                                Long = deliveryPosition.Longitude,
+                            };
+                        }
                     }
                 }
                 catch (Exception ex)
