@@ -117,9 +117,9 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs
                         }
 
                         // Trailing spaces were trimmed first, so only interior spaces reach this
-                        // point. After HTML encoding, each remaining space becomes %20 before the
+                        // point. Each remaining space becomes %20 before the
                         // address goes to the platform's file helper.
-                        Uri = Pelratia.Base.Net.HttpUtility.HtmlEncode(Uri).Replace(" ", "%20");
+                        Uri = Uri.Replace(" ", "%20");
                         DependencyService.Get<IFileHelper>().OpenUrl(Uri);
                     }
                 }
