@@ -479,7 +479,8 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs
                                                                                             + CurrentView.BoundObject.FromAddress.AddressLine4 + " "
                                                                                             + CurrentView.BoundObject.FromAddress.AddressLine7);
                         var fromPoint = approximateLocations.FirstOrDefault();
-                        CurrentView.BoundObject.FromAddress.GeoPoint = new Spatial.GeoPoint() { Lat = fromPoint.Latitude, Long = fromPoint.Longitude };
+                        if (approximateLocations.Any())
+                            CurrentView.BoundObject.FromAddress.GeoPoint = new Spatial.GeoPoint() { Lat = fromPoint.Latitude, Long = fromPoint.Longitude };
                     }
 
                     if (!CurrentView.BoundObject.ToAddress.GeoPoint.HasValue)
@@ -489,7 +490,8 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs
                                                                                             + CurrentView.BoundObject.ToAddress.AddressLine4 + " "
                                                                                             + CurrentView.BoundObject.ToAddress.AddressLine7);
                         var fromPoint = approximateLocations.FirstOrDefault();
-                        CurrentView.BoundObject.ToAddress.GeoPoint = new Spatial.GeoPoint() { Lat = fromPoint.Latitude, Long = fromPoint.Longitude };
+                        if (approximateLocations.Any())
+                            CurrentView.BoundObject.ToAddress.GeoPoint = new Spatial.GeoPoint() { Lat = fromPoint.Latitude, Long = fromPoint.Longitude };
                     }
                 }
                 catch (Exception ex)
