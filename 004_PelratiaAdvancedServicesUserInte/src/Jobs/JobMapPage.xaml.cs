@@ -49,6 +49,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs
 
             if (ContentView.FindByName("xamarinMap") is Pelratia.Common.UI.Map map)
             {
+                map.PrimaryActionTapped -= xamarinMap_PrimaryActionTapped;
                 map.PrimaryActionTapped += xamarinMap_PrimaryActionTapped;
                 // Detaching before attaching keeps a repeated initialization from running the
                 // marker handler twice for one tap.
@@ -60,6 +61,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs
             {
                 // Tapping the box view runs the same view-model command that the toolbar primary
                 // action reports back below.
+                boxView.GestureRecognizers.Clear();
                 boxView.GestureRecognizers.Add(new TapGestureRecognizer() { Command = CurrentView.SelectedMapMarkerPrimaryAction });
             }
 
