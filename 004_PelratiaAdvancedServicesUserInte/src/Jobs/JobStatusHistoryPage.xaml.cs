@@ -147,7 +147,8 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs
         /// <summary>
         /// Rebuilds the groups from scratch in collection order. Each entry with a non-empty
         /// StageType starts a new group, even when an earlier group has the same stage type.
-        /// Entries with an empty StageType join the most recent group. Example: types "A", "", "B",
+        /// Entries with an empty StageType join the most recent group, or start one if there is
+        /// none yet. Example: types "A", "", "B",
         /// "A" give three groups of sizes 2, 1 and 1.
         /// </summary>
         private System.Collections.ObjectModel.ObservableCollection<GroupedListItem> BuildGroupedList()
@@ -160,14 +161,14 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs
 
             #endregion
 
-            // If the first entry has no StageType there is no group yet, so the add throws. The
+            // If the first entry has no StageType there is no group yet, so it starts one. Any
             // exception is logged and whatever groups were built so far are returned; it does not
             // propagate.
             try
             {
                 foreach(Pelratia.AdvancedServices.Jobs.JobStatusHistory jobStatusHistory in CurrentView.JobStatusHistoryCollection)
                 {
-                    if (!string.IsNullOrEmpty(jobStatusHistory.StageType))
+                    if (!string.IsNullOrEmpty(jobStatusHistory.StageType) || groupedListItem == null)
                     {
                         groupedListItem = new GroupedListItem { GroupTitle = "Stage type " + jobStatusHistory.StageType };
                         groupedListItemCollection.Add(groupedListItem);
