@@ -60,6 +60,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs
 			var xamarinMap = ContentView.FindByName<Map>("xamarinMap");
 			if (xamarinMap != null)
 			{
+				xamarinMap.PrimaryActionTapped -= xamarinMap_PrimaryActionTapped;
 				xamarinMap.PrimaryActionTapped += xamarinMap_PrimaryActionTapped;
 				// Removing the handler before adding it keeps one subscription if initialization
 				// runs more than once.
@@ -72,6 +73,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs
 			{
 				// CurrentView must be set here, since the gesture command is read from it
 				// directly.
+				boxViewPrimaryAction.GestureRecognizers.Clear();
 				boxViewPrimaryAction.GestureRecognizers.Add(new TapGestureRecognizer
 				{
 					Command = CurrentView.SelectedMapMarkerPrimaryAction
