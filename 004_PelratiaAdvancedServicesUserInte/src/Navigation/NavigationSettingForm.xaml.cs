@@ -170,10 +170,12 @@ namespace Pelratia.AdvancedServices.UserInterface.Navigation {
                     this.CurrentView.ReloadVoiceCollection();
                     this.CurrentView.SetMapOnlineState();
                 }
-                Pelratia.Common.UI.WindowManager.HideWaitDialog();
             }
             catch (System.Exception ex) {
                 Pelratia.Base.ErrorLogger.WriteLog(ex);
+            }
+            finally {
+                Pelratia.Common.UI.WindowManager.HideWaitDialog();
             }
         }
         
