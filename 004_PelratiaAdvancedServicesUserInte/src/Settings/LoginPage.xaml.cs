@@ -194,6 +194,10 @@ namespace Pelratia.AdvancedServices.UserInterface.Settings
     /// </summary>
     private async void AnimateChange(Grid current, Grid next)
     {
+      if (current == next)
+      {
+        return;
+      }
       await next.FadeTo(0, 1);
       await radBorderMain.ScaleTo(0.99, 1);
       await radBorderMain.FadeTo(0.99, 1);
