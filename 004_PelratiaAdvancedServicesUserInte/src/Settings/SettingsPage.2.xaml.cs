@@ -50,7 +50,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Settings
 
             buttonReset.SetBinding(LargeImageButton.CommandProperty, nameof(SettingsModel.Reset));
             buttonSendDatabase.SetBinding(LargeImageButton.CommandProperty, nameof(SettingsModel.SendDatabase));
-            buttonInternalDatabaseMove.SetBinding(LargeImageButton.CommandProperty, nameof(SettingsModel.SendDatabase));
+            buttonInternalDatabaseMove.SetBinding(LargeImageButton.CommandProperty, nameof(SettingsModel.MoveInternalDatabase));
 
             buttonEnrolBiometrics.SetBinding(LargeImageButton.CommandProperty, nameof(SettingsModel.SetBiometrics));
             // Enrol and remove both bind to BiometryImage, so both buttons always show the same
