@@ -83,14 +83,22 @@ namespace Pelratia.AdvancedServices.UserInterface.Subcontractors
                     var geocoder = new Geocoder();
                     if (!CurrentView.Job.FromAddress.GeoPoint.HasValue)
                     {
-                        var fromAddressPosition = (await geocoder.GetPositionsForAddressAsync(CurrentView.Job.FromAddress.AddressLine3 + " " + CurrentView.Job.FromAddress.AddressLine4 + " " + CurrentView.Job.FromAddress.AddressLine7)).FirstOrDefault();
-                        CurrentView.Job.FromAddress.GeoPoint = new GeoPoint() { Lat = fromAddressPosition.Latitude, Long = fromAddressPosition.Longitude };
+                        var fromAddressPositions = (await geocoder.GetPositionsForAddressAsync(CurrentView.Job.FromAddress.AddressLine3 + " " + CurrentView.Job.FromAddress.AddressLine4 + " " + CurrentView.Job.FromAddress.AddressLine7)).ToList();
+                        if (fromAddressPositions.Count > 0)
+                        {
+                            var fromAddressPosition = fromAddressPositions[0];
+                            CurrentView.Job.FromAddress.GeoPoint = new GeoPoint() { Lat = fromAddressPosition.Latitude, Long = fromAddressPosition.Longitude };
+                        }
                     }
 
                     if (!CurrentView.Job.ToAddress.GeoPoint.HasValue)
                     {
-                        var toAddressPosition = (await geocoder.GetPositionsForAddressAsync(CurrentView.Job.ToAddress.AddressLine3 + " " + CurrentView.Job.ToAddress.AddressLine4 + " " + CurrentView.Job.ToAddress.AddressLine7)).FirstOrDefault();
-                        CurrentView.Job.ToAddress.GeoPoint = new GeoPoint() { Lat = toAddressPosition.Latitude, Long = toAddressPosition.Longitude };
+                        var toAddressPositions = (await geocoder.GetPositionsForAddressAsync(CurrentView.Job.ToAddress.AddressLine3 + " " + CurrentView.Job.ToAddress.AddressLine4 + " " + CurrentView.Job.ToAddress.AddressLine7)).ToList();
+                        if (toAddressPositions.Count > 0)
+                        {
+                            var toAddressPosition = toAddressPositions[0];
+                            CurrentView.Job.ToAddress.GeoPoint = new GeoPoint() { Lat = toAddressPosition.Latitude, Long = toAddressPosition.Longitude };
+                        }
                     }
                 }
                 catch (Exception ex)
