@@ -131,7 +131,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Tracking
                         this.xamarinMap.MapMarkers.Clear();
                     }
 
-                    if (e.Message == "VehicleLocation")
+                    if (e.Message == "VehicleLocation" && (sender as VehicleTrackingInfo)?.CurrentLocation.Address != null)
                     {
                         // For "VehicleLocation" the sender is the vehicle itself, not the view
                         // model; each message adds one marker.
