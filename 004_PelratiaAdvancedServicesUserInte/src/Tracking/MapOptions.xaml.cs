@@ -223,7 +223,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Tracking
                         }
                     case MapFeature.On:
                         {
-                            ContentView.FindByName<Segment>("segmentDetailHeavy").IsSelected = true;
+                            ContentView.FindByName<Segment>("segmentIncidentsOn").IsSelected = true;
 
                             break;
                         }
