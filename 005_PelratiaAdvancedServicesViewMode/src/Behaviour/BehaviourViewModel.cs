@@ -135,7 +135,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
 
                 UpdateItemSourceCollections();
 
-                if (lastIndex != -1)
+                if (lastIndex != -1 && lastIndex < FlatItemSource.Count)
                 {
                     // Re-selects the column the user last looked at on the new card. The index
                     // comes from the column previously picked, so it must still be within the
@@ -340,7 +340,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
 
         /// <summary>
         /// Starts the download that matches the date range method. Results arrive in the Completed
-        /// handlers, which load them on a background task. When RequiresFetch is false, no download
+        /// handlers, which load them through the dispatcher. When RequiresFetch is false, no download
         /// happens and Refreshed is raised at once. An unlisted method starts no request, so the
         /// wait dialog stays up.
         /// </summary>
@@ -616,14 +616,14 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
         }
 
         /// <summary>
-        /// Decompresses the XML result into cards of type T and loads them on a worker thread. When
+        /// Decompresses the XML result into cards of type T and loads them through the dispatcher. When
         /// zero suppression is on, cards with an overall score of 0 are dropped. The remaining
-        /// cards are graded, totalled and made current. The collections are changed off the UI
-        /// thread; only the final download callback is sent through the dispatcher.
+        /// cards are graded, totalled and made current. The collections are changed on the UI
+        /// thread, and the final download callback is queued after them.
         /// </summary>
         private void LoadData<T>(string compressedXml, Frequency level) where T : IScoreCard
         {
-            Task.Factory.StartNew(() =>
+            CurrentDispatcher.BeginInvoke(new Action(() =>
             {
                 ScoreCardItemCollection.Clear();
 
@@ -674,9 +674,10 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
                     Total.Compute(Parameters.SelectedMatrix, ScoreCardItemCollection);
                 }
 
-                // When the index is already 0 this does nothing; when it is not, an empty result
-                // makes the indexer throw. Current is set again just below in either case.
-                SelectedIndex = 0;
+                // The index is reset without going through the indexer, since the result may be
+                // empty. Current is set just below.
+                selectedIndex = 0;
+                OnPropertyChanged("SelectedIndex");
 
                 OnPropertyChanged("Count");
                 OnPropertyChanged("Total");
@@ -696,7 +697,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
                 hasDownloadedScores = true;
 
                 Finished();
-            });
+            }));
         }
         
 
