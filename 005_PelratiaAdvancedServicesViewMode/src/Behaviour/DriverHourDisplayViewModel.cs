@@ -112,18 +112,19 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
                 // Rebuilt from the selection, not from the reply, so drivers with no hours still
                 // get a row of zeros.
                 sourceCollection.Clear();
+                selected_index = 0;
                 foreach (var driverId in SelectedUnitIdCollection)
                 {
                     var driver = ClientDataCache.GetDriver(driverId);
                     if (driver == null)
                     {
-                        sourceCollection.Add(new DriverHourDisplayItem() { DriverId = driverId, DriverName = "", CardId = "" });
+                        sourceCollection.Add(new DriverHourDisplayItem() { DriverId = driverId, DriverName = "", CardId = "", TimeDisplayMode = (TimeSpanDisplayMode)timeDisplayMode });
                     }
                     else
                     {
                         // Drivers flagged as having no card show an empty card id rather than a
                         // stored value.
-                        sourceCollection.Add(new DriverHourDisplayItem() { DriverId = driverId, DriverName = driver.DriverName, CardId = driver.NoCardId ? "" : driver.CardId });
+                        sourceCollection.Add(new DriverHourDisplayItem() { DriverId = driverId, DriverName = driver.DriverName, CardId = driver.NoCardId ? "" : driver.CardId, TimeDisplayMode = (TimeSpanDisplayMode)timeDisplayMode });
                     }
                 }
 
