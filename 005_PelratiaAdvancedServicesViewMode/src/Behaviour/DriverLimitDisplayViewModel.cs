@@ -35,6 +35,10 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
 
         private int limitCallOuts = 0;
 
+        private readonly object downloadLock = new object();
+        private bool downloadRunning = false;
+        private bool downloadPending = false;
+
         #endregion
 
         #region Properties
@@ -84,9 +88,9 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
         {
             get 
             {
-                // The stored index is reset to 0 when it points past the end of the selection
-                // list, so it stays valid after the list shrinks. An empty list also gives 0.
-                if (selectedIndex > SelectedUnitIdCollection.Count - 1)
+                // The stored index is reset to 0 when it is negative or points past the end of the
+                // selection list, so it stays valid after the list shrinks. An empty list also gives 0.
+                if (selectedIndex < 0 || selectedIndex > SelectedUnitIdCollection.Count - 1)
                 {
                     selectedIndex = 0;
                 }
@@ -109,7 +113,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
                 // SelectedDriver still have an object to read.
                 if (SelectedUnitIdCollection.Count > 0)
                 {
-                    return ClientDataCache.GetDriver(SelectedUnitIdCollection[selectedIndex]);
+                    return ClientDataCache.GetDriver(SelectedUnitIdCollection[SelectedIndex]);
                 }
                 else
                 {
@@ -143,6 +147,18 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
 
         private void DownloadDriverWeekAsync()
         {
+            // Only one download chain runs at a time. A request made while one is running is
+            // started again once that chain has finished.
+            lock (downloadLock)
+            {
+                if (downloadRunning)
+                {
+                    downloadPending = true;
+                    return;
+                }
+                downloadRunning = true;
+            }
+
             System.Threading.Tasks.Task.Factory.StartNew(() =>
             {
                 // All five collections are suspended here and only resumed by EndInit when the
@@ -284,9 +300,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
             // Each completed fetch and the start path calls this once. The summary is built only
             // when the counter reaches zero, so limitCallOuts must equal the number of calls still
             // to come. Clamping at zero keeps a surplus call from driving it negative.
-            limitCallOuts--;
-
-            if (limitCallOuts <= 0)
+            if (System.Threading.Interlocked.Decrement(ref limitCallOuts) <= 0)
             {
                 limitCallOuts = 0;
 
@@ -466,6 +480,18 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
                 OnActionCompleted(Base.ViewModel.ViewActionType.Completed, "SelectedItem");
 
                 Finished();
+
+                bool restart;
+                lock (downloadLock)
+                {
+                    downloadRunning = false;
+                    restart = downloadPending;
+                    downloadPending = false;
+                }
+                if (restart)
+                {
+                    DownloadDriverWeekAsync();
+                }
             }
         }
 
