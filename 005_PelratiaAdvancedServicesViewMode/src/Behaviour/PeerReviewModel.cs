@@ -294,12 +294,13 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour {
         }
 
         /// <summary>
-        /// Runs on a worker task, so the collections and the total are changed off the calling
+        /// Runs through the dispatcher, so the collections and the total are changed on the UI
         /// thread.
         /// </summary>
         void LoadData<T>(string compressedXml, Frequency level) where T : IScoreCard {
 
-            Task.Factory.StartNew(() => {
+            CurrentDispatcher.BeginInvoke(() => {
+              try {
 
                 unFilteredScoreCardItemCollection.Clear();
                  
@@ -346,7 +347,11 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour {
                 // Called on success only after sorting, so Finished marks the end of the whole
                 // load.
                 Finished();
-
+              }
+              catch (Exception ex) {
+                NotifyError(ex, "LoadData");
+                Finished();
+              }
             });
         }
 
