@@ -58,8 +58,8 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
             set
             {
                 rangeMode = value;
-                // Only the two display modes with fixed columns rebuild the column list here; any
-                // other mode keeps the columns of the selected matrix.
+                // The two display modes with fixed columns build their own column list here; any
+                // other mode rebuilds the columns of the selected matrix.
                 switch (rangeMode)
                 {
                     case DisplayMode.ValueRanking:
@@ -67,6 +67,9 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
                         break;
                     case DisplayMode.BandDurations:
                         InitializeMatrixColumnsForDurations();
+                        break;
+                    default:
+                        InitializeMatrixColumns();
                         break;
                 }
             }
@@ -93,14 +96,14 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
         public bool IsMatrixValid()
         {
             var ret = true;
-            // Returns before the earlier "SelectedMatrix" rule is cleared, so an error from
-            // another mode stays recorded after switching to one of these two.
+            // The earlier "SelectedMatrix" rule is cleared first, so an error from another mode
+            // does not stay recorded after switching to one of these two.
+            this.ClearBrokerBusinessRulesForProperty("SelectedMatrix");
             if (this.rangeMode == DisplayMode.BandDurations || this.rangeMode == DisplayMode.ValueRanking)
             {
                 return ret;
             }
 
-            this.ClearBrokerBusinessRulesForProperty("SelectedMatrix");
             if (this.selectedMatrix == null || this.selectedMatrix.IsNew)
             {
                 this.AddBrokenBusinessRule(new BusinessError
