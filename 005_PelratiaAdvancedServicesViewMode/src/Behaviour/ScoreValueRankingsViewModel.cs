@@ -163,7 +163,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
         {
             get
             {
-                return GetAverage(6);
+                return GetAverage(9);
             }
         }
 
@@ -458,7 +458,8 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
 
         /// <summary>
         /// Averages one ranking list, chosen by performanceIndicator: 0 idling, 1 speeding, 2 mpg,
-        /// 3 litres per 100 km, 4 harsh acceleration, 5 harsh braking, 6 cruising. Any other value
+        /// 3 litres per 100 km, 4 harsh acceleration, 5 harsh braking, 6 cruising, 7 excessive
+        /// harsh braking, 8 excessive speeding, 9 excessive harsh acceleration. Any other value
         /// matches no case and returns 0.
         /// </summary>
         private double GetAverage(int performanceIndicator)
@@ -546,6 +547,39 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
                         if (duration != 0)
                         {
                             result = cruisingRanks.Select(o => o.Score).Sum() / duration;
+                        }
+                    }
+                    break;
+                case 7: //Excessive Harsh Braking
+                    {
+                        //remove units with zero excessive duration before getting the average calculation
+                        duration = harshBrakingRanks.Where(o => o.ExcessiveDuration != 0).ToList().Count;
+
+                        if (duration != 0)
+                        {
+                            result = harshBrakingRanks.Select(o => (double)o.ExcessiveDuration).Sum() / duration;
+                        }
+                    }
+                    break;
+                case 8: //Excessive Speeding
+                    {
+                        //remove units with zero excessive duration before getting the average calculation
+                        duration = speedingRanks.Where(o => o.ExcessiveDuration != 0).ToList().Count;
+
+                        if (duration != 0)
+                        {
+                            result = speedingRanks.Select(o => (double)o.ExcessiveDuration).Sum() / duration;
+                        }
+                    }
+                    break;
+                case 9: //Excessive Harsh Acceleration
+                    {
+                        //remove units with zero excessive duration before getting the average calculation
+                        duration = harshAccelerationRanks.Where(o => o.ExcessiveDuration != 0).ToList().Count;
+
+                        if (duration != 0)
+                        {
+                            result = harshAccelerationRanks.Select(o => (double)o.ExcessiveDuration).Sum() / duration;
                         }
                     }
                     break;
