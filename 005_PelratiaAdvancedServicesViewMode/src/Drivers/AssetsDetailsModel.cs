@@ -370,8 +370,10 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
 
                 // Every barcode gets one catch-all line, always added at the end. The match is on
                 // this literal description, so renaming it would add a second line. If the
-                // manifest check above was skipped, Assets may still be null here, and that throws
-                // and is only logged.
+                // manifest check above was skipped, an inner collection is created here first.
+                if (selectedBarcode.Assets == null)
+                    selectedBarcode.Assets = new Pelratia.AdvancedServices.Drivers.BarcodeAssetCollection();
+
                 if (selectedBarcode.Assets.Where(o => o.GoodsDescription == "Additional Items Collected").FirstOrDefault() == null)
                 {
                     // manifest may be null here when no manifest has a matching JobId, and it is
@@ -411,15 +413,16 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
                         {
                             playError = false;
                             // The parcel must be selected before Initialise runs, because
-                            // Initialise works on selectedBarcode. Assets must already be non-null
-                            // at the UpdateCounts call above Initialise.
+                            // Initialise works on selectedBarcode. The UpdateCounts call above
+                            // Initialise is skipped while Assets is still null.
                             SelectedBarcode = barcode;
 
                             foreach (var manifest in driverManifestCollection)
                             {
                                 if (barcode.JobId == manifest.JobId)
                                 {
-                                    barcode.Assets.UpdateCounts(manifest, barcodeCollection);
+                                    if (barcode.Assets != null)
+                                        barcode.Assets.UpdateCounts(manifest, barcodeCollection);
 
                                     break;
                                 }
