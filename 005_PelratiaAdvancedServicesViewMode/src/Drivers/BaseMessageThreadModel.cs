@@ -400,7 +400,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
                     // The connection start is waited on for at most 30 seconds. After that the
                     // heartbeat and registration calls are still tried, and any failure is only
                     // logged, so the view still opens without a live connection.
-                    Connection.Start().Wait(new TimeSpan(0, 0, 30));
+                    await Task.WhenAny(Connection.Start(), Task.Delay(new TimeSpan(0, 0, 30)));
 
                     await Proxy.Invoke("Heartbeat", Core.Application.CompanyId);
     
@@ -864,9 +864,10 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
             {
                 acknowledgingMessageHeader = header;
                 // The text being acknowledged is the header's NewMessage. If that is null, no
-                // server call is made and no completion will fire, so isRunning stays set.
+                // server call is made, so the queue is released below.
                 acknowledgingMessageText = header.NewMessage;
                 acknowledgingMessageState = MessageState.Audit;
+                bool sent = false;
 
                 if (acknowledgingMessageText != null)
                 {
@@ -881,7 +882,16 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
                             Core.Application.CompanyId,
                             new MessageAuditStateChange { CompanyId = Core.Application.CompanyId, MessageTextId = acknowledgingMessageText.Id, MemberId = Core.Application.UserId, State = MessageState.Sent, TimeStamp = DateTime.UtcNow },
                             new MessageAuditStateChange { CompanyId = Core.Application.CompanyId, MessageTextId = acknowledgingMessageText.Id, MemberId = Core.Application.UserId, State = MessageState.Audit, TimeStamp = DateTime.UtcNow });
+                        sent = true;
                     }
+                }
+
+                if (!sent)
+                {
+                    acknowledgingMessageHeader = null;
+                    acknowledgingMessageText = null;
+                    isRunning = false;
+                    ProcessQueue();
                 }
             }
             catch (Exception e)
@@ -923,7 +933,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
                     doAction = true;
                 }
 
-                if (doAction)
+                if (doAction && text != null)
                 {
                     // An Audit acknowledgement goes through the desktop call, which records Sent
                     // and Audit together. Any other state is sent alone. The two calls complete
@@ -939,6 +949,13 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
                     {
                         messagingClient.AcknowledgeMessageAsync(Core.Application.CompanyId, new MessageAuditStateChange { CompanyId = Core.Application.CompanyId, MessageTextId = text.Id, MemberId = Core.Application.UserId, State = state, TimeStamp = DateTime.UtcNow });
                     }
+                }
+                else
+                {
+                    acknowledgingMessageHeader = null;
+                    acknowledgingMessageText = null;
+                    isRunning = false;
+                    ProcessQueue();
                 }
             }
             catch (Exception e)
