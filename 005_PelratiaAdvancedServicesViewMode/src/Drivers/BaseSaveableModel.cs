@@ -886,12 +886,16 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
             WindowManager.ShowWaitDialog();
             return Task.Factory.StartNew(() =>
             {
-                var success = this.Validate();
-                // HideWaitDialog is reached only when Validate returns normally. If Validate
-                // throws, the dialog stays on screen and the task faults; Save's catch then logs
-                // the exception.
-                WindowManager.HideWaitDialog();
-                return success;
+                // HideWaitDialog runs whether or not Validate returns normally. If Validate
+                // throws, the task faults; Save's catch then logs the exception.
+                try
+                {
+                    return this.Validate();
+                }
+                finally
+                {
+                    WindowManager.HideWaitDialog();
+                }
             });
         }
     }
