@@ -70,9 +70,9 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
             {
                 ErrorLogger.WriteLog(exc);
             }
-            // AddDriverAllocation is called only when no allocation was built above. That covers
-            // every manifest already belonging to this driver, as well as a lookup that threw.
-            if (userManifests.Count == 0)
+            // AddDriverAllocation is called only when some allocation was built above. Nothing is
+            // called when every manifest already belongs to this driver, or when a lookup threw.
+            if (userManifests.Count > 0)
             {
                 this.AddDriverAllocation(userManifests, this.StatusChangeCollection.Select(o => o.Manifest).ToList());
             }
