@@ -219,6 +219,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
                         foreach (StatusChange statusChange in statusChangeCollection)
                         {
                             statusChange.SelectedTrafficConformance = ConformanceCodeCollection[0];
+                            statusChange.SelectedConformance = ConformanceCodeCollection[0].ToDisplayMenu();
                         }
                     }
                 }
