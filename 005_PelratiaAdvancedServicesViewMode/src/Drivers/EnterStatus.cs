@@ -30,6 +30,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
         private ObservableCollection<JobStatus> availableJobStatusCollection;
         private AllowableProgressCodeCollection allowableProgressCodeRules;
         private string vehicleRegistration;
+        private readonly object selectedStatusLock = new object();
         #endregion
 
         #region Public Properties
@@ -125,10 +126,10 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
                     {
                         try
                         {
-                            // The lock is taken on whatever SelectedStatus holds when the task
-                            // runs. If it has become null by then, the lock throws, the exception
-                            // is logged in the catch below, and the wait dialog is still hidden.
-                            lock ( this.SelectedStatus )
+                            // The lock is taken on one shared object, so status changes are
+                            // applied one at a time. Any exception is logged in the catch below,
+                            // and the wait dialog is still hidden.
+                            lock ( this.selectedStatusLock )
                             {
                                 // The conformance list must be rebuilt for the new status first,
                                 // because each status change below takes its default conformance
