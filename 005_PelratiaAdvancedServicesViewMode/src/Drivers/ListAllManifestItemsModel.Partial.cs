@@ -277,11 +277,13 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
             {
                 try
                 {
-                    // The lock is held only while this task is queued, so the work inside runs
-                    // outside it; UpdateCollection takes the same lock again for the reload
-                    // itself.
+                    // The lock is held here only while this task is queued; the task takes the
+                    // same lock for its whole run, and UpdateCollection re-enters it for the
+                    // reload itself.
                     Task.Factory.StartNew(() =>
                     {
+                        lock (refreshLock)
+                        {
 
                         WindowManager.ShowWaitDialog();
 
@@ -389,6 +391,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
                         {
                             RefreshCollectionCheckStates();
                         }
+                        }
                     });
                     
 
@@ -458,7 +461,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
                                     }
                                     else
                                     {
-                                        if (preventCompletedJobsFromProgressing.Value)
+                                        if (preventCompletedJobsFromProgressing == true)
                                         {
                                             var status = JobStatus.Fetch(manifest.StatusCode, manifest.StatusExtra, manifest.CompanyId);
                                             if (status != null && status.IsCompleteStatus)
@@ -474,7 +477,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
                         {
                             // With no rules and no rule-less selection, only completed stages are
                             // locked, and only when that setting is on.
-                            if (preventCompletedJobsFromProgressing.Value)
+                            if (preventCompletedJobsFromProgressing == true)
                             {
                                 foreach (Manifest manifest in OriginalCollection)
                                 {
@@ -516,7 +519,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
                             }
                             else
                             {
-                                if (preventCompletedJobsFromProgressing.Value)
+                                if (preventCompletedJobsFromProgressing == true)
                                 {
                                     var status = JobStatus.Fetch(manifest.StatusCode, manifest.StatusExtra, manifest.CompanyId);
                                     if (status != null && status.IsCompleteStatus)
@@ -705,10 +708,9 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
                                     //Disable jobs that don't match any active rules
                                     foreach (Manifest manifest in OriginalCollection)
                                     {
-                                        // Each active rule overwrites this manifest's state in
-                                        // turn, so the last rule in ActiveJobSelectionRules
-                                        // decides the result. A manifest matching an active rule
-                                        // is still disabled if it also matches an unused rule.
+                                        // The first active rule the manifest matches decides its
+                                        // state. A manifest matching an active rule is still
+                                        // disabled if it also matches an unused rule.
                                         foreach (JobSelectionRule rule in ActiveJobSelectionRules)
                                         {
                                             if (!rule.ManifestMatchesRule(manifest))
@@ -733,6 +735,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
                                                         SetManifestSelectionState(manifest, true);
                                                     else
                                                         SetManifestSelectionState(manifest, false);
+                                                    break;
                                             }
                                         }
                                     }
