@@ -80,6 +80,8 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
 
         private DelegateCommand<object> selectAll;
 
+        private readonly object reloadLock = new object();
+
         #endregion Private Variables
 
 
@@ -392,11 +394,21 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
             // shown.
             Task.Run(() =>
             {
-                HideCompletedManifests = !HideCompletedManifests;
-                ValidateCollection();
-                FilterSourceCollection();
-                RefreshCollectionCheckStates();
-                WindowManager.HideWaitDialog();
+                try
+                {
+                    HideCompletedManifests = !HideCompletedManifests;
+                    ValidateCollection();
+                    FilterSourceCollection();
+                    RefreshCollectionCheckStates();
+                }
+                catch (Exception ex)
+                {
+                    ErrorLogger.WriteLog(ex);
+                }
+                finally
+                {
+                    WindowManager.HideWaitDialog();
+                }
             });
         }
 
@@ -711,10 +723,10 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
                             activityBasedPlanningSteps = new List<ActivityBasedPlanningStep>();
                             ActivityBasedPlanningStepCollection.ProcessCollection(abpsc, activityBasedPlanningSteps, AlwaysHideCompletedJobs, driverManifestCollection);
 
-                            ReloadCollection();
                             ValidateCollection();
                             FilterSourceCollection();
                             RefreshCollectionCheckStates();
+                            ReloadCollection();
                         }
                     }
                     break;
@@ -806,7 +818,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
                         {
                             if (manifest.ActivityBasedPlanningTypeDescription == collectionText)
                             {
-                                if (js.IsStageOnePickedUpOrHigher)
+                                if (js != null && js.IsStageOnePickedUpOrHigher)
                                 {
                                     currentManifestValid = false;
                                 }
@@ -866,6 +878,8 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
             WindowManager.ShowWaitDialog();
             Task.Run(() =>
             {
+                lock (reloadLock)
+                {
                 try
                 {
                     List<Manifest> tempManifestForSelectionCollection = new List<Manifest>();
@@ -1130,6 +1144,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
                 {
                     WindowManager.HideWaitDialog();
                 }
+                }
             });
         }
 
@@ -1138,6 +1153,8 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
             WindowManager.ShowWaitDialog();
             Task.Run(() =>
             {
+                lock (reloadLock)
+                {
                 try
                 {
                     // With no active rules, every job is re-enabled. If the selection had no
@@ -1207,8 +1224,8 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
                             }
 
                             // A job that matches no active rule is disabled. A matching job is
-                            // only re-enabled when completed jobs are not being blocked. In that
-                            // mode a matching job that is not complete keeps its current state.
+                            // re-enabled, except that a completed job stays disabled when
+                            // completed jobs are being blocked.
                             if (!correctRuleMatching)
                             {
                                 SetManifestSelectionState(m, true);
@@ -1219,6 +1236,10 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
                                 if (jobStatus != null && jobStatus.IsCompleteStatus)
                                 {
                                     m.SelectionDisabled = true;
+                                }
+                                else
+                                {
+                                    SetManifestSelectionState(m, false);
                                 }
                             }
                             else
@@ -1235,6 +1256,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
                 finally
                 {
                     WindowManager.HideWaitDialog();
+                }
                 }
             });
         }
@@ -1452,9 +1474,9 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
                                         }
                                     }
 
-                                    // This is applied once per active rule, so the last rule in
-                                    // the list gives the final state. With two active rules, a job
-                                    // matching only the first can still end up disabled.
+                                    // This is applied per active rule and stops at the first
+                                    // rule the job matches, so a job matching any active rule is
+                                    // judged only by the unused rules.
                                     foreach (Manifest m in OriginalCollection)
                                     {
                                         foreach (JobSelectionRule jsrAs in activeJobSelectionRules)
@@ -1484,6 +1506,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
                                                 {
                                                     SetManifestSelectionState(m, false);
                                                 }
+                                                break;
                                             }
                                         }
                                     }
