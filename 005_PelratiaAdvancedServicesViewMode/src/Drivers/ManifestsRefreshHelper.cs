@@ -90,8 +90,8 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
                 // failing the callback chain.
                 try
                 {
-                    // only check to see if less than to date
-                    return (lastLoadDate < toDate);
+                    // only check to see if the next day starts on or before to date
+                    return (lastLoadDate.Date.AddDays(1) <= toDate);
                 }
                 catch (Exception e)
                 {
@@ -140,15 +140,13 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
                     }
                     catch (Exception e)
                     {
-                        // log
-                        Pelratia.Base.ErrorLogger.WriteLog(e);
-
-                        // call event
-                        Error?.Invoke("CreateClient", e);
-
                         // The client is dropped after a failure so the next refresh builds a fresh
                         // one.
                         jobClient = null;
+
+                        // finish with the error
+                        Finish("CreateClient", e);
+                        isRunning = false;
                     }
                 }
                 else
@@ -175,7 +173,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
         {
             try
             {
-                // On a failed open only Error is raised. Finish is not called here.
+                // A failed open aborts the client and finishes with the error.
                 if (e.Error == null)
                 {
                     MarkAllAsRefreshing();
@@ -184,11 +182,11 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
                 }
                 else
                 {
-                    // call event
-                    Error?.Invoke("Open", e.Error);
-
                     // abort
                     jobClient.Abort();
+
+                    // finish with the error
+                    Finish("Open", e.Error);
                 }
             }
             catch (Exception ex)
@@ -217,12 +215,14 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
                     if ((jobClient.State == System.ServiceModel.CommunicationState.Closed) || (jobClient.State == System.ServiceModel.CommunicationState.Closing))
                     {
                         jobClient = null;
+                        isRunning = false;
                     }
                     else if (jobClient.State == System.ServiceModel.CommunicationState.Faulted)
                     {
                         // A faulted channel cannot be closed cleanly, so it is aborted instead.
                         jobClient.Abort();
                         jobClient = null;
+                        isRunning = false;
                     }
                     else
                     {
@@ -285,7 +285,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
         public static void FetchManifests(DateTime fromDate, DateTime toDate)
         {
             // The isRunning check and set happen under the lock so two callers cannot both start a
-            // refresh. The flag is cleared only when the client's close completes, not when the
+            // refresh. The flag is cleared only once the client is closed or dropped, not when the
             // work is done.
             try
             {
@@ -335,8 +335,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
                         ManifestsRefreshHelper.fromDate = fromDate.Date;
                         // toDate is stretched to the end of its day so that HasNextDay and
                         // MarkAllAsRefreshing take in the last day. For example, from 3rd to 4th
-                        // covers the 3rd and the 4th, then stops once lastLoadDate reaches the
-                        // 5th.
+                        // covers the 3rd and the 4th, then stops once the 4th is done.
                         ManifestsRefreshHelper.toDate = Pelratia.Base.DateFunctions.EndOfDay(toDate);
                         // lastLoadDate is the cursor for the day being fetched. It moves on one
                         // day at a time in ProcessNextDay and is sent with every
@@ -366,12 +365,15 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
         {
             try
             {
-                // Without a vehicle and with no driver mode there is nothing to fetch, so only the
-                // current day is cleared.
+                // Without a vehicle and with no driver mode there is nothing to fetch, so the
+                // current day is cleared and the refresh finishes.
                 if (DataClient.DriverSettings.Current.VehicleBeingDriven == null && !fetchLoadsByDriver)
                 {
                     // signal vehicle instead
                     RefreshingChanged?.Invoke(lastLoadDate, false);
+
+                    // finish
+                    Finish();
                 }
                 else if (jobClient != null)
                 {
