@@ -35,6 +35,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
 		/// path that calls UpdateCollection inside RefreshCollection does not deadlock.
 		/// </summary>
 		private object refreshLock = new object();
+		private static MyLoadCollection activeInstance;
 		private DateTime loadDate = DateTime.Now.Date;
         private bool isNoLoadLabelVisible = false;
         private AllocatedLoad selectedLoad;
@@ -56,8 +57,28 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
 
         public MyLoadCollection()
         {
-            // The helper events are static-style subscriptions; removing first keeps a recreated
-            // view model from attaching the same handler twice and refreshing twice per event.
+            SubscribeEvents();
+		}
+
+		/// <summary>
+		/// The helper events are static-style subscriptions; the previous instance's handlers are
+		/// removed so a recreated view model does not leave it refreshing as well. An instance
+		/// shown again takes the subscriptions back (see OnScreen).
+		/// </summary>
+		private void SubscribeEvents()
+		{
+            if (activeInstance != null)
+            {
+                ManifestsRefreshHelper.Completed -= activeInstance.ManifestsRefreshHelper_Completed;
+                ManifestsRefreshHelper.Error -= activeInstance.ManifestsRefreshHelper_Error;
+                ManifestsRefreshHelper.RefreshingChanged -= activeInstance.ManifestsRefreshHelper_RefreshingChanged;
+                MessagingCenter.Unsubscribe<LoadAmendmentParameters>(activeInstance, "LoadRefreshed");
+                MessagingCenter.Unsubscribe<SuspendableObservableCollection<StatusChange>>(activeInstance, "StageStatusChangeCollection");
+                MessagingCenter.Unsubscribe<Tuple<long, long>>(activeInstance, "MessageText");
+                MessagingCenter.Unsubscribe<Tuple<long, long>>(activeInstance, "MessageTextNotification");
+            }
+            activeInstance = this;
+
             ManifestsRefreshHelper.Completed -= ManifestsRefreshHelper_Completed;
             ManifestsRefreshHelper.Completed += ManifestsRefreshHelper_Completed;
 
@@ -219,6 +240,10 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
 			get { return this.onScreen; }
 			set {
 				this.onScreen = value;
+				if (value && activeInstance != this)
+				{
+					SubscribeEvents();
+				}
 				this.OnPropertyChanged("OnScreen");
 			}
 		}
