@@ -17,6 +17,8 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
     /// </summary>
     public class QuestionnaireModel : BaseSaveableModel
     {
+        private bool questionnaireSelectionFailed;
+
         public QuestionnaireModel() : base(StatusType.Questionnaires)
         {
 
@@ -25,6 +27,8 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
         public override void Initialize()
         {
             base.Initialize();
+
+            questionnaireSelectionFailed = false;
 
             try
             {
@@ -90,9 +94,11 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
                     questionnaires.Clear();
                 }
             }
-            catch (Exception)
+            catch (Exception exception)
             {
+                ErrorLogger.WriteLog(exception);
                 questionnaires.Clear();
+                questionnaireSelectionFailed = true;
             }
 
             // Raised after selection so the view re-reads HasQuestionnaires whichever branch ran.
@@ -108,6 +114,13 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
         public override bool Validate()
         {
             var errors = false;
+
+            if (questionnaireSelectionFailed)
+            {
+                OnActionCompleted(ViewActionType.Error, string.Format(Application.LanguageManager.GetString("QuestionnaireSelectionRuleError"), Environment.NewLine));
+
+                return false;
+            }
 
             foreach (var questionnaire in questionnaires)
             {
