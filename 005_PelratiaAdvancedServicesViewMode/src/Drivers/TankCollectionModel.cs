@@ -62,8 +62,8 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
 
                 // Adds the first quantity of each manifest; for manifests with 1000 and 2500 as
                 // first quantities this shows "Total litres: 3500". A manifest without quantities
-                // makes this throw.
-                return string.Format("Total litres: {0}", this.driverManifestCollection.Sum(x => x.Quantities.FirstOrDefault().Value));
+                // adds nothing.
+                return string.Format("Total litres: {0}", this.driverManifestCollection.Sum(x => x.Quantities == null || !x.Quantities.Any() ? 0 : x.Quantities.First().Value));
             }
         }
 
