@@ -84,7 +84,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
         /// </summary>
         public bool NoReadings
         {
-            get { if (TemperatureAmendment.Readings.Count == 0) return true; else return false; }
+            get { if (TemperatureAmendment == null || TemperatureAmendment.Readings.Count == 0) return true; else return false; }
         }
 
         public TemperaturesModel()
@@ -252,7 +252,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
                 if (temperatureCollection != null && temperatureCollection.Count > 0)
                 {
                     // Created here only when Initialize did not build one, which is the read-only
-                    // path; readings are then appended to it.
+                    // path; the fetched readings then replace any it already holds.
                     if (TemperatureAmendment == null)
                     {
                         TemperatureAmendment = new Pelratia.AdvancedServices.Drivers.TemperatureAmendment();
@@ -261,6 +261,8 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
                         TemperatureAmendment.CompanyId = Core.Application.CompanyId;
                         TemperatureAmendment.Readings = new List<Pelratia.AdvancedServices.Drivers.TemperatureReading>();
                     }
+
+                    TemperatureAmendment.Readings.Clear();
 
                     foreach (Traffic.Temperature temperature in temperatureCollection)
                     {
