@@ -800,7 +800,7 @@ namespace Pelratia.AdvancedServices.ViewModels.HumanResources
 				{
 					// The claim is taken off the list through the dispatcher, marked Cancelled and
 					// deleted locally. deletedExpense is then cleared so another delete can start.
-					// On a service error it is not cleared, so later deletes stay blocked.
+					// On a service error it is cleared as well, so a later delete can be tried.
 					if (deletedExpense != null)
 					{
 						DeleteClaim(deletedExpense);
@@ -811,6 +811,7 @@ namespace Pelratia.AdvancedServices.ViewModels.HumanResources
 				}
 				else
 				{
+					deletedExpense = null;
 					NotifyError(e.Error, "DeleteLeaveRequestCompleted");
 				}
 			}
