@@ -807,9 +807,12 @@ namespace Pelratia.AdvancedServices.ViewModels.HumanResources
                                     if (load == null)
                                     {
                                         load = AllocatedLoad.ShortFetch(record.VehicleId == 0 ? "" : record.SelectedVehicle.Registration, this.selectedDateTime, record.Manifest.LoadReference);
-                                        // A null result is also cached, so later records with this
-                                        // reference skip the fetch and are not shown.
-                                        staticLoads.Add(load);
+                                        // Only a found load is cached; a missing one is fetched
+                                        // again for later records and they are not shown.
+                                        if (load != null)
+                                        {
+                                            staticLoads.Add(load);
+                                        }
                                     }
 
                                     record.AllocatedLoad = load;
