@@ -27,6 +27,8 @@ namespace Pelratia.AdvancedServices.ViewModels.HumanResources
 		private readonly Pelratia.AdvancedServices.DataClient.HumanResourcesServiceReference.DataServiceClient humanResourceClient;
 		private Timer countdownTimer;
 		private LeaveRequestCalculateType calloutType;
+		private bool recalculatePending;
+		private LeaveRequestCalculateType pendingCalloutType;
 
 		private LeaveRequest leaveRequest;
 
@@ -661,7 +663,13 @@ namespace Pelratia.AdvancedServices.ViewModels.HumanResources
 				}
 
 				// While a summary fetch is in flight, no new countdown is started. The edit that
-				// triggered this call is then not resent once the fetch finishes.
+				// triggered this call is remembered and resent once the fetch finishes.
+				if (fetchingLeaveSummary)
+				{
+					recalculatePending = true;
+					pendingCalloutType = calloutType;
+				}
+
 				if (!fetchingLeaveSummary)
 				{
 					if (countdownTimer == null)
@@ -682,6 +690,7 @@ namespace Pelratia.AdvancedServices.ViewModels.HumanResources
 					// the date-range and the day-count holiday calculation. The most recent edit's
 					// type wins.
 					this.calloutType = calloutType;
+					recalculatePending = false;
 
 					TimerStarted = true;
 
@@ -781,7 +790,7 @@ namespace Pelratia.AdvancedServices.ViewModels.HumanResources
 		{
 			try
 			{
-				if (error == null)
+				if (error == null && !recalculatePending)
 				{
 					HolidayDaysResult = CompressionManager.ObjectFromCompressedXml<HolidayDaysResult>(result);
 
@@ -801,7 +810,7 @@ namespace Pelratia.AdvancedServices.ViewModels.HumanResources
 					OnPropertyChanged("DaysToTakeAttributes");
 					OnPropertyChanged("HolidayUsageLabel");
 				}
-				else
+				else if (error != null)
 				{
 					this.NotifyError(error, "ProcessHolidayDaysResult");
 				}
@@ -814,6 +823,11 @@ namespace Pelratia.AdvancedServices.ViewModels.HumanResources
 			// This runs on every path, including deserialisation failures, so that the fetch chain
 			// started in CountdownTimer_Elapsed always ends.
 			FetchingLeaveSummary = false;
+
+			if (recalculatePending)
+			{
+				StartCalloutTimer(pendingCalloutType);
+			}
 		}
 
 		void HumanResourceClient_FetchLeaveRequestCollectionForStaffOnDateRangeCompleted(object sender, FetchLeaveRequestCollectionForStaffOnDateRangeCompletedEventArgs e)
@@ -926,8 +940,8 @@ namespace Pelratia.AdvancedServices.ViewModels.HumanResources
 			{
 				if (e.Error == null)
 				{
-					// If the server reports an error, deletedRequest is not cleared, so later
-					// delete attempts return early.
+					// If the server reports an error, deletedRequest is also cleared, so later
+					// delete attempts can proceed.
 					if(deletedRequest != null)
 					{
 						DeleteRequest(deletedRequest);
@@ -940,6 +954,8 @@ namespace Pelratia.AdvancedServices.ViewModels.HumanResources
 				else
 				{
 					this.NotifyError(e.Error, "DeleteLeaveRequestCompleted");
+
+					deletedRequest = null;
 				}
 			}
 			catch (Exception ex)
