@@ -161,8 +161,9 @@ namespace Pelratia.AdvancedServices.ViewModels.HumanResources
             {
                 // Only the first open of a new document is recorded; a null or MinValue
                 // FirstOpened means it has never been opened.
-                if (publishedDocumentRecipient?.FirstOpened == null ||
-                        publishedDocumentRecipient.FirstOpened == DateTime.MinValue)
+                if (publishedDocumentRecipient != null &&
+                        (publishedDocumentRecipient.FirstOpened == null ||
+                        publishedDocumentRecipient.FirstOpened == DateTime.MinValue))
                 {
                     // First mark as read
                     publishedDocumentRecipient.FirstOpened = DateTime.Now;
