@@ -205,7 +205,8 @@ namespace Pelratia.AdvancedServices.ViewModels.Inspections
 
         /// <summary>
         /// Clears earlier errors first, so repeated validation does not pile them up. A required
-        /// question only gets the presence check. Type checks run only on optional questions.
+        /// question gets the presence check, plus the range check for doubles. Other type checks
+        /// run only on optional questions.
         /// </summary>
         private void ValidateQuestion(Question q)
         {
@@ -218,6 +219,10 @@ namespace Pelratia.AdvancedServices.ViewModels.Inspections
                     if (!IsRequiredInputPresent(q.ResponseItem, q.InputType))
                     {
                         q.AddBrokenBusinessRule(new BusinessError(q.ResponseItem, "Response", String.Format("{0} - requires a response", q.Label)));
+                    }
+                    else if (q.InputType == InputType.Double && (q.ResponseItem.NumericResponse > q.RangeMax || q.ResponseItem.NumericResponse < q.RangeMin))
+                    {
+                        q.AddBrokenBusinessRule(new BusinessError(q.ResponseItem, "Response", String.Format("{0} - Answer must be between {1} and {2}", q.Label, q.RangeMin, q.RangeMax)));
                     }
                 }
                 else
