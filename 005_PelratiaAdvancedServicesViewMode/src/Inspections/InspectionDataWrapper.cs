@@ -110,9 +110,9 @@ namespace Pelratia.AdvancedServices.ViewModels.Inspections
             set
             {
                 currentDefinition = value;
-                // The event is raised under the name "VehicleDefinition", so bindings to
-                // CurrentDefinition get no notice.
-                OnPropertyChanged("VehicleDefinition");
+                // The event is raised under the name "CurrentDefinition", so bindings to
+                // CurrentDefinition get notice.
+                OnPropertyChanged("CurrentDefinition");
             }
             get
             {
