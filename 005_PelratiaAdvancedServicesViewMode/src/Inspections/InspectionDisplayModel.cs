@@ -199,11 +199,11 @@ namespace Pelratia.AdvancedServices.ViewModels.Inspections
                         files.AddRange(InspectionData.CurrentDefinition.Response.AttachmentsCollection);
                     }
                 }
-                // The child response copies the parent's end time, which is only set when the
-                // parent response is non-null.
+                // The child response copies the parent's end time when the parent response is
+                // non-null; otherwise it takes the current time.
                 if (InspectionData.CurrentDefinition.ChildDefinition!=null)
                 {
-                    InspectionData.CurrentDefinition.ChildDefinition.Response.InspectionEndTime = InspectionData.CurrentDefinition.Response.InspectionEndTime;
+                    InspectionData.CurrentDefinition.ChildDefinition.Response.InspectionEndTime = InspectionData.CurrentDefinition.Response != null ? InspectionData.CurrentDefinition.Response.InspectionEndTime : DateTime.Now;
                     wrapper.CompletedResponses.Add(InspectionData.CurrentDefinition.ChildDefinition.Response);
                     if (InspectionData.CurrentDefinition.ChildDefinition.Response.HasFiles)
                     {
