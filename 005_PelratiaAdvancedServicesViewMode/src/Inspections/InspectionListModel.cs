@@ -156,10 +156,10 @@ namespace Pelratia.AdvancedServices.ViewModels.Inspections
 
     public InspectionListModel()
     {
-      // Reloads from the local database whenever "InspectionDefinitionCompleted" is sent with
-      // sender and argument both being that same string. The subscription is never removed in this
-      // class.
-      MessagingCenter.Subscribe<string>("InspectionDefinitionCompleted", "InspectionDefinitionCompleted", RefreshInspectionCollectionCompleted);
+      // Reloads from the local database whenever "InspectionDefinitionCompleted" is sent by a
+      // string sender. The subscriber is this instance, which MessagingCenter holds weakly, so the
+      // subscription ends with it.
+      MessagingCenter.Subscribe<string>(this, "InspectionDefinitionCompleted", RefreshInspectionCollectionCompleted);
     }
 
     void RefreshInspectionCollectionCompleted(string obj)
