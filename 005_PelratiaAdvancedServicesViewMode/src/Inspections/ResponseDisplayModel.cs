@@ -258,7 +258,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Inspections
                             question.ResponseItem.ResponseIdentifier = definitionClone.ChildDefinition.Response.ResponseIdentifier;
                             question.ResponseItem.ItemIdentifier = PelratiaGuid.Generate();
                             // Unlike the parent loop, the child marks the matched answer as
-                            // selected and its items are not flagged new.
+                            // selected.
                             Answer selectedAnswer = question.AnswerCollection.FirstOrDefault(a => a.Id == question.ResponseItem.AnswerId);
                             if (selectedAnswer != null)
                             {
@@ -269,6 +269,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Inspections
 
                             question.ResponseItem.InitializeBusinessRules();
                             question.ResponseItem.MarkClean();
+                            question.ResponseItem.IsNew = true;
                             foreach (var attachment in question.ResponseItem.ResponseItemAttachments)
                             {
                                 // Child attachments are tied to the parent response identifier,
