@@ -81,9 +81,9 @@ namespace Pelratia.AdvancedServices.ViewModels.Inspections
                     this.refreshManager = new DeviceDataRefreshManager();
                     this.refreshManager.RefreshCompleted += new EventHandler(this.RefreshManager_RefreshCompleted);
                     this.refreshManager.Error += new EventHandler<Exception>(this.RefreshManager_Error);
-                    // Increments the field, not PendingCalls, so IsRefreshing is not set here; the
-                    // matching decrement goes through the property.
-                    this.pendingCalls++;
+                    // Increments through PendingCalls so IsRefreshing is set here; the matching
+                    // decrement also goes through the property.
+                    PendingCalls++;
                     WindowManager.ShowWaitDialog();
                     this.refreshManager.Refresh(null, true, true);
                 }
