@@ -155,6 +155,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Inspections
                 {
                     // something is wrong
                     canExecuteSubmit = true;
+                    WindowManager.HideWaitDialog();
                     WindowManager.ShowToast(result, ToastLength.Long);
                     return;
                 }
@@ -305,8 +306,8 @@ namespace Pelratia.AdvancedServices.ViewModels.Inspections
                 // empty string, which the caller treats as success.
                 if (!IsProcessingData)
                 {
-                    // IsProcessingData is only cleared at the end of the try block. An exception
-                    // leaves it set, and every later call then skips saving and reports success.
+                    // IsProcessingData is cleared at the end of the try block, or in the catch
+                    // when an exception occurs.
                     IsProcessingData = true;
                     // Convert questions to response items
                     InspectionData.PrepareResponses();
@@ -373,6 +374,8 @@ namespace Pelratia.AdvancedServices.ViewModels.Inspections
             catch (Exception ex)
             {
                 ErrorLogger.WriteLog(ex);
+                IsProcessingData = false;
+                result = "Error saving data to device ...";
             }
             return result;
         }
@@ -453,7 +456,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Inspections
                     {
                         // A failure inside the transaction returns false without the Report
                         // action. Only failures outside it, such as creating the coordinator or
-                        // Finish throwing, raise "Save.Failed", and those still return true.
+                        // Finish throwing, raise "Save.Failed", and those also return false.
                         transactionCoordinator.Rollback();
                         result = false;
                     }
@@ -467,6 +470,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Inspections
             catch
             {
                 OnActionCompleted(ViewActionType.Report, "Save.Failed");
+                result = false;
             }
 
             return result;
