@@ -198,7 +198,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Jobs
 					string result = await CameraManager.TakePhoto(ClientDataCache.DisableSimpleCamera);
 					if (result != null && !string.IsNullOrEmpty(result))
 					{
-						ProcessImage(result, scale: true);
+						await ProcessImage(result, scale: true);
 					}
 				}
 			}
@@ -259,7 +259,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Jobs
 				IsInternalVisible = false;
 			}
 		}
-		private void ProcessImage(string result, bool scale)
+		private async Task ProcessImage(string result, bool scale)
 		{
 			if (!string.IsNullOrEmpty(result))
 			{
@@ -285,9 +285,9 @@ namespace Pelratia.AdvancedServices.ViewModels.Jobs
 					}
 					if (file != null)
 					{
-						// Blocks the caller until the file, including any scaling and thumbnail
+						// Waits until the file, including any scaling and thumbnail
 						// work, is added, so "PendingUploads" fires after the list has changed.
-						AddNewFile(file, scale).Wait();
+						await AddNewFile(file, scale);
 					}
 					OnActionCompleted(ViewActionType.Custom, "PendingUploads");
 				}
@@ -328,15 +328,14 @@ namespace Pelratia.AdvancedServices.ViewModels.Jobs
 						};
 						if (scale)
 						{
-							// ConfigureAwait(false) means the lines after this await may run off
-							// the UI thread.
-							fileInfoDetails.ScaledImageStream = await fileHelper.AttemptToScaleImageAsync(file).ConfigureAwait(continueOnCapturedContext:false);
+							// The lines after this await resume on the calling (UI) thread.
+							fileInfoDetails.ScaledImageStream = await fileHelper.AttemptToScaleImageAsync(file);
 						}
 						else
 						{
 							fileInfoDetails.ScaledImageStream = null;
 						}
-						fileInfoDetails.Thumbnail = await fileHelper.CreateThumbnailAsync(file, 60, 60, 80).ConfigureAwait(continueOnCapturedContext: false);
+						fileInfoDetails.Thumbnail = await fileHelper.CreateThumbnailAsync(file, 60, 60, 80);
 						// The add is wrapped in BeginInit/EndInit of the suspendable collection
 						// around the single Add.
 						FilesToUpload.BeginInit();
