@@ -127,14 +127,18 @@ namespace Pelratia.AdvancedServices.ViewModels.Jobs
         this.companyId = this.SelectedJob.CompanyId;
       }
 
-      // Fetch does not clear the queue, so calling it again while a run is still going queues the
-      // cabinets a second time.
+      // Fetch replaces the queue. If a request is still out, its completion starts the new run, so
+      // only one request is in flight and the newer counts are written last.
+      this.cabinetQueue.Clear();
       foreach (AvailableCabinet item in this.availableCabinetCollection)
       {
         this.cabinetQueue.Enqueue(item.CabinetType);
       }
 
-      this.ProcessNextQueueItem();
+      if (this.callsOut == 0)
+      {
+        this.ProcessNextQueueItem();
+      }
     }
 
     private void ProcessNextQueueItem()
