@@ -274,7 +274,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Jobs
             if (index < 0)
                 index = 0;
 
-            if (index > imageDisplayItemCollection.Count)
+            if (index >= imageDisplayItemCollection.Count)
                 index = imageDisplayItemCollection.Count - 1;
 
             SelectedImage = ImageDisplayItemCollection[index];
@@ -832,13 +832,13 @@ namespace Pelratia.AdvancedServices.ViewModels.Jobs
                             // Scaling only applies to JPEG and BMP files. Passing false uploads
                             // the original image with no scaled stream.
                             if (scale == true)
-                                file.ScaledImageStream = await fileHelper.AttemptToScaleImageAsync(file).ConfigureAwait(false);
+                                file.ScaledImageStream = await fileHelper.AttemptToScaleImageAsync(file);
                             else
                                 file.ScaledImageStream = null;
 
                             // Thumbnails are 60 by 60 with the value 80 as the last argument, for
                             // both the JPEG/BMP branch and the PNG branch.
-                            file.Thumbnail = await fileHelper.CreateThumbnailAsync(file, 60, 60, 80).ConfigureAwait(false);
+                            file.Thumbnail = await fileHelper.CreateThumbnailAsync(file, 60, 60, 80);
                             filesToUpload.Add(file);
                             break;
                         // PNG files are sent as a new entry that carries only name, description,
