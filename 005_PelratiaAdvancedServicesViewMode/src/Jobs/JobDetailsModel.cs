@@ -431,7 +431,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Jobs
                 else
                 {
                     // The refresh flag and wait dialog set here are cleared in
-                    // ProcessTrackingReponse.
+                    // ProcessTrackingReponse, or in the completion handler on error.
                     this.BeginRefresh();
                     this.IsRefreshing = true;
                     WindowManager.ShowWaitDialog();
@@ -508,11 +508,11 @@ namespace Pelratia.AdvancedServices.ViewModels.Jobs
                 // to false for a job that lacks an address.
                 if (boundObject.FromAddress != null)
                 {
-                    hasCollectionAddress = true;
+                    HasCollectionAddress = true;
                 }
                 if (boundObject.ToAddress != null)
                 {
-                    hasDeliveryAddress = true;
+                    HasDeliveryAddress = true;
                 }
                 if (boundObject.LatestStatus != null)
                 {
@@ -716,6 +716,9 @@ namespace Pelratia.AdvancedServices.ViewModels.Jobs
             else
             {
                 NotifyError(e.Error, "TrackCustomerJob");
+                IsRefreshing = false;
+                Finished();
+                WindowManager.HideWaitDialog();
             }
         }
         #endregion
@@ -730,6 +733,9 @@ namespace Pelratia.AdvancedServices.ViewModels.Jobs
             else
             {
                 NotifyError(e.Error, "TrackHaulierJob");
+                IsRefreshing = false;
+                Finished();
+                WindowManager.HideWaitDialog();
             }
         }
         #endregion
