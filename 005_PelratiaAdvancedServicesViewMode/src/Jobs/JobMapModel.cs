@@ -429,6 +429,12 @@ namespace Pelratia.AdvancedServices.ViewModels.Jobs
                                 selectedManifestLoadItem = item;
                             }
                         }
+
+                        manifestLoadItemCollection.Clear();
+                        foreach (ManifestLoadItem loadItem in items)
+                        {
+                            manifestLoadItemCollection.Add(loadItem);
+                        }
                     }
 
                     // Without a tracked job the first manifest's load is selected by default, as a
