@@ -126,6 +126,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Navigation
             foreach (MapPackageWrapper wrapper in MapPackagesFilteredCollection)
             {
                 wrapper.IsEnabled = true;
+                wrapper.Downloading = false;
                 ResetChildren(wrapper, true, -1);
             }
         }
