@@ -308,8 +308,8 @@ namespace Pelratia.AdvancedServices.ViewModels.Navigation
         /// <summary>
         /// Runs at most once per instance: the flag is set before the first await, so a second call
         /// made while lookups are still pending returns at once instead of filling the stops twice.
-        /// Nothing shown resets it, so later changes to the three sources are not loaded again by
-        /// this method.
+        /// Only a lookup that throws resets it, so later changes to the three sources are not loaded
+        /// again by this method.
         /// </summary>
         public async void AddDestinationCollection()
         {
@@ -321,6 +321,8 @@ namespace Pelratia.AdvancedServices.ViewModels.Navigation
             string error = "";
             navigationCollectionProcessed = true;
             WindowManager.ShowWaitDialog();
+            try
+            {
             // Clearing first makes the list hold only what this method loads, and it raises
             // CollectionChanged, which renumbers the waypoints.
             SearchRequestCollection.Clear();
@@ -422,6 +424,13 @@ namespace Pelratia.AdvancedServices.ViewModels.Navigation
                         SearchRequestCollection.Add(naviationAddress);
                     }
                 }
+            }
+
+            }
+            catch (Exception ex)
+            {
+                navigationCollectionProcessed = false;
+                error = string.Format("{0}{1}{2}", error, string.IsNullOrEmpty(error) ? "" : Environment.NewLine, ex.Message);
             }
 
             // The wait dialog is hidden before any error window is shown, so the two never
