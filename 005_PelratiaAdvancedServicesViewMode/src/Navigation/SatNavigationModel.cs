@@ -1137,9 +1137,9 @@ namespace Pelratia.AdvancedServices.ViewModels.Navigation
         void executeNavigatePreviousRoute(object arg)
         {
             // Wraps from the first route to the last. When nothing is selected, IndexOf gives -1,
-            // which selects index -2 and throws.
+            // which selects the last route.
             var index = this.routeResultCollection.IndexOf(this.selectedRoute);
-            if (index == 0)
+            if (index <= 0)
             {
                 index = this.routeResultCollection.Count;
             }
