@@ -2130,7 +2130,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
 					TorvelinId = ClientDataCache.TorvelinManager.GetVigoIdFromManifest(stageStatusChange.Manifest),
 					DeviceId = equipmentId,
 					DriverId = userId,
-					VehicleId = userId,
+					VehicleId = GetVehicleRegistrationWithTransaction(transaction),
 					PodDateTime = stageStatusChange.PODDate.HasValue ? stageStatusChange.PODDate.Value : DateTime.Now,
 					Location = currentPosition,
 					Id = stageStatusChange.Manifest.StageId,
