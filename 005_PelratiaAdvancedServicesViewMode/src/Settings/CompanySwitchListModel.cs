@@ -81,8 +81,9 @@ namespace Pelratia.AdvancedServices.ViewModels.Settings
         }
         private async void executeSearchOptions(object arg)
         {
-            // The chosen option is not assigned back, so the search type stays as it was.
+            // The chosen option becomes the search type, which also updates the hint text.
             var result = await OptionPage.GetItem<CompanySearchType>("Select search type", this.SearchType);
+            this.SearchType = result;
         }
         public ICommand CompanySelected
         {
@@ -215,6 +216,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Settings
             else
             {
                 this.NotifyError(e.Error, "FetchCompany");
+                this.IsRefreshing = false;
             }   
         }
 
