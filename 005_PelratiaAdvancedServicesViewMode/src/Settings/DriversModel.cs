@@ -67,8 +67,9 @@ namespace Pelratia.AdvancedServices.ViewModels.Settings
                     OriginalCollection.AddRange(DriverCollection.FillByDriverName());
                     FilterSourceCollection();
                 }
-                catch
+                catch (Exception ex)
                 {
+                    this.NotifyError(ex, "FetchDriverCollection");
                 }
             }
             else
