@@ -98,10 +98,11 @@ namespace Pelratia.AdvancedServices.ViewModels.Settings
                         // them.
                         foreach (var image in DsMobile820W.GetAllImages(LOCAL_DIRECTORY))
                         {
-                            Images.Add(new ScannerImage
+                            var scanned = new ScannerImage
                             {
                                 FileInfo = image
-                            });
+                            };
+                            Device.BeginInvokeOnMainThread(() => Images.Add(scanned));
                         }
 
                         DsMobile820W.Disconnect(SCANNER_SSID);
@@ -123,12 +124,26 @@ namespace Pelratia.AdvancedServices.ViewModels.Settings
                 {
                     foreach (var image in DsMobile820W.GetAllImages(LOCAL_DIRECTORY))
                     {
-                        Images.Add(new ScannerImage
+                        var scanned = new ScannerImage
                         {
                             FileInfo = image
-                        });
+                        };
+                        Device.BeginInvokeOnMainThread(() => Images.Add(scanned));
                     }
                     WindowManager.HideWaitDialog();
+                }
+            }).ContinueWith(t =>
+            {
+                if (t.Exception != null)
+                {
+                    if (Device.RuntimePlatform == Device.Android)
+                    {
+                        try { DsMobile820W.Disconnect(SCANNER_SSID); } catch { }
+                    }
+
+                    WindowManager.HideWaitDialog();
+
+                    MessageWindow.Show("Unable to get images from the scanner", MessageWindowIconEnum.Error);
                 }
             });
         }
