@@ -244,6 +244,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Subcontractors
 				int errorNumber = 0;
 				int successNumber = 0;
 				string result;
+				string failureMessage = null;
 
 				using (TransactionCoordinator ts = TransactionCoordinator.NewTransactionCoordinator())
 				{
@@ -298,9 +299,11 @@ namespace Pelratia.AdvancedServices.ViewModels.Subcontractors
 					}
 					catch (Exception ex)
 					{
-						// Any failure rolls back every job in the batch, although the success
-						// count may already be above zero.
+						// Any failure rolls back every job in the batch, so none count as
+						// transmitted.
 						ts.Rollback();
+						successNumber = 0;
+						failureMessage = ex.Message;
 					}
 					finally
 					{
@@ -315,7 +318,11 @@ namespace Pelratia.AdvancedServices.ViewModels.Subcontractors
 				}
 
 				result = "";
-				if (errorNumber == 0)
+				if (failureMessage != null)
+				{
+					result = string.Format("No data transmitted: {0}", failureMessage);
+				}
+				else if (errorNumber == 0)
 				{
 					result = string.Format("All data transmitted successfully.");
 				}
