@@ -184,6 +184,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Subcontractors
 				WindowManager.ShowWaitDialog();
 				int errorNumber = 0;
 				int successNumber = 0;
+				Exception saveError = null;
 				string result;
 
 				using (TransactionCoordinator ts = TransactionCoordinator.NewTransactionCoordinator())
@@ -218,6 +219,8 @@ namespace Pelratia.AdvancedServices.ViewModels.Subcontractors
 					{
 						// A failure rolls back the whole batch, so no job keeps a partial update.
 						ts.Rollback();
+						saveError = ex;
+						successNumber = 0;
 					}
 					finally
 					{
@@ -231,7 +234,11 @@ namespace Pelratia.AdvancedServices.ViewModels.Subcontractors
 				}
 
 				result = "";
-				if (errorNumber == 0)
+				if (saveError != null)
+				{
+					result = string.Format("No data was saved: {0}", saveError.Message);
+				}
+				else if (errorNumber == 0)
 				{
 					result = string.Format("All data transmitted successfully.");
 				}
