@@ -208,7 +208,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Tracking
 
             // The vehicle is loaded only when the journey exists, so CurrentVehicle is null for an
             // unknown id.
-            this.currentVehicle = BoundObject != null ? Vehicle.Fetch(BoundObject.UnitId) : null;
+            this.CurrentVehicle = BoundObject != null ? Vehicle.Fetch(BoundObject.UnitId) : null;
 
             if (BoundObject != null)
             {
