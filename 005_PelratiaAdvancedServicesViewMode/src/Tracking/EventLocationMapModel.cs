@@ -276,7 +276,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Tracking
 
         private void Client_FetchUnitLocationByDateAndTimeCompleted(object sender, FetchUnitLocationByDateAndTimeCompletedEventArgs e)
         {
-            // A failed reply is not reported, so StartSpeedingPosition keeps its previous value
+            // A failed reply is reported as an error; StartSpeedingPosition keeps its previous value
             // and GetCompleted is not raised.
             if (e.Error == null)
             {
@@ -286,6 +286,10 @@ namespace Pelratia.AdvancedServices.ViewModels.Tracking
 
                 OnActionCompleted(ViewActionType.GetCompleted);
 
+            }
+            else
+            {
+                NotifyError(e.Error, "FetchUnitLocationByDateAndTime");
             }
         }
     }
