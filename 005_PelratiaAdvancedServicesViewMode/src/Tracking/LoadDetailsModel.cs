@@ -376,9 +376,12 @@ namespace Pelratia.AdvancedServices.ViewModels.Tracking
         {
             if (e.Error == null)
             {
-                // Unlike the by-unit reply, this result is not checked for null, so a null result
-                // replaces Metrics.
-                Metrics = CompressionManager.ObjectFromCompressedXml<VehicleTrackingMetrics>(e.Result);
+                // As with the by-unit reply, a null result leaves the current metrics in place.
+                VehicleTrackingMetrics metricsResult = CompressionManager.ObjectFromCompressedXml<VehicleTrackingMetrics>(e.Result);
+                if (metricsResult != null)
+                {
+                    Metrics = metricsResult;
+                }
             }
             else
             {
