@@ -6,6 +6,7 @@ using Pelratia.Base.ViewModel;
 using Pelratia.Common.EmailService;
 using Pelratia.Common.UI;
 using System;
+using System.Globalization;
 using System.Windows.Input;
 
 namespace Pelratia.AdvancedServices.ViewModels.Tracking
@@ -73,7 +74,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Tracking
 			{
 				// Argument {0} is the newline; address and postcode fill {1} and {2}, and latitude
 				// and longitude form the map query.
-				String message = String.Format("My current location is {1}, {2},{0}{0}Link to map of location:{0} https://maps.google.com/maps?z=15&q=loc:{3}+{4}",
+				String message = String.Format(CultureInfo.InvariantCulture, "My current location is {1}, {2},{0}{0}Link to map of location:{0} https://maps.google.com/maps?z=15&q=loc:{3}+{4}",
 					Environment.NewLine,
 					SelectedLocation.AddressLine1,
 					SelectedLocation.Postcode,
