@@ -250,8 +250,11 @@ namespace Pelratia.AdvancedServices.ViewModels.Tracking
 
 			OnActionCompleted(ViewActionType.None, "ClearedPoints");
 
-			// Only the location queue is cleared here; the metric queue is not.
+			// Both queues are cleared and their queued calls uncounted; calls already in flight
+			// stay counted.
+			PendingCalls -= vehicleQueue.Count + metricQueue.Count;
 			vehicleQueue.Clear();
+			metricQueue.Clear();
 
 			foreach (Vehicle vehicle in vehicleCollection)
 			{
@@ -326,9 +329,11 @@ namespace Pelratia.AdvancedServices.ViewModels.Tracking
 		private void Abort()
 		{
 			IsRefreshing = false;
-			// Only the location queue is cleared, and PendingCalls is left as it was.
+			// Both queues are cleared and their queued calls are taken off PendingCalls.
 			hasAborted = true;
+			PendingCalls -= vehicleQueue.Count + metricQueue.Count;
 			vehicleQueue.Clear();
+			metricQueue.Clear();
 		}
 
 		private void CalledBack()
