@@ -490,7 +490,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Tracking
                         {
                             definedGroupIds.Add(Convert.ToInt64(id.Trim()));
                         }
-                        client.FetchUnitProximitiesByIdsAsync(Application.HaulierId, Application.SessionId, selectedLocation.GeoPoint, definedGroupIds);
+                        client.FetchUnitProximitiesByIdsAsync(Application.CompanyId, Application.SessionId, selectedLocation.GeoPoint, definedGroupIds);
                         break;
                     case ProximitySearchType.SpecificVehicles:
                         ObservableCollection<long> resultIds = CollectionMethods.ToObservableCollection(AllVehicles.Where(vehicle => vehicle.CheckState == true).Select(vehicle => vehicle.Id));
