@@ -139,8 +139,10 @@ namespace Pelratia.AdvancedServices.ViewModels.Tracking
                     newRoute.SetStartPoint(startPoint, false);
                     newRoute.SetEndPoint(endPoint, false);
                     route.SetEndPoint(point, false);
-                    routes.Insert(i, newRoute);
+                    routes.Insert(i + 1, newRoute);
+                    break;
                 }
+                i++;
             }
         }
 
