@@ -64,6 +64,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Tracking
         public override void Initialize()
         {
             this.vehicleCollection.Clear();
+            this.vehicleInformationCollection.Clear();
             // Fleet headers are built from runs of equal group names, so this only groups
             // correctly if Fill returns vehicles already ordered by fleet.
             this.vehicleCollection.AddRange(this.GroupVehiclesInFleetOrder(VehicleCollection.Fill(this.UnitLocationOptions.ShowArchivedFleet)));
@@ -131,7 +132,10 @@ namespace Pelratia.AdvancedServices.ViewModels.Tracking
                     // Every vehicle is cleared and saved first, so at most one vehicle stays
                     // checked for route mode.
                     vehicle.LocationHistoryCheckState = false;
-                    vehicle.Save();
+                    if (!vehicle.IsFleet)
+                    {
+                        vehicle.Save();
+                    }
                 }
                 this.vehicleCollection[index].LocationHistoryCheckState = isChecked;
                 if (!this.vehicleCollection[index].IsFleet)
@@ -288,7 +292,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Tracking
 
                 VehicleTrackingInfo vehicleStatus = new VehicleTrackingInfo()
                 {
-                    Vehicle = this.VehicleCollection.Where(o => o.Id == locationHistory.UnitId).SingleOrDefault(),
+                    Vehicle = this.VehicleCollection.Where(o => !o.IsFleet && o.Id == locationHistory.UnitId).SingleOrDefault(),
                     CurrentLocation = locationHistory
                 };
                 // Adds a new entry without removing an older one for the same vehicle.
@@ -313,11 +317,15 @@ namespace Pelratia.AdvancedServices.ViewModels.Tracking
                 {
                     VehicleTrackingInfo vehicleStatus = new VehicleTrackingInfo()
                     {
-                        Vehicle = this.VehicleCollection.Where(o => o.Id == items[0].UnitId).SingleOrDefault(),
+                        Vehicle = this.VehicleCollection.Where(o => !o.IsFleet && o.Id == items[0].UnitId).SingleOrDefault(),
                     };
                     vehicleStatus.LocationHistorySensorItemCollection.AddRange(items);
 
-                    this.VehicleInformationCollection.Add(vehicleStatus);
+                    if (vehicleStatus.Vehicle != null && vehicleStatus.Vehicle.LocationHistoryCheckState)
+                    {
+                        this.VehicleInformationCollection.Clear();
+                        this.VehicleInformationCollection.Add(vehicleStatus);
+                    }
                 }
             }
             else
