@@ -123,8 +123,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Tracking
         }
         private void executeCallDriverOne(object arg)
         {
-            // The driver may be absent. DriverOne, DriverTwo and the vehicle are used without a
-            // null check.
+            // The driver may be absent. DriverOne and the vehicle are used without a null check.
             WindowManager.MakeCall(this.BoundObject.DriverOne.Telephone);
         }
 
@@ -142,7 +141,10 @@ namespace Pelratia.AdvancedServices.ViewModels.Tracking
         }
         private void executeCallDriverTwo(object arg)
         {
-            WindowManager.MakeCall(this.BoundObject.DriverTwo.Telephone);
+            if (this.BoundObject.DriverTwo != null)
+            {
+                WindowManager.MakeCall(this.BoundObject.DriverTwo.Telephone);
+            }
         }
 
         DelegateCommand<object> callVehicle;
