@@ -173,8 +173,12 @@ namespace Pelratia.AdvancedServices.ViewModels.Tracking
         private void executePreviousCluster(object arg)
         {
             // Wraps to the last cluster, so with 3 clusters Previous from 0 goes to 2. With no
-            // clusters this sets -1.
-            if (currentClusterIndex - 1 < 0)
+            // clusters nothing changes.
+            if (clusters.Count == 0)
+            {
+                return;
+            }
+            if (currentClusterIndex - 1 < 0 || currentClusterIndex - 1 >= clusters.Count)
             {
                 CurrentClusterIndex = clusters.Count - 1;
                 return;
@@ -197,6 +201,10 @@ namespace Pelratia.AdvancedServices.ViewModels.Tracking
         private void executeNextCluster(object arg)
         {
             // Wraps to the first cluster, so with 3 clusters Next from 2 goes to 0.
+            if (clusters.Count == 0)
+            {
+                return;
+            }
             if (currentClusterIndex + 1 >= clusters.Count)
             {
                 CurrentClusterIndex = 0;
@@ -271,14 +279,15 @@ namespace Pelratia.AdvancedServices.ViewModels.Tracking
         }
         private void SetUp(Pelratia.AdvancedServices.Vehicles.Vehicle vehicle)
         {
-            // The refresh begins even when the vehicle id is not positive, and then no call is
-            // made to bring PendingCalls back to 0.
+            // The refresh begins even when the vehicle id is not positive; it then ends once no
+            // calls are pending.
             BeginRefresh();
 
             //I'm being cautious as this VM is used by multiple sources
             if (trackingInfo != null && trackingInfo.CurrentLocation.UnitId != vehicle.Id)
             {
                 trackingInfo = null;
+                manifestLoadItemCollection.Clear();
             }
 
             // Ids of 0 or below start no service calls.
@@ -302,6 +311,11 @@ namespace Pelratia.AdvancedServices.ViewModels.Tracking
                     client.FetchManifestsForVehicleAsync(Application.HaulierId, Application.UserId, trackingInfo.CurrentLocation.UnitId, DateTime.Now.Date, ManifestDateOrder.ArDate);
                 }
 
+            }
+            else
+            {
+                // Reassigning runs the 0 check, so the refresh ends when nothing is pending.
+                PendingCalls = PendingCalls;
             }
         }
 
