@@ -525,10 +525,16 @@ namespace Pelratia.AdvancedServices.ViewModels.Tracking
             {
                 VehicleTrackingMetrics metrics = CompressionManager.ObjectFromCompressedXml<VehicleTrackingMetrics>(e.Result);
 
-                // Throws if no info matches metrics.UnitId, because SingleOrDefault returns null
+                // Skipped if no info matches metrics.UnitId, because SingleOrDefault returns null
                 // there.
-                this.vehicleInformationCollection.Where(o => o.Vehicle.Id == metrics.UnitId).SingleOrDefault().Metrics =
-                    metrics;
+                VehicleTrackingInfo vehicleInfo = this.vehicleInformationCollection
+                    .Where(o => o.Vehicle.Id == metrics.UnitId)
+                    .SingleOrDefault();
+
+                if (vehicleInfo != null)
+                {
+                    vehicleInfo.Metrics = metrics;
+                }
             }
             else
             {
