@@ -153,10 +153,10 @@ namespace Pelratia.Base.DataAccess
             T returnValue;
             try
             {
-                // Convert.ChangeType cannot target Nullable types, so nullable targets are cast
-                // directly. That cast needs value to already be the underlying type.
+                // Convert.ChangeType cannot target Nullable types, so nullable targets are
+                // converted to their underlying type first.
                 if (Nullable.GetUnderlyingType(typeof(T)) != null)
-                    returnValue = (T)value;
+                    returnValue = (T)Convert.ChangeType(value, Nullable.GetUnderlyingType(typeof(T)));
                 else
                     returnValue = (T)Convert.ChangeType(value, typeof(T));
             }
