@@ -4,6 +4,7 @@ using System.Threading;
 using Pelratia.Base.DataAccess;
 using Xamarin.Forms;
 using System.Diagnostics;
+using System.Globalization;
 
 namespace Pelratia.Base.DataAccess
 {
@@ -307,8 +308,8 @@ namespace Pelratia.Base.DataAccess
 
             IDbConnection connection = null;
 
-            // With no usable transaction this works like ExecuteReader, but without
-            // CloseConnection, so the caller's reader leaves the connection open.
+            // With no usable transaction this works like ExecuteReader, and with
+            // CloseConnection, disposing the caller's reader also closes the connection.
             if (transaction == null || transaction.Connection == null)
             {
                 Monitor.Enter(ConnectionLock);
@@ -323,7 +324,7 @@ namespace Pelratia.Base.DataAccess
                     command.FormatIDbCommand();
 
                     // SingleResult means only the first result set of the command is read.
-                    return command.ExecuteReader(CommandBehavior.SingleResult);
+                    return command.ExecuteReader(CommandBehavior.SingleResult | CommandBehavior.CloseConnection);
                 }
                 catch (Exception e)
                 {
@@ -452,7 +453,7 @@ namespace Pelratia.Base.DataAccess
                     && (p as IDbDataParameter).Value != null
                     && (p as IDbDataParameter).Value != DependencyService.Get<IDbFactory>(DependencyFetchTarget.GlobalInstance).NullValue())
                 {
-                    (p as IDbDataParameter).Value = ((DateTime)(p as IDbDataParameter).Value).ToString("yyyy-MM-dd HH:mm:ss");
+                    (p as IDbDataParameter).Value = ((DateTime)(p as IDbDataParameter).Value).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
                     (p as IDbDataParameter).DbType = DbType.String;
                     (p as IDbDataParameter).Size = 19;
                 }
