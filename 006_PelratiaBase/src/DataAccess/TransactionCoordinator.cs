@@ -18,6 +18,7 @@ namespace Pelratia.Base.DataAccess
         private IDbConnection connection;
         private IDbTransaction transaction;
         private bool hasFinished = false;
+        private bool holdsLock = false;
 
         /// <summary>
         /// Gets a boolean value indicating whether or not the current instance is in a transaction.
@@ -78,9 +79,13 @@ namespace Pelratia.Base.DataAccess
             //Establish a new connection.
             if (this.connection.State == ConnectionState.Closed)
             {
-                System.Threading.Monitor.Enter(DatabaseCommand.ConnectionLock);
+                if (!this.holdsLock)
+                {
+                    System.Threading.Monitor.Enter(DatabaseCommand.ConnectionLock);
+                    this.holdsLock = true;
 
-                DatabaseCommand.ConnectionLock.IncreaseCount("Transaction");
+                    DatabaseCommand.ConnectionLock.IncreaseCount("Transaction");
+                }
 
                 this.connection.Open();
             }
