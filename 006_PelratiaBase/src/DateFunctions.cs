@@ -152,7 +152,7 @@ namespace Pelratia.Base
         public static string ToSybaseTime(this DateTime value)
         {
             // The pattern runs through the current culture, so its time separator applies.
-            return value.ToString("hh:mm:ss.sss");
+            return value.ToString("HH:mm:ss.fff");
         }
 
         public static DateTime GetDateTime(string dateTime)
@@ -160,9 +160,10 @@ namespace Pelratia.Base
             
             // Falls back to 1 January 1900 when the text cannot be parsed.
             DateTime date = new DateTime(1900, 1, 1, 0, 0, 0);
-                // TryParse writes its out value even on failure, so a failed parse returns
-                // DateTime.MinValue rather than the default set above.
-                DateTime.TryParse(dateTime, out date);
+                // TryParse writes its out value even on failure, so the default is set again
+                // after a failed parse.
+                if (!DateTime.TryParse(dateTime, out date))
+                    date = new DateTime(1900, 1, 1, 0, 0, 0);
             return date;
         }
 
