@@ -43,7 +43,10 @@ public abstract class BaseObject : NotifyableBase, IDisposable
         if (oldValue == null)
         {
             if (newValue != null)
+            {
                 result = true;
+                this.isDirty = true;
+            }
             return result;
         }
         else
