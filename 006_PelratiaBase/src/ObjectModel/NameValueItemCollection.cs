@@ -19,20 +19,20 @@ namespace Pelratia.Base.ObjectModel
 			try
 			{
 				// Matching is case-insensitive; two matching keys make SingleOrDefault throw.
-				var item = this.Where(o => o.Key.ToLower() == key.ToLower()).SingleOrDefault();
+				var item = this.Where(o => o.Key != null && o.Key.ToLower() == key.ToLower()).SingleOrDefault();
 				// A missing key yields a new empty item, not null.
 				return (item == null) ? new NameValueItem { IsNull = true } : item;
 			}
 			catch (NullReferenceException)
 			{
-				// A null key, or an entry with a null Key, ends here.
+				// A null key ends here.
 				return null;
 			}
 		}
 
 		public bool ContainsKey(string key)
 		{
-			return (this.Where(o => o.Key.ToLower() == key.ToLower()).Count() == 0) ? false : true;
+			return (this.Where(o => o.Key != null && o.Key.ToLower() == key.ToLower()).Count() == 0) ? false : true;
 		}
 	}
 }
