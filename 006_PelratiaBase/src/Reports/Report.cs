@@ -150,10 +150,10 @@ namespace Pelratia.Base.Reports
             {
                 foreach (string s in listOfIdsAsString.Split(','))
                 {
-                    // Parsed as int before widening, so an id above Int32.MaxValue throws. "1, 2"
+                    // Parsed as long, so ids above Int32.MaxValue are accepted. "1, 2"
                     // works, but an empty item such as "1,,2" throws partway, leaving the ids
                     // added so far.
-                    listOfIds.Add((long)int.Parse(s));
+                    listOfIds.Add(long.Parse(s));
                 }
             }
         }
