@@ -1,4 +1,5 @@
 using System;
+using System.Net;
 using System.Xml.Serialization;
 
 namespace Pelratia.Base.Spatial {
@@ -328,7 +329,7 @@ namespace Pelratia.Base.Spatial {
         /// </summary>
         /// <returns></returns>
         public String ToHtmlMultiLineString {
-            get { return this.ToString().Replace(", ", "<br />"); }
+            get { return WebUtility.HtmlEncode(this.ToString()).Replace(", ", "<br />"); }
         }
 
         /// <summary>
@@ -367,11 +368,7 @@ namespace Pelratia.Base.Spatial {
         /// <param name="other">The other.</param>
         /// <returns></returns>
         public int CompareTo(Address other) {
-            if (this.ToString() == other.ToString()) {
-                return 0;
-            } else {
-                return 1;
-            }
+            return String.Compare(this.ToString(), other.ToString(), StringComparison.Ordinal);
         }
 
         /// <summary>
