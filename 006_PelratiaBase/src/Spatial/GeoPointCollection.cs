@@ -50,10 +50,10 @@ namespace Pelratia.Base.Spatial
                 lat += string.Format("{0}|", gp.Lat * 60);
                 lon += string.Format("{0}|", gp.Long * 60);
             }
-            // This drops the trailing pipe. With no points the string is empty and Substring gets
-            // a length of -1.
-            lat = lat.Substring(0, lat.Length - 1);
-            lon = lon.Substring(0, lon.Length - 1);
+            // This drops the trailing pipe. With no points the string is empty and is left as it
+            // is.
+            lat = lat.Length > 0 ? lat.Substring(0, lat.Length - 1) : lat;
+            lon = lon.Length > 0 ? lon.Substring(0, lon.Length - 1) : lon;
             retVal.Add(lat);
             retVal.Add(lon);
             
