@@ -293,11 +293,11 @@ namespace Pelratia.Base.UI
                     case 6: // Like
                         // Like in every typed branch still compares string prefixes. Only the
                         // right-hand side is lowered; the field side is not.
-                        filter += ".PadRight(" + valueLen.ToString() + ").SubString(0, " + valueLen.ToString() + ") = \"" + literal + "\".ToString().ToLower()";
+                        filter += ".ToString().PadRight(" + valueLen.ToString() + ").SubString(0, " + valueLen.ToString() + ") = \"" + literal + "\".ToString().ToLower()";
                         break;
 
                     case 7: // Not like
-                        filter += ".PadRight(" + valueLen.ToString() + ").SubString(0, " + valueLen.ToString() + ") != \"" + literal + "\".ToString().ToLower()";
+                        filter += ".ToString().PadRight(" + valueLen.ToString() + ").SubString(0, " + valueLen.ToString() + ") != \"" + literal + "\".ToString().ToLower()";
                         break;
                 }
             }
@@ -331,11 +331,11 @@ namespace Pelratia.Base.UI
                         break;
 
                     case 6: // Like
-                        filter += ".PadRight(" + valueLen.ToString() + ").SubString(0, " + valueLen.ToString() + ") = \"" + literal + "\".ToString().ToLower()";
+                        filter += ".ToString().PadRight(" + valueLen.ToString() + ").SubString(0, " + valueLen.ToString() + ") = \"" + literal + "\".ToString().ToLower()";
                         break;
 
                     case 7: // Not like
-                        filter += ".PadRight(" + valueLen.ToString() + ").SubString(0, " + valueLen.ToString() + ") != \"" + literal + "\".ToString().ToLower()";
+                        filter += ".ToString().PadRight(" + valueLen.ToString() + ").SubString(0, " + valueLen.ToString() + ") != \"" + literal + "\".ToString().ToLower()";
                         break;
                 }
             }
@@ -368,11 +368,11 @@ namespace Pelratia.Base.UI
                         break;
 
                     case 6: // Like
-                        filter += ".PadRight(" + valueLen.ToString() + ").SubString(0, " + valueLen.ToString() + ") = \"" + literal + "\".ToString().ToLower()";
+                        filter += ".ToString().PadRight(" + valueLen.ToString() + ").SubString(0, " + valueLen.ToString() + ") = \"" + literal + "\".ToString().ToLower()";
                         break;
 
                     case 7: // Not like
-                        filter += ".PadRight(" + valueLen.ToString() + ").SubString(0, " + valueLen.ToString() + ") != \"" + literal + "\".ToString().ToLower()";
+                        filter += ".ToString().PadRight(" + valueLen.ToString() + ").SubString(0, " + valueLen.ToString() + ") != \"" + literal + "\".ToString().ToLower()";
                         break;
                 }
             }
@@ -405,11 +405,11 @@ namespace Pelratia.Base.UI
                         break;
 
                     case 6: // Like
-                        filter += ".PadRight(" + valueLen.ToString() + ").SubString(0, " + valueLen.ToString() + ") = \"" + literal + "\".ToString().ToLower()";
+                        filter += ".ToString().PadRight(" + valueLen.ToString() + ").SubString(0, " + valueLen.ToString() + ") = \"" + literal + "\".ToString().ToLower()";
                         break;
 
                     case 7: // Not like
-                        filter += ".PadRight(" + valueLen.ToString() + ").SubString(0, " + valueLen.ToString() + ") != \"" + literal + "\".ToString().ToLower()";
+                        filter += ".ToString().PadRight(" + valueLen.ToString() + ").SubString(0, " + valueLen.ToString() + ") != \"" + literal + "\".ToString().ToLower()";
                         break;
                 }
             }
