@@ -16,7 +16,7 @@ namespace Pelratia.Base.ViewModel
         private string header;
         private string bindingPath;
         /// <summary>
-        /// Stays null until Type, TypeAsString or a Type-taking constructor sets it; the Type
+        /// Stays null until Type, TypeAsString, SelectedType or a constructor sets it; the Type
         /// getter then falls back to string.
         /// </summary>
         private Type type;
@@ -146,9 +146,12 @@ namespace Pelratia.Base.ViewModel
             set 
             { 
                 this.selectedType = value;
-                // Only typeAsString is rewritten here; the cached type field keeps its old value
-                // until TypeAsString or Type is set.
+                // typeAsString is rewritten here and the cached type field is resolved from it.
                 this.RefreshTypeAsString();
+                if (!string.IsNullOrEmpty(this.typeAsString))
+                {
+                    this.type = Type.GetType(this.typeAsString);
+                }
             }
         }
 
@@ -351,13 +354,16 @@ namespace Pelratia.Base.ViewModel
         {
             this.header = header;
             this.bindingPath = bindingPath;
-            // The type field stays null here, so Type returns string until TypeAsString is
-            // assigned.
+            // The type field is resolved from typeAsString once it has been refreshed.
             this.selectedType = availableType;
             this.displayIndex = displayIndex;
             this.isFrozen = isFrozen;
             this.dataFormatString = dataFormatString;
             this.RefreshTypeAsString();
+            if (!string.IsNullOrEmpty(this.typeAsString))
+            {
+                this.type = Type.GetType(this.typeAsString);
+            }
         }
 
         /// <summary>
