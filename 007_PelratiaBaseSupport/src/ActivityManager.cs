@@ -121,6 +121,7 @@ namespace Pelratia.Base.Support
             db.SetTitle(title);
             db.SetMessage(message);
             db.SetPositiveButton(positiveButton, (sender, args) => { tcs.TrySetResult(true); });
+            db.SetCancelable(false);
 
             CurrentDispatcher.BeginInvoke(() =>
             {
