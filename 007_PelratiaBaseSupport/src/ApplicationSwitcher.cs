@@ -143,6 +143,8 @@ namespace Pelratia.Base.Support
 				if (IsApplicationInstalled("com.pelratia.advancedservices.satnavhub"))
 				{
 					Intent sendIntent = PelratiaEnvironment.Context.PackageManager.GetLaunchIntentForPackage("com.pelratia.advancedservices.satnavhub");
+					if (sendIntent == null)
+						return;
 					// NewTask and ClearTask start the navigation app fresh, discarding any task it
 					// already had.
 					sendIntent.SetFlags(ActivityFlags.NewTask | ActivityFlags.ClearTask);
