@@ -96,6 +96,11 @@ namespace Pelratia.Base.Support
 		{
 			try
 			{
+				if (listener != null && listener.Player == null)
+				{
+					player = null;
+				}
+
 				if (player != null)
 				{
 					if (player.IsPlaying)
@@ -171,6 +176,11 @@ namespace Pelratia.Base.Support
 		{
 			try
 			{
+				if (listener != null && listener.Player == null)
+				{
+					player = null;
+				}
+
 				if (player != null)
 				{
 					if (player.IsPlaying)
@@ -255,6 +265,10 @@ namespace Pelratia.Base.Support
 
 				if (listener != null)
 				{
+					if (audio != null)
+					{
+						audio.AbandonAudioFocus(listener);
+					}
 					listener.Player = null;	
 				}
 
