@@ -76,10 +76,13 @@ namespace Pelratia.Base.Support
 
                 try
                 {
+                    var dialogCallback = new BiometricPromptDialogCallback(biometricPrompt);
+                    dialogCallback.Cancelled += (sender, e) => resetEvent.Set();
+
                     biometricPrompt = new BiometricPrompt.Builder(PelratiaEnvironment.Context)
                     .SetTitle(title)
                     .SetDescription(description)
-                    .SetNegativeButton(new Java.Lang.String(AdvancedServices.Core.Application.LanguageManager.GetString("LoginBiometricCancelActionButtonLabel")), PelratiaEnvironment.Context.MainExecutor, new BiometricPromptDialogCallback(biometricPrompt))
+                    .SetNegativeButton(new Java.Lang.String(AdvancedServices.Core.Application.LanguageManager.GetString("LoginBiometricCancelActionButtonLabel")), PelratiaEnvironment.Context.MainExecutor, dialogCallback)
                     .Build();
 
                     var cancellationSignal = new Android.OS.CancellationSignal();
@@ -118,6 +121,9 @@ namespace Pelratia.Base.Support
         public class BiometricPromptDialogCallback : Java.Lang.Object, IDialogInterfaceOnClickListener
         {
             private BiometricPrompt biometricPrompt;
+
+            internal event EventHandler Cancelled;
+
             public BiometricPromptDialogCallback(BiometricPrompt biometricPrompt)
             {
                 this.biometricPrompt = biometricPrompt;
@@ -125,7 +131,7 @@ namespace Pelratia.Base.Support
 
             public void OnClick(IDialogInterface dialog, int which)
             {
-                
+                Cancelled?.Invoke(this, EventArgs.Empty);
             }
         }
 
@@ -154,6 +160,12 @@ namespace Pelratia.Base.Support
             public override void OnAuthenticationFailed()
             {
                 base.OnAuthenticationFailed();
+            }
+
+            public override void OnAuthenticationError([GeneratedEnum] BiometricErrorCode errorCode, Java.Lang.ICharSequence errString)
+            {
+                base.OnAuthenticationError(errorCode, errString);
+                Result?.Invoke(this, null);
             }
 
             public override void OnAuthenticationHelp([GeneratedEnum] BiometricAcquiredStatus helpCode, Java.Lang.ICharSequence helpString)
