@@ -181,6 +181,9 @@ namespace Pelratia.Base.Support
 
 		protected override void OnDestroy()
 		{
+			PelratiaEnvironment.UpdateTheme -= PelratiaEnvironment_UpdateTheme;
+			AndroidEnvironment.UnhandledExceptionRaiser -= AndroidEnvironment_UnhandledExceptionRaiser;
+			AppDomain.CurrentDomain.UnhandledException -= CurrentDomain_UnhandledException;
 			base.OnDestroy();
 		}
 
