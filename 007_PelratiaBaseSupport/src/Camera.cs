@@ -61,8 +61,8 @@ namespace Pelratia.Base.Support
                 ActivityManager.OnActivityResultReceived += (ActivityResult args) =>
                 {
                     result = ParsePic(args);
-                    // Releases the WaitOne below. If the activity fails to start and no result
-                    // ever arrives, the task never finishes.
+                    // Releases the WaitOne below. If the activity starts but no result ever
+                    // arrives, the task never finishes.
                     resetEvent.Set();
                 };
 
@@ -150,10 +150,11 @@ namespace Pelratia.Base.Support
                 catch (Exception ex)
                 {
                     Log.Debug("Camera", "Error Loading Camera. Exception: " + ex.Message);
+                    resetEvent.Set();
                 }
 
-                // Waits for the result handler; errors above are only logged, which leaves this
-                // waiting.
+                // Waits for the result handler; if starting the activity failed above, this
+                // returns at once with an empty string.
                 resetEvent.WaitOne();
 
                 return result;
