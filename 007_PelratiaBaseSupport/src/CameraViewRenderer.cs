@@ -80,6 +80,7 @@ namespace Pelratia.Base.Support
         private static readonly int MaxPreviewHeight = 4096;
 
         private int angle;
+        private Bitmap cornerPointsImage;
         private Object modeKey = new Object();
         private WorkDelayTimer imageManipulationTimer = new WorkDelayTimer(200, 200);
         #endregion
@@ -279,6 +280,7 @@ namespace Pelratia.Base.Support
             catch (Exception ex)
             {
                 ErrorLogger.WriteLog(ex);
+                WindowManager.HideWaitDialog();
             }
         }
 
@@ -551,6 +553,7 @@ namespace Pelratia.Base.Support
                     string imagePath = await SurfaceListener.Lock();
                     if (String.IsNullOrEmpty(imagePath))
                     {
+                        WindowManager.HideWaitDialog();
                         return;
                     }
 
@@ -621,6 +624,7 @@ namespace Pelratia.Base.Support
                 catch (Exception ex)
                 {
                     ErrorLogger.WriteLog(ex);
+                    WindowManager.HideWaitDialog();
                 }
             });
         }
@@ -641,14 +645,15 @@ namespace Pelratia.Base.Support
         }
 
         /// <summary>
-        /// Runs on every layout change of the crop screen. Each run detects corners on the full
-        /// captured image again and moves the handles there, replacing any positions the user
-        /// dragged.
+        /// Runs on every layout change of the crop screen. Corners are detected on the full
+        /// captured image once per image and the handles moved there; later layout changes keep
+        /// the positions the user dragged.
         /// </summary>
         private void OnCropLayoutChanged(object sender, View.LayoutChangeEventArgs e)
         {
-            if (CapturedImage != null && SurfaceListener.DocumentRecognitionEnabled && CropPreview.Width > 0 && CropPreview.Height > 0)
+            if (CapturedImage != null && CapturedImage != cornerPointsImage && SurfaceListener.DocumentRecognitionEnabled && CropPreview.Width > 0 && CropPreview.Height > 0)
             {
+                cornerPointsImage = CapturedImage;
                 // Converts bitmap pixels to view pixels, per axis. Example: a 3450x4450 bitmap in
                 // a 1080x1392 view gives about 0.313 on both axes.
                 float xRatio = (float)CropPreview.Width / CapturedImage.Width;
