@@ -1,4 +1,5 @@
 using Android.Content;
+using Android.Content.PM;
 using Android.OS;
 
 [assembly: Xamarin.Forms.Dependency(typeof(Pelratia.Base.Support.Communicator))]
@@ -26,7 +27,21 @@ namespace Pelratia.Base.Support
 			Intent intent = new Intent("com.pelratia.advancedservices.locationtracker.LOGIN");
 			intent.PutStringArrayListExtra("AuthCreditals", loginInformation);
 			intent.AddFlags(ActivityFlags.IncludeStoppedPackages);
-			PelratiaEnvironment.Context.SendBroadcast(intent);
+			SendToTrustedReceivers(intent);
+		}
+
+		private static void SendToTrustedReceivers(Intent intent)
+		{
+			Context context = PelratiaEnvironment.Context;
+			PackageManager pm = context.PackageManager;
+			foreach (ResolveInfo info in pm.QueryBroadcastReceivers(intent, 0)) {
+				string packageName = info.ActivityInfo.PackageName;
+				if (pm.CheckSignatures(context.PackageName, packageName) == SignatureResult.Match) {
+					Intent targeted = new Intent(intent);
+					targeted.SetPackage(packageName);
+					context.SendBroadcast(targeted);
+				}
+			}
 		}
 
 		public void SendVehicleChangeNotification()

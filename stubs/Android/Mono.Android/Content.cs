@@ -288,6 +288,15 @@ namespace Android.Content.PM
 
         public IList<ResolveInfo> QueryIntentActivities(Intent intent, int flags) => QueryIntentActivities(intent, (PackageInfoFlags)flags);
 
+        /// <summary>No package on this device declares a broadcast receiver in its manifest.</summary>
+        public IList<ResolveInfo> QueryBroadcastReceivers(Intent intent, PackageInfoFlags flags) => new List<ResolveInfo>();
+
+        public IList<ResolveInfo> QueryBroadcastReceivers(Intent intent, int flags) => QueryBroadcastReceivers(intent, (PackageInfoFlags)flags);
+
+        /// <summary>The device holds one package, the running program.</summary>
+        public SignatureResult CheckSignatures(string packageName1, string packageName2)
+            => packageName1 == DeviceHost.PackageName && packageName2 == DeviceHost.PackageName ? SignatureResult.Match : SignatureResult.UnknownPackage;
+
         public bool HasSystemFeature(string name) => false;
 
         public class NameNotFoundException : Java.Lang.Exception
@@ -328,6 +337,8 @@ namespace Android.Content.PM
     }
 
     public enum Permission { Denied = -1, Granted = 0 }
+
+    public enum SignatureResult { Match = 0, UnknownPackage = -4 }
 
     public enum ScreenOrientation { Unspecified = -1, Landscape = 0, Portrait = 1, User = 2, Behind = 3, Sensor = 4, Nosensor = 5, FullSensor = 10, Locked = 14 }
 
