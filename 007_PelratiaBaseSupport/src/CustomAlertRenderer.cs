@@ -39,17 +39,17 @@ namespace Pelratia.Base.Support
 				LayoutInflater layoutInflater = ((Activity)PelratiaEnvironment.Context).LayoutInflater;
 				EditText editText = new EditText(PelratiaEnvironment.Context);
 				editText.Hint = fieldPlaceholder;
-				// Only numeric plus secure input gets a numeric field; every other combination,
-				// including numeric without secure, gets a masked text field.
-				if (fieldNumeric && fieldSecureTextEntry != false)
+				// Numeric input gets a numeric field and other input a text field; either is masked
+				// only when secure entry is requested.
+				if (fieldNumeric)
 				{
 					editText.InputType = Android.Text.InputTypes.ClassNumber | 
-											Android.Text.InputTypes.NumberVariationPassword;
+											(fieldSecureTextEntry ? Android.Text.InputTypes.NumberVariationPassword : Android.Text.InputTypes.NumberVariationNormal);
 				}
 				else
 				{
 					editText.InputType = Android.Text.InputTypes.ClassText |
-											Android.Text.InputTypes.TextVariationPassword;
+											(fieldSecureTextEntry ? Android.Text.InputTypes.TextVariationPassword : Android.Text.InputTypes.TextVariationNormal);
 				}
 
 
@@ -67,8 +67,8 @@ namespace Pelratia.Base.Support
 				builder.SetTitle(alertTitle);
 				builder.SetMessage(alertDescription);
 				builder.SetView(hb);
-				// Dismissing by back or tapping outside sets no result, so the task stays pending
-				// in that case.
+				// Dismissing by back or tapping outside completes with null, like the negative
+				// button.
 				builder.SetCancelable(true);
 				builder.SetNegativeButton(negativeButton, (object sender, DialogClickEventArgs arg) =>
 				{
@@ -82,6 +82,7 @@ namespace Pelratia.Base.Support
 					taskCompletionSource.SetResult(editText.Text);
 				});
 				AlertDialog dialog = builder.Create();
+				dialog.CancelEvent += (s, e) => taskCompletionSource.TrySetResult(null);
 				dialog.Show();
 			}
 			catch (Exception e)

@@ -340,7 +340,7 @@ namespace Android.Text
     public enum InputTypes
     {
         Null = 0, ClassText = 1, ClassNumber = 2, ClassPhone = 3, ClassDatetime = 4,
-        NumberFlagSigned = 4096, NumberFlagDecimal = 8192, NumberVariationPassword = 16,
+        NumberFlagSigned = 4096, NumberFlagDecimal = 8192, NumberVariationNormal = 0, NumberVariationPassword = 16, TextVariationNormal = 0,
         TextVariationPassword = 128, TextVariationVisiblePassword = 144, TextVariationEmailAddress = 32,
         TextFlagNoSuggestions = 524288, TextFlagMultiLine = 131072, TextFlagCapSentences = 16384
     }
