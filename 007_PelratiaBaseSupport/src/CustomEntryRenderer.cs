@@ -98,7 +98,8 @@ namespace Pelratia.Base.Support
                 // Hit test on release: the touch X is compared against Right minus the icon width.
                 // For an entry with Right 400 and a 45 px icon, any X of 355 or more counts as a
                 // tap on the clear icon.
-                if (e.GetX() >= (nativeEntry.Right - nativeEntry.GetCompoundDrawables()[DRAWABLE_RIGHT].Bounds.Width()))
+                var rightDrawable = nativeEntry.GetCompoundDrawables()[DRAWABLE_RIGHT];
+                if (rightDrawable != null && e.GetX() >= (nativeEntry.Right - rightDrawable.Bounds.Width()))
                 {
                     nativeEntry.Text = "";
                     InputMethodManager im = (InputMethodManager)PelratiaEnvironment.Context.GetSystemService(Context.InputMethodService);
