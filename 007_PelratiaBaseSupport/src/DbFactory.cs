@@ -78,9 +78,9 @@ namespace Pelratia.Base.Support
 
                     databasePath = Path.Combine(global::System.Environment.GetFolderPath(global::System.Environment.SpecialFolder.ApplicationData), packageName + ".db");
 
-                    // The move throws if a file already exists at the new path, so a copy left in
-                    // both places makes this getter fail.
-                    if (File.Exists(LegacyDatabasePath))
+                    // The move is skipped if a file already exists at the new path, so a copy left
+                    // in both places stays at the legacy location.
+                    if (File.Exists(LegacyDatabasePath) && !File.Exists(databasePath))
                     {
                         File.Move(LegacyDatabasePath, databasePath);
                     }
@@ -176,19 +176,19 @@ namespace Pelratia.Base.Support
 
                         CreateDatabase(newVersion, databaseFilename, sqlStatements);
 
-                        try
+                        if (batch != null)
                         {
-                            if (batch != null)
+                            foreach (BatchItem batchItem in batch.ItemCollection)
                             {
-                                foreach (BatchItem batchItem in batch.ItemCollection)
+                                try
                                 {
                                     ((BaseObject)batchItem).Save();
                                 }
+                                catch (Exception innerEx)
+                                {
+                                    ErrorLogger.WriteLog(innerEx);
+                                }
                             }
-                        }
-                        catch (Exception innerEx)
-                        {
-                            ErrorLogger.WriteLog(innerEx);
                         }
                     }
                 }
@@ -369,6 +369,11 @@ namespace Pelratia.Base.Support
                 }
                 catch (Exception threadEx)
                 {
+                    SqliteException sqliteEx = threadEx as SqliteException;
+                    if (sqliteEx == null || (sqliteEx.ErrorCode != SQLiteErrorCode.Corrupt && sqliteEx.ErrorCode != SQLiteErrorCode.NotADatabase))
+                    {
+                        throw;
+                    }
                     integrityChecks.Add(threadEx.Message);
                 }
                 // An empty result is treated as corrupt too. The backing field is used here, so

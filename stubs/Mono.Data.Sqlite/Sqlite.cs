@@ -1,5 +1,5 @@
-// Stand-in for Mono.Data.Sqlite (SqliteConnection, SqliteCommand, SqliteParameter, SqliteDataReader):
-// the four classes DbFactory uses, handing on to Microsoft.Data.Sqlite.
+// Stand-in for Mono.Data.Sqlite (SqliteConnection, SqliteCommand, SqliteParameter, SqliteDataReader,
+// SqliteException): the classes DbFactory uses, handing on to Microsoft.Data.Sqlite.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -74,8 +74,33 @@ namespace Mono.Data.Sqlite
                 if (parameter.Value == null)
                     parameter.Value = DBNull.Value;
             }
-            return base.ExecuteReader(behavior);
+            try
+            {
+                return base.ExecuteReader(behavior);
+            }
+            catch (Microsoft.Data.Sqlite.SqliteException e)
+            {
+                throw new SqliteException(e);
+            }
         }
+    }
+
+    /// <summary>SQLite's result codes that DbFactory tells apart; any other code is kept as its number.</summary>
+    public enum SQLiteErrorCode
+    {
+        Corrupt = 11,
+        NotADatabase = 26
+    }
+
+    /// <summary>A failed statement, with SQLite's primary result code.</summary>
+    public class SqliteException : DbException
+    {
+        internal SqliteException(Microsoft.Data.Sqlite.SqliteException inner) : base(inner.Message, inner)
+        {
+            ErrorCode = (SQLiteErrorCode)inner.SqliteErrorCode;
+        }
+
+        public new SQLiteErrorCode ErrorCode { get; }
     }
 
     public class SqliteParameter : Microsoft.Data.Sqlite.SqliteParameter
