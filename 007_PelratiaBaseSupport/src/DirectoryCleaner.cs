@@ -1,5 +1,6 @@
 using System.IO;
 using System.Collections.Generic;
+using System.Linq;
 using System;
 
 [assembly: Xamarin.Forms.Dependency(typeof(Pelratia.Base.Support.DirectoryCleaner))]
@@ -12,7 +13,7 @@ namespace Pelratia.Base.Support
         }
 
         /// <summary>
-        /// Deletes files created more than 12 hours ago under the directory, recursing into
+        /// Deletes files with the given extensions created more than 12 hours ago under the directory, recursing into
         /// subdirectories.
         /// </summary>
         public void Process(string directory, IEnumerable<string> fileExtensions)
@@ -40,7 +41,7 @@ namespace Pelratia.Base.Support
                         {
                             // A file that cannot be deleted is skipped and the rest are still
                             // processed.
-                            if (fileInfo.CreationTime <= destinationDate)
+                            if (fileInfo.CreationTime <= destinationDate && MatchesExtension(fileInfo, fileExtensions))
                             {
                                 fileInfo.Delete();
                             }
@@ -71,6 +72,16 @@ namespace Pelratia.Base.Support
             catch
             {
             }
+        }
+
+        private static bool MatchesExtension(FileInfo fileInfo, IEnumerable<string> fileExtensions)
+        {
+            if (fileExtensions == null)
+                return true;
+
+            // "*.*" (RecycleBin's every file) trims to an empty pattern, which matches any file.
+            string extension = fileInfo.Extension.TrimStart('.');
+            return fileExtensions.Any(e => e != null && (e.TrimStart('*', '.').Length == 0 || string.Equals(e.TrimStart('*', '.'), extension, StringComparison.OrdinalIgnoreCase)));
         }
     }
 }
