@@ -15,9 +15,9 @@ namespace Pelratia.Base.Support.DocumentScanning
         {
             Mat corners = new Mat();
             CvInvoke.CornerHarris(raw, corners, blockSize, kSize, k);
-            // Scales the Harris response into 0..25 before conversion to 8-bit.
-            CvInvoke.Normalize(corners, corners, 0, 25, normType: NormType.MinMax, Emgu.CV.CvEnum.DepthType.Cv32F);
-            // ConvertScaleAbs adds 1 and saturates to a byte, so values end up in 1..26.
+            // Scales the Harris response into 0..255 before conversion to 8-bit.
+            CvInvoke.Normalize(corners, corners, 0, 255, normType: NormType.MinMax, Emgu.CV.CvEnum.DepthType.Cv32F);
+            // ConvertScaleAbs adds 1 and saturates to a byte, so values end up in 1..255.
             CvInvoke.ConvertScaleAbs(corners, corners, 1, 1);
             return corners;
         }
@@ -28,12 +28,14 @@ namespace Pelratia.Base.Support.DocumentScanning
             Mat rawClone = raw.Clone();
             for (int i = 0; i < corners.Rows; i++)
             {
-                byte[] cornerData = corners.GetData(i, 0);
-                // With values capped at 26 after HarrisCornerDetection, this 200 threshold is only
-                // reached by input scaled differently.
-                if (cornerData[0] > 200)
+                for (int j = 0; j < corners.Cols; j++)
                 {
-                    CvInvoke.Circle(rawClone, new Point(i, 0), 6, new MCvScalar(255, 0, 0), 1);
+                    byte[] cornerData = corners.GetData(i, j);
+                    // Values from HarrisCornerDetection lie in 1..255, so strong responses pass this 200 threshold.
+                    if (cornerData[0] > 200)
+                    {
+                        CvInvoke.Circle(rawClone, new Point(j, i), 6, new MCvScalar(255, 0, 0), 1);
+                    }
                 }
             }
             return rawClone;
@@ -61,22 +63,22 @@ namespace Pelratia.Base.Support.DocumentScanning
         }
 
         /// <summary>
-        /// Reads each row's first two bytes as x and y, so coordinates are limited to 0..255.
+        /// Reads each row's float x and y as a corner point.
         /// </summary>
         public static VectorOfPoint GetCornersFromGoodFeaturesToTrack(Mat points)
         {
-            // Reading column 1 of row 0 requires a Mat with at least two columns.
-            byte columnCheck = points.GetData(0, 1)[0];
+            // Column 1 of row 0 is read only when the Mat has it.
+            byte columnCheck = points.Rows > 0 && points.Cols > 1 ? points.GetData(0, 1)[0] : (byte)0;
 
             // With three or fewer rows the result is a four-point vector of default points.
             if (points.Rows > 3)
             {
                 // The four candidates follow the same order and extreme-sum rules as
                 // ContourDetection.GetCornersFromContour.
-                Point topLeft = new Point((int)points.GetData(0, 0)[0], (int)points.GetData(0, 0)[1]);
-                Point topRight = new Point((int)points.GetData(1, 0)[0], (int)points.GetData(1, 0)[1]);
-                Point bottomLeft = new Point((int)points.GetData(2, 0)[0], (int)points.GetData(2, 0)[1]);
-                Point bottomRight = new Point((int)points.GetData(3, 0)[0], (int)points.GetData(3, 0)[1]);
+                Point topLeft = ReadPoint(points, 0);
+                Point topRight = ReadPoint(points, 1);
+                Point bottomLeft = ReadPoint(points, 2);
+                Point bottomRight = ReadPoint(points, 3);
                 Point point = new Point();
 
                 for (int i = 0; i < points.Rows; i++)
@@ -84,8 +86,7 @@ namespace Pelratia.Base.Support.DocumentScanning
                     byte[] data = points.GetData(i, 0);
                     if (data != null)
                     {
-                        point.X = (int)data[0];
-                        point.Y = (int)data[1];
+                        point = ReadPoint(points, i);
                         if ((topRight.X - topRight.Y) < (point.X - point.Y))
                         {
                             topRight.X = point.X;
@@ -114,6 +115,14 @@ namespace Pelratia.Base.Support.DocumentScanning
                 return new VectorOfPoint(new Point[] { topLeft, topRight, bottomLeft, bottomRight });
             }
             return new VectorOfPoint(4);
+        }
+
+        private static Point ReadPoint(Mat points, int row)
+        {
+            byte[] x = points.GetData(row, 0);
+            byte[] y = x.Length >= 8 ? x : points.GetData(row, 1);
+            int yOffset = x.Length >= 8 ? 4 : 0;
+            return new Point((int)BitConverter.ToSingle(x, 0), (int)BitConverter.ToSingle(y, yOffset));
         }
     }
 }
