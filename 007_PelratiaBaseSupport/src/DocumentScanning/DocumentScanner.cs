@@ -81,6 +81,8 @@ namespace Pelratia.Base.Support.DocumentScanning
 
                 CurrentDispatcher.BeginInvoke(async () =>
                 {
+                    try
+                    {
                     Camera camera = new Camera();
                     string filename = await camera.GetPicture(false);
                     if (string.IsNullOrEmpty(filename))
@@ -144,8 +146,11 @@ namespace Pelratia.Base.Support.DocumentScanning
 
                     returnResult.Filename = filename;
                     returnResult.NativeImage = imageTemp;
-
-                    resetEvent.Set();
+                    }
+                    finally
+                    {
+                        resetEvent.Set();
+                    }
                 });
 
                 resetEvent.WaitOne();
@@ -190,7 +195,8 @@ namespace Pelratia.Base.Support.DocumentScanning
                     bool gotImage = false;
                     if (nativeImage != null)
                     {
-                        nativeImage.Dispose();
+                        if (!ReferenceEquals(nativeImage, image))
+                            nativeImage.Dispose();
                         nativeImage = null;
                     }
 
