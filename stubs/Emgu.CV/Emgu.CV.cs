@@ -290,6 +290,14 @@ namespace Emgu.CV
                 lines.Items.Add(new[] { (int)Math.Round(l.Rho), (int)Math.Round(l.Theta * 180 / Math.PI) });
         }
 
+        /// <summary>Probabilistic Hough transform; each line is given as its end points x1, y1, x2, y2.</summary>
+        public static void HoughLinesP(Mat image, VectorOfVectorOfInt lines, double rho, double theta, int threshold, double minLineLength = 0, double maxGap = 0)
+        {
+            lines.Items.Clear();
+            foreach (var l in Cv.Cv2.HoughLinesP(image.Inner, rho, theta, threshold, minLineLength, maxGap))
+                lines.Items.Add(new[] { l.P1.X, l.P1.Y, l.P2.X, l.P2.Y });
+        }
+
         public static void GaussianBlur(Mat src, Mat dst, Size ksize, double sigmaX, double sigmaY = 0, BorderType borderType = BorderType.Reflect101)
             => Cv.Cv2.GaussianBlur(src.Inner, dst.Inner, S(ksize), sigmaX, sigmaY, (Cv.BorderTypes)(int)borderType);
 

@@ -21,7 +21,7 @@ namespace Pelratia.Base.Support.DocumentScanning
         {
             VectorOfVectorOfInt lines = new VectorOfVectorOfInt();
             // Resolution is 1 pixel in distance and 1 degree in angle.
-            CvInvoke.HoughLines(raw, lines, 1, System.Math.PI / 180, threshold, minLineLength, maxLineGap);
+            CvInvoke.HoughLinesP(raw, lines, 1, System.Math.PI / 180, threshold, minLineLength, maxLineGap);
             return lines;
         }
 
@@ -30,8 +30,8 @@ namespace Pelratia.Base.Support.DocumentScanning
             Mat rawClone = raw.Clone();
             for (int i = 0; i < lines.Size; i++)
             {
-                // Reads indices 0, 1, 3 and 4, so each line entry must hold at least five values.
-                CvInvoke.Line(rawClone, new Point(lines[i][0], lines[i][1]), new Point(lines[i][3], lines[i][4]), new MCvScalar(255, 0, 0), 3);
+                // Reads indices 0, 1, 2 and 3, so each line entry must hold at least four values.
+                CvInvoke.Line(rawClone, new Point(lines[i][0], lines[i][1]), new Point(lines[i][2], lines[i][3]), new MCvScalar(255, 0, 0), 3);
             }
             return rawClone;
         }
