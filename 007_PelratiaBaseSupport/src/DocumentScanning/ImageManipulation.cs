@@ -21,9 +21,9 @@ namespace Pelratia.Base.Support.DocumentScanning
             Mat sharp = new Mat();
             // Size (0,0) makes OpenCV derive the kernel size from sigma 3.
             CvInvoke.GaussianBlur(raw, sharp, new System.Drawing.Size(0, 0), 3);
-            // Result is 1.5 * raw - 0.05 * blurred, so a mid-grey 100 pixel with an equal blur
-            // becomes 145; 8-bit output saturates at 255.
-            CvInvoke.AddWeighted(raw, 1.5, sharp, -0.05, 0, sharp);
+            // Result is 1.5 * raw - 0.5 * blurred, so a mid-grey 100 pixel with an equal blur
+            // stays 100; 8-bit output saturates at 255.
+            CvInvoke.AddWeighted(raw, 1.5, sharp, -0.5, 0, sharp);
             return sharp;
         }
 
