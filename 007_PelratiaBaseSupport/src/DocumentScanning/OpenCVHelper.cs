@@ -92,6 +92,8 @@ namespace Pelratia.Base.Support.DocumentScanning
                     CvInvoke.Line(mat, corners[2], corners[0], new MCvScalar(233, 172, 0), 5);
                     CvInvoke.Line(mat, corners[3], corners[2], new MCvScalar(233, 172, 0), 5);
                     ret = OpenCVUtils.BitmapFromMat(mat);
+                    mat.Dispose();
+                    corners.Dispose();
                 }
             }
             return ret;
