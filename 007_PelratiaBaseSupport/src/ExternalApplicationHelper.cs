@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using Android.Net;
 using Android.Content;
 using Pelratia.AdvancedServices.Core;
@@ -18,7 +19,7 @@ namespace Pelratia.Base.Support
         {
             // Builds a geo URI such as "geo:51.5,-0.1", with "?q=" and the place appended when one
             // is given.
-            var geo = String.Format("geo:{0},{1}", geopoint.Lat, geopoint.Long);
+            var geo = String.Format(CultureInfo.InvariantCulture, "geo:{0},{1}", geopoint.Lat, geopoint.Long);
 
             if (!String.IsNullOrEmpty(placeOfInterest))
             {
