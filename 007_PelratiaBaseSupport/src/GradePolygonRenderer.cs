@@ -45,8 +45,8 @@ namespace Pelratia.Base.Support
 
 			this.isDisposed = true;
 
-			// Recycling here frees the bitmap of this view, which may also be a shared cache
-			// entry; the cache lookup skips recycled entries and redraws them.
+			// Recycling here frees the bitmap of this view unless it is a shared cache entry,
+			// which other views may still be displaying.
 			if (disposing && (this.Control != null))
 			{
 				var bitmapDrawable = this.Control.Drawable as BitmapDrawable;
@@ -54,7 +54,7 @@ namespace Pelratia.Base.Support
 				{
 					// clean up your drawable
 					var bitmap = bitmapDrawable.Bitmap;
-					if (bitmap != null)
+					if (bitmap != null && !polygonCache.ContainsValue(bitmap))
 					{
 						bitmap.Recycle();
 						bitmap.Dispose();
@@ -73,9 +73,12 @@ namespace Pelratia.Base.Support
 			{
 				SetNativeControl(new ImageView(PelratiaEnvironment.Context));
 			}
-			// Runs on every element change, so a swapped element is redrawn in the existing image
-			// view.
-			UpdateBitmap();
+			// Runs on every element change with a new element, so a swapped element is redrawn in
+			// the existing image view.
+			if (e.NewElement != null)
+			{
+				UpdateBitmap();
+			}
 		}
 
 		protected override void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
