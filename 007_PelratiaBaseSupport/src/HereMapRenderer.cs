@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
+using System.Globalization;
 using Android.Content;
 using Android.Gms.Common;
 using Android.Gms.Common.Apis;
@@ -370,10 +371,9 @@ namespace Pelratia.Base.Support
                 string js = "";
                 js += "var base64Icon = 'data:image/png;base64," + marker.GenerateBase64() + "';";
                 js += "var vehicleIcon = new H.map.Icon(base64Icon" + GenerateMarkerAnchor(marker) + ");";
-                // Coordinates are joined with the current culture's number format; under a culture
-                // that writes decimals with a comma, the emitted script would split each value
-                // into two arguments.
-                js += "var marker = new H.map.Marker({ lat: " + marker.Position.Lat + ", lng: " + marker.Position.Long + " }, { icon: vehicleIcon });";
+                // Coordinates are written with the invariant number format, so a culture that
+                // writes decimals with a comma cannot split a value into two arguments.
+                js += "var marker = new H.map.Marker({ lat: " + Convert.ToString(marker.Position.Lat, CultureInfo.InvariantCulture) + ", lng: " + Convert.ToString(marker.Position.Long, CultureInfo.InvariantCulture) + " }, { icon: vehicleIcon });";
                 js += "var info = [];info.push('" + marker.InternalId + "');info.push('" + GenerateMarkerContent(marker) + "');";
                 js += "marker.setData(info);";
                 js += "markerGroup.addObject(marker);";
@@ -544,7 +544,7 @@ namespace Pelratia.Base.Support
             string js = "var lineString = new H.geo.LineString();";
 
             foreach (var geoPoint in polyline.Points)
-                js += "lineString.pushPoint({ lat: " + geoPoint.Lat + ", lng: " + geoPoint.Long + "});";
+                js += "lineString.pushPoint({ lat: " + Convert.ToString(geoPoint.Lat, CultureInfo.InvariantCulture) + ", lng: " + Convert.ToString(geoPoint.Long, CultureInfo.InvariantCulture) + "});";
 
             js += "var polyLine = new H.map.Polyline(lineString, { style: { lineWidth: " + polyline.Width + ", strokeColor: '" + Drawing.ColorManager.ToCSSColorString(polyline.Color) + "' }});";
             // The second info slot is left empty because shapes have no info bubble, unlike
@@ -649,7 +649,7 @@ namespace Pelratia.Base.Support
             string js = "var lineString = new H.geo.LineString();";
 
             foreach (var geoPoint in polygon.Points)
-                js += "lineString.pushPoint({ lat: " + geoPoint.Lat + ", lng: " + geoPoint.Long + "});";
+                js += "lineString.pushPoint({ lat: " + Convert.ToString(geoPoint.Lat, CultureInfo.InvariantCulture) + ", lng: " + Convert.ToString(geoPoint.Long, CultureInfo.InvariantCulture) + "});";
 
             js += "var polygon = new H.map.Polygon(lineString, { style: {lineWidth: " + polygon.StrokeWidth + ",strokeColor: '" + Drawing.ColorManager.ToCSSColorString(polygon.StrokeColor) + "',fillColor: '" + Drawing.ColorManager.ToCSSColorString(polygon.FillColor) + "' }});";
             js += "var info = [];info.push('" + polygon.InternalId + "');info.push('');";
@@ -706,7 +706,7 @@ namespace Pelratia.Base.Support
                 {
                     // After a layout change, the last known camera position is replayed so the
                     // view keeps its centre and zoom once it has been resized.
-                    Control.EvaluateJavascript(string.Format("javascript:moveMapDefaultView({0}, {1});", lastCameraPosition.GeoPoint.Lat, lastCameraPosition.GeoPoint.Long), null);
+                    Control.EvaluateJavascript(string.Format(CultureInfo.InvariantCulture, "javascript:moveMapDefaultView({0}, {1});", lastCameraPosition.GeoPoint.Lat, lastCameraPosition.GeoPoint.Long), null);
                     Control.EvaluateJavascript(string.Format("javascript:setZoom({0});", lastCameraPosition.Zoom), null);
                 }
             }
@@ -726,7 +726,7 @@ namespace Pelratia.Base.Support
                     // zoom of 11; zero or several points fall back to the page's best fit.
                     if (bounds.Points.Count == 1)
                     {
-                        Control.EvaluateJavascript(string.Format("javascript:moveMapDefaultView({0}, {1});", bounds.Points[0].Lat, bounds.Points[0].Long), null);
+                        Control.EvaluateJavascript(string.Format(CultureInfo.InvariantCulture, "javascript:moveMapDefaultView({0}, {1});", bounds.Points[0].Lat, bounds.Points[0].Long), null);
                         Control.EvaluateJavascript(string.Format("javascript:setZoom({0});", 11), null);
                     }
                     else
