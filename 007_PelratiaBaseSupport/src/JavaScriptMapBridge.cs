@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using Android.Content;
 using Android.OS;
@@ -44,10 +45,10 @@ namespace Pelratia.Base.Support
                     {
                         GeoPoint = new GeoPoint
                         {
-                            Lat = double.Parse(bits[0].Split(':')[1]),
-                            Long = double.Parse(bits[1].Split(':')[1]),
+                            Lat = double.Parse(bits[0].Split(':')[1], CultureInfo.InvariantCulture),
+                            Long = double.Parse(bits[1].Split(':')[1], CultureInfo.InvariantCulture),
                         },
-                        Zoom = (int)double.Parse(bits[2].Split(':')[1]),
+                        Zoom = (int)double.Parse(bits[2].Split(':')[1], CultureInfo.InvariantCulture),
                     };
                 }
                 catch (Exception ex)
