@@ -130,7 +130,7 @@ namespace Pelratia.Base.Support
                     editText.ImeOptions = ImeAction.Done;
                     editText.SetTextColor(Element.TextColor.ToAndroid());
                     if (!string.IsNullOrEmpty(e.NewElement.Placeholder))
-                        editText.Text = e.NewElement.Placeholder;
+                        editText.Hint = e.NewElement.Placeholder;
                     if (!string.IsNullOrEmpty(e.NewElement.Text))
                         editText.Text = e.NewElement.Text;
 
@@ -324,12 +324,12 @@ namespace Pelratia.Base.Support
                 if (text.IndexOf(CultureInfo.CurrentUICulture.NumberFormat.NumberDecimalSeparator) != -1)
                 {
                     int decimalSeparatorIndex = text.IndexOf(CultureInfo.CurrentUICulture.NumberFormat.NumberDecimalSeparator);
-                    // With too many decimals the separator is removed rather than digits cut off,
-                    // so with 2 allowed "1.234" becomes "1234" and the cursor is placed at 1.
+                    // With too many decimals the extra digits are cut off, so with 2 allowed
+                    // "1.234" becomes "1.23" and the cursor is kept within the new text.
                     if (text.Substring(decimalSeparatorIndex + 1).Length > maxDecimals)
                     {
-                        _text.Text = text.Replace(CultureInfo.CurrentUICulture.NumberFormat.NumberDecimalSeparator, "");
-                        pos = decimalSeparatorIndex;
+                        _text.Text = text.Substring(0, decimalSeparatorIndex + 1 + maxDecimals);
+                        pos = Math.Min(pos, _text.Text.Length);
                     }
                 }
 
