@@ -80,13 +80,13 @@ namespace Pelratia.Base.Support
 
                 View view1 = new View(PelratiaEnvironment.Context)
                 {
-                    LayoutParameters = new LinearLayout.LayoutParams(LayoutParams.MatchParent, LayoutParams.MatchParent, (float)(Element.Max - Element.Value))
+                    LayoutParameters = new LinearLayout.LayoutParams(LayoutParams.MatchParent, LayoutParams.MatchParent, (float)(Element.Value - Element.Min))
                 };
                 ((LinearLayout.LayoutParams)view1.LayoutParameters).SetMargins((int)Element.BorderWidth, (int)Element.BorderWidth, (int)Element.BorderWidth, (int)Element.BorderWidth);
 
                 View view2 = new View(PelratiaEnvironment.Context)
                 {
-                    LayoutParameters = new LinearLayout.LayoutParams(LayoutParams.MatchParent, LayoutParams.MatchParent, (float)Element.Value)
+                    LayoutParameters = new LinearLayout.LayoutParams(LayoutParams.MatchParent, LayoutParams.MatchParent, (float)(Element.Max - Element.Value))
                 };
                 ((LinearLayout.LayoutParams)view2.LayoutParameters).SetMargins((int)Element.BorderWidth, (int)Element.BorderWidth, (int)Element.BorderWidth, (int)Element.BorderWidth);
 
