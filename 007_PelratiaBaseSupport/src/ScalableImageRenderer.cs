@@ -28,9 +28,9 @@ namespace Pelratia.Base.Support
             {
                 var scalableImage = sender as ScalableImage;
 
-                // Assumes the source is a FileImageSource; an empty path leaves the current image
-                // in place.
-                var filePath = (scalableImage.Source as Xamarin.Forms.FileImageSource).File;
+                // Only a FileImageSource is drawn; any other source or an empty path leaves the
+                // current image in place.
+                var filePath = (scalableImage.Source as Xamarin.Forms.FileImageSource)?.File;
 
                 if (!string.IsNullOrEmpty(filePath))
                     this.RefreshImageView(filePath);
@@ -111,14 +111,17 @@ namespace Pelratia.Base.Support
                 case "1":
                     break;
 
-                default:
-                    matrix.PreRotate(90);
+                case "3":
+                case "8":
+                    matrix.PreRotate(orientation == "3" ? 180 : 270);
                     result = Bitmap.CreateBitmap(result, 0, 0, result.Width, result.Height, matrix, false);
 
                     matrix.Dispose();
                     matrix = null;
                     break;
 
+                default:
+                    break;
             }
 
             return result;
