@@ -434,27 +434,38 @@ namespace Pelratia.Base.Support.Services.Base
             }
             finally
             {
-                if (jobService != null && jobParameters != null)
+                try
                 {
-                    // Called with reschedule true even after a failure. Both arguments are null on
-                    // the timer path.
-                    jobService.JobFinished(jobParameters, true);
-                }
-
-                if (timer != null)
-                {
-                    // Each run reschedules the next one, so runs never overlap on the timer. Once
-                    // the service is aborted, the chain stops.
-                    if (!isAborted)
+                    if (jobService != null && jobParameters != null)
                     {
-                        timer.Interval = RefreshInterval;
-                        timer.Start();
+                        // Called with reschedule true even after a failure. Both arguments are null on
+                        // the timer path.
+                        jobService.JobFinished(jobParameters, true);
+                    }
+
+                    var currentTimer = timer;
+                    if (currentTimer != null)
+                    {
+                        // Each run reschedules the next one, so runs never overlap on the timer. Once
+                        // the service is aborted, the chain stops.
+                        if (!isAborted)
+                        {
+                            currentTimer.Interval = RefreshInterval;
+                            currentTimer.Start();
+                        }
                     }
                 }
-
-                // This must stay last and must always run. If the semaphore is not released, every
-                // later PerformWork waits forever.
-                workLock.Release();
+                catch (Exception ex)
+                {
+                    // Only logged: the run's own result is already recorded.
+                    ErrorLogger.WriteLog(ex);
+                }
+                finally
+                {
+                    // This must stay last and must always run. If the semaphore is not released, every
+                    // later PerformWork waits forever.
+                    workLock.Release();
+                }
             }
         }
 
