@@ -83,6 +83,7 @@ namespace Pelratia.Base.Support.Services
 
         private void Timer_Elapsed(object sender, ElapsedEventArgs e)
         {
+            bool queued = false;
             try
             {
                 // The timer is one-shot (AutoReset false) and is stopped here, so only one work
@@ -90,8 +91,8 @@ namespace Pelratia.Base.Support.Services
                 // of PerformWork.
                 timer.Stop();
 
-                // The work runs on a pool thread, so this handler returns at once. The outer
-                // finally may restart the timer before the work ends; the Enabled checks below
+                // The work runs on a pool thread, so this handler returns at once. Once the work
+                // is queued, only the work itself restarts the timer; the Enabled checks below
                 // keep a running timer from being restarted twice.
                 Task.Run(() =>
                 {
@@ -121,6 +122,7 @@ namespace Pelratia.Base.Support.Services
                         }
                     }
                 });
+                queued = true;
             }
             catch (Exception ex)
             {
@@ -128,9 +130,9 @@ namespace Pelratia.Base.Support.Services
             }
             finally
             {                
-                // This also runs if Task.Run itself throws, so the polling loop keeps going after
-                // a failure.
-                if (!isAborted && !timer.Enabled)
+                // This restarts the timer only if the work was not queued, such as when Task.Run
+                // itself throws, so the polling loop keeps going after a failure.
+                if (!queued && !isAborted && !timer.Enabled)
                 {
                     timer.Interval = RefreshInterval;
                     timer.Start();
