@@ -127,10 +127,9 @@ namespace Pelratia.Base.Support.Services
                     }
                     else
                     {
-                        // Identical to the defaults already set above, so devices below API 21 are
-                        // also given JobService.
-                        synchronisationServiceType = ServiceType.JobService;
-                        analyticsServiceType = ServiceType.JobService;
+                        // Devices below API 21 have no job scheduler, so continuous services are used.
+                        synchronisationServiceType = ServiceType.ContinuousService;
+                        analyticsServiceType = ServiceType.ContinuousService;
                     }
 
                     // A ServiceType of None, or any other value, starts nothing for that service.
@@ -201,6 +200,11 @@ namespace Pelratia.Base.Support.Services
                                     // CancelAll removes every job this app has scheduled,
                                     // analytics as well as sync.
                                     jobScheduler.CancelAll();
+                                }
+
+                                if (intentBackgroundSync != null)
+                                {
+                                    context.StopService(intentBackgroundSync);
                                 }
                             }
                             else
