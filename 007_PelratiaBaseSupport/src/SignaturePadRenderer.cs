@@ -553,7 +553,7 @@ namespace Pelratia.Base.Support
 				}
 				SignaturePad signaturePad = (SignaturePad)this.Element;
 
-				if (this.width == 0 && this.height == 0) {
+				if (this.width <= 0 || this.height <= 0) {
 					this.width = signaturePad.Width;
 					this.height = signaturePad.Height;
 				}
