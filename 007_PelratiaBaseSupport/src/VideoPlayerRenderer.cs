@@ -32,20 +32,30 @@ namespace Pelratia.Base.Support
         #region Methods
 
         /// <summary>
-        /// A new VideoView and player are built on every element change and nothing is released.
+        /// A new VideoView and player are built on every element change; the previous player is released.
         /// The callback is registered before playback so that SurfaceCreated can attach the
         /// display.
         /// </summary>
         protected override void OnElementChanged(ElementChangedEventArgs<VideoPlayer> e)
         {
             base.OnElementChanged(e);
-            
+            if (Control != null)
+            {
+                Control.Holder.RemoveCallback(this);
+            }
+            if (player != null)
+            {
+                player.Release();
+                player = null;
+            }
+            if (e.NewElement != null)
+            {
                 videoview = new VideoView(this.Context);
                 SetNativeControl(videoview);
                 Control.Holder.AddCallback(this);
                 player = new MediaPlayer();
                 play(e.NewElement.FileSource);
-            
+            }
         }
 
         /// <summary>
@@ -65,7 +75,7 @@ namespace Pelratia.Base.Support
                     player.Prepare();
                     player.Start();
 
-                    Control.Layout(0, 200, player.VideoHeight, player.VideoWidth);
+                    Control.Layout(0, 200, player.VideoWidth, 200 + player.VideoHeight);
                 }
 
             }
