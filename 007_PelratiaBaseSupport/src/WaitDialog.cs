@@ -39,6 +39,16 @@ namespace Pelratia.Base.Support
                         }
                         else if (((Android.Content.ContextWrapper)waitDialog.Context).BaseContext != PelratiaEnvironment.Context)
                         {
+                            try
+                            {
+                                if (waitDialog.IsShowing)
+                                {
+                                    waitDialog.Dismiss();
+                                }
+                            }
+                            catch (Exception)
+                            {
+                            }
                             waitDialog.Dispose();
                             waitDialog = null;
 
