@@ -28,7 +28,7 @@ namespace Pelratia.Common.Behaviors
         }
 
         /// <summary>
-        /// Unfocused is never subscribed in the code shown, and TextChanged is not removed on
+        /// Unfocused is subscribed with Completed and Focused, and TextChanged is not removed on
         /// detach.
         /// </summary>
         protected override void OnDetachingFrom(Entry bindable)
@@ -47,6 +47,7 @@ namespace Pelratia.Common.Behaviors
             {
                 entry.Completed += Bindable_Completed;
                 entry.Focused += Bindable_Focused;
+                entry.Unfocused += Bindable_Unfocused;
             }
             catch (Exception e)
             {
@@ -60,6 +61,7 @@ namespace Pelratia.Common.Behaviors
             {
                 entry.Completed -= Bindable_Completed;
                 entry.Focused -= Bindable_Focused;
+                entry.Unfocused -= Bindable_Unfocused;
             }
             catch (Exception e)
             {
