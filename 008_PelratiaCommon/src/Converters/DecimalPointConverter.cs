@@ -59,6 +59,11 @@ namespace Pelratia.Common.Converters
                 if (value == null || string.IsNullOrEmpty(value.ToString()) || value.ToString() == ".")
                     return 0;
 
+                // Convert shows a negative value with its sign after the digits ("3.50-"), so the
+                // sign is moved to the front before any type parses it.
+                if (value is string text && text.EndsWith("-"))
+                    value = "-" + text.Substring(0, text.Length - 1);
+
                 // Each check matches the plain or nullable type by name; a conversion failure
                 // drops to the catch and returns int zero.
                 if (targetType.GetType() == typeof(double) || targetType.GetType() == typeof(double?) || targetType.Name == "Double" || (targetType.ToString().Contains("Nullable") && targetType.ToString().Contains("Double")))
