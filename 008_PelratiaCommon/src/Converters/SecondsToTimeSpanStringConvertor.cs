@@ -41,8 +41,8 @@ namespace Pelratia.Common.Converters
             double doubleValue = 0;
 
             // Unparseable or fractional input is tolerated: failure leaves 0, so "abc" shows as a
-            // zero duration. A null value throws on ToString.
-            double.TryParse(value.ToString(), out doubleValue);
+            // zero duration. A null value also leaves 0.
+            double.TryParse(value?.ToString(), out doubleValue);
             
             // Example: 3725 seconds becomes 1 hour 2 minutes 5 seconds before formatting.
             TimeSpan ts = TimeSpan.FromSeconds(doubleValue);
