@@ -45,8 +45,8 @@ namespace Pelratia.Common
                     Grid.SetColumn(newLabel, 0);
                     // Spanning every row and column makes the label cover the full grid;
                     // RaiseChild keeps it above existing children.
-                    Grid.SetRowSpan(newLabel, grid.RowDefinitions.Count);
-                    Grid.SetColumnSpan(newLabel, grid.ColumnDefinitions.Count);
+                    Grid.SetRowSpan(newLabel, Math.Max(1, grid.RowDefinitions.Count));
+                    Grid.SetColumnSpan(newLabel, Math.Max(1, grid.ColumnDefinitions.Count));
 
                     grid.Children.Add(newLabel);
                     grid.RaiseChild(newLabel);
