@@ -653,10 +653,13 @@ namespace Pelratia.Common.UI
                     }
                     catch (Exception ex)
                     {
-                        // Any failure above is only logged. InitializeCompleted and HideWaitDialog
-                        // are reached only on the success path, so the wait dialog shown at the
-                        // start stays up.
+                        // Any failure above is logged and the wait dialog shown at the start is
+                        // hidden. InitializeCompleted is reached only on the success path.
                         ErrorLogger.WriteLog(ex);
+                        CurrentDispatcher.BeginInvoke(() =>
+                        {
+                            WindowManager.HideWaitDialog();
+                        });
                     }
                 });
             }
@@ -867,7 +870,14 @@ namespace Pelratia.Common.UI
 
         private void RunAppearAnimationActions(ContentView content)
         {
-            if (disableAppearingAnimation) { return; } //App has disabled the animations...
+            if (disableAppearingAnimation) //App has disabled the animations...
+            {
+                Backdrop.TranslationX = 0;
+                Backdrop.TranslationY = 0;
+                Content = Backdrop;
+                ContentView = content;
+                return;
+            }
 
             //Run the animation in a seperate task to save the UI-thread, to avoid the stuttering that can sometimes occur...
             //Do not attempt to kill this thread, the opening animation will be reset if a new animation starts to early...
