@@ -12,8 +12,8 @@ namespace Pelratia.Common.UI
 	public partial class CameraViewPage : BasicPage
 	{
 		/// <summary>
-		/// Completes only after the page disappears with a non-empty ImagePath; until then the
-		/// worker thread stays blocked.
+		/// Completes after the page disappears with a non-empty ImagePath, or with an empty result
+		/// once the page has left the navigation; until then the worker thread stays blocked.
 		/// </summary>
 		public static Task<string> GetImage(string imagePath)
 		{
@@ -54,6 +54,13 @@ namespace Pelratia.Common.UI
 							GC.Collect();
 							resetEvent.Set();
 						}
+					};
+
+					// Backing out removes the page without a path, which clears its parent.
+					page.PropertyChanged += (sender, e) =>
+					{
+						if (e.PropertyName == nameof(Parent) && page.Parent == null)
+							resetEvent.Set();
 					};
 
 					// The push is queued with BeginInvoke and not awaited; the worker thread then
@@ -98,6 +105,12 @@ namespace Pelratia.Common.UI
                             GC.Collect();
                             resetEvent.Set();
                         }
+                    };
+
+                    page.PropertyChanged += (sender, e) =>
+                    {
+                        if (e.PropertyName == nameof(Parent) && page.Parent == null)
+                            resetEvent.Set();
                     };
 
                     CurrentDispatcher.BeginInvoke(new System.Action(() =>
