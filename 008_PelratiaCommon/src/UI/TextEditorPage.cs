@@ -138,8 +138,9 @@ namespace Pelratia.Common.UI
 		{
 			// Restoring the old value rejects the whole edit that overran the limit. For example,
 			// with a limit of 10, pasting 5 characters into 8 keeps the 8. The assignment raises
-			// TextChanged again, but the old text is within the limit, so it stops.
-			if (CharacterRestriction > 0 && e.NewTextValue.Length > CharacterRestriction)
+			// TextChanged again, but the restored text is not longer than the text it replaces, so it stops.
+			if (CharacterRestriction > 0 && e.NewTextValue.Length > CharacterRestriction
+				&& (e.OldTextValue ?? "").Length < e.NewTextValue.Length)
 			{
 				textEditor.Text = e.OldTextValue;
 			}
