@@ -163,7 +163,7 @@ namespace Pelratia.Common.UI
                             {
                                 ImageSource = CheckWhiteImage;
                             }
-                            else if(ImageSource == CheckWhiteImage)
+                            else if(SelectedBackgroundColor.ColorBrightness() > 127 && ImageSource == CheckWhiteImage)
                             {
                                 ImageSource = CheckBlackImage;
                             }
