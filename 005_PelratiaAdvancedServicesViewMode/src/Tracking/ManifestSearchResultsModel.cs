@@ -185,16 +185,16 @@ namespace Pelratia.AdvancedServices.ViewModels.Tracking
 			switch (searchType)
 			{
 				case SearchType.JobNumber:
-					return OriginalCollection.Where(o => o.Manpack3JobNumber.ToUpper().StartsWith(FilterString.ToUpper())).ToList();
+					return OriginalCollection.Where(o => (o.Manpack3JobNumber ?? "").ToUpper().StartsWith(FilterString.ToUpper())).ToList();
 
 				case SearchType.CustomerReference:
-					return OriginalCollection.Where(o => o.CustomerReference.ToUpper().StartsWith(FilterString.ToUpper())).ToList();
+					return OriginalCollection.Where(o => (o.CustomerReference ?? "").ToUpper().StartsWith(FilterString.ToUpper())).ToList();
 
 				case SearchType.Reference2:
-					return OriginalCollection.Where(o => o.SecondReference.ToUpper().StartsWith(FilterString.ToUpper())).ToList();
+					return OriginalCollection.Where(o => (o.SecondReference ?? "").ToUpper().StartsWith(FilterString.ToUpper())).ToList();
 
 				case SearchType.Reference3:
-					return OriginalCollection.Where(o => o.ThirdReference.ToUpper().StartsWith(FilterString.ToUpper())).ToList();
+					return OriginalCollection.Where(o => (o.ThirdReference ?? "").ToUpper().StartsWith(FilterString.ToUpper())).ToList();
 
 				default:
 					return OriginalCollection;
