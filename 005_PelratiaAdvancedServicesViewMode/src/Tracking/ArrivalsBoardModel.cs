@@ -377,7 +377,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Tracking {
                             }
                         }
                         else if (SearchType == ArrivalsBoardSearchType.JobNumber) {
-                            if (item.Job.CustomerReference.ToUpper().Contains(FilterString.ToUpper())) {
+                            if ((item.Job.CustomerReference ?? "").ToUpper().Contains(FilterString.ToUpper())) {
                                 ArrivalsBoardItemsArrived.Add(item);
                             }
                         }
@@ -418,7 +418,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Tracking {
                             }
                         }
                         else if (SearchType == ArrivalsBoardSearchType.JobNumber) {
-                            if (item.Job.CustomerReference.ToUpper().Contains(FilterString.ToUpper())) {
+                            if ((item.Job.CustomerReference ?? "").ToUpper().Contains(FilterString.ToUpper())) {
                                 ArrivalsBoardItemsPending.Add(item);
                             }
                         }
