@@ -22,8 +22,8 @@ namespace Pelratia.Common.UI
                     string result = "";
 
                     var page = new CropCameraPage();
-                    // The event is only set when the page closes with DialogResult true, so
-                    // closing without saving leaves the wait below unreleased.
+                    // The path is returned when the page closes with DialogResult true; closing
+                    // without saving removes the page, which clears its parent, and returns "".
                     page.Disappearing += (sender, e) => {
                         if (page.DialogResult)
                         {
@@ -32,13 +32,17 @@ namespace Pelratia.Common.UI
                             resetEvent.Set();
                         }
                     };
+                    page.PropertyChanged += (sender, e) => {
+                        if (e.PropertyName == nameof(Parent) && page.Parent == null)
+                            resetEvent.Set();
+                    };
                     // Pushing the page must happen on the UI thread.
                     CurrentDispatcher.BeginInvoke(() => 
                     {
                         WindowManager.PushAsync(page);
                     });
 
-                    // Blocks until the page disappears after a save.
+                    // Blocks until the page disappears after a save or is closed.
                     resetEvent.WaitOne();
                     return result;
                 }
