@@ -37,5 +37,22 @@ namespace Pelratia.Tests
             matrix.Code = new string('M', 21);
             Assert.False(matrix.IsValid);
         }
+
+        [Fact]
+        public void ADatabaseLeftAtTheOldPathBesideTheNewOneDoesNotStopTheStart()
+        {
+            TestDevice.Start();
+            // An earlier version's file on external storage, beside the database in the app's data folder.
+            string legacy = new Pelratia.Base.Support.DbFactory().LegacyDatabasePath;
+            System.IO.File.WriteAllText(legacy, "");
+            try
+            {
+                Assert.True(System.IO.File.Exists(new Pelratia.Base.Support.DbFactory().DatabasePath));
+            }
+            finally
+            {
+                System.IO.File.Delete(legacy);
+            }
+        }
     }
 }
