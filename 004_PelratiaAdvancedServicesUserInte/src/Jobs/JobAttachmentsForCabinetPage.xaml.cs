@@ -418,9 +418,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs
                             {
                                 url = url.Remove(url.Length - 1); //remove white-space from the ened of the url
                             }
-                            // HtmlEncode runs before the space replacement, so characters such as
-                            // & reach OpenUrl in their HTML-encoded form.
-                            DependencyService.Get<IFileHelper>().OpenUrl(HttpUtility.HtmlEncode(url).Replace(" ", "%20"));
+                            DependencyService.Get<IFileHelper>().OpenUrl(url.Replace(" ", "%20"));
                             break;
                     }
                     
