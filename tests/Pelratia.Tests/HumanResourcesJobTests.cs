@@ -78,6 +78,23 @@ namespace Pelratia.Tests
         }
 
         [Fact]
+        public void AClaimsFileOpensAtItsAddressWithItsQuery()
+        {
+            TestServer.Start();
+            string file = "/files/receipt-EC-1101.png?page=2&size=full";
+            Store.Add(new XElement("FilePreview", new XElement("DocumentId", "EC-1101"), new XElement("CabinetName", "Expenses"), new XElement("Url", file)));
+            try
+            {
+                string screen = Run("tap Expense claims", "tap Photo #2", "tap receipt-EC-1101.png?page=2&size=full");
+                Assert.Contains("dat=" + TestServer.Url + file + " ", screen);
+            }
+            finally
+            {
+                Store.Remove("FilePreview", r => r.Text("Url") == file);
+            }
+        }
+
+        [Fact]
         public void ANewDocumentIsViewedAndAnsweredAndItsOpeningQueuedForUpload()
         {
             TestServer.Start();
