@@ -122,6 +122,28 @@ namespace Pelratia.Tests
         }
 
         [Fact]
+        public void AMandatoryVehicleKeepsTheTimesheetUnsentUntilEachActivityHasOne()
+        {
+            // The company makes the vehicle mandatory: Done warns of the activity without one and sends nothing.
+            TestServer.Start();
+            var store = TestServer.host.Services.First().Handler.Store;
+            var setting = store.Records("CompanySetting").Single(r => r.Element("SettingName")?.Value == "STPRecordVehicleOnTimesheet").Element("SettingValue");
+            string day = DateTime.Today.ToString("yyyy-MM-dd");
+            setting.Value = "2";
+            try
+            {
+                string screen = RunStaff("tap Timesheets", "tap imagePlus", "tap ...", "tap Driving", "type field2 2", "type field3 15", "tap Done", "tap OK", "show", "show", "show", "show", "menu");
+                Assert.Contains("Please select a vehicle for every activity.", screen);
+                Assert.DoesNotContain(store.Records("TimesheetShiftRecord").Where(r => (r.Element("ShiftStartTime")?.Value ?? "").StartsWith(day)).SelectMany(r => r.Descendants("ActivityDescription")), a => a.Value == "Driving");
+            }
+            finally
+            {
+                setting.Value = "1";
+                store.Remove("TimesheetShiftRecord", r => r.Element("StaffId")?.Value == "201" && (r.Element("ShiftStartTime")?.Value ?? "").StartsWith(day) && r.Element("Id")?.Value != "9800");
+            }
+        }
+
+        [Fact]
         public void ALeaveRequestIsSentWithItsHolidayDaysAndDeleted()
         {
             string screen = RunStaff("tap Leave requests", "show", "tap OK", "tap Accepted 21 December 2026", "tap OK", "type date2 2026-12-30", "type date1 2026-12-28", "show",
