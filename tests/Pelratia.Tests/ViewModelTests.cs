@@ -55,5 +55,27 @@ namespace Pelratia.Tests
             Assert.Equal("Tom Baker", model.SelectedDriverName);
             Assert.Equal(model.SourceCollection.Sum(o => o.TotalDrivingTime), model.WorkingWeekShiftInformationCollection.Single(o => o.Title == "Driving time").Value);
         }
+
+        [Fact]
+        public void ScoreCardsFetchedAgainWithNoDriverTickedLeaveNoCardShown()
+        {
+            BehaviourScoreTests.SignedInAndStarted();
+            var model = new BehaviourViewModel();
+            TestDevice.WaitFor(() => false, 2);
+            model.Parameters.DateRangeMethod = DateRangeMethod.SelectedWeek;
+            model.Parameters.SelectedYear = 2026;
+            model.Parameters.SelectedWeek = model.Parameters.Weeks.First(w => w.WeekNumber == 50);
+            model.SelectUnits("1001,1002,1003");
+            model.Fetch();
+            Assert.True(TestDevice.WaitFor(() => model.Count == 2));
+            model.SelectedIndex = 2;
+
+            // The user unticks every driver and fetches again: the answer holds no card.
+            model.UnCheckAll();
+            model.Fetch();
+
+            Assert.True(TestDevice.WaitFor(() => model.Current == null, 20));
+            Assert.Equal(0, model.SelectedIndex);
+        }
     }
 }
