@@ -77,5 +77,26 @@ namespace Pelratia.Tests
             Assert.True(TestDevice.WaitFor(() => model.Current == null, 20));
             Assert.Equal(0, model.SelectedIndex);
         }
+
+        [Fact]
+        public void DriverLimitsShowTheOneDriverLeftAfterTheThirdWasShown()
+        {
+            BehaviourScoreTests.SignedInAndStarted();
+            var model = new DriverLimitDisplayViewModel();
+            TestDevice.WaitFor(() => false, 2);
+            bool shown = false;
+            model.ActionCompleted += (s, e) => shown |= e.Message == "SelectedItem";
+            model.Parameters.SelectedYear = 2026;
+            model.SelectUnits("1001,1002,1003");
+            // Next, Next: the third driver's limits.
+            model.SelectedIndex = 2;
+            Assert.True(TestDevice.WaitFor(() => shown));
+
+            // The user then chooses Aisha Khan alone.
+            model.UnCheckAll();
+            model.SelectUnits("1002");
+
+            Assert.Equal(1002, model.SelectedDriver.Id);
+        }
     }
 }
