@@ -692,12 +692,16 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
             WindowManager.ShowWaitDialog();
             return Task.Factory.StartNew(() =>
             {
-                // The dialog is hidden on the worker thread, and only after Validate returns
-                // normally. If Validate throws, HideWaitDialog is skipped and the exception
-                // surfaces at the caller's await.
-                bool result = Validate();
-                WindowManager.HideWaitDialog();
-                return result;
+                // The dialog is hidden on the worker thread whether or not Validate returns
+                // normally. If Validate throws, the exception surfaces at the caller's await.
+                try
+                {
+                    return Validate();
+                }
+                finally
+                {
+                    WindowManager.HideWaitDialog();
+                }
             });
         }
     }
