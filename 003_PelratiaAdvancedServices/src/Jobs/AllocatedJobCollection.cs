@@ -342,9 +342,10 @@ namespace Pelratia.AdvancedServices.Jobs
             
             // Now Goods Lines
         
+             if (job.Element("GoodsLineCollection") != null)
+                 this.goodsLineDeleteSql.Append("DELETE FROM Goods WHERE JobId = '" + EscapeSql(job.Element("JobGuid")) + "';");
              foreach (XElement goodsLine in job.Elements("GoodsLineCollection").Elements())
              {
-                this.goodsLineDeleteSql.Append("DELETE FROM Goods WHERE JobId = '" + EscapeSql(job.Element("JobGuid")) + "';");
                 this.goodsLineInsertSql.Append(
                     (this.goodsLineInsertSql.Length > 0 ? "|(" : "(") + "'" + DataField.GetValue<int>(goodsLine.Element("Id")).ToString(CultureInfo.InvariantCulture) + "', '" +
                     EscapeSql(goodsLine.Element("JobId")) + "', '" +
@@ -398,9 +399,10 @@ namespace Pelratia.AdvancedServices.Jobs
 
             // Now References
 
+            if (job.Element("ReferencesCollection") != null)
+                this.referencesDeleteSql.Append("DELETE FROM JB_References " + " WHERE JobId = '" + EscapeSql(job.Element("JobGuid")) + "';");
             foreach (XElement reference in job.Elements("ReferencesCollection").Elements())
             {
-                this.referencesDeleteSql.Append("DELETE FROM JB_References " + " WHERE JobId = '" + EscapeSql(job.Element("JobGuid")) + "';");
                 this.referencesInsertSql.Append(
                     (this.referencesInsertSql.Length > 0 ? "|(" : "(") + "'" + DataField.GetValue<int>(reference.Element("Id")).ToString(CultureInfo.InvariantCulture) + "', '" +
                     EscapeSql(reference.Element("JobGuid")) + "', '" +
@@ -415,9 +417,10 @@ namespace Pelratia.AdvancedServices.Jobs
              
             // Now Extra Fields
 
+            if (job.Element("ExtraFieldCollection") != null)
+                this.extraFieldDeleteSql.Append("DELETE FROM JB_JobExtraFields " + " WHERE JobId = '" + EscapeSql(job.Element("JobGuid")) + "';");
             foreach (XElement extraField in job.Elements("ExtraFieldCollection").Elements())
             {
-                this.extraFieldDeleteSql.Append("DELETE FROM JB_JobExtraFields " + " WHERE JobId = '" + EscapeSql(job.Element("JobGuid")) + "';");
                 this.extraFieldInsertSql.Append(
                     (this.extraFieldInsertSql.Length > 0 ? "|(" : "(") + "'" + DataField.GetValue<int>(extraField.Element("Id")).ToString(CultureInfo.InvariantCulture) + "', '" +
                     EscapeSql(extraField.Element("JobGuid")) + "', '" +
@@ -429,9 +432,10 @@ namespace Pelratia.AdvancedServices.Jobs
 
             // Now Restrictions
 
+            if (job.Element("RestrictionCollection") != null)
+                this.restrictionDeleteSql.Append("DELETE FROM JB_Restrictions " + " WHERE StageID = '" + EscapeSql(job.Element("JobGuid")) + "';");
             foreach (XElement restriction in job.Elements("RestrictionCollection").Elements())
             {
-                this.restrictionDeleteSql.Append("DELETE FROM JB_Restrictions " + " WHERE StageID = '" + EscapeSql(job.Element("JobGuid")) + "';");
                 this.restrictionInsertSql.Append(
                     (this.restrictionInsertSql.Length > 0 ? "|(" : "(") + "'" + DataField.GetValue<int>(restriction.Element("Id")).ToString(CultureInfo.InvariantCulture) + "', '" +
                     EscapeSql(restriction.Element("JobGuid")) + "', '" +
