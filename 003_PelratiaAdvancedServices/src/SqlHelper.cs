@@ -333,7 +333,7 @@ namespace Pelratia.AdvancedServices
                 {
                     if (!isFirst)
                     { // emark delimiter
-                        data.Append("⛻");
+                        data.Append(RowSeparator);
                     }
                     isFirst = false;
                     data.Append(generateInsert(element));
@@ -353,7 +353,7 @@ namespace Pelratia.AdvancedServices
                         commandText.Append(sqlClearTable);
                         commandText.Append(" ");
                     }
-                    commandText.Append(GenerateInsertBlocks(sqlInsertHeader, data.ToString().Split(new char[] { '⛻' })));
+                    commandText.Append(GenerateInsertBlocks(sqlInsertHeader, data.ToString().Split(RowSeparator)));
                     commandText.Append(";");
                     command.CommandText = commandText.ToString();
                     if (!string.IsNullOrEmpty(command.CommandText))

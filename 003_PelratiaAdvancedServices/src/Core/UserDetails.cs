@@ -283,11 +283,12 @@ namespace Pelratia.AdvancedServices.Core
 		/// </summary>
 		public override void Save()
 		{
-			bool encrypted = false;
 			try
 			{
+				// Decrypt puts the plain values back whether or not the write throws.
 				Encrypt();
-				encrypted = true;
+				try
+				{
 				using (IDbCommand databaseCommand = DatabaseCommand.Create())
 				{
 					// Delete-then-insert replaces the row instead of updating it, so every column
@@ -318,18 +319,15 @@ namespace Pelratia.AdvancedServices.Core
 					IsNew = false;
 				}
 
-				// On a failed write the catch below decrypts instead, so the object keeps plain
-				// credentials.
-				encrypted = false;
+				}
+				finally
+				{
 				Decrypt();
+				}
 			}
 			catch (Exception ex)
 			{
 				Application.WriteLog(ex);
-				if (encrypted)
-				{
-					Decrypt();
-				}
 			}
 		}
 

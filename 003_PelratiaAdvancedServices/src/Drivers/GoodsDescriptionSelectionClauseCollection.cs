@@ -73,12 +73,13 @@ namespace Pelratia.AdvancedServices.Drivers
       // recursed into, so child rows are inserted after their parents within the same transaction.
       foreach (XElement clauseXml in jobSelectionClauseCollectionXml.Elements("GoodsDescriptionSelectionClause"))
       {
-        if (clauseXml.Element("ClauseCollection") == null)
+        XElement clauseCollection = clauseXml.Element("ClauseCollection");
+        if (clauseCollection == null)
           continue;
-        SqlHelper.Commit(clauseXml.Element("ClauseCollection"), GoodsDescriptionSelectionClause.InsertSql, GoodsDescriptionSelectionClause.GenerateInsert, "", transaction, true);
+        SqlHelper.Commit(clauseCollection, GoodsDescriptionSelectionClause.InsertSql, GoodsDescriptionSelectionClause.GenerateInsert, "", transaction, true);
 
         // Add child clauses
-        GoodsDescriptionSelectionClauseCollection.BulkInsert(clauseXml.Element("ClauseCollection"), transaction);
+        GoodsDescriptionSelectionClauseCollection.BulkInsert(clauseCollection, transaction);
       }
     }
 

@@ -58,10 +58,11 @@ namespace Pelratia.AdvancedServices.Drivers
         {
             foreach (XElement element in jobSelectionClauseCollectionXml.Elements((XName) "JobSelectionClause"))
             {
-                if (element.Element((XName) "ClauseCollection") == null)
+                XElement clauseCollection = element.Element((XName) "ClauseCollection");
+                if (clauseCollection == null)
                     continue;
-                SqlHelper.Commit(element.Element((XName) "ClauseCollection"), "INSERT INTO MANIFEST_JobSelectionClause (Id, CompanyId, RuleID, ClauseID, Operator, FieldName, Condition, Value ) VALUES ", new Func<XElement, string>(JobSelectionClause.GenerateInsert), "", transaction, true);
-                BulkInsert(element.Element((XName) "ClauseCollection"), transaction);
+                SqlHelper.Commit(clauseCollection, "INSERT INTO MANIFEST_JobSelectionClause (Id, CompanyId, RuleID, ClauseID, Operator, FieldName, Condition, Value ) VALUES ", new Func<XElement, string>(JobSelectionClause.GenerateInsert), "", transaction, true);
+                BulkInsert(clauseCollection, transaction);
             }
         }
     }

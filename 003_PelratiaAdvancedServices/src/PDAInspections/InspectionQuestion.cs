@@ -308,11 +308,7 @@ namespace Pelratia.AdvancedServices.PDAInspections
             InspectionQuestion clone = (InspectionQuestion)this.MemberwiseClone();
             if (this.answerCollection != null)
             {
-                clone.answerCollection = new ObservableCollection<InspectionAnswer>();
-                foreach (InspectionAnswer answer in this.answerCollection)
-                {
-                    clone.answerCollection.Add(answer);
-                }
+                clone.answerCollection = new ObservableCollection<InspectionAnswer>(this.answerCollection);
             }
             return clone;
         }

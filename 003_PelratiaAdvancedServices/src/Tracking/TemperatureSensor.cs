@@ -171,16 +171,7 @@ namespace Pelratia.AdvancedServices.Tracking
         /// </summary>
         public int CompareTo(TemperatureSensor other)
         {
-            int result = Nullable.Compare(temperature, other.temperature);
-
-            if ((temperature) < other.temperature)
-            { result = -1; }
-            else if ((temperature) > (other.temperature))
-            { result = 1; }
-            else if (temperature == other.temperature)
-            { result = 0; }
-
-            return result;
+            return Nullable.Compare(temperature, other.temperature);
         }
 
         #endregion

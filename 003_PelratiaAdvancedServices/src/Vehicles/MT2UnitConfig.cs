@@ -168,11 +168,10 @@ namespace Pelratia.AdvancedServices.Vehicles
 
         #region INotifyDataErrorInfo Implementation
 
-        private bool hasErrors = false;
         [XmlIgnore]
         public bool HasErrors
         {
-            get { return hasErrors; } 
+            get { return errors.Count > 0; } 
         }
 
         private Dictionary<string, string> errors = new Dictionary<string, string>();
@@ -185,7 +184,6 @@ namespace Pelratia.AdvancedServices.Vehicles
         private void ClearErrors()
         {
             errors.Clear();
-            hasErrors = false;
 
             if(this.ErrorsChanged != null)
             {
@@ -198,7 +196,6 @@ namespace Pelratia.AdvancedServices.Vehicles
             // The same range message covers empty, unparsable and out-of-range input.
             errors.Add("NewValue", "Minimum value: " + this.MinimumValue + Environment.NewLine
                        + "Maximum value: " + this.MaximumValue);
-            hasErrors = true;
 
             if (this.ErrorsChanged != null)
             {

@@ -86,11 +86,7 @@ namespace Pelratia.AdvancedServices.Mapping.Utilities
                 {
                     response = await (new HttpClient()).GetStringAsync(url);
                 }
-                catch (HttpRequestException)
-                {
-                    response = null;
-                }
-                catch (OperationCanceledException)
+                catch (Exception e) when (e is HttpRequestException || e is OperationCanceledException)
                 {
                     response = null;
                 }
@@ -172,13 +168,9 @@ namespace Pelratia.AdvancedServices.Mapping.Utilities
                         return;
                     }
                 }
+            }
 
-                OnRoutingCompleted(null);
-            }
-            else
-            {
-                OnRoutingCompleted(null);
-            }
+            OnRoutingCompleted(null);
         }
 
         private void OnRoutingCompleted(Route response)

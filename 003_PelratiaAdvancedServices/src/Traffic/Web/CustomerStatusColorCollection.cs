@@ -23,7 +23,8 @@ namespace Pelratia.AdvancedServices.Traffic.Web
 				var entity = this.SingleOrDefault(o => o.StatusIndex == statusIndex);
 				if (entity == null || overwrite)
 				{
-					if (entity == null)
+					bool created = entity == null;
+					if (created)
 						entity = new CustomerStatusColor() { StatusIndex = statusIndex };
 
 					entity.StatusColor = entity.DefaultStatusColor;
@@ -34,7 +35,7 @@ namespace Pelratia.AdvancedServices.Traffic.Web
 
 					// Only newly created entries are added, so existing entries are not added a
 					// second time.
-					if (!this.Any(o => ReferenceEquals(o, entity)))
+					if (created)
 						Add(entity);
 
 				}
