@@ -117,24 +117,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
                 // button is added.
                 if (CurrentView.HideCompletedSteps != null)
                 {
-                    if (CurrentView.HideCompletedSteps == true)
-                    {
-                        ToolbarItems.Add(new ToolbarItem
-                        {
-                            Text = Application.LanguageManager.GetString("ActivityBasedPlanningToggleShowMessage"),
-                            IconImageSource = ToolBarIconHelper.GetName("invisible", ClientDataCache.ToolbarIconThemeMode),
-                            Command = new Command(() => ToggleCompletedSteps())
-                        });
-                    }
-                    else
-                    {
-                        ToolbarItems.Add(new ToolbarItem
-                        {
-                            Text = Application.LanguageManager.GetString("ActivityBasedPlanningToggleHideMessage"),
-                            IconImageSource = ToolBarIconHelper.GetName("visible", ClientDataCache.ToolbarIconThemeMode),
-                            Command = new Command(() => ToggleCompletedSteps())
-                        });
-                    }
+                    AddToggleToolbarItem();
                 }
 
                 if (ClientDataCache.GetCompanySettingToType<bool>("PelratiaNavigationEnabledManifests") || tomtomEnabled)
@@ -240,6 +223,32 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
         }
 
         /// <summary>
+        /// The toggle button shows the action it will perform: when completed steps are hidden it
+        /// offers "show", otherwise "hide".
+        /// </summary>
+        void AddToggleToolbarItem()
+        {
+            if (CurrentView.HideCompletedSteps == true)
+            {
+                ToolbarItems.Add(new ToolbarItem
+                {
+                    Text = Application.LanguageManager.GetString("ActivityBasedPlanningToggleShowMessage"),
+                    IconImageSource = ToolBarIconHelper.GetName("invisible", ClientDataCache.ToolbarIconThemeMode),
+                    Command = new Command(() => ToggleCompletedSteps())
+                });
+            }
+            else
+            {
+                ToolbarItems.Add(new ToolbarItem
+                {
+                    Text = Application.LanguageManager.GetString("ActivityBasedPlanningToggleHideMessage"),
+                    IconImageSource = ToolBarIconHelper.GetName("visible", ClientDataCache.ToolbarIconThemeMode),
+                    Command = new Command(() => ToggleCompletedSteps())
+                });
+            }
+        }
+
+        /// <summary>
         /// Called from the toolbar buttons on this page and from their own commands, so the toolbar
         /// is rebuilt after each toggle.
         /// </summary>
@@ -253,26 +262,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
                 // below to keep the same set as after initialization.
                 ToolbarItems.Clear();
 
-                // The toggle button shows the action it will perform: when completed steps are
-                // hidden it offers "show", otherwise "hide".
-                if (CurrentView.HideCompletedSteps == true)
-                {
-                    ToolbarItems.Add(new ToolbarItem
-                    {
-                        Text = Application.LanguageManager.GetString("ActivityBasedPlanningToggleShowMessage"),
-                        IconImageSource = ToolBarIconHelper.GetName("invisible", ClientDataCache.ToolbarIconThemeMode),
-                        Command = new Command(() => ToggleCompletedSteps())
-                    });
-                }
-                else
-                {
-                    ToolbarItems.Add(new ToolbarItem
-                    {
-                        Text = Application.LanguageManager.GetString("ActivityBasedPlanningToggleHideMessage"),
-                        IconImageSource = ToolBarIconHelper.GetName("visible", ClientDataCache.ToolbarIconThemeMode),
-                        Command = new Command(() => ToggleCompletedSteps())
-                    });
-                }
+                AddToggleToolbarItem();
 
                 if (ClientDataCache.GetCompanySettingToType<bool>("PelratiaNavigationEnabledManifests") || tomtomEnabled)
                 {

@@ -4,7 +4,6 @@ namespace Pelratia.AdvancedServices.UserInterface.HumanResources
     using Core;
     using Base.ViewModel;
     using Base;
-    using Base.Net;
     using Common.UI;
     using Base.ObjectModel;
     using ViewModels.HumanResources;

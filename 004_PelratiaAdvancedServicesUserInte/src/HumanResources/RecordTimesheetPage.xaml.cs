@@ -107,8 +107,6 @@ namespace Pelratia.AdvancedServices.UserInterface.HumanResources
         {
             try
             {
-                var response = "";
-
                 // Without a loaded model or timesheet nothing happens here, and the page stays
                 // open because OnBackButtonPressed has already returned true.
                 if ((CurrentView != null) && (CurrentView.Timesheet != null))
@@ -124,33 +122,20 @@ namespace Pelratia.AdvancedServices.UserInterface.HumanResources
                             // the scan stops.
                             if (record.VehicleId <= 0 || (record.ODOStart <= 0 && record.ODOEnd <= 0))
                             {
-                                response = await MessageWindow.ShowAsync(Application.LanguageManager.GetString("ErrorActionTitle"), Application.LanguageManager.GetString("RecordPerShiftMandatoryVehicleError"), MessageWindowButtonEnum.OK);
+                                await MessageWindow.ShowAsync(Application.LanguageManager.GetString("ErrorActionTitle"), Application.LanguageManager.GetString("RecordPerShiftMandatoryVehicleError"), MessageWindowButtonEnum.OK);
                                 return;
                             }
                         }
                     }
 
-                    // The warning above aborts the close, so only an empty response reaches the
-                    // checks against Yes and No here. When no warning was shown the response stays empty, which is
-                    // neither Yes nor No, so the page saves and closes.
-                    if (response == MessageWindow.ResultYes)
-                    {
-                        await WindowManager.PopAsync();
-                        return;
-                    }
+                    // The warning above aborts the close; otherwise the page saves and closes.
+                    // SaveAndUpload only starts a background task and does not wait for it, so
+                    // the pop below can happen before the dirty check or the queueing runs.
+                    // The task reads CurrentView, which is the page's BindingContext, after
+                    // the page has been popped.
+                    SaveAndUpload();
 
-                    // Any response other than No falls through to save and close; a dismissed
-                    // vehicle warning never reaches this branch.
-                    if (response != MessageWindow.ResultNo)
-                    {
-                        // SaveAndUpload only starts a background task and does not wait for it, so
-                        // the pop below can happen before the dirty check or the queueing runs.
-                        // The task reads CurrentView, which is the page's BindingContext, after
-                        // the page has been popped.
-                        SaveAndUpload();
-
-                        await WindowManager.PopAsync();
-                    }
+                    await WindowManager.PopAsync();
                 }
             }
             catch (Exception ex)

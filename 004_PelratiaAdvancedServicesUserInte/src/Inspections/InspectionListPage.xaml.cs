@@ -151,15 +151,8 @@ namespace Pelratia.AdvancedServices.UserInterface.Inspections
                         catch (Exception ex)
                         {
                             ErrorLogger.WriteLog(ex);
-                            CurrentDispatcher.BeginInvoke(new Action(() => { try
-                            {
-                                WindowManager.ShowToast("Unable to start this inspection.", Common.UI.ToastLength.Long);
-                                WindowManager.HideWaitDialog();
-                            }
-                            catch (Exception ex2)
-                            {
-                                ErrorLogger.WriteLog(ex2);
-                            }}));
+                            WindowManager.ShowToast("Unable to start this inspection.", Common.UI.ToastLength.Long);
+                            WindowManager.HideWaitDialog();
                             return;
                         }
 

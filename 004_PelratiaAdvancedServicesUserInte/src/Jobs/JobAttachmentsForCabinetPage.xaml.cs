@@ -8,7 +8,6 @@ using Pelratia.Base.IO;
 using Pelratia.Base.ObjectModel;
 using Pelratia.Base.ViewModel;
 using Xamarin.Forms;
-using Pelratia.Base.Net;
 using Pelratia.Common.UI;
 using System.Collections.ObjectModel;
 

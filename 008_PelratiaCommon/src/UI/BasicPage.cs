@@ -656,10 +656,7 @@ namespace Pelratia.Common.UI
                         // Any failure above is logged and the wait dialog shown at the start is
                         // hidden. InitializeCompleted is reached only on the success path.
                         ErrorLogger.WriteLog(ex);
-                        CurrentDispatcher.BeginInvoke(() =>
-                        {
-                            WindowManager.HideWaitDialog();
-                        });
+                        WindowManager.HideWaitDialog();
                     }
                 });
             }
@@ -866,6 +863,16 @@ namespace Pelratia.Common.UI
                     RunAppearAnimationActions(ContentView);
                 }
             }
+        }
+
+        /// <summary>Sets the event once the page is removed from the navigation, which clears its parent.</summary>
+        protected static void SetWhenRemoved(Page page, System.Threading.EventWaitHandle resetEvent)
+        {
+            page.PropertyChanged += (sender, e) =>
+            {
+                if (e.PropertyName == nameof(Parent) && page.Parent == null)
+                    resetEvent.Set();
+            };
         }
 
         private void RunAppearAnimationActions(ContentView content)

@@ -57,11 +57,7 @@ namespace Pelratia.Common.UI
 					};
 
 					// Backing out removes the page without a path, which clears its parent.
-					page.PropertyChanged += (sender, e) =>
-					{
-						if (e.PropertyName == nameof(Parent) && page.Parent == null)
-							resetEvent.Set();
-					};
+					SetWhenRemoved(page, resetEvent);
 
 					// The push is queued with BeginInvoke and not awaited; the worker thread then
 					// blocks on WaitOne.
@@ -107,11 +103,7 @@ namespace Pelratia.Common.UI
                         }
                     };
 
-                    page.PropertyChanged += (sender, e) =>
-                    {
-                        if (e.PropertyName == nameof(Parent) && page.Parent == null)
-                            resetEvent.Set();
-                    };
+                    SetWhenRemoved(page, resetEvent);
 
                     CurrentDispatcher.BeginInvoke(new System.Action(() =>
                     {

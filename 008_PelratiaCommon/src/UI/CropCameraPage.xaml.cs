@@ -32,10 +32,7 @@ namespace Pelratia.Common.UI
                             resetEvent.Set();
                         }
                     };
-                    page.PropertyChanged += (sender, e) => {
-                        if (e.PropertyName == nameof(Parent) && page.Parent == null)
-                            resetEvent.Set();
-                    };
+                    SetWhenRemoved(page, resetEvent);
                     // Pushing the page must happen on the UI thread.
                     CurrentDispatcher.BeginInvoke(() => 
                     {
