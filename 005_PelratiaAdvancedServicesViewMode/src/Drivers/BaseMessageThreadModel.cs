@@ -817,6 +817,17 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
             }
         }
 
+        /// <summary>
+        /// Ends an acknowledgement that makes no server call and moves on to the next queued item.
+        /// </summary>
+        private void ReleaseAcknowledgement()
+        {
+            acknowledgingMessageHeader = null;
+            acknowledgingMessageText = null;
+            isRunning = false;
+            ProcessQueue();
+        }
+
         protected void ProcessQueue()
         {
             lock(acknowledgingLock)
@@ -888,10 +899,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
 
                 if (!sent)
                 {
-                    acknowledgingMessageHeader = null;
-                    acknowledgingMessageText = null;
-                    isRunning = false;
-                    ProcessQueue();
+                    ReleaseAcknowledgement();
                 }
             }
             catch (Exception e)
@@ -952,10 +960,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
                 }
                 else
                 {
-                    acknowledgingMessageHeader = null;
-                    acknowledgingMessageText = null;
-                    isRunning = false;
-                    ProcessQueue();
+                    ReleaseAcknowledgement();
                 }
             }
             catch (Exception e)

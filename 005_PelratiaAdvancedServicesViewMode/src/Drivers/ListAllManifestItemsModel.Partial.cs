@@ -273,134 +273,130 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
         }
         public void RefreshCollection()
         {
-            lock (refreshLock)
+            try
             {
-                try
+                // The task takes the lock for its whole run, so refreshes run one at a time
+                // without the caller waiting; UpdateCollection re-enters it for the reload itself.
+                Task.Factory.StartNew(() =>
                 {
-                    // The lock is held here only while this task is queued; the task takes the
-                    // same lock for its whole run, and UpdateCollection re-enters it for the
-                    // reload itself.
-                    Task.Factory.StartNew(() =>
+                    lock (refreshLock)
                     {
-                        lock (refreshLock)
+
+                    WindowManager.ShowWaitDialog();
+
+                    // Snapshot of the current list, taken before UpdateCollection clears
+                    // OriginalCollection. Ticks and disabled flags are copied back from it by
+                    // StageId once the fresh list is loaded.
+                    var manifests = new List<Manifest>();
+
+                    manifests.AddRange(OriginalCollection);
+
+                    // Reload only when a vehicle is being driven or loads are fetched by
+                    // driver. Either way the wait dialog is hidden before ticks are restored.
+                    if (DriverSettings.Current.VehicleBeingDriven != null || ClientDataCache.GetCompanySettingToType<bool>("FetchLoadsByDriverManifests"))
+                    {
+                        // On Android the dialog is hidden in finally, so it closes even if the
+                        // reload throws.
+                        if (Device.RuntimePlatform == Device.Android)
                         {
-
-                        WindowManager.ShowWaitDialog();
-
-                        // Snapshot of the current list, taken before UpdateCollection clears
-                        // OriginalCollection. Ticks and disabled flags are copied back from it by
-                        // StageId once the fresh list is loaded.
-                        var manifests = new List<Manifest>();
-
-                        manifests.AddRange(OriginalCollection);
-
-                        // Reload only when a vehicle is being driven or loads are fetched by
-                        // driver. Either way the wait dialog is hidden before ticks are restored.
-                        if (DriverSettings.Current.VehicleBeingDriven != null || ClientDataCache.GetCompanySettingToType<bool>("FetchLoadsByDriverManifests"))
-                        {
-                            // On Android the dialog is hidden in finally, so it closes even if the
-                            // reload throws.
-                            if (Device.RuntimePlatform == Device.Android)
-                            {
-                                try
-                                {
-                                    UpdateCollection();
-
-                                }
-                                catch (Exception ex)
-                                {
-                                    ErrorLogger.WriteLog(ex);
-                                }
-                                finally
-                                {
-                                    WindowManager.HideWaitDialog();
-                                }
-                            }
-                            else
+                            try
                             {
                                 UpdateCollection();
+
+                            }
+                            catch (Exception ex)
+                            {
+                                ErrorLogger.WriteLog(ex);
+                            }
+                            finally
+                            {
                                 WindowManager.HideWaitDialog();
                             }
                         }
                         else
                         {
+                            UpdateCollection();
                             WindowManager.HideWaitDialog();
                         }
+                    }
+                    else
+                    {
+                        WindowManager.HideWaitDialog();
+                    }
 
-                        bool ruleChecked = false;
-                        bool checkedManifest = false;
+                    bool ruleChecked = false;
+                    bool checkedManifest = false;
 
-                        foreach (Manifest freshManifest in OriginalCollection)
+                    foreach (Manifest freshManifest in OriginalCollection)
+                    {
+                        foreach (Manifest originalManifest in manifests)
                         {
-                            foreach (Manifest originalManifest in manifests)
+                            if (freshManifest.StageId == originalManifest.StageId)
                             {
-                                if (freshManifest.StageId == originalManifest.StageId)
+                                // Only the first ticked stage found matching an active rule is
+                                // needed, so once ruleChecked is true the rule test is skipped
+                                // for the rest.
+                                if (originalManifest.CheckState && ruleChecked == false)
                                 {
-                                    // Only the first ticked stage found matching an active rule is
-                                    // needed, so once ruleChecked is true the rule test is skipped
-                                    // for the rest.
-                                    if (originalManifest.CheckState && ruleChecked == false)
+                                    if (ActiveJobSelectionRules?.Count > 0)
                                     {
-                                        if (ActiveJobSelectionRules?.Count > 0)
+                                        foreach (JobSelectionRule rule in ActiveJobSelectionRules)
                                         {
-                                            foreach (JobSelectionRule rule in ActiveJobSelectionRules)
+                                            if (rule.ManifestMatchesRule(freshManifest))
                                             {
-                                                if (rule.ManifestMatchesRule(freshManifest))
-                                                {
-                                                    ruleChecked = true;
-                                                    break;
-                                                }
+                                                ruleChecked = true;
+                                                break;
                                             }
                                         }
                                     }
-                                    // Handlers were attached in UpdateCollection, so setting
-                                    // CheckState here raises PropertyChanged, which runs
-                                    // ApplyJobSelectionRule for each restored tick.
-                                    freshManifest.CheckState = originalManifest.CheckState;
-                                    SetManifestSelectionState(freshManifest, originalManifest.SelectionDisabled);
-                                    // An unticked match ends the search for this stage.
-                                    // checkedManifest is set only when at least one restored stage
-                                    // is still ticked.
-                                    if (freshManifest.CheckState == false)
-                                        break;
-                                    checkedManifest = true;
-                                  
-
-                                    break;
                                 }
+                                // Handlers were attached in UpdateCollection, so setting
+                                // CheckState here raises PropertyChanged, which runs
+                                // ApplyJobSelectionRule for each restored tick.
+                                freshManifest.CheckState = originalManifest.CheckState;
+                                SetManifestSelectionState(freshManifest, originalManifest.SelectionDisabled);
+                                // An unticked match ends the search for this stage.
+                                // checkedManifest is set only when at least one restored stage
+                                // is still ticked.
+                                if (freshManifest.CheckState == false)
+                                    break;
+                                checkedManifest = true;
+                              
+
+                                break;
                             }
                         }
+                    }
 
-                        // All selection state is reset when no stage is still ticked. It is also
-                        // reset when no restored tick matched an active rule (or there are no
-                        // active rules) and no rule-less selection is in force. Otherwise the
-                        // existing rules are reapplied to the fresh list.
-                        if (((!ruleChecked || ActiveJobSelectionRules?.Count == 0) && !SelectedManifestsWithNoRules) || checkedManifest == false)
+                    // All selection state is reset when no stage is still ticked. It is also
+                    // reset when no restored tick matched an active rule (or there are no
+                    // active rules) and no rule-less selection is in force. Otherwise the
+                    // existing rules are reapplied to the fresh list.
+                    if (((!ruleChecked || ActiveJobSelectionRules?.Count == 0) && !SelectedManifestsWithNoRules) || checkedManifest == false)
+                    {
+                        ActiveJobSelectionRules.Clear();
+                        OmmittedJobSelectionRules.Clear();
+                        UnusedJobSelectionRules.Clear();
+                        SelectedManifestsWithNoRules = false;
+                        foreach (Manifest manifest in OriginalCollection)
                         {
-                            ActiveJobSelectionRules.Clear();
-                            OmmittedJobSelectionRules.Clear();
-                            UnusedJobSelectionRules.Clear();
-                            SelectedManifestsWithNoRules = false;
-                            foreach (Manifest manifest in OriginalCollection)
-                            {
-                                manifest.CheckState = false;
-                                SetManifestSelectionState(manifest, false);
-                            }
+                            manifest.CheckState = false;
+                            SetManifestSelectionState(manifest, false);
                         }
-                        else
-                        {
-                            RefreshCollectionCheckStates();
-                        }
-                        }
-                    });
-                    
+                    }
+                    else
+                    {
+                        RefreshCollectionCheckStates();
+                    }
+                    }
+                });
+                
 
-                }
-                catch (Exception ex)
-                {
-                    ErrorLogger.WriteLog(ex);
-                    WindowManager.HideWaitDialog();
-                }
+            }
+            catch (Exception ex)
+            {
+                ErrorLogger.WriteLog(ex);
+                WindowManager.HideWaitDialog();
             }
         }
 

@@ -807,12 +807,8 @@ namespace Pelratia.AdvancedServices.ViewModels.HumanResources
                                     if (load == null)
                                     {
                                         load = AllocatedLoad.ShortFetch(record.VehicleId == 0 ? "" : record.SelectedVehicle.Registration, this.selectedDateTime, record.Manifest.LoadReference);
-                                        // Only a found load is cached; a missing one is fetched
-                                        // again for later records and they are not shown.
-                                        if (load != null)
-                                        {
-                                            staticLoads.Add(load);
-                                        }
+                                        // ShortFetch always returns a load, empty when none is found.
+                                        staticLoads.Add(load);
                                     }
 
                                     record.AllocatedLoad = load;

@@ -258,18 +258,19 @@ namespace Pelratia.AdvancedServices.ViewModels.Jobs
 
     public override IEnumerable<JobIndexItem> FilterCollection()
     {
+      var filter = (this.FilterString ?? "").ToUpper();
       switch (this.searchType)
       {
         case SearchType.JobNumber:       
           // Case-insensitive prefix match: a filter of "ab" matches "AB123". A null reference
           // field or a null FilterString is treated as empty.
-          return this.OriginalCollection.Where(o => (o.Manpack3JobNumber ?? "").ToUpper().StartsWith((this.FilterString ?? "").ToUpper())).ToList();
+          return this.OriginalCollection.Where(o => (o.Manpack3JobNumber ?? "").ToUpper().StartsWith(filter)).ToList();
         case SearchType.CustomerReference:
-          return this.OriginalCollection.Where(o => (o.CustomerReference ?? "").ToUpper().StartsWith((this.FilterString ?? "").ToUpper())).ToList();
+          return this.OriginalCollection.Where(o => (o.CustomerReference ?? "").ToUpper().StartsWith(filter)).ToList();
         case SearchType.Reference2:
-          return this.OriginalCollection.Where(o => (o.Reference2 ?? "").ToUpper().StartsWith((this.FilterString ?? "").ToUpper())).ToList();
+          return this.OriginalCollection.Where(o => (o.Reference2 ?? "").ToUpper().StartsWith(filter)).ToList();
         case SearchType.Reference3:
-          return this.OriginalCollection.Where(o => (o.Reference3 ?? "").ToUpper().StartsWith((this.FilterString ?? "").ToUpper())).ToList();
+          return this.OriginalCollection.Where(o => (o.Reference3 ?? "").ToUpper().StartsWith(filter)).ToList();
         default:
           // For any other search type the full list is returned unfiltered.
           return base.OriginalCollection;
