@@ -159,9 +159,7 @@ namespace Pelratia.Base
         {
             
             // Falls back to 1 January 1900 when the text cannot be parsed.
-            DateTime date = new DateTime(1900, 1, 1, 0, 0, 0);
-                // TryParse writes its out value even on failure, so the default is set again
-                // after a failed parse.
+            DateTime date;
                 if (!DateTime.TryParse(dateTime, out date))
                     date = new DateTime(1900, 1, 1, 0, 0, 0);
             return date;

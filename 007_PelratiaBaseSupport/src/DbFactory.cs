@@ -367,13 +367,8 @@ namespace Pelratia.Base.Support
                         }
                     }
                 }
-                catch (Exception threadEx)
+                catch (SqliteException threadEx) when (threadEx.ErrorCode == SQLiteErrorCode.Corrupt || threadEx.ErrorCode == SQLiteErrorCode.NotADatabase)
                 {
-                    SqliteException sqliteEx = threadEx as SqliteException;
-                    if (sqliteEx == null || (sqliteEx.ErrorCode != SQLiteErrorCode.Corrupt && sqliteEx.ErrorCode != SQLiteErrorCode.NotADatabase))
-                    {
-                        throw;
-                    }
                     integrityChecks.Add(threadEx.Message);
                 }
                 // An empty result is treated as corrupt too. The backing field is used here, so

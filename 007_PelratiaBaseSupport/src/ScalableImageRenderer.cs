@@ -99,9 +99,12 @@ namespace Pelratia.Base.Support
 
             switch (orientation)
             {
-                // EXIF orientation "6" is rotated 90 degrees clockwise; "1" is left as decoded.
+                // EXIF orientations "6", "3" and "8" are rotated 90, 180 and 270 degrees clockwise;
+                // the others are left as decoded.
                 case "6":
-                    matrix.PreRotate(90);
+                case "3":
+                case "8":
+                    matrix.PreRotate(orientation == "6" ? 90 : orientation == "3" ? 180 : 270);
                     result = Bitmap.CreateBitmap(result, 0, 0, result.Width, result.Height, matrix, false);
 
                     matrix.Dispose();
@@ -109,18 +112,6 @@ namespace Pelratia.Base.Support
                     break;
 
                 case "1":
-                    break;
-
-                case "3":
-                case "8":
-                    matrix.PreRotate(orientation == "3" ? 180 : 270);
-                    result = Bitmap.CreateBitmap(result, 0, 0, result.Width, result.Height, matrix, false);
-
-                    matrix.Dispose();
-                    matrix = null;
-                    break;
-
-                default:
                     break;
             }
 

@@ -26,6 +26,10 @@ namespace Pelratia.Tests
         private static readonly string[] Week50AllDrivers = { "type picker1 STD - Standard driver matrix", "type picker2 For a week",
             "type picker3 2026", "type picker4 " + WeekCollection.Fill(2026).First(w => w.WeekNumber == 50), "type picker5 All drivers", "back" };
 
+        /// <summary>The range page's choice of the date range 7-9 Dec 2026 and the reporting group of all three drivers.</summary>
+        private static readonly string[] Dec7To9AllDrivers = { "type picker1 STD - Standard driver matrix", "type picker2 Date range",
+            "type date3 2026-12-07", "type date4 2026-12-09", "type picker5 All drivers", "back" };
+
         private static string RunBehaviour(string job, params string[] commands)
         {
             return RunBehaviourFor(job, Week50AllDrivers, commands);
@@ -112,8 +116,7 @@ namespace Pelratia.Tests
         [Fact]
         public void ScoreCardsOfADateRangeRankTheDriversByTheirScoreAndGrade()
         {
-            string screen = LastScreen(RunBehaviourFor("Score Cards", new[] { "type picker1 STD - Standard driver matrix", "type picker2 Date range",
-                "type date3 2026-12-07", "type date4 2026-12-09", "type picker5 All drivers", "back" }, "tap List"));
+            string screen = LastScreen(RunBehaviourFor("Score Cards", Dec7To9AllDrivers, "tap List"));
             // The range's cards (7-9 Dec) scored and graded by the matrix, the best score first.
             Assert.Equal(new[] { "Tom Baker Overall:  77.03 % B", "Aisha Khan Overall:  76.78 % B", "Pete Morgan Overall:  76.52 % B" },
                 screen.Split('\n').Where(line => line.Contains("Overall: ")).Select(line => line.Trim().Replace("> [ ] ", "")));
@@ -122,8 +125,7 @@ namespace Pelratia.Tests
         [Fact]
         public void TheRangePageOpenedAgainShowsTheDatesOfTheChosenDateRange()
         {
-            string screen = LastScreen(RunBehaviourFor("Score Cards", new[] { "type picker1 STD - Standard driver matrix", "type picker2 Date range",
-                "type date3 2026-12-07", "type date4 2026-12-09", "type picker5 All drivers", "back" }, "tap Settings"));
+            string screen = LastScreen(RunBehaviourFor("Score Cards", Dec7To9AllDrivers, "tap Settings"));
             Assert.Contains("picker2: <Date range>", screen);
             Assert.Contains("date3: <12/07/2026>", screen);
             Assert.Contains("date4: <12/09/2026>", screen);

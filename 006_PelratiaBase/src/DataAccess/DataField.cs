@@ -155,10 +155,7 @@ namespace Pelratia.Base.DataAccess
             {
                 // Convert.ChangeType cannot target Nullable types, so nullable targets are
                 // converted to their underlying type first.
-                if (Nullable.GetUnderlyingType(typeof(T)) != null)
-                    returnValue = (T)Convert.ChangeType(value, Nullable.GetUnderlyingType(typeof(T)));
-                else
-                    returnValue = (T)Convert.ChangeType(value, typeof(T));
+                returnValue = (T)Convert.ChangeType(value, Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T));
             }
             catch
             {

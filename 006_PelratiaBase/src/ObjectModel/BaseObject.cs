@@ -43,11 +43,7 @@ public abstract class BaseObject : NotifyableBase, IDisposable
         if (oldValue == null)
         {
             if (newValue != null)
-            {
                 result = true;
-                this.isDirty = true;
-            }
-            return result;
         }
         else
         {

@@ -354,16 +354,11 @@ namespace Pelratia.Base.ViewModel
         {
             this.header = header;
             this.bindingPath = bindingPath;
-            // The type field is resolved from typeAsString once it has been refreshed.
-            this.selectedType = availableType;
+            // The setter refreshes typeAsString and resolves the type field from it.
+            this.SelectedType = availableType;
             this.displayIndex = displayIndex;
             this.isFrozen = isFrozen;
             this.dataFormatString = dataFormatString;
-            this.RefreshTypeAsString();
-            if (!string.IsNullOrEmpty(this.typeAsString))
-            {
-                this.type = Type.GetType(this.typeAsString);
-            }
         }
 
         /// <summary>

@@ -67,9 +67,6 @@ namespace Pelratia.Base.Support.DocumentScanning
         /// </summary>
         public static VectorOfPoint GetCornersFromGoodFeaturesToTrack(Mat points)
         {
-            // Column 1 of row 0 is read only when the Mat has it.
-            byte columnCheck = points.Rows > 0 && points.Cols > 1 ? points.GetData(0, 1)[0] : (byte)0;
-
             // With three or fewer rows the result is a four-point vector of default points.
             if (points.Rows > 3)
             {

@@ -87,7 +87,6 @@ namespace Pelratia.Base.Support.DocumentScanning
                     string filename = await camera.GetPicture(false);
                     if (string.IsNullOrEmpty(filename))
                     {
-                        resetEvent.Set();
                         return;
                     }
 

@@ -291,8 +291,6 @@ namespace Android.Content.PM
         /// <summary>No package on this device declares a broadcast receiver in its manifest.</summary>
         public IList<ResolveInfo> QueryBroadcastReceivers(Intent intent, PackageInfoFlags flags) => new List<ResolveInfo>();
 
-        public IList<ResolveInfo> QueryBroadcastReceivers(Intent intent, int flags) => QueryBroadcastReceivers(intent, (PackageInfoFlags)flags);
-
         /// <summary>The device holds one package, the running program.</summary>
         public SignatureResult CheckSignatures(string packageName1, string packageName2)
             => packageName1 == DeviceHost.PackageName && packageName2 == DeviceHost.PackageName ? SignatureResult.Match : SignatureResult.UnknownPackage;
