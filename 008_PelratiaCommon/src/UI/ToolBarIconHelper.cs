@@ -41,7 +41,7 @@ namespace Pelratia.Common.UI
 		private static string GetName(string name, Base.ThemeMode mode, bool ignoreThemeSettings)
 		{
 			if (!ignoreThemeSettings) {
-				name = GetResultFromMode(name, mode);
+				return GetResultFromMode(name, mode);
 			}
 
 			return AddPlatformAdditions (name);
