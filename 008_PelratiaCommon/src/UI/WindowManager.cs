@@ -380,7 +380,7 @@ namespace Pelratia.Common.UI
 
 
         /// <summary>
-        /// On iOS the work runs on the dispatcher. Other platforms run it on a background task and
+        /// On iOS the work runs on the dispatcher. Other platforms also run it on the dispatcher and
         /// show the wait dialog around it.
         /// </summary>
         public static void PopPages(int numberOfPages)
@@ -398,7 +398,7 @@ namespace Pelratia.Common.UI
         private static void PopPagesAsync(int numberOfPages)
         {
             ShowWaitDialog();
-            Task.Run(() =>
+            CurrentDispatcher.BeginInvoke(() =>
             {
                 try
                 {
@@ -518,8 +518,7 @@ namespace Pelratia.Common.UI
                 ErrorLogger.WriteLog(ex);
             }
 
-            // The final pop is sent to the UI thread because on non-iOS platforms this method runs
-            // on a thread-pool task.
+            // The final pop is queued on the UI thread so it runs after the removals above.
             CurrentDispatcher.BeginInvoke(() =>
             {
                 try
@@ -712,9 +711,10 @@ namespace Pelratia.Common.UI
                 // The original colour is saved only when the view is not already showing the
                 // highlight colour. A second highlight during the timer therefore does not record
                 // the highlight as the colour to restore.
-                if (view.BackgroundColor != highlightColor)
+                Color currentColor = view.GetType() == typeof(BoxView) ? ((BoxView)view).Color : view.BackgroundColor;
+                if (currentColor != highlightColor)
                 {
-                    originalBackgroundColor = view.BackgroundColor;
+                    originalBackgroundColor = currentColor;
                 }
 
                 CurrentDispatcher.BeginInvoke(() =>
