@@ -26,8 +26,7 @@ namespace Pelratia.Common.UI
 
 		public static string GetNameAutomaticTheme(string name)
 		{
-			name = GetResultFromMode (name, GetModeFromColor(ResourceHelper.ToolbarColor.ToHex()));
-			return GetName(name, Base.ThemeMode.Light, true);
+			return GetResultFromMode (name, GetModeFromColor(ResourceHelper.ToolbarColor.ToHex()));
 		}
 
 		public static string GetNameIgnoringThemeSettings(string name)
