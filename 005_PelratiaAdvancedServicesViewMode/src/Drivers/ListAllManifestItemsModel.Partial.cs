@@ -282,112 +282,112 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
                     lock (refreshLock)
                     {
 
-                    WindowManager.ShowWaitDialog();
+                        WindowManager.ShowWaitDialog();
 
-                    // Snapshot of the current list, taken before UpdateCollection clears
-                    // OriginalCollection. Ticks and disabled flags are copied back from it by
-                    // StageId once the fresh list is loaded.
-                    var manifests = new List<Manifest>();
+                        // Snapshot of the current list, taken before UpdateCollection clears
+                        // OriginalCollection. Ticks and disabled flags are copied back from it by
+                        // StageId once the fresh list is loaded.
+                        var manifests = new List<Manifest>();
 
-                    manifests.AddRange(OriginalCollection);
+                        manifests.AddRange(OriginalCollection);
 
-                    // Reload only when a vehicle is being driven or loads are fetched by
-                    // driver. Either way the wait dialog is hidden before ticks are restored.
-                    if (DriverSettings.Current.VehicleBeingDriven != null || ClientDataCache.GetCompanySettingToType<bool>("FetchLoadsByDriverManifests"))
-                    {
-                        // On Android the dialog is hidden in finally, so it closes even if the
-                        // reload throws.
-                        if (Device.RuntimePlatform == Device.Android)
+                        // Reload only when a vehicle is being driven or loads are fetched by
+                        // driver. Either way the wait dialog is hidden before ticks are restored.
+                        if (DriverSettings.Current.VehicleBeingDriven != null || ClientDataCache.GetCompanySettingToType<bool>("FetchLoadsByDriverManifests"))
                         {
-                            try
+                            // On Android the dialog is hidden in finally, so it closes even if the
+                            // reload throws.
+                            if (Device.RuntimePlatform == Device.Android)
+                            {
+                                try
+                                {
+                                    UpdateCollection();
+
+                                }
+                                catch (Exception ex)
+                                {
+                                    ErrorLogger.WriteLog(ex);
+                                }
+                                finally
+                                {
+                                    WindowManager.HideWaitDialog();
+                                }
+                            }
+                            else
                             {
                                 UpdateCollection();
-
-                            }
-                            catch (Exception ex)
-                            {
-                                ErrorLogger.WriteLog(ex);
-                            }
-                            finally
-                            {
                                 WindowManager.HideWaitDialog();
                             }
                         }
                         else
                         {
-                            UpdateCollection();
                             WindowManager.HideWaitDialog();
                         }
-                    }
-                    else
-                    {
-                        WindowManager.HideWaitDialog();
-                    }
 
-                    bool ruleChecked = false;
-                    bool checkedManifest = false;
+                        bool ruleChecked = false;
+                        bool checkedManifest = false;
 
-                    foreach (Manifest freshManifest in OriginalCollection)
-                    {
-                        foreach (Manifest originalManifest in manifests)
+                        foreach (Manifest freshManifest in OriginalCollection)
                         {
-                            if (freshManifest.StageId == originalManifest.StageId)
+                            foreach (Manifest originalManifest in manifests)
                             {
-                                // Only the first ticked stage found matching an active rule is
-                                // needed, so once ruleChecked is true the rule test is skipped
-                                // for the rest.
-                                if (originalManifest.CheckState && ruleChecked == false)
+                                if (freshManifest.StageId == originalManifest.StageId)
                                 {
-                                    if (ActiveJobSelectionRules?.Count > 0)
+                                    // Only the first ticked stage found matching an active rule is
+                                    // needed, so once ruleChecked is true the rule test is skipped
+                                    // for the rest.
+                                    if (originalManifest.CheckState && ruleChecked == false)
                                     {
-                                        foreach (JobSelectionRule rule in ActiveJobSelectionRules)
+                                        if (ActiveJobSelectionRules?.Count > 0)
                                         {
-                                            if (rule.ManifestMatchesRule(freshManifest))
+                                            foreach (JobSelectionRule rule in ActiveJobSelectionRules)
                                             {
-                                                ruleChecked = true;
-                                                break;
+                                                if (rule.ManifestMatchesRule(freshManifest))
+                                                {
+                                                    ruleChecked = true;
+                                                    break;
+                                                }
                                             }
                                         }
                                     }
-                                }
-                                // Handlers were attached in UpdateCollection, so setting
-                                // CheckState here raises PropertyChanged, which runs
-                                // ApplyJobSelectionRule for each restored tick.
-                                freshManifest.CheckState = originalManifest.CheckState;
-                                SetManifestSelectionState(freshManifest, originalManifest.SelectionDisabled);
-                                // An unticked match ends the search for this stage.
-                                // checkedManifest is set only when at least one restored stage
-                                // is still ticked.
-                                if (freshManifest.CheckState == false)
-                                    break;
-                                checkedManifest = true;
-                              
+                                    // Handlers were attached in UpdateCollection, so setting
+                                    // CheckState here raises PropertyChanged, which runs
+                                    // ApplyJobSelectionRule for each restored tick.
+                                    freshManifest.CheckState = originalManifest.CheckState;
+                                    SetManifestSelectionState(freshManifest, originalManifest.SelectionDisabled);
+                                    // An unticked match ends the search for this stage.
+                                    // checkedManifest is set only when at least one restored stage
+                                    // is still ticked.
+                                    if (freshManifest.CheckState == false)
+                                        break;
+                                    checkedManifest = true;
+                                  
 
-                                break;
+                                    break;
+                                }
                             }
                         }
-                    }
 
-                    // All selection state is reset when no stage is still ticked. It is also
-                    // reset when no restored tick matched an active rule (or there are no
-                    // active rules) and no rule-less selection is in force. Otherwise the
-                    // existing rules are reapplied to the fresh list.
-                    if (((!ruleChecked || ActiveJobSelectionRules?.Count == 0) && !SelectedManifestsWithNoRules) || checkedManifest == false)
-                    {
-                        ActiveJobSelectionRules.Clear();
-                        OmmittedJobSelectionRules.Clear();
-                        UnusedJobSelectionRules.Clear();
-                        SelectedManifestsWithNoRules = false;
-                        foreach (Manifest manifest in OriginalCollection)
+                        // All selection state is reset when no stage is still ticked. It is also
+                        // reset when no restored tick matched an active rule (or there are no
+                        // active rules) and no rule-less selection is in force. Otherwise the
+                        // existing rules are reapplied to the fresh list.
+                        if (((!ruleChecked || ActiveJobSelectionRules?.Count == 0) && !SelectedManifestsWithNoRules) || checkedManifest == false)
                         {
-                            manifest.CheckState = false;
-                            SetManifestSelectionState(manifest, false);
+                            ActiveJobSelectionRules.Clear();
+                            OmmittedJobSelectionRules.Clear();
+                            UnusedJobSelectionRules.Clear();
+                            SelectedManifestsWithNoRules = false;
+                            foreach (Manifest manifest in OriginalCollection)
+                            {
+                                manifest.CheckState = false;
+                                SetManifestSelectionState(manifest, false);
+                            }
                         }
-                    }
-                    else
-                    {
-                        RefreshCollectionCheckStates();
-                    }
+                        else
+                        {
+                            RefreshCollectionCheckStates();
+                        }
                     }
                 });
                 
