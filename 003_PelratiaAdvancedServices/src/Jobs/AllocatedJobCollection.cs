@@ -149,7 +149,7 @@ namespace Pelratia.AdvancedServices.Jobs
         public void BulkInsert(XElement job)
         {
             if (!this.isFirstInsert) {
-                this.jobInsertSql.Append("|");
+                this.jobInsertSql.Append(SqlHelper.RowSeparator);
             }
             this.isFirstInsert = false;
 
@@ -347,7 +347,7 @@ namespace Pelratia.AdvancedServices.Jobs
              foreach (XElement goodsLine in job.Elements("GoodsLineCollection").Elements())
              {
                 this.goodsLineInsertSql.Append(
-                    (this.goodsLineInsertSql.Length > 0 ? "|(" : "(") + "'" + DataField.GetValue<int>(goodsLine.Element("Id")).ToString(CultureInfo.InvariantCulture) + "', '" +
+                    (this.goodsLineInsertSql.Length > 0 ? SqlHelper.RowSeparator + "(" : "(") + "'" + DataField.GetValue<int>(goodsLine.Element("Id")).ToString(CultureInfo.InvariantCulture) + "', '" +
                     EscapeSql(goodsLine.Element("JobId")) + "', '" +
                     EscapeSql(goodsLine.Element("Goods")) + "', '" +
                     EscapeSql(goodsLine.Element("MeasureIn")) + "', '" +
@@ -404,7 +404,7 @@ namespace Pelratia.AdvancedServices.Jobs
             foreach (XElement reference in job.Elements("ReferencesCollection").Elements())
             {
                 this.referencesInsertSql.Append(
-                    (this.referencesInsertSql.Length > 0 ? "|(" : "(") + "'" + DataField.GetValue<int>(reference.Element("Id")).ToString(CultureInfo.InvariantCulture) + "', '" +
+                    (this.referencesInsertSql.Length > 0 ? SqlHelper.RowSeparator + "(" : "(") + "'" + DataField.GetValue<int>(reference.Element("Id")).ToString(CultureInfo.InvariantCulture) + "', '" +
                     EscapeSql(reference.Element("JobGuid")) + "', '" +
                     DataField.GetValue<int>(reference.Element("CompanyId")).ToString(CultureInfo.InvariantCulture) + "', '" +
                     EscapeSql(reference.Element("ExRefOne")) + "', '" +
@@ -422,7 +422,7 @@ namespace Pelratia.AdvancedServices.Jobs
             foreach (XElement extraField in job.Elements("ExtraFieldCollection").Elements())
             {
                 this.extraFieldInsertSql.Append(
-                    (this.extraFieldInsertSql.Length > 0 ? "|(" : "(") + "'" + DataField.GetValue<int>(extraField.Element("Id")).ToString(CultureInfo.InvariantCulture) + "', '" +
+                    (this.extraFieldInsertSql.Length > 0 ? SqlHelper.RowSeparator + "(" : "(") + "'" + DataField.GetValue<int>(extraField.Element("Id")).ToString(CultureInfo.InvariantCulture) + "', '" +
                     EscapeSql(extraField.Element("JobGuid")) + "', '" +
                     DataField.GetValue<int>(extraField.Element("CompanyId")).ToString(CultureInfo.InvariantCulture) + "', '" +
                     EscapeSql(extraField.Element("Name")) + "', '" +
@@ -437,7 +437,7 @@ namespace Pelratia.AdvancedServices.Jobs
             foreach (XElement restriction in job.Elements("RestrictionCollection").Elements())
             {
                 this.restrictionInsertSql.Append(
-                    (this.restrictionInsertSql.Length > 0 ? "|(" : "(") + "'" + DataField.GetValue<int>(restriction.Element("Id")).ToString(CultureInfo.InvariantCulture) + "', '" +
+                    (this.restrictionInsertSql.Length > 0 ? SqlHelper.RowSeparator + "(" : "(") + "'" + DataField.GetValue<int>(restriction.Element("Id")).ToString(CultureInfo.InvariantCulture) + "', '" +
                     EscapeSql(restriction.Element("JobGuid")) + "', '" +
                     EscapeSql(restriction.Element("RestrictionType")) + "', '" +
                     EscapeSql(restriction.Element("Value")) + "') "
@@ -462,7 +462,7 @@ namespace Pelratia.AdvancedServices.Jobs
                                                                                                                      "JBConfigDbl3, JBConfigDbl4, JBConfigDbl5, JBConfigDbl6, JBConfigDbl7, JBConfigDbl8, JBConfigDbl9, JBConfigDbl10, JBBarCode, JBInvStatus, JBEmailAddr, JBPODRecd, JBConformed, " + 
                                                                                                                      "MIID, MIRefID, MICompanyID, MILoadDate, MILoadID, MIMessageDate, MIMessageTime, MIStatus, MIStatusCode, MIStatusExtra, MIPOD, MIPODRef, MIPODRef2, MIPODBy, MIPODDate, MIConformed, MIConformance, " +
                                                                                                                      "MIConfReason, MIConfCustRef, MINotes1, MINotes2, MINotes3, MISignatureData, MIVehicle, MIJobID, MIAType, MIActualDateTime, MIConfOurRef, MICustomerInformed, MIDateInformed, MITimeInformed,"+
-                                                                                                                     "MICustomerName, MIInformedBy, COID, COCode,  COMP3ACC, COMPName, TBID, TBCode, TBMP3Acc, ETETA, ETDeliveryTime, ETDistance, JBRejectionReason, JBDistance, JBEstDistance, JBEstQuantity, JBOriginalJobNumber, JBJobNo) VALUES", this.jobInsertSql.ToString().Split(new char[] {'|'})) + ";";
+                                                                                                                     "MICustomerName, MIInformedBy, COID, COCode,  COMP3ACC, COMPName, TBID, TBCode, TBMP3Acc, ETETA, ETDeliveryTime, ETDistance, JBRejectionReason, JBDistance, JBEstDistance, JBEstQuantity, JBOriginalJobNumber, JBJobNo) VALUES", this.jobInsertSql.ToString().Split(SqlHelper.RowSeparator)) + ";";
                 }
 
                 if (this.goodsLineDeleteSql.Length > 0)
@@ -472,7 +472,7 @@ namespace Pelratia.AdvancedServices.Jobs
 
                 if (this.goodsLineInsertSql.Length > 0)
                 {
-                    command.CommandText += SqlHelper.GenerateInsertBlocks(GoodsLine.InsertSql, this.goodsLineInsertSql.ToString().Split(new char[]{'|'})) + ";";
+                    command.CommandText += SqlHelper.GenerateInsertBlocks(GoodsLine.InsertSql, this.goodsLineInsertSql.ToString().Split(SqlHelper.RowSeparator)) + ";";
                 }
 
                 if (this.extraFieldDeleteSql.Length > 0)
@@ -482,7 +482,7 @@ namespace Pelratia.AdvancedServices.Jobs
 
                 if (this.extraFieldInsertSql.Length > 0)
                 {
-                    command.CommandText += SqlHelper.GenerateInsertBlocks("INSERT INTO JB_JobExtraFields (ID, JobID, CompanyID, JobExtraFieldName, JobExtraFieldValue) VALUES", this.extraFieldInsertSql.ToString().Split(new char[]{'|'})) + ";";
+                    command.CommandText += SqlHelper.GenerateInsertBlocks("INSERT INTO JB_JobExtraFields (ID, JobID, CompanyID, JobExtraFieldName, JobExtraFieldValue) VALUES", this.extraFieldInsertSql.ToString().Split(SqlHelper.RowSeparator)) + ";";
                 }
 
                 if (this.referencesDeleteSql.Length > 0)
@@ -492,7 +492,7 @@ namespace Pelratia.AdvancedServices.Jobs
 
                 if (this.referencesInsertSql.Length > 0)
                 {
-                    command.CommandText += SqlHelper.GenerateInsertBlocks("INSERT INTO JB_References(ID, JobID, CompanyID, ExRef1, ExRef2, RefType, UniqueLineGUID, ParentLineGUID) VALUES", this.referencesInsertSql.ToString().Split(new char[]{'|'})) + ";";
+                    command.CommandText += SqlHelper.GenerateInsertBlocks("INSERT INTO JB_References(ID, JobID, CompanyID, ExRef1, ExRef2, RefType, UniqueLineGUID, ParentLineGUID) VALUES", this.referencesInsertSql.ToString().Split(SqlHelper.RowSeparator)) + ";";
                 }
 
                 if (this.restrictionDeleteSql.Length > 0)
@@ -502,7 +502,7 @@ namespace Pelratia.AdvancedServices.Jobs
 
                 if (this.restrictionInsertSql.Length > 0)
                 {
-                    command.CommandText += SqlHelper.GenerateInsertBlocks(Restriction.InsertSql, this.restrictionInsertSql.ToString().Split(new char[]{'|'})) + ";";
+                    command.CommandText += SqlHelper.GenerateInsertBlocks(Restriction.InsertSql, this.restrictionInsertSql.ToString().Split(SqlHelper.RowSeparator)) + ";";
                 }
                 
 
