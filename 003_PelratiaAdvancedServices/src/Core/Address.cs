@@ -89,14 +89,7 @@ namespace Pelratia.AdvancedServices.Core
         public int CompareTo(Address other)
         {
             // Returns 0 when the ToString texts match, otherwise their ordinal order. A null other throws.
-            if (this.ToString() == other.ToString())
-            {
-                return 0;
-            }
-            else
-            {
-                return string.CompareOrdinal(this.ToString(), other.ToString());
-            }
+            return string.CompareOrdinal(this.ToString(), other.ToString());
         }
     }
 }
