@@ -664,12 +664,6 @@ namespace Pelratia.AdvancedServices.ViewModels.HumanResources
 
 				// While a summary fetch is in flight, no new countdown is started. The edit that
 				// triggered this call is remembered and resent once the fetch finishes.
-				if (fetchingLeaveSummary)
-				{
-					recalculatePending = true;
-					pendingCalloutType = calloutType;
-				}
-
 				if (!fetchingLeaveSummary)
 				{
 					if (countdownTimer == null)
@@ -695,6 +689,11 @@ namespace Pelratia.AdvancedServices.ViewModels.HumanResources
 					TimerStarted = true;
 
 					countdownTimer.Start ();				
+				}
+				else
+				{
+					recalculatePending = true;
+					pendingCalloutType = calloutType;
 				}
 			}
 		}
