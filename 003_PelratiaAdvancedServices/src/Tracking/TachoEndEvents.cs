@@ -172,22 +172,22 @@ namespace Pelratia.AdvancedServices.Tracking
         #region Public Methods
 
         /// <summary>
-        /// Rebuilds _value by writing a 1 at each item's Action position and padding the gaps with
-        /// 0. For example, Actions 0 then 2 produce "101", which is 5.
+        /// Rebuilds _value by setting the bit at each item's Action position, in any item order. For
+        /// example, Actions 0 and 2 give binary 101, which is 5.
         /// </summary>
         public void ComposeEvents()
         {
-            int pos = 0;
+            int mask = 0;
             using (IEnumerator<TachoEndEvent> e = this.GetEnumerator())
             {
                 while (e.MoveNext())
                 {
                     TachoEndEvent o = e.Current;
-                    pos |= 1 << (int)o.Action;
+                    mask |= 1 << (int)o.Action;
                 }
             }
             // An empty collection yields 0.
-            _value = pos;
+            _value = mask;
 
         }
 
