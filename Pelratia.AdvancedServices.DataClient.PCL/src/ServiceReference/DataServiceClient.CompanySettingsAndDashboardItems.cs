@@ -50,11 +50,11 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         /// 1 is the string setting name.
         /// </summary>
         private global::System.IAsyncResult OnBeginFetchCompanySettingValue(object[] inValues, global::System.AsyncCallback callback, object asyncState) {
-            int prop0 = ((int)(inValues[0]));
-            string prop1 = ((string)(inValues[1]));
+            int companyId = ((int)(inValues[0]));
+            string settingName = ((string)(inValues[1]));
             // The call goes through the explicit IDataService implementation because those members
             // are only reachable via the interface, not through the class.
-            return ((IDataService)(this)).BeginFetchCompanySettingValue(prop0, prop1, callback, asyncState);
+            return ((IDataService)(this)).BeginFetchCompanySettingValue(companyId, settingName, callback, asyncState);
         }
         
         /// <summary>
@@ -122,8 +122,8 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         /// The single int at index 0 is the companyId boxed by FetchCompanySettingCollectionAsync.
         /// </summary>
         private global::System.IAsyncResult OnBeginFetchCompanySettingCollection(object[] inValues, global::System.AsyncCallback callback, object asyncState) {
-            int prop0 = ((int)(inValues[0]));
-            return ((IDataService)(this)).BeginFetchCompanySettingCollection(prop0, callback, asyncState);
+            int companyId = ((int)(inValues[0]));
+            return ((IDataService)(this)).BeginFetchCompanySettingCollection(companyId, callback, asyncState);
         }
         
         private object[] OnEndFetchCompanySettingCollection(global::System.IAsyncResult result) {
@@ -180,9 +180,9 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         /// and would only reach the service as wrong values.
         /// </summary>
         private global::System.IAsyncResult OnBeginFetchInterfaceSettings(object[] inValues, global::System.AsyncCallback callback, object asyncState) {
-            int prop0 = ((int)(inValues[0]));
-            int prop1 = ((int)(inValues[1]));
-            return ((IDataService)(this)).BeginFetchInterfaceSettings(prop0, prop1, callback, asyncState);
+            int companyId = ((int)(inValues[0]));
+            int creatorId = ((int)(inValues[1]));
+            return ((IDataService)(this)).BeginFetchInterfaceSettings(companyId, creatorId, callback, asyncState);
         }
         
         private object[] OnEndFetchInterfaceSettings(global::System.IAsyncResult result) {
@@ -239,11 +239,11 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             // Each index must match the position used when the array was built in
             // FetchTitleMenuCollectionAsync. The casts unbox, so a value of the wrong type at an
             // index throws rather than converts.
-            string prop0 = ((string)(inValues[0]));
-            int prop1 = ((int)(inValues[1]));
-            int prop2 = ((int)(inValues[2]));
-            int prop3 = ((int)(inValues[3]));
-            return ((IDataService)(this)).BeginFetchTitleMenuCollection(prop0, prop1, prop2, prop3, callback, asyncState);
+            string menuTitle = ((string)(inValues[0]));
+            int companyId = ((int)(inValues[1]));
+            int creatorId = ((int)(inValues[2]));
+            int localeId = ((int)(inValues[3]));
+            return ((IDataService)(this)).BeginFetchTitleMenuCollection(menuTitle, companyId, creatorId, localeId, callback, asyncState);
         }
         
         private object[] OnEndFetchTitleMenuCollection(global::System.IAsyncResult result) {
@@ -300,8 +300,8 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             // The id is boxed as a long by FetchUrlParametersAsync. Unboxing requires the exact
             // boxed type, so an int stored at index 0 would throw InvalidCastException instead of
             // widening.
-            long prop0 = ((long)(inValues[0]));
-            return ((IDataService)(this)).BeginFetchUrlParameters(prop0, callback, asyncState);
+            long id = ((long)(inValues[0]));
+            return ((IDataService)(this)).BeginFetchUrlParameters(id, callback, asyncState);
         }
         
         private object[] OnEndFetchUrlParameters(global::System.IAsyncResult result) {
@@ -355,10 +355,10 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         /// companyId, 2 is creatorId.
         /// </summary>
         private global::System.IAsyncResult OnBeginFetchDashboardItemCollection(object[] inValues, global::System.AsyncCallback callback, object asyncState) {
-            int prop0 = ((int)(inValues[0]));
-            int prop1 = ((int)(inValues[1]));
-            int prop2 = ((int)(inValues[2]));
-            return ((IDataService)(this)).BeginFetchDashboardItemCollection(prop0, prop1, prop2, callback, asyncState);
+            int userId = ((int)(inValues[0]));
+            int companyId = ((int)(inValues[1]));
+            int creatorId = ((int)(inValues[2]));
+            return ((IDataService)(this)).BeginFetchDashboardItemCollection(userId, companyId, creatorId, callback, asyncState);
         }
         
         private object[] OnEndFetchDashboardItemCollection(global::System.IAsyncResult result) {
@@ -473,10 +473,10 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         /// FetchDynamicFormContentAsync.
         /// </summary>
         private global::System.IAsyncResult OnBeginFetchDynamicFormContent(object[] inValues, global::System.AsyncCallback callback, object asyncState) {
-            string prop0 = ((string)(inValues[0]));
-            int prop1 = ((int)(inValues[1]));
-            int prop2 = ((int)(inValues[2]));
-            return ((IDataService)(this)).BeginFetchDynamicFormContent(prop0, prop1, prop2, callback, asyncState);
+            string formName = ((string)(inValues[0]));
+            int companyId = ((int)(inValues[1]));
+            int creatorId = ((int)(inValues[2]));
+            return ((IDataService)(this)).BeginFetchDynamicFormContent(formName, companyId, creatorId, callback, asyncState);
         }
         
         private object[] OnEndFetchDynamicFormContent(global::System.IAsyncResult result) {
@@ -535,13 +535,13 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         /// FetchDynamicFormDefinitionCollectionForPlatformAsync.
         /// </summary>
         private global::System.IAsyncResult OnBeginFetchDynamicFormDefinitionCollectionForPlatform(object[] inValues, global::System.AsyncCallback callback, object asyncState) {
-            int prop0 = ((int)(inValues[0]));
+            int companyId = ((int)(inValues[0]));
             // The enum is boxed into the input array by
             // FetchDynamicFormDefinitionCollectionForPlatformAsync and unboxed here. The unbox
             // only succeeds because the boxed value has exactly this enum type; an int placed at
             // index 1 would throw.
-            Pelratia.AdvancedServices.Settings.ApplicationInterface prop1 = ((Pelratia.AdvancedServices.Settings.ApplicationInterface)(inValues[1]));
-            return ((IDataService)(this)).BeginFetchDynamicFormDefinitionCollectionForPlatform(prop0, prop1, callback, asyncState);
+            Pelratia.AdvancedServices.Settings.ApplicationInterface platform = ((Pelratia.AdvancedServices.Settings.ApplicationInterface)(inValues[1]));
+            return ((IDataService)(this)).BeginFetchDynamicFormDefinitionCollectionForPlatform(companyId, platform, callback, asyncState);
         }
         
         private object[] OnEndFetchDynamicFormDefinitionCollectionForPlatform(global::System.IAsyncResult result) {
@@ -595,8 +595,8 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         /// caller.
         /// </summary>
         private global::System.IAsyncResult OnBeginFetchDynamicFormDefinitionCollection(object[] inValues, global::System.AsyncCallback callback, object asyncState) {
-            int prop0 = ((int)(inValues[0]));
-            return ((IDataService)(this)).BeginFetchDynamicFormDefinitionCollection(prop0, callback, asyncState);
+            int companyId = ((int)(inValues[0]));
+            return ((IDataService)(this)).BeginFetchDynamicFormDefinitionCollection(companyId, callback, asyncState);
         }
         
         private object[] OnEndFetchDynamicFormDefinitionCollection(global::System.IAsyncResult result) {
