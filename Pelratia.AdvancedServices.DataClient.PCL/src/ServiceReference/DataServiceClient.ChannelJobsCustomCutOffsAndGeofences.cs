@@ -6,8 +6,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         private partial class DataServiceClientChannel : System.ServiceModel.ClientBase<IDataService>.ChannelBase<IDataService>, IDataService {
             public string EndFetchAlertKeywordCollection(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchAlertKeywordCollection", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchAlertKeywordCollection", _args, result)));
                 return _result;
             }
             
@@ -20,8 +19,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchBarcodeTransactions(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchBarcodeTransactions", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchBarcodeTransactions", _args, result)));
                 return _result;
             }
             
@@ -34,8 +32,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchBarcodeLinks(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchBarcodeLinks", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchBarcodeLinks", _args, result)));
                 return _result;
             }
             
@@ -50,8 +47,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchJobsByCompanyAndDate(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchJobsByCompanyAndDate", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchJobsByCompanyAndDate", _args, result)));
                 return _result;
             }
             
@@ -66,8 +62,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchJobsByCompanyRangeAndDate(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchJobsByCompanyRangeAndDate", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchJobsByCompanyRangeAndDate", _args, result)));
                 return _result;
             }
             
@@ -85,8 +80,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchJobsByReportRange(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchJobsByReportRange", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchJobsByReportRange", _args, result)));
                 return _result;
             }
             
@@ -99,8 +93,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchCustomerRefFromView(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchCustomerRefFromView", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchCustomerRefFromView", _args, result)));
                 return _result;
             }
             
@@ -114,8 +107,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchGUIDFromJob(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchGUIDFromJob", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchGUIDFromJob", _args, result)));
                 return _result;
             }
             
@@ -129,8 +121,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchGUIDFromStage(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchGUIDFromStage", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchGUIDFromStage", _args, result)));
                 return _result;
             }
             
@@ -143,8 +134,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchManifestByStage(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchManifestByStage", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchManifestByStage", _args, result)));
                 return _result;
             }
             
@@ -157,8 +147,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchJobStatusItemsByJobId(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchJobStatusItemsByJobId", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchJobStatusItemsByJobId", _args, result)));
                 return _result;
             }
             
@@ -171,8 +160,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchJobLatestStatus(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchJobLatestStatus", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchJobLatestStatus", _args, result)));
                 return _result;
             }
             
@@ -185,8 +173,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchJobActions(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchJobActions", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchJobActions", _args, result)));
                 return _result;
             }
             
@@ -200,8 +187,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchJobByManpack3JobNumber(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchJobByManpack3JobNumber", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchJobByManpack3JobNumber", _args, result)));
                 return _result;
             }
             
@@ -214,8 +200,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchJobByJobGuid(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchJobByJobGuid", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchJobByJobGuid", _args, result)));
                 return _result;
             }
             
@@ -228,8 +213,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchJobsBySearchCriteria(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchJobsBySearchCriteria", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchJobsBySearchCriteria", _args, result)));
                 return _result;
             }
             
@@ -242,8 +226,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchJobStatusHistoryCollection(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchJobStatusHistoryCollection", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchJobStatusHistoryCollection", _args, result)));
                 return _result;
             }
             
@@ -256,8 +239,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchCustomCutOffHeaderCollection(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchCustomCutOffHeaderCollection", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchCustomCutOffHeaderCollection", _args, result)));
                 return _result;
             }
             
@@ -270,8 +252,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchCustomCutOffHeader(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchCustomCutOffHeader", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchCustomCutOffHeader", _args, result)));
                 return _result;
             }
             
@@ -286,8 +267,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchCustomCutOffHeaderByPageName(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchCustomCutOffHeaderByPageName", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchCustomCutOffHeaderByPageName", _args, result)));
                 return _result;
             }
             
@@ -302,8 +282,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchCustomCutOffHeaderIfExists(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchCustomCutOffHeaderIfExists", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchCustomCutOffHeaderIfExists", _args, result)));
                 return _result;
             }
             
@@ -316,8 +295,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndSaveCustomCutOffHeader(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("SaveCustomCutOffHeader", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("SaveCustomCutOffHeader", _args, result)));
                 return _result;
             }
             
@@ -342,8 +320,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchCustomCutOffFieldCollectionByHeader(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchCustomCutOffFieldCollectionByHeader", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchCustomCutOffFieldCollectionByHeader", _args, result)));
                 return _result;
             }
             
@@ -356,8 +333,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndSaveCustomCutOffField(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("SaveCustomCutOffField", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("SaveCustomCutOffField", _args, result)));
                 return _result;
             }
             
@@ -381,8 +357,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchCustomCutOffAvailableFieldNames(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchCustomCutOffAvailableFieldNames", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchCustomCutOffAvailableFieldNames", _args, result)));
                 return _result;
             }
             
@@ -395,8 +370,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchCustomCutOffAvailableFieldNamesByHeader(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchCustomCutOffAvailableFieldNamesByHeader", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchCustomCutOffAvailableFieldNamesByHeader", _args, result)));
                 return _result;
             }
             
@@ -408,8 +382,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchCustomCutOffAvailableFieldValues(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchCustomCutOffAvailableFieldValues", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchCustomCutOffAvailableFieldValues", _args, result)));
                 return _result;
             }
             
@@ -422,8 +395,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchGeofenceIn(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchGeofenceIn", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchGeofenceIn", _args, result)));
                 return _result;
             }
             
@@ -436,8 +408,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchGeofenceOut(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchGeofenceOut", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchGeofenceOut", _args, result)));
                 return _result;
             }
             
@@ -474,8 +445,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchGeofencesByStage(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchGeofencesByStage", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchGeofencesByStage", _args, result)));
                 return _result;
             }
             
@@ -489,8 +459,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchGeofencesByVehicleReg(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchGeofencesByVehicleReg", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchGeofencesByVehicleReg", _args, result)));
                 return _result;
             }
             
@@ -505,8 +474,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchGeofencesByLoad(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchGeofencesByLoad", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchGeofencesByLoad", _args, result)));
                 return _result;
             }
             
@@ -521,8 +489,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndSearchForManifestGroupByPartialLoadId(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("SearchForManifestGroupByPartialLoadId", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("SearchForManifestGroupByPartialLoadId", _args, result)));
                 return _result;
             }
             
@@ -535,8 +502,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchGeofencesByActionIds(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchGeofencesByActionIds", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchGeofencesByActionIds", _args, result)));
                 return _result;
             }
             
@@ -549,8 +515,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchGeofenceTurnaroundTimes(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchGeofenceTurnaroundTimes", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchGeofenceTurnaroundTimes", _args, result)));
                 return _result;
             }
             
@@ -565,8 +530,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchGeofenceTurnaroundTimesByFence(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchGeofenceTurnaroundTimesByFence", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchGeofenceTurnaroundTimesByFence", _args, result)));
                 return _result;
             }
             
@@ -579,8 +543,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchGeofenceTurnaroundTimesByStage(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchGeofenceTurnaroundTimesByStage", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchGeofenceTurnaroundTimesByStage", _args, result)));
                 return _result;
             }
             
@@ -593,8 +556,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchGeofenceCreationError(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchGeofenceCreationError", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchGeofenceCreationError", _args, result)));
                 return _result;
             }
             
@@ -607,8 +569,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchGeofenceCreationErrorsByStage(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchGeofenceCreationErrorsByStage", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchGeofenceCreationErrorsByStage", _args, result)));
                 return _result;
             }
             
@@ -623,8 +584,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchGeofenceCreationErrorsByLoad(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchGeofenceCreationErrorsByLoad", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchGeofenceCreationErrorsByLoad", _args, result)));
                 return _result;
             }
             
@@ -637,8 +597,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchLocationCategory(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchLocationCategory", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchLocationCategory", _args, result)));
                 return _result;
             }
             
@@ -651,8 +610,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchLocationCategories(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchLocationCategories", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchLocationCategories", _args, result)));
                 return _result;
             }
             
@@ -665,8 +623,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndSaveLocationCategory(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("SaveLocationCategory", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("SaveLocationCategory", _args, result)));
                 return _result;
             }
             
@@ -691,8 +648,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchLocationCategorisation(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchLocationCategorisation", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchLocationCategorisation", _args, result)));
                 return _result;
             }
             
@@ -706,8 +662,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchLocationCategorisations(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchLocationCategorisations", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchLocationCategorisations", _args, result)));
                 return _result;
             }
             
@@ -720,8 +675,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchLocationCategorisationsForCompany(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchLocationCategorisationsForCompany", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchLocationCategorisationsForCompany", _args, result)));
                 return _result;
             }
             
@@ -734,8 +688,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndSaveLocationCategorisation(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("SaveLocationCategorisation", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("SaveLocationCategorisation", _args, result)));
                 return _result;
             }
             
@@ -760,8 +713,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchLocation(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchLocation", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchLocation", _args, result)));
                 return _result;
             }
             
@@ -775,8 +727,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchLocationByMp3Code(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchLocationByMp3Code", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchLocationByMp3Code", _args, result)));
                 return _result;
             }
             
@@ -790,8 +741,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
             
             public string EndFetchLocations(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.IAsyncResult asyncResult = result;
-                string _result = ((string)(base.EndInvoke("FetchLocations", _args, asyncResult)));
+                string _result = ((string)(base.EndInvoke("FetchLocations", _args, result)));
                 return _result;
             }
         }
