@@ -7,7 +7,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         private void OnFetchPDAAppUpdateStateCompleted(object state) {
             if ((this.FetchPDAAppUpdateStateCompleted != null)) {
                 System.ServiceModel.ClientBase<IDataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FetchPDAAppUpdateStateCompleted(this, new FetchPDAAppUpdateStateCompletedEventArgs(((object[])(e.Results)), e.Error, e.Cancelled, e.UserState));
+                this.FetchPDAAppUpdateStateCompleted(this, new FetchPDAAppUpdateStateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -53,7 +53,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         private void OnSavePDAAppUpdateStateCompleted(object state) {
             if ((this.SavePDAAppUpdateStateCompleted != null)) {
                 System.ServiceModel.ClientBase<IDataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.SavePDAAppUpdateStateCompleted(this, new SavePDAAppUpdateStateCompletedEventArgs(((object[])(e.Results)), e.Error, e.Cancelled, e.UserState));
+                this.SavePDAAppUpdateStateCompleted(this, new SavePDAAppUpdateStateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -143,7 +143,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         private void OnFetchPDAAppUpdateStateCollectionCompleted(object state) {
             if ((this.FetchPDAAppUpdateStateCollectionCompleted != null)) {
                 System.ServiceModel.ClientBase<IDataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FetchPDAAppUpdateStateCollectionCompleted(this, new FetchPDAAppUpdateStateCollectionCompletedEventArgs(((object[])(e.Results)), e.Error, e.Cancelled, e.UserState));
+                this.FetchPDAAppUpdateStateCollectionCompleted(this, new FetchPDAAppUpdateStateCollectionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -188,7 +188,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         private void OnFetchPDAAppUpdateStateCollectionByUpdateCompleted(object state) {
             if ((this.FetchPDAAppUpdateStateCollectionByUpdateCompleted != null)) {
                 System.ServiceModel.ClientBase<IDataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FetchPDAAppUpdateStateCollectionByUpdateCompleted(this, new FetchPDAAppUpdateStateCollectionByUpdateCompletedEventArgs(((object[])(e.Results)), e.Error, e.Cancelled, e.UserState));
+                this.FetchPDAAppUpdateStateCollectionByUpdateCompleted(this, new FetchPDAAppUpdateStateCollectionByUpdateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -235,7 +235,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         private void OnFetchPDAAppUpdateFileStateViewItemCollectionCompleted(object state) {
             if ((this.FetchPDAAppUpdateFileStateViewItemCollectionCompleted != null)) {
                 System.ServiceModel.ClientBase<IDataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FetchPDAAppUpdateFileStateViewItemCollectionCompleted(this, new FetchPDAAppUpdateFileStateViewItemCollectionCompletedEventArgs(((object[])(e.Results)), e.Error, e.Cancelled, e.UserState));
+                this.FetchPDAAppUpdateFileStateViewItemCollectionCompleted(this, new FetchPDAAppUpdateFileStateViewItemCollectionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -282,7 +282,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         private void OnSaveClientUpdatesCompleted(object state) {
             if ((this.SaveClientUpdatesCompleted != null)) {
                 System.ServiceModel.ClientBase<IDataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.SaveClientUpdatesCompleted(this, new SaveClientUpdatesCompletedEventArgs(((object[])(e.Results)), e.Error, e.Cancelled, e.UserState));
+                this.SaveClientUpdatesCompleted(this, new SaveClientUpdatesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -328,7 +328,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         private void OnFetchDriverCompleted(object state) {
             if ((this.FetchDriverCompleted != null)) {
                 System.ServiceModel.ClientBase<IDataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FetchDriverCompleted(this, new FetchDriverCompletedEventArgs(((object[])(e.Results)), e.Error, e.Cancelled, e.UserState));
+                this.FetchDriverCompleted(this, new FetchDriverCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -374,7 +374,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         private void OnSaveDriverCompleted(object state) {
             if ((this.SaveDriverCompleted != null)) {
                 System.ServiceModel.ClientBase<IDataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IDataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.SaveDriverCompleted(this, new SaveDriverCompletedEventArgs(((object[])(e.Results)), e.Error, e.Cancelled, e.UserState));
+                this.SaveDriverCompleted(this, new SaveDriverCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
