@@ -966,9 +966,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Jobs
                 indices.Add(index);
             }
 
-            string indexString = CompressionManager.SerializeTypeToString<List<Pelratia.AdvancedServices.Aldanor.Index>>(indices);
-
-            return indexString;
+            return CompressionManager.SerializeTypeToString<List<Pelratia.AdvancedServices.Aldanor.Index>>(indices);
         }
 
         public bool? AllowedToChangeInternalState
