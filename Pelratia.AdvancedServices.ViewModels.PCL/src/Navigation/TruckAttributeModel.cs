@@ -595,7 +595,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Navigation
         }
         private void executeClose(object arg)
         {
-            OnActionCompleted((ViewActionType)ViewActionType.Close, "Close");
+            OnActionCompleted(ViewActionType.Close, "Close");
         }
 
         DelegateCommand<object> navigateForward;
@@ -608,7 +608,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Navigation
 
             // Closes the screen like Close does; the action name tells the caller which button was
             // pressed.
-            OnActionCompleted((ViewActionType)ViewActionType.Close, "NavigateForward");
+            OnActionCompleted(ViewActionType.Close, "NavigateForward");
         }     
     }
 }

@@ -77,7 +77,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Navigation
         }
         private void executeClose(object arg)
         {
-            OnActionCompleted((ViewActionType)ViewActionType.Close, "Close");
+            OnActionCompleted(ViewActionType.Close, "Close");
         }
 
         DelegateCommand<object> confirm;
@@ -90,7 +90,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Navigation
         {
             // Confirm closes the screen like Close; the action name lets the caller act on the
             // result.
-            OnActionCompleted((ViewActionType)ViewActionType.Close, "Confirm");
+            OnActionCompleted(ViewActionType.Close, "Confirm");
         }
     }
 }
