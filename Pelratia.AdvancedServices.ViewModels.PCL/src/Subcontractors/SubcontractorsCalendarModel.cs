@@ -83,7 +83,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Subcontractors
                 SetDaysRefreshing(true);
                 if (CalendarSource == CalendarSource.Driver)
                 {
-                    jobClient.FetchSubcontactorMobileUserDailyCountAsync(Application.CompanyId, (int)Application.UserId, MonthStart, MonthEnd);
+                    jobClient.FetchSubcontactorMobileUserDailyCountAsync(Application.CompanyId, Application.UserId, MonthStart, MonthEnd);
                 }
                 else
                 {

@@ -755,7 +755,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Tracking
             foreach (var unit in proximityCollection)
             {
                 VehicleTrackingInfo vti = new VehicleTrackingInfo();
-                vti.Vehicle = Vehicle.Fetch((long)unit.UnitId);
+                vti.Vehicle = Vehicle.Fetch(unit.UnitId);
                 VehicleInformationCollection.Add(vti);
             }
         }
