@@ -189,7 +189,7 @@ namespace Pelratia.Common.UI
 		{
 			get
 			{
-				return (object)GetValue(CommandParameterProperty);
+				return GetValue(CommandParameterProperty);
 			}
 
 			set

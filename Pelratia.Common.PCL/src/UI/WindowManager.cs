@@ -348,7 +348,7 @@ namespace Pelratia.Common.UI
                 // A page of the same type as the current top page is not pushed again, and a
                 // completed task is returned. This stops a repeated tap from stacking duplicate
                 // pages.
-                if (Navigation.NavigationStack.Count > 0 && ((Page)Navigation.NavigationStack[Navigation.NavigationStack.Count - 1]).GetType().ToString() == page.GetType().ToString())
+                if (Navigation.NavigationStack.Count > 0 && Navigation.NavigationStack[Navigation.NavigationStack.Count - 1].GetType().ToString() == page.GetType().ToString())
                 {
                     return Task.FromResult(0);
                 }
@@ -578,7 +578,7 @@ namespace Pelratia.Common.UI
                 // PopModalAsync branches on the same platforms and must be kept matching.
                 if (Device.RuntimePlatform == Device.Android || Device.RuntimePlatform == Device.UWP)
                 {
-                    if (Navigation.NavigationStack.Count > 0 && ((Page)Navigation.NavigationStack[Navigation.NavigationStack.Count - 1]).GetType().ToString() == page.GetType().ToString())
+                    if (Navigation.NavigationStack.Count > 0 && Navigation.NavigationStack[Navigation.NavigationStack.Count - 1].GetType().ToString() == page.GetType().ToString())
                     {
                         return;
                     }
@@ -589,7 +589,7 @@ namespace Pelratia.Common.UI
                 {
                     // The duplicate check here looks at the modal stack, because the page is
                     // wrapped and pushed there.
-                    if (Navigation.ModalStack.Count > 0 && ((Page)Navigation.ModalStack[Navigation.ModalStack.Count - 1]).GetType().ToString() == page.GetType().ToString())
+                    if (Navigation.ModalStack.Count > 0 && Navigation.ModalStack[Navigation.ModalStack.Count - 1].GetType().ToString() == page.GetType().ToString())
                     {
                         return;
                     }
