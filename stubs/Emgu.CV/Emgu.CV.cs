@@ -146,7 +146,7 @@ namespace Emgu.CV
         public Size Size => new Size(Inner.Cols, Inner.Rows);
         public DepthType Depth => (DepthType)Inner.Depth();
         public int NumberOfChannels => Inner.Channels();
-        public int ElementSize => (int)Inner.ElemSize();
+        public int ElementSize => Inner.ElemSize();
         public IntPtr DataPointer => Inner.Data;
         public bool IsEmpty => Inner.Empty();
 
