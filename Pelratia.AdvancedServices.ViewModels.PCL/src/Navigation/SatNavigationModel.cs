@@ -947,7 +947,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Navigation
                 // Speed is in metres per second. Unit type 1 shows km/h, rounded down (×3.6: 10
                 // m/s gives 36). Other unit types show mph, rounded to nearest (×2.23693629: 10
                 // m/s gives 22).
-                if (ClientDataCache.CurrentNavigationSettings.DistanceUnitType == 1)
+                if (ClientDataCache.CurrentNavigationSettings.DistanceUnitType == DistanceUnit.Metres)
                 {
                     return string.Format("{0}", Math.Floor(this.currentNavigationInformation.Speed * 3.6));
                 }
@@ -978,7 +978,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Navigation
         {
             get
             {
-                if (ClientDataCache.CurrentNavigationSettings.DistanceUnitType == 1)
+                if (ClientDataCache.CurrentNavigationSettings.DistanceUnitType == DistanceUnit.Metres)
                 {
                     return string.Format("{0}", Math.Floor(this.currentNavigationInformation.SpeedLimit * 3.6));
                 }
@@ -996,7 +996,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Navigation
                 // Unit type 1 is metric: below 1 km it shows whole metres, otherwise km to 2
                 // places. Unit type 0 shows yards under a quarter mile. Other types show feet
                 // under a quarter mile. Both show miles from a quarter mile up.
-                if (ClientDataCache.CurrentNavigationSettings.DistanceUnitType == 1)
+                if (ClientDataCache.CurrentNavigationSettings.DistanceUnitType == DistanceUnit.Metres)
                 {
                     double km = ConversionFunctions.MetersToKilometers(this.currentNavigationInformation.DistanceToManuever, 2);
                     if (km < 1)
@@ -1015,7 +1015,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Navigation
                     // type 0, or 984.25 ft otherwise.
                     if (miles < 0.25)
                     {
-                        if (ClientDataCache.CurrentNavigationSettings.DistanceUnitType == 0)
+                        if (ClientDataCache.CurrentNavigationSettings.DistanceUnitType == DistanceUnit.Yards)
                         {
                             return string.Format("{0} yds", MathsFunctions.RoundValue(this.currentNavigationInformation.DistanceToManuever * 1.0936133, 2).ToString("N2"));
                         }
@@ -1038,7 +1038,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Navigation
             {
                 // Same unit rules and thresholds as DistanceToManueverRemaining, applied to the
                 // distance to the end of the route.
-                if (ClientDataCache.CurrentNavigationSettings.DistanceUnitType == 1)
+                if (ClientDataCache.CurrentNavigationSettings.DistanceUnitType == DistanceUnit.Metres)
                 {
                     double km = ConversionFunctions.MetersToKilometers(this.currentNavigationInformation.DistanceToEnd, 2);
                     if (km < 1)
@@ -1055,7 +1055,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Navigation
                     double miles = ConversionFunctions.MetersToMiles(this.currentNavigationInformation.DistanceToEnd, 2);
                     if (miles < 0.25)
                     {
-                        if (ClientDataCache.CurrentNavigationSettings.DistanceUnitType == 0)
+                        if (ClientDataCache.CurrentNavigationSettings.DistanceUnitType == DistanceUnit.Yards)
                         {
                             return string.Format("{0} yds", MathsFunctions.RoundValue(this.currentNavigationInformation.DistanceToEnd * 1.0936133, 2).ToString("N2"));
                         }
