@@ -43,9 +43,9 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
                 // operation declares them. Swapping the two entries would send companyId and
                 // unitTestResult into the wrong message parts.
                 object[] _args = new object[2];
-                // The int cast boxes the value as an int. The serialiser then writes it as that
+                // companyId is boxed as an int, so the serialiser writes it as that
                 // contract type and not as some wider numeric type.
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 // The object is handed to the channel as it stands. It is serialised when the
                 // message is built, so any change made to it after this call may or may not reach
                 // the service.
@@ -74,7 +74,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginFetchProductionRuns(int companyId, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 System.IAsyncResult _result = base.BeginInvoke("FetchProductionRuns", _args, callback, asyncState);
                 return _result;
             }
@@ -86,14 +86,14 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             }
             
             /// <summary>
-            /// The unitId is a long. The explicit long cast keeps it boxed as a 64-bit value, which
+            /// The unitId is a long, so it is boxed as a 64-bit value, which
             /// is what the contract expects for this operation.
             /// </summary>
             public System.IAsyncResult BeginFetchUnitTestsForUnit(int companyId, long unitId, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
-                _args[1] = ((long)(unitId));
+                _args[0] = companyId;
+                _args[1] = unitId;
                 System.IAsyncResult _result = base.BeginInvoke("FetchUnitTestsForUnit", _args, callback, asyncState);
                 return _result;
             }
@@ -112,8 +112,8 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginFetchUnitCommandSetCollection(int companyId, int status, System.DateTime createdAfterDate, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[3];
-                _args[0] = ((int)(companyId));
-                _args[1] = ((int)(status));
+                _args[0] = companyId;
+                _args[1] = status;
                 // The DateTime is passed boxed as it stands. Its Kind decides how it is written on
                 // the wire, so a local time and a UTC time with the same digits can reach the
                 // service as different instants.
@@ -135,9 +135,9 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginFetchUnitCommandSetCollectionForImei(int companyId, long imei, int status, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[3];
-                _args[0] = ((int)(companyId));
-                _args[1] = ((long)(imei));
-                _args[2] = ((int)(status));
+                _args[0] = companyId;
+                _args[1] = imei;
+                _args[2] = status;
                 System.IAsyncResult _result = base.BeginInvoke("FetchUnitCommandSetCollectionForImei", _args, callback, asyncState);
                 return _result;
             }
@@ -151,8 +151,8 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginUnitCommandSetCancel(int companyId, long id, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
-                _args[1] = ((long)(id));
+                _args[0] = companyId;
+                _args[1] = id;
                 System.IAsyncResult _result = base.BeginInvoke("UnitCommandSetCancel", _args, callback, asyncState);
                 return _result;
             }
@@ -173,8 +173,8 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginFetchUnitCommandCollection(int companyId, long unitCommandSetId, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
-                _args[1] = ((long)(unitCommandSetId));
+                _args[0] = companyId;
+                _args[1] = unitCommandSetId;
                 System.IAsyncResult _result = base.BeginInvoke("FetchUnitCommandCollection", _args, callback, asyncState);
                 return _result;
             }
@@ -188,7 +188,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginFetchMT2TrackerBoxCollection(int companyId, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 System.IAsyncResult _result = base.BeginInvoke("FetchMT2TrackerBoxCollection", _args, callback, asyncState);
                 return _result;
             }
@@ -206,7 +206,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginFetchMT2TrackerBox(int companyId, string imei, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 _args[1] = imei;
                 System.IAsyncResult _result = base.BeginInvoke("FetchMT2TrackerBox", _args, callback, asyncState);
                 return _result;
@@ -221,7 +221,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginFetchPeripheralCollection(int companyId, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 System.IAsyncResult _result = base.BeginInvoke("FetchPeripheralCollection", _args, callback, asyncState);
                 return _result;
             }
@@ -235,7 +235,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginFetchUnitConfigCollection(int companyId, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 System.IAsyncResult _result = base.BeginInvoke("FetchUnitConfigCollection", _args, callback, asyncState);
                 return _result;
             }
@@ -249,7 +249,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginFetchUnallocatedLeedsVehicles(int companyId, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 System.IAsyncResult _result = base.BeginInvoke("FetchUnallocatedLeedsVehicles", _args, callback, asyncState);
                 return _result;
             }
@@ -268,7 +268,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginFetchTrackerBoxCommandTemplateCollection(int companyId, Pelratia.AdvancedServices.TrackerConfiguration.TrackerBoxType boxType, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 _args[1] = boxType;
                 System.IAsyncResult _result = base.BeginInvoke("FetchTrackerBoxCommandTemplateCollection", _args, callback, asyncState);
                 return _result;
@@ -283,7 +283,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginSaveTrackerBoxCommandTemplate(int companyId, Pelratia.AdvancedServices.TrackerConfiguration.TrackerBoxCommandTemplate trackerBoxCommandTemplate, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 _args[1] = trackerBoxCommandTemplate;
                 System.IAsyncResult _result = base.BeginInvoke("SaveTrackerBoxCommandTemplate", _args, callback, asyncState);
                 return _result;
@@ -303,7 +303,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginDeleteTracerBoxCommandTemplate(int companyId, Pelratia.AdvancedServices.TrackerConfiguration.TrackerBoxCommandTemplate trackerBoxCommandTemplate, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 _args[1] = trackerBoxCommandTemplate;
                 System.IAsyncResult _result = base.BeginInvoke("DeleteTracerBoxCommandTemplate", _args, callback, asyncState);
                 return _result;
@@ -323,7 +323,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginFetchFavoriteLocationCollection(int companyId, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 System.IAsyncResult _result = base.BeginInvoke("FetchFavoriteLocationCollection", _args, callback, asyncState);
                 return _result;
             }
@@ -337,8 +337,8 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginFetchFavoriteLocation(int companyId, long id, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
-                _args[1] = ((long)(id));
+                _args[0] = companyId;
+                _args[1] = id;
                 System.IAsyncResult _result = base.BeginInvoke("FetchFavoriteLocation", _args, callback, asyncState);
                 return _result;
             }
@@ -352,7 +352,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginSaveFavoriteLocation(int companyId, Pelratia.AdvancedServices.Settings.FavoriteLocation instance, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 _args[1] = instance;
                 System.IAsyncResult _result = base.BeginInvoke("SaveFavoriteLocation", _args, callback, asyncState);
                 return _result;
@@ -367,7 +367,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginDeleteFavoriteLocation(int companyId, Pelratia.AdvancedServices.Settings.FavoriteLocation instance, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 _args[1] = instance;
                 System.IAsyncResult _result = base.BeginInvoke("DeleteFavoriteLocation", _args, callback, asyncState);
                 return _result;
@@ -382,7 +382,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginFetchFavoriteLocationGroupCollection(int companyId, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 System.IAsyncResult _result = base.BeginInvoke("FetchFavoriteLocationGroupCollection", _args, callback, asyncState);
                 return _result;
             }
@@ -396,8 +396,8 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginFetchFavoriteLocationGroup(int companyId, long id, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
-                _args[1] = ((long)(id));
+                _args[0] = companyId;
+                _args[1] = id;
                 System.IAsyncResult _result = base.BeginInvoke("FetchFavoriteLocationGroup", _args, callback, asyncState);
                 return _result;
             }
@@ -411,7 +411,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginSaveFavoriteLocationGroup(int companyId, Pelratia.AdvancedServices.Settings.FavoriteLocationGroup instance, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 _args[1] = instance;
                 System.IAsyncResult _result = base.BeginInvoke("SaveFavoriteLocationGroup", _args, callback, asyncState);
                 return _result;
@@ -426,7 +426,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginDeleteFavoriteLocationGroup(int companyId, Pelratia.AdvancedServices.Settings.FavoriteLocationGroup instance, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 _args[1] = instance;
                 System.IAsyncResult _result = base.BeginInvoke("DeleteFavoriteLocationGroup", _args, callback, asyncState);
                 return _result;
@@ -445,7 +445,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginDeletionAllowedFavoriteLocationGroup(int companyId, Pelratia.AdvancedServices.Settings.FavoriteLocationGroup instance, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 _args[1] = instance;
                 System.IAsyncResult _result = base.BeginInvoke("DeletionAllowedFavoriteLocationGroup", _args, callback, asyncState);
                 return _result;
@@ -464,7 +464,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginFetchCompanyBundleIdentifierCollection(int companyId, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 System.IAsyncResult _result = base.BeginInvoke("FetchCompanyBundleIdentifierCollection", _args, callback, asyncState);
                 return _result;
             }
@@ -478,8 +478,8 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginFetchCompanyBundleIdentifier(int companyId, long id, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
-                _args[1] = ((long)(id));
+                _args[0] = companyId;
+                _args[1] = id;
                 System.IAsyncResult _result = base.BeginInvoke("FetchCompanyBundleIdentifier", _args, callback, asyncState);
                 return _result;
             }
@@ -497,7 +497,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginCheckCompanyBundleIdentifierExits(int companyId, string applicationIdentifier, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 _args[1] = applicationIdentifier;
                 System.IAsyncResult _result = base.BeginInvoke("CheckCompanyBundleIdentifierExits", _args, callback, asyncState);
                 return _result;
@@ -516,7 +516,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginSaveCompanyBundleIdentifier(int companyId, Pelratia.AdvancedServices.Settings.CompanyBundleIdentifier instance, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 _args[1] = instance;
                 System.IAsyncResult _result = base.BeginInvoke("SaveCompanyBundleIdentifier", _args, callback, asyncState);
                 return _result;
@@ -531,7 +531,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginDeleteCompanyBundleIdentifier(int companyId, Pelratia.AdvancedServices.Settings.CompanyBundleIdentifier instance, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 _args[1] = instance;
                 System.IAsyncResult _result = base.BeginInvoke("DeleteCompanyBundleIdentifier", _args, callback, asyncState);
                 return _result;
@@ -550,7 +550,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginSaveVehiclePing(int companyId, string compressedVehiclePing, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 _args[1] = compressedVehiclePing;
                 System.IAsyncResult _result = base.BeginInvoke("SaveVehiclePing", _args, callback, asyncState);
                 return _result;
@@ -569,8 +569,8 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginFetchSQLUpdate(int companyId, long id, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
-                _args[1] = ((long)(id));
+                _args[0] = companyId;
+                _args[1] = id;
                 System.IAsyncResult _result = base.BeginInvoke("FetchSQLUpdate", _args, callback, asyncState);
                 return _result;
             }
@@ -584,7 +584,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginSaveSQLUpdates(int companyId, Pelratia.AdvancedServices.PDA.SQLUpdates instance, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 _args[1] = instance;
                 System.IAsyncResult _result = base.BeginInvoke("SaveSQLUpdates", _args, callback, asyncState);
                 return _result;
@@ -604,7 +604,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginAddSQLUpdateStates(int companyId, Pelratia.AdvancedServices.PDA.SQLUpdates instance, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 _args[1] = instance;
                 System.IAsyncResult _result = base.BeginInvoke("AddSQLUpdateStates", _args, callback, asyncState);
                 return _result;
@@ -619,7 +619,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginDeleteSQLUpdates(int companyId, Pelratia.AdvancedServices.PDA.SQLUpdates instance, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 _args[1] = instance;
                 System.IAsyncResult _result = base.BeginInvoke("DeleteSQLUpdates", _args, callback, asyncState);
                 return _result;
@@ -634,7 +634,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginFetchSQLUpdates(int companyId, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 System.IAsyncResult _result = base.BeginInvoke("FetchSQLUpdates", _args, callback, asyncState);
                 return _result;
             }
@@ -648,8 +648,8 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginFetchSQLUpdateState(int companyId, long id, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
-                _args[1] = ((long)(id));
+                _args[0] = companyId;
+                _args[1] = id;
                 System.IAsyncResult _result = base.BeginInvoke("FetchSQLUpdateState", _args, callback, asyncState);
                 return _result;
             }
@@ -663,7 +663,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginSaveSQLUpdateState(int companyId, Pelratia.AdvancedServices.PDA.SQLUpdateState instance, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 _args[1] = instance;
                 System.IAsyncResult _result = base.BeginInvoke("SaveSQLUpdateState", _args, callback, asyncState);
                 return _result;
@@ -678,7 +678,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginDeleteSQLUpdateState(int companyId, Pelratia.AdvancedServices.PDA.SQLUpdateState instance, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 _args[1] = instance;
                 System.IAsyncResult _result = base.BeginInvoke("DeleteSQLUpdateState", _args, callback, asyncState);
                 return _result;
@@ -697,8 +697,8 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginFetchSQLUpdateStates(int companyId, long updatesId, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
-                _args[1] = ((long)(updatesId));
+                _args[0] = companyId;
+                _args[1] = updatesId;
                 System.IAsyncResult _result = base.BeginInvoke("FetchSQLUpdateStates", _args, callback, asyncState);
                 return _result;
             }
@@ -717,7 +717,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginReprocessPDAImages(int companyId, string vehicleReg, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 _args[1] = vehicleReg;
                 System.IAsyncResult _result = base.BeginInvoke("ReprocessPDAImages", _args, callback, asyncState);
                 return _result;
@@ -732,8 +732,8 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginFetchConformanceReason(int companyId, long id, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
-                _args[1] = ((long)(id));
+                _args[0] = companyId;
+                _args[1] = id;
                 System.IAsyncResult _result = base.BeginInvoke("FetchConformanceReason", _args, callback, asyncState);
                 return _result;
             }
@@ -747,7 +747,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginSaveConformanceReason(int companyId, Pelratia.AdvancedServices.PDA.ConformanceReason instance, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 _args[1] = instance;
                 System.IAsyncResult _result = base.BeginInvoke("SaveConformanceReason", _args, callback, asyncState);
                 return _result;
@@ -762,7 +762,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginDeleteConformanceReason(int companyId, Pelratia.AdvancedServices.PDA.ConformanceReason instance, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 _args[1] = instance;
                 System.IAsyncResult _result = base.BeginInvoke("DeleteConformanceReason", _args, callback, asyncState);
                 return _result;
@@ -777,7 +777,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginFetchConformanceReasons(int companyId, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 System.IAsyncResult _result = base.BeginInvoke("FetchConformanceReasons", _args, callback, asyncState);
                 return _result;
             }
@@ -791,8 +791,8 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginFetchConformanceReasonsByGroup(int companyId, long groupId, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
-                _args[1] = ((long)(groupId));
+                _args[0] = companyId;
+                _args[1] = groupId;
                 System.IAsyncResult _result = base.BeginInvoke("FetchConformanceReasonsByGroup", _args, callback, asyncState);
                 return _result;
             }
@@ -806,8 +806,8 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginFetchConformanceGroup(int companyId, long id, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
-                _args[1] = ((long)(id));
+                _args[0] = companyId;
+                _args[1] = id;
                 System.IAsyncResult _result = base.BeginInvoke("FetchConformanceGroup", _args, callback, asyncState);
                 return _result;
             }
@@ -825,7 +825,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginFetchConformanceGroupByName(int companyId, string name, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 _args[1] = name;
                 System.IAsyncResult _result = base.BeginInvoke("FetchConformanceGroupByName", _args, callback, asyncState);
                 return _result;
@@ -840,7 +840,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginSaveConformanceGroup(int companyId, Pelratia.AdvancedServices.PDA.ConformanceGroup instance, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 _args[1] = instance;
                 System.IAsyncResult _result = base.BeginInvoke("SaveConformanceGroup", _args, callback, asyncState);
                 return _result;
@@ -855,7 +855,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginDeleteConformanceGroup(int companyId, Pelratia.AdvancedServices.PDA.ConformanceGroup instance, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 _args[1] = instance;
                 System.IAsyncResult _result = base.BeginInvoke("DeleteConformanceGroup", _args, callback, asyncState);
                 return _result;
@@ -870,7 +870,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginFetchConformanceGroups(int companyId, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 System.IAsyncResult _result = base.BeginInvoke("FetchConformanceGroups", _args, callback, asyncState);
                 return _result;
             }
@@ -884,8 +884,8 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginFetchStatusCode(int companyId, long id, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
-                _args[1] = ((long)(id));
+                _args[0] = companyId;
+                _args[1] = id;
                 System.IAsyncResult _result = base.BeginInvoke("FetchStatusCode", _args, callback, asyncState);
                 return _result;
             }
@@ -899,7 +899,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginSaveStatusCode(int companyId, Pelratia.AdvancedServices.PDA.StatusCode instance, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 _args[1] = instance;
                 System.IAsyncResult _result = base.BeginInvoke("SaveStatusCode", _args, callback, asyncState);
                 return _result;
@@ -914,7 +914,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginDeleteStatusCode(int companyId, Pelratia.AdvancedServices.PDA.StatusCode instance, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 _args[1] = instance;
                 System.IAsyncResult _result = base.BeginInvoke("DeleteStatusCode", _args, callback, asyncState);
                 return _result;
@@ -929,7 +929,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginFetchStatusCodes(int companyId, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 System.IAsyncResult _result = base.BeginInvoke("FetchStatusCodes", _args, callback, asyncState);
                 return _result;
             }
@@ -943,8 +943,8 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginFetchStatusCodesByGroup(int companyId, long groupId, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
-                _args[1] = ((long)(groupId));
+                _args[0] = companyId;
+                _args[1] = groupId;
                 System.IAsyncResult _result = base.BeginInvoke("FetchStatusCodesByGroup", _args, callback, asyncState);
                 return _result;
             }
@@ -958,8 +958,8 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginFetchStatusCodeGroup(int companyId, long id, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
-                _args[1] = ((long)(id));
+                _args[0] = companyId;
+                _args[1] = id;
                 System.IAsyncResult _result = base.BeginInvoke("FetchStatusCodeGroup", _args, callback, asyncState);
                 return _result;
             }
@@ -977,7 +977,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginFetchStatusCodeGroupGroupByName(int companyId, string name, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 _args[1] = name;
                 System.IAsyncResult _result = base.BeginInvoke("FetchStatusCodeGroupGroupByName", _args, callback, asyncState);
                 return _result;
@@ -992,7 +992,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginSaveStatusCodeGroup(int companyId, Pelratia.AdvancedServices.PDA.StatusCodeGroup instance, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 _args[1] = instance;
                 System.IAsyncResult _result = base.BeginInvoke("SaveStatusCodeGroup", _args, callback, asyncState);
                 return _result;
@@ -1011,7 +1011,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
             public System.IAsyncResult BeginDeleteStatusCodeGroup(int companyId, Pelratia.AdvancedServices.PDA.StatusCodeGroup instance, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[2];
-                _args[0] = ((int)(companyId));
+                _args[0] = companyId;
                 _args[1] = instance;
                 System.IAsyncResult _result = base.BeginInvoke("DeleteStatusCodeGroup", _args, callback, asyncState);
                 return _result;
