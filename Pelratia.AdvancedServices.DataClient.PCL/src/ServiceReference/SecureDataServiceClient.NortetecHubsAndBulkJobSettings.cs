@@ -6,7 +6,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         /// with no token to match them to a particular call.
         /// </summary>
         public void FetchMobileDeviceDetailsCollectionAsync(int companyId) {
-            this.FetchMobileDeviceDetailsCollectionAsync(companyId, ((object)(null)));
+            this.FetchMobileDeviceDetailsCollectionAsync(companyId, null);
         }
         
         /// <summary>
@@ -90,7 +90,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         /// completed event.
         /// </summary>
         public void FetchMobileDeviceDetailsAsync(int companyId, string serial) {
-            this.FetchMobileDeviceDetailsAsync(companyId, serial, ((object)(null)));
+            this.FetchMobileDeviceDetailsAsync(companyId, serial, null);
         }
         
         /// <summary>
@@ -150,7 +150,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         }
         
         public void FetchNortetecDistributionHubAsync(int companyId, long id) {
-            this.FetchNortetecDistributionHubAsync(companyId, id, ((object)(null)));
+            this.FetchNortetecDistributionHubAsync(companyId, id, null);
         }
         
         public void FetchNortetecDistributionHubAsync(int companyId, long id, object userState) {
@@ -205,7 +205,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         }
         
         public void SaveNortetecDistributionHubAsync(int companyId, Pelratia.AdvancedServices.Jobs.NortetecDistributionHub hub) {
-            this.SaveNortetecDistributionHubAsync(companyId, hub, ((object)(null)));
+            this.SaveNortetecDistributionHubAsync(companyId, hub, null);
         }
         
         public void SaveNortetecDistributionHubAsync(int companyId, Pelratia.AdvancedServices.Jobs.NortetecDistributionHub hub, object userState) {
@@ -266,7 +266,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         }
         
         public void DeleteNortetecDistributionHubAsync(int companyId, Pelratia.AdvancedServices.Jobs.NortetecDistributionHub hub) {
-            this.DeleteNortetecDistributionHubAsync(companyId, hub, ((object)(null)));
+            this.DeleteNortetecDistributionHubAsync(companyId, hub, null);
         }
         
         public void DeleteNortetecDistributionHubAsync(int companyId, Pelratia.AdvancedServices.Jobs.NortetecDistributionHub hub, object userState) {
@@ -321,7 +321,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         }
         
         public void FetchNortetecDistributionHubCollectionAsync(int companyId) {
-            this.FetchNortetecDistributionHubCollectionAsync(companyId, ((object)(null)));
+            this.FetchNortetecDistributionHubCollectionAsync(companyId, null);
         }
         
         public void FetchNortetecDistributionHubCollectionAsync(int companyId, object userState) {
@@ -370,7 +370,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         }
         
         public void FetchNortetecBulkJobSettingAsync(int companyId) {
-            this.FetchNortetecBulkJobSettingAsync(companyId, ((object)(null)));
+            this.FetchNortetecBulkJobSettingAsync(companyId, null);
         }
         
         public void FetchNortetecBulkJobSettingAsync(int companyId, object userState) {
@@ -420,7 +420,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         }
         
         public void SaveNortetecBulkJobSettingAsync(int companyId, Pelratia.AdvancedServices.Jobs.NortetecBulkJobSetting instance) {
-            this.SaveNortetecBulkJobSettingAsync(companyId, instance, ((object)(null)));
+            this.SaveNortetecBulkJobSettingAsync(companyId, instance, null);
         }
         
         public void SaveNortetecBulkJobSettingAsync(int companyId, Pelratia.AdvancedServices.Jobs.NortetecBulkJobSetting instance, object userState) {
@@ -473,7 +473,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         }
         
         public void DeleteNortetecBulkJobSettingAsync(int companyId, Pelratia.AdvancedServices.Jobs.NortetecBulkJobSetting instance) {
-            this.DeleteNortetecBulkJobSettingAsync(companyId, instance, ((object)(null)));
+            this.DeleteNortetecBulkJobSettingAsync(companyId, instance, null);
         }
         
         public void DeleteNortetecBulkJobSettingAsync(int companyId, Pelratia.AdvancedServices.Jobs.NortetecBulkJobSetting instance, object userState) {
@@ -528,7 +528,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         /// This overload forwards with a null user state to the overload that takes one.
         /// </summary>
         public void FetchNortetecBulkJobSettingCollectionAsync(int companyId) {
-            this.FetchNortetecBulkJobSettingCollectionAsync(companyId, ((object)(null)));
+            this.FetchNortetecBulkJobSettingCollectionAsync(companyId, null);
         }
     }
 }

@@ -32,7 +32,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
         /// <param name="searchOption">How to sort the results.</param>
         public void FetchUnitProximitiesByCountAsync(int companyId, string sessionId, Base.Spatial.GeoPoint point, int unitCount, int searchOption)
         {
-            this.FetchUnitProximitiesByCountAsync(companyId, sessionId, point, unitCount, searchOption, ((object)(null)));
+            this.FetchUnitProximitiesByCountAsync(companyId, sessionId, point, unitCount, searchOption, null);
         }
 
         /// <summary>
@@ -112,7 +112,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
         /// <param name="unitIds">The identifiers of units to compare to geopoint.</param>
         public void FetchUnitProximitiesByIdsAsync(int companyId, string sessionId, Base.Spatial.GeoPoint point, System.Collections.ObjectModel.ObservableCollection<long> unitIds)
         {
-            this.FetchUnitProximitiesByIdsAsync(companyId, sessionId, point, unitIds, ((object)(null)));
+            this.FetchUnitProximitiesByIdsAsync(companyId, sessionId, point, unitIds, null);
         }
 
         /// <summary>
@@ -185,7 +185,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
         /// <param name="companyId">Identifier of the calling party.</param>
         public void FetchTrackingUnitsAsync(int companyId)
         {
-            this.FetchTrackingUnitsAsync(companyId, ((object)(null)));
+            this.FetchTrackingUnitsAsync(companyId, null);
         }
 
         /// <summary>
@@ -252,7 +252,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
         /// <param name="companyId">Identifier of the calling party.</param>
         public void FetchTrackingUnitsForCompanyAsync(int companyId)
         {
-            this.FetchTrackingUnitsForCompanyAsync(companyId, ((object)(null)));
+            this.FetchTrackingUnitsForCompanyAsync(companyId, null);
         }
 
         /// <summary>
@@ -320,7 +320,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
         /// <param name="id">Id of tracking unit in the Pelratia system.</param>
         public void FetchTrackingUnitAsync(int companyId, long id)
         {
-            this.FetchTrackingUnitAsync(companyId, id, ((object)(null)));
+            this.FetchTrackingUnitAsync(companyId, id, null);
         }
 
         /// <summary>
@@ -390,7 +390,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
         /// <param name="allocatedToRegistration">Unit identifier used in external systems.</param>
         public void FetchTrackingUnitByAllocationAsync(int companyId, string allocatedToRegistration)
         {
-            this.FetchTrackingUnitByAllocationAsync(companyId, allocatedToRegistration, ((object)(null)));
+            this.FetchTrackingUnitByAllocationAsync(companyId, allocatedToRegistration, null);
         }
 
         /// <summary>
@@ -470,7 +470,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
         /// <param name="targetBufferRadius">Buffer against target to execute the above boolean "close to" check.</param>
         public void FetchVehiclesByLocationHistoryProximityDateRangeAsync(int companyId, int userId, System.Collections.ObjectModel.ObservableCollection<long> unitIds, System.DateTime startDate, System.DateTime endDate, Pelratia.Base.Spatial.GeoPoint target, double targetBufferRadius)
         {
-            this.FetchVehiclesByLocationHistoryProximityDateRangeAsync(companyId, userId, unitIds, startDate, endDate, target, targetBufferRadius, ((object)(null)));
+            this.FetchVehiclesByLocationHistoryProximityDateRangeAsync(companyId, userId, unitIds, startDate, endDate, target, targetBufferRadius, null);
         }
 
         /// <summary>
@@ -558,7 +558,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
         /// <param name="geoPointCollection">Collection of points representing a set of geofence areas</param>
         public void FetchVehiclesByLocationHistoryGeofenceDateRangeAsync(int companyId, int userId, System.Collections.ObjectModel.ObservableCollection<long> unitIds, System.DateTime startDate, System.DateTime endDate, System.Collections.ObjectModel.ObservableCollection<System.Collections.ObjectModel.ObservableCollection<Pelratia.Base.Spatial.GeoPoint>> geoPointCollection)
         {
-            this.FetchVehiclesByLocationHistoryGeofenceDateRangeAsync(companyId, userId, unitIds, startDate, endDate, geoPointCollection, ((object)(null)));
+            this.FetchVehiclesByLocationHistoryGeofenceDateRangeAsync(companyId, userId, unitIds, startDate, endDate, geoPointCollection, null);
         }
 
         /// <summary>
@@ -632,7 +632,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
         /// <param name="companyId">Identifier of the calling party.</param>
         public void SaveVehicleOffRoadAsync(int companyId, Pelratia.AdvancedServices.Vehicles.VehicleOffRoad instance)
         {
-            this.SaveVehicleOffRoadAsync(companyId, instance, ((object)(null)));
+            this.SaveVehicleOffRoadAsync(companyId, instance, null);
         }
     }
 }
