@@ -35,9 +35,9 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
 
         private System.IAsyncResult OnBeginFetchJobDefaultGeoFenceBoundary(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
-            int id = ((int)(inValues[0]));
-            long jobId = ((long)(inValues[1]));
-            return ((ISecureDataService)(this)).BeginFetchJobDefaultGeoFenceBoundary(id, jobId, callback, asyncState);
+            int companyId = ((int)(inValues[0]));
+            long id = ((long)(inValues[1]));
+            return ((ISecureDataService)(this)).BeginFetchJobDefaultGeoFenceBoundary(companyId, id, callback, asyncState);
         }
 
         private object[] OnEndFetchJobDefaultGeoFenceBoundary(System.IAsyncResult result)
@@ -325,9 +325,9 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference
 
         private System.IAsyncResult OnBeginFetchJobCustomerGeoFenceBoundary(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
-            int id = ((int)(inValues[0]));
-            long jobId = ((long)(inValues[1]));
-            return ((ISecureDataService)(this)).BeginFetchJobCustomerGeoFenceBoundary(id, jobId, callback, asyncState);
+            int companyId = ((int)(inValues[0]));
+            long id = ((long)(inValues[1]));
+            return ((ISecureDataService)(this)).BeginFetchJobCustomerGeoFenceBoundary(companyId, id, callback, asyncState);
         }
 
         private object[] OnEndFetchJobCustomerGeoFenceBoundary(System.IAsyncResult result)
