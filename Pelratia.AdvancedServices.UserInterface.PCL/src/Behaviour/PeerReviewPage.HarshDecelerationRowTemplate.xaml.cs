@@ -6,7 +6,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Behaviour
 {
     public partial class PeerReviewPage : BasicPage
     {
-        private sealed partial class bz
+        private sealed partial class HarshDecelerationRowTemplate
         {
             /// <summary>
             /// Builds one list row: score title, an accent line, three label/value stat lines and a

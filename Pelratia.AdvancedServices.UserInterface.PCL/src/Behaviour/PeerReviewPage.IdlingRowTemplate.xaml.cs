@@ -2,7 +2,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Behaviour
 {
   public partial class PeerReviewPage : Pelratia.Common.UI.BasicPage
   {
-    private sealed partial class bt
+    private sealed partial class IdlingRowTemplate
     {
       /// <summary>
       /// Builds one list row: a 4x3 grid with the title on row 0, a 1-unit accent line on row 1,

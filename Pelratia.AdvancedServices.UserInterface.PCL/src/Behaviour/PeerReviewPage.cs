@@ -5,7 +5,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Behaviour
 {
     public partial class PeerReviewPage : BasicPage
     {
-        private sealed partial class bv
+        private sealed partial class FuelEconomyRowTemplate
         {
             /// <summary>
             /// Builds one list row: title in row 0, separator in row 1, captions and grade badge
