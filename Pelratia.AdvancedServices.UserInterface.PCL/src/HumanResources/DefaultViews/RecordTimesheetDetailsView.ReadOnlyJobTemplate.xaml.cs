@@ -7,7 +7,7 @@ namespace Pelratia.AdvancedServices.UserInterface.HumanResources.DefaultViews
     public partial class RecordTimesheetDetailsView : ContentView
     {
         private
-        sealed partial class jm
+        sealed partial class ReadOnlyJobTemplate
         {
             /// <summary>
             /// Builds one list cell. Children added later are drawn above earlier ones, so the

@@ -2,7 +2,7 @@ using System.Windows.Input; using Xamarin.Forms; using Xamarin.Forms.Xaml; using
 
 namespace Pelratia.AdvancedServices.UserInterface.HumanResources.DefaultViews {
 	public partial class RecordTimesheetView : global::Xamarin.Forms.ContentView {
-		private sealed partial class ju {
+		private sealed partial class JobTemplate {
 			internal object LoadDataTemplate ()
 			{
 				var cell = new Telerik.XamarinForms.DataControls.ListView.ListViewTemplateCell ();

@@ -8,7 +8,7 @@ using Card = Pelratia.Common.UI.Card;
 namespace Pelratia.AdvancedServices.UserInterface.HumanResources.DefaultViews {
     public partial class RecordTimesheetView : ContentView {
 
-        private sealed partial class jt {
+        private sealed partial class LoadDetailsTemplate {
             internal object LoadDataTemplate() {
                 var cell = new ListViewTemplateCell();
                 var nameScope = new NameScope();

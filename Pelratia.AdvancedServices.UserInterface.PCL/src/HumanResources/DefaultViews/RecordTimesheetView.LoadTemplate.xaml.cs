@@ -4,7 +4,7 @@ using Xamarin.Forms.Internals;
 
 namespace Pelratia.AdvancedServices.UserInterface.HumanResources.DefaultViews {
     public partial class RecordTimesheetView : global::Xamarin.Forms.ContentView {
-        private sealed partial class js {
+        private sealed partial class LoadTemplate {
             /// <summary>
             /// Builds a fresh set of controls for every cell, so no view or name scope is shared
             /// between list items. Fails with KeyNotFoundException if a static resource or

@@ -6,7 +6,7 @@ namespace Pelratia.AdvancedServices.UserInterface.HumanResources.DefaultViews
 {
     public partial class RecordTimesheetView : ContentView
     {
-        private sealed partial class jx
+        private sealed partial class AllocatedJobTemplate
         {
             /// <summary>
             /// Builds the card template for one allocated job, using Telerik's

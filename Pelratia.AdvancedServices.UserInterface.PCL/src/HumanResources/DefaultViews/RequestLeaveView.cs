@@ -7,7 +7,7 @@ using Xamarin.Forms.Internals;
 namespace Pelratia.AdvancedServices.UserInterface.HumanResources.DefaultViews {
     public partial class RequestLeaveView : ContentView {
         
-        private sealed partial class jz {
+        private sealed partial class LeaveRequestRowTemplate {
             
             /// <summary>
             /// Builds one row cell. Each call creates new controls and a new name scope, so rows
