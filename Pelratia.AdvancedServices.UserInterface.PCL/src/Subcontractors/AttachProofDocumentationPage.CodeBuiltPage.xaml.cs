@@ -23,7 +23,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Subcontractors
 		private Pelratia.Common.UI.ImageButton buttonGetImage;
 
 		private object CreateJobSelectionIndexItem() => new JobStatusChangeTemplate().LoadDataTemplate();
-		private object CreatePodItem() => new t().LoadDataTemplate();
+		private object CreatePodItem() => new PodItemTemplate().LoadDataTemplate();
 
 		/// <summary>
 		/// Builds the layout in code with rows header 44, storage Auto, list Star, footer 44;

@@ -5,7 +5,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Subcontractors
 {
     public partial class AttachProofDocumentationPage : global::Pelratia.Common.UI.BasicPage
     {
-        private sealed partial class t
+        private sealed partial class PodItemTemplate
         {
             /// <summary>
             /// Builds the ViewCell for one attached file; each call creates a fresh set of views,

@@ -5,7 +5,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Subcontractors
 {
 	public partial class EnterStatusPage : BasicPage
 	{
-		private sealed partial class ab
+		private sealed partial class StatusRowTemplate
 		{
 			/// <summary>
 			/// Builds the cell for the status list as a ViewCell over a two-row grid. The first row

@@ -107,7 +107,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs.DefaultViews
             var standardTemplate = new DataTemplate(LoadDataTemplate);
             this.Resources.Add("standardTemplate", standardTemplate);
 
-            var thirdPartyTemplate = new DataTemplate(new gi().LoadDataTemplate);
+            var thirdPartyTemplate = new DataTemplate(new ThirdPartyRowTemplate().LoadDataTemplate);
             this.Resources.Add("thirdPartyTemplate", thirdPartyTemplate);
 
             var thirdPartyTemplateSelector = new ThirdPartyTemplateSelector

@@ -5,7 +5,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs.DefaultViews
 {
 	public partial class LoadDetailsView : ContentView
 	{
-        private sealed partial class gi
+        private sealed partial class ThirdPartyRowTemplate
         {
             internal object LoadDataTemplate()
             {
