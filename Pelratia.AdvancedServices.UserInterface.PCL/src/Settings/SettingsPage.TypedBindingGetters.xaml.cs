@@ -10,18 +10,17 @@ namespace Pelratia.AdvancedServices.UserInterface.Settings {
 		/// Returns the model itself as the bound value; the flag is always true, so a null model is
 		/// passed through as a resolved null rather than a failed lookup.
 		/// </summary>
-		static (SettingsModel can, bool _) GetModel(SettingsModel a) {
-			return (a, true);
+		static (SettingsModel value, bool resolved) GetModel(SettingsModel model) {
+			return (model, true);
 		}
-		static (SettingsModel can, bool _) GetPasscodeModel(SettingsModel a) {
-			return (a, true);
+		static (SettingsModel value, bool resolved) GetPasscodeModel(SettingsModel model) {
+			return (model, true);
 		}
-		static (ICommand can, bool _) GetRemovePasscodeCommand(SettingsModel a) {
-			var e = a;
+		static (ICommand value, bool resolved) GetRemovePasscodeCommand(SettingsModel model) {
 			// With no model, default yields a null command and a false flag, marking the binding
 			// path as unresolved.
-			if (e != null) {
-				return (e.RemovePasscode, true);
+			if (model != null) {
+				return (model.RemovePasscode, true);
 			}
 			return default;
 		}
@@ -29,21 +28,20 @@ namespace Pelratia.AdvancedServices.UserInterface.Settings {
 		/// The model itself is the command argument, so the command receives the same instance it
 		/// belongs to.
 		/// </summary>
-		static object GetRemovePasscodeParameter(SettingsModel a) {
-			return a;
+		static object GetRemovePasscodeParameter(SettingsModel model) {
+			return model;
 		}
-		static (ICommand can, bool _) GetDoneCommand(SettingsModel a) {
-			var e = a;
-			if (e != null) {
-				return (e.Done, true);
+		static (ICommand value, bool resolved) GetDoneCommand(SettingsModel model) {
+			if (model != null) {
+				return (model.Done, true);
 			}
 			return default;
 		}
-		static object GetDoneParameter(SettingsModel a) {
-			return a;
+		static object GetDoneParameter(SettingsModel model) {
+			return model;
 		}
-		static (SettingsModel can, bool _) GetFooterModel(SettingsModel a) {
-			return (a, true);
+		static (SettingsModel value, bool resolved) GetFooterModel(SettingsModel model) {
+			return (model, true);
 		}
 	}
 }
