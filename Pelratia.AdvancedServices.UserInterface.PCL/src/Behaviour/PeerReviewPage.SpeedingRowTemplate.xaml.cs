@@ -16,25 +16,25 @@ namespace Pelratia.AdvancedServices.UserInterface.Behaviour
 			internal object LoadDataTemplate()
 			{
 				global::Xamarin.Forms.Grid _View;
-				var titleBarSpeed = new global::Xamarin.Forms.RowDefinition();
+				var titleRowDefinition = new global::Xamarin.Forms.RowDefinition();
 				var rowDefinition = new global::Xamarin.Forms.RowDefinition();
 				var rowDefinition2 = new global::Xamarin.Forms.RowDefinition();
 				var rowDefinition3 = new global::Xamarin.Forms.RowDefinition();
 				var columnDefinition = new global::Xamarin.Forms.ColumnDefinition();
-				var contentLandscape = new global::Xamarin.Forms.ColumnDefinition();
+				var badgeColumnDefinition = new global::Xamarin.Forms.ColumnDefinition();
 				var columnDefinition2 = new global::Xamarin.Forms.ColumnDefinition();
-				var sentInformation = new global::Xamarin.Forms.Label();
-				var information = new global::Xamarin.Forms.BoxView();
+				var titleLabel = new global::Xamarin.Forms.Label();
+				var separator = new global::Xamarin.Forms.BoxView();
 				var engineOnTimeString = new global::Xamarin.Forms.Label();
 				var engineOnTimeText = new global::Xamarin.Forms.Label();
-				var label = new global::Xamarin.Forms.StackLayout();
+				var engineOnTime = new global::Xamarin.Forms.StackLayout();
 				var drivingTimeString = new global::Xamarin.Forms.Label();
 				var drivingTimeText = new global::Xamarin.Forms.Label();
 				var drivingTime = new global::Xamarin.Forms.StackLayout();
 				var speedingTimeString = new global::Xamarin.Forms.Label();
 				var speedingTimeText = new global::Xamarin.Forms.Label();
 				var speedingTime = new global::Xamarin.Forms.StackLayout();
-				var score = new global::Xamarin.Forms.StackLayout();
+				var details = new global::Xamarin.Forms.StackLayout();
 				var polygon = new global::Pelratia.Common.UI.GradePolygon();
 				var titleBar = new global::Xamarin.Forms.BoxView();
 				var __ViewCell = new global::Xamarin.Forms.ViewCell();
@@ -46,8 +46,8 @@ namespace Pelratia.AdvancedServices.UserInterface.Behaviour
 				_View.SetValue(global::Xamarin.Forms.Layout.PaddingProperty, new global::Xamarin.Forms.Thickness(5, 0));
 				// A star row takes only the space left after the Auto and fixed rows, so the title
 				// row shrinks first when the cell height is too small.
-				titleBarSpeed.SetValue(global::Xamarin.Forms.RowDefinition.HeightProperty, new global::Xamarin.Forms.GridLengthTypeConverter().ConvertFromInvariantString("10*"));
-				_View.RowDefinitions.Add(titleBarSpeed);
+				titleRowDefinition.SetValue(global::Xamarin.Forms.RowDefinition.HeightProperty, new global::Xamarin.Forms.GridLengthTypeConverter().ConvertFromInvariantString("10*"));
+				_View.RowDefinitions.Add(titleRowDefinition);
 				rowDefinition.SetValue(global::Xamarin.Forms.RowDefinition.HeightProperty, new global::Xamarin.Forms.GridLengthTypeConverter().ConvertFromInvariantString("Auto"));
 				_View.RowDefinitions.Add(rowDefinition);
 				rowDefinition2.SetValue(global::Xamarin.Forms.RowDefinition.HeightProperty, new global::Xamarin.Forms.GridLengthTypeConverter().ConvertFromInvariantString("Auto"));
@@ -56,40 +56,40 @@ namespace Pelratia.AdvancedServices.UserInterface.Behaviour
 				_View.RowDefinitions.Add(rowDefinition3);
 				columnDefinition.SetValue(global::Xamarin.Forms.ColumnDefinition.WidthProperty, new global::Xamarin.Forms.GridLengthTypeConverter().ConvertFromInvariantString("*"));
 				_View.ColumnDefinitions.Add(columnDefinition);
-				contentLandscape.SetValue(global::Xamarin.Forms.ColumnDefinition.WidthProperty, new global::Xamarin.Forms.GridLengthTypeConverter().ConvertFromInvariantString("Auto"));
-				_View.ColumnDefinitions.Add(contentLandscape);
+				badgeColumnDefinition.SetValue(global::Xamarin.Forms.ColumnDefinition.WidthProperty, new global::Xamarin.Forms.GridLengthTypeConverter().ConvertFromInvariantString("Auto"));
+				_View.ColumnDefinitions.Add(badgeColumnDefinition);
 				columnDefinition2.SetValue(global::Xamarin.Forms.ColumnDefinition.WidthProperty, new global::Xamarin.Forms.GridLengthTypeConverter().ConvertFromInvariantString("10"));
 				_View.ColumnDefinitions.Add(columnDefinition2);
 
-				sentInformation.SetBinding(global::Xamarin.Forms.Label.TextProperty, "Label");
-				sentInformation.SetDynamicResource(global::Xamarin.Forms.VisualElement.StyleProperty, "labelLargeMainStyle");
-				sentInformation.SetDynamicResource(global::Xamarin.Forms.Label.TextColorProperty, "textAlternativeColor");
+				titleLabel.SetBinding(global::Xamarin.Forms.Label.TextProperty, "Label");
+				titleLabel.SetDynamicResource(global::Xamarin.Forms.VisualElement.StyleProperty, "labelLargeMainStyle");
+				titleLabel.SetDynamicResource(global::Xamarin.Forms.Label.TextColorProperty, "textAlternativeColor");
 				// Spanning all three columns lets the title and the separators run under the badge
 				// and the margin column too.
-				sentInformation.SetValue(global::Xamarin.Forms.Grid.ColumnSpanProperty, 3);
-				_View.Children.Add(sentInformation);
+				titleLabel.SetValue(global::Xamarin.Forms.Grid.ColumnSpanProperty, 3);
+				_View.Children.Add(titleLabel);
 
-				information.SetDynamicResource(global::Xamarin.Forms.BoxView.ColorProperty, "accentColor");
+				separator.SetDynamicResource(global::Xamarin.Forms.BoxView.ColorProperty, "accentColor");
 				// The accent line is held to 1 unit in the Auto row, which makes that row 1 unit
 				// tall.
-				information.SetValue(global::Xamarin.Forms.VisualElement.HeightRequestProperty, 1.0);
-				information.SetValue(global::Xamarin.Forms.Grid.ColumnSpanProperty, 3);
-				information.SetValue(global::Xamarin.Forms.Grid.RowProperty, 1);
-				_View.Children.Add(information);
+				separator.SetValue(global::Xamarin.Forms.VisualElement.HeightRequestProperty, 1.0);
+				separator.SetValue(global::Xamarin.Forms.Grid.ColumnSpanProperty, 3);
+				separator.SetValue(global::Xamarin.Forms.Grid.RowProperty, 1);
+				_View.Children.Add(separator);
 
-				score.SetValue(global::Xamarin.Forms.StackLayout.OrientationProperty, StackOrientation.Vertical);
-				score.SetValue(global::Xamarin.Forms.Grid.RowProperty, 2);
-				label.SetValue(global::Xamarin.Forms.StackLayout.OrientationProperty, StackOrientation.Horizontal);
+				details.SetValue(global::Xamarin.Forms.StackLayout.OrientationProperty, StackOrientation.Vertical);
+				details.SetValue(global::Xamarin.Forms.Grid.RowProperty, 2);
+				engineOnTime.SetValue(global::Xamarin.Forms.StackLayout.OrientationProperty, StackOrientation.Horizontal);
 				engineOnTimeText.SetValue(global::Xamarin.Forms.Label.TextProperty, "Engine on time:");
 				engineOnTimeText.SetDynamicResource(global::Xamarin.Forms.VisualElement.StyleProperty, "labelSmallMainStyle");
 				// The same 125-unit width on all three caption labels lines up the bound values in
 				// one column; change them together.
 				engineOnTimeText.SetValue(global::Xamarin.Forms.VisualElement.WidthRequestProperty, 125.0);
-				label.Children.Add(engineOnTimeText);
+				engineOnTime.Children.Add(engineOnTimeText);
 				engineOnTimeString.SetBinding(global::Xamarin.Forms.Label.TextProperty, "EngineOnTimeString");
 				engineOnTimeString.SetDynamicResource(global::Xamarin.Forms.VisualElement.StyleProperty, "labelSmallMainStyle");
-				label.Children.Add(engineOnTimeString);
-				score.Children.Add(label);
+				engineOnTime.Children.Add(engineOnTimeString);
+				details.Children.Add(engineOnTime);
 
 				drivingTime.SetValue(global::Xamarin.Forms.StackLayout.OrientationProperty, StackOrientation.Horizontal);
 				drivingTimeText.SetValue(global::Xamarin.Forms.Label.TextProperty, "Driving time:");
@@ -99,7 +99,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Behaviour
 				drivingTimeString.SetBinding(global::Xamarin.Forms.Label.TextProperty, "DrivingTimeString");
 				drivingTimeString.SetDynamicResource(global::Xamarin.Forms.VisualElement.StyleProperty, "labelSmallMainStyle");
 				drivingTime.Children.Add(drivingTimeString);
-				score.Children.Add(drivingTime);
+				details.Children.Add(drivingTime);
 
 				speedingTime.SetValue(global::Xamarin.Forms.StackLayout.OrientationProperty, StackOrientation.Horizontal);
 				speedingTimeText.SetValue(global::Xamarin.Forms.Label.TextProperty, "Speeding time:");
@@ -109,8 +109,8 @@ namespace Pelratia.AdvancedServices.UserInterface.Behaviour
 				speedingTimeString.SetBinding(global::Xamarin.Forms.Label.TextProperty, "SpeedingTimeString");
 				speedingTimeString.SetDynamicResource(global::Xamarin.Forms.VisualElement.StyleProperty, "labelSmallMainStyle");
 				speedingTime.Children.Add(speedingTimeString);
-				score.Children.Add(speedingTime);
-				_View.Children.Add(score);
+				details.Children.Add(speedingTime);
+				_View.Children.Add(details);
 
 				polygon.SetValue(global::Pelratia.Common.UI.GradePolygon.StrokeThicknessProperty, 2.0);
 				polygon.SetValue(global::Pelratia.Common.UI.GradePolygon.FontSizeProperty, 30.0);
