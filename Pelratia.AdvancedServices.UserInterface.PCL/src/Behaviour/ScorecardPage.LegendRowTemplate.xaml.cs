@@ -39,12 +39,12 @@ namespace Pelratia.AdvancedServices.UserInterface.Behaviour
             tap.Tapped += TappedLegendItem;
             tap.NumberOfTapsRequired = 1;
 
-            Grid stackLayout = new Grid();
-            stackLayout.ColumnDefinitions.Add(new ColumnDefinition {Width = new GridLength(500, GridUnitType.Absolute)});
-            stackLayout.ColumnDefinitions.Add(new ColumnDefinition {Width = new GridLength(1, GridUnitType.Auto)});
+            Grid grid = new Grid();
+            grid.ColumnDefinitions.Add(new ColumnDefinition {Width = new GridLength(500, GridUnitType.Absolute)});
+            grid.ColumnDefinitions.Add(new ColumnDefinition {Width = new GridLength(1, GridUnitType.Auto)});
             // This empty StackLayout takes row 0, column 0 and draws nothing; the legend item is
             // added after it in the same cell.
-            stackLayout.Children.Add(new StackLayout());
+            grid.Children.Add(new StackLayout());
 
             LegendItem legendItem = new LegendItem
             {
@@ -54,7 +54,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Behaviour
             legendItem.SetBinding(LegendItem.ColorProperty, new Binding(path: "MatrixColumn.ColumnColor", converter: colorConverter));
             legendItem.SetBinding(LegendItem.TextProperty, new Binding(path: "MatrixColumn.Description"));
             // No Grid.SetColumn here, so the legend item stays in the 500-unit column 0.
-            stackLayout.Children.Add(legendItem);
+            grid.Children.Add(legendItem);
 
             StackLayout panelParent = new StackLayout
             {
@@ -79,12 +79,12 @@ namespace Pelratia.AdvancedServices.UserInterface.Behaviour
                 converter: colorConverter));
             gradePolygon.SetBinding(GradePolygon.TextProperty, new Binding(path: "Grade.Grade"));
             panelParent.Children.Add(gradePolygon);
-            stackLayout.Children.Add(panelParent);
+            grid.Children.Add(panelParent);
 
             // Attached to the whole grid, so a tap on either the legend item or the badge counts.
-            stackLayout.GestureRecognizers.Add(tap);
+            grid.GestureRecognizers.Add(tap);
 
-            return stackLayout;
+            return grid;
         }
     }
 }
