@@ -56,7 +56,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Navigation
 
             // The current attributes are passed as a page parameter, so the key must match what
             // the selection page reads.
-            var satNavigationRequestForm = new TruckHazardousGoodsSelectionForm()
+            var hazardousGoodsSelectionForm = new TruckHazardousGoodsSelectionForm()
             {
                 Parameters =
                 {
@@ -64,9 +64,9 @@ namespace Pelratia.AdvancedServices.UserInterface.Navigation
                 }
             };
 
-            satNavigationRequestForm.Disappearing += TruckHazardousGoodsSelectionForm_Disappearing;
+            hazardousGoodsSelectionForm.Disappearing += TruckHazardousGoodsSelectionForm_Disappearing;
 
-            WindowManager.PushAsync(satNavigationRequestForm);
+            WindowManager.PushAsync(hazardousGoodsSelectionForm);
         }
 
         void TruckHazardousGoodsSelectionForm_Disappearing(object sender, EventArgs e)
