@@ -78,7 +78,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Navigation
                         // Cleared while the continent page is shown and set again by its
                         // Disappearing handler.
                         CanSetMapOnline = false;
-                        var downloadMapForm = new DownloadContinentMapForm()
+                        var continentMapForm = new DownloadContinentMapForm()
                         {
                             Parameters = new Dictionary<string, object>()
                             {
@@ -90,8 +90,8 @@ namespace Pelratia.AdvancedServices.UserInterface.Navigation
                         };
                         // Subscribing before the push means the flag is restored whenever the
                         // continent page goes away.
-                        downloadMapForm.Disappearing += DownloadContinentMapForm_Disappearing;
-                        WindowManager.PushAsync(downloadMapForm);
+                        continentMapForm.Disappearing += DownloadContinentMapForm_Disappearing;
+                        WindowManager.PushAsync(continentMapForm);
                     }
                 }
             }
