@@ -33,14 +33,14 @@ namespace Pelratia.AdvancedServices.UserInterface.Behaviour
                 grid.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Auto });
                 grid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(10, GridUnitType.Absolute) });
 
-                var _scoreLabel = new Label();
-                _scoreLabel.SetBinding(Label.TextProperty, "Label");
+                var titleLabel = new Label();
+                titleLabel.SetBinding(Label.TextProperty, "Label");
                 // Dynamic resources follow theme changes at runtime, unlike the static converter
                 // lookup below.
-                _scoreLabel.SetDynamicResource(VisualElement.StyleProperty, "labelLargeMainStyle");
-                _scoreLabel.SetDynamicResource(Label.TextColorProperty, "textAlternativeColor");
-                Grid.SetColumnSpan(_scoreLabel, 3);
-                grid.Children.Add(_scoreLabel);
+                titleLabel.SetDynamicResource(VisualElement.StyleProperty, "labelLargeMainStyle");
+                titleLabel.SetDynamicResource(Label.TextColorProperty, "textAlternativeColor");
+                Grid.SetColumnSpan(titleLabel, 3);
+                grid.Children.Add(titleLabel);
 
                 var accentLine = new BoxView();
                 accentLine.SetDynamicResource(BoxView.ColorProperty, "accentColor");
@@ -56,13 +56,13 @@ namespace Pelratia.AdvancedServices.UserInterface.Behaviour
 
                 var engineOnLayout = new StackLayout();
                 engineOnLayout.Orientation = StackOrientation.Horizontal;
-                var _ontimeLabel = new Label();
-                _ontimeLabel.Text = "Engine on time:";
-                _ontimeLabel.SetDynamicResource(VisualElement.StyleProperty, "labelSmallMainStyle");
+                var engineOnCaptionLabel = new Label();
+                engineOnCaptionLabel.Text = "Engine on time:";
+                engineOnCaptionLabel.SetDynamicResource(VisualElement.StyleProperty, "labelSmallMainStyle");
                 // Each caption has a fixed width of 125 so the three value labels line up in one
                 // column.
-                _ontimeLabel.WidthRequest = 125;
-                engineOnLayout.Children.Add(_ontimeLabel);
+                engineOnCaptionLabel.WidthRequest = 125;
+                engineOnLayout.Children.Add(engineOnCaptionLabel);
                 var engineOnValueLabel = new Label();
                 engineOnValueLabel.SetBinding(Label.TextProperty, "EngineOnTimeString");
                 engineOnValueLabel.SetDynamicResource(VisualElement.StyleProperty, "labelSmallMainStyle");
@@ -71,11 +71,11 @@ namespace Pelratia.AdvancedServices.UserInterface.Behaviour
 
                 var drivingTimeLayout = new StackLayout();
                 drivingTimeLayout.Orientation = StackOrientation.Horizontal;
-                var _drivingTimeLabel = new Label();
-                _drivingTimeLabel.Text = "Driving time:";
-                _drivingTimeLabel.SetDynamicResource(VisualElement.StyleProperty, "labelSmallMainStyle");
-                _drivingTimeLabel.WidthRequest = 125;
-                drivingTimeLayout.Children.Add(_drivingTimeLabel);
+                var drivingTimeCaptionLabel = new Label();
+                drivingTimeCaptionLabel.Text = "Driving time:";
+                drivingTimeCaptionLabel.SetDynamicResource(VisualElement.StyleProperty, "labelSmallMainStyle");
+                drivingTimeCaptionLabel.WidthRequest = 125;
+                drivingTimeLayout.Children.Add(drivingTimeCaptionLabel);
                 var drivingTimeValueLabel = new Label();
                 drivingTimeValueLabel.SetBinding(Label.TextProperty, "DrivingTimeString");
                 drivingTimeValueLabel.SetDynamicResource(VisualElement.StyleProperty, "labelSmallMainStyle");
@@ -84,11 +84,11 @@ namespace Pelratia.AdvancedServices.UserInterface.Behaviour
 
                 var harshDecelerationLayout = new StackLayout();
                 harshDecelerationLayout.Orientation = StackOrientation.Horizontal;
-                var _harshDescelerationLabel = new Label();
-                _harshDescelerationLabel.Text = "Harsh dec events/hour:";
-                _harshDescelerationLabel.SetDynamicResource(VisualElement.StyleProperty, "labelSmallMainStyle");
-                _harshDescelerationLabel.WidthRequest = 125;
-                harshDecelerationLayout.Children.Add(_harshDescelerationLabel);
+                var harshDecelerationCaptionLabel = new Label();
+                harshDecelerationCaptionLabel.Text = "Harsh dec events/hour:";
+                harshDecelerationCaptionLabel.SetDynamicResource(VisualElement.StyleProperty, "labelSmallMainStyle");
+                harshDecelerationCaptionLabel.WidthRequest = 125;
+                harshDecelerationLayout.Children.Add(harshDecelerationCaptionLabel);
                 var harshDecelerationValueLabel = new Label();
                 harshDecelerationValueLabel.SetBinding(Label.TextProperty, "HarshDescelerationEventsPerHourString");
                 harshDecelerationValueLabel.SetDynamicResource(VisualElement.StyleProperty, "labelSmallMainStyle");
@@ -97,30 +97,30 @@ namespace Pelratia.AdvancedServices.UserInterface.Behaviour
 
                 grid.Children.Add(statsLayout);
 
-                var _shapeView = new GradePolygon();
+                var gradePolygon = new GradePolygon();
                 // The literals are doubles (2d, 30d) because SetValue does no numeric conversion
                 // and these bindable properties are read back as double.
-                _shapeView.SetValue(GradePolygon.StrokeThicknessProperty, 2d);
-                _shapeView.SetValue(GradePolygon.FontSizeProperty, 30d);
-                _shapeView.WidthRequest = 50;
-                _shapeView.HeightRequest = 50;
-                Grid.SetColumn(_shapeView, 1);
-                Grid.SetRow(_shapeView, 2);
+                gradePolygon.SetValue(GradePolygon.StrokeThicknessProperty, 2d);
+                gradePolygon.SetValue(GradePolygon.FontSizeProperty, 30d);
+                gradePolygon.WidthRequest = 50;
+                gradePolygon.HeightRequest = 50;
+                Grid.SetColumn(gradePolygon, 1);
+                Grid.SetRow(gradePolygon, 2);
 
                 // A null result (key not found or not an IValueConverter) leaves the binding
                 // without a converter, so the colour string is handed to the property unconverted.
                 var colorConverter4 = FindStaticResource("colorConverter") as IValueConverter;
-                _shapeView.SetBinding(GradePolygon.StrokeProperty, new Binding("ShapeBorderColorString", converter: colorConverter4));
+                gradePolygon.SetBinding(GradePolygon.StrokeProperty, new Binding("ShapeBorderColorString", converter: colorConverter4));
                 var colorConverter5 = FindStaticResource("colorConverter") as IValueConverter;
-                _shapeView.SetBinding(GradePolygon.FillProperty, new Binding("ShapeBackgroundColorString", converter: colorConverter5));
+                gradePolygon.SetBinding(GradePolygon.FillProperty, new Binding("ShapeBackgroundColorString", converter: colorConverter5));
                 // PointCount and InnerRadius are bound straight from the item with no converter,
                 // so the item must expose them as types the GradePolygon properties accept.
-                _shapeView.SetBinding(GradePolygon.PointCountProperty, "PointCount");
-                _shapeView.SetBinding(GradePolygon.InnerRadiusProperty, "InnerRadius");
+                gradePolygon.SetBinding(GradePolygon.PointCountProperty, "PointCount");
+                gradePolygon.SetBinding(GradePolygon.InnerRadiusProperty, "InnerRadius");
                 var colorConverter6 = FindStaticResource("colorConverter") as IValueConverter;
-                _shapeView.SetBinding(GradePolygon.TextColorProperty, new Binding("TextColorString", converter: colorConverter6));
-                _shapeView.SetBinding(GradePolygon.TextProperty, "Grade");
-                grid.Children.Add(_shapeView);
+                gradePolygon.SetBinding(GradePolygon.TextColorProperty, new Binding("TextColorString", converter: colorConverter6));
+                gradePolygon.SetBinding(GradePolygon.TextProperty, "Grade");
+                grid.Children.Add(gradePolygon);
 
                 // Given no height request, this line fills the 3-unit absolute row across all
                 // columns.
