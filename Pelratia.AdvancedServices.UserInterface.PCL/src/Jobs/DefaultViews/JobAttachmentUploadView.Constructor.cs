@@ -5,7 +5,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs.DefaultViews
     public partial class JobAttachmentUploadView : ContentView
     {
         /// <summary>
-        /// Builds the code-built layout (JobAttachmentUploadView.2).
+        /// Builds the code-built layout (JobAttachmentUploadView.CodeBuiltLayout).
         /// </summary>
         public JobAttachmentUploadView()
         {
