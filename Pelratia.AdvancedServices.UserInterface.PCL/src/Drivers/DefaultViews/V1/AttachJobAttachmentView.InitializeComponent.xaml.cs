@@ -21,7 +21,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V1 {
             var resources = new ResourceDictionary();
 
             var jobSelectionIndexItem = new DataTemplate();
-            var jobSelectionIndexItemLoader = new ol();
+            var jobSelectionIndexItemLoader = new JobSelectionIndexItemTemplate();
             ((IDataTemplate)jobSelectionIndexItem).LoadTemplate = jobSelectionIndexItemLoader.LoadDataTemplate;
             resources.Add("jobSelectionIndexItem", jobSelectionIndexItem);
 

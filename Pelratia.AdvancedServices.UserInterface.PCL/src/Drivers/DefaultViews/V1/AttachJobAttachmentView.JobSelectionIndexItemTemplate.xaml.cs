@@ -4,7 +4,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V1
 {
 	public partial class AttachJobAttachmentView : ContentView
 	{
-		private sealed partial class ol
+		private sealed partial class JobSelectionIndexItemTemplate
 		{
 			/// <summary>
 			/// Builds a fresh cell for each row the list asks for. Every binding path resolves
