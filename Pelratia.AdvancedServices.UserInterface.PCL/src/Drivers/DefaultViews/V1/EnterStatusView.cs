@@ -5,7 +5,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V1
     public partial class EnterStatusView : ContentView
     {
         /// <summary>
-        /// Builds the code-built layout (EnterStatusView.xaml.cs; fields and the status row in EnterStatusView.2).
+        /// Builds the code-built layout (EnterStatusView.xaml.cs; fields and the status row in EnterStatusView.StatusItemTemplate).
         /// </summary>
         public EnterStatusView()
         {
