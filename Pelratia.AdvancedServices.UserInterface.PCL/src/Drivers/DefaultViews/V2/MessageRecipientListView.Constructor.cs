@@ -39,7 +39,8 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
         private object LoadHeaderControlTemplate() => LoadDataTemplate();
 
         /// <summary>
-        /// A row of the users tab (a Recipient): the recipient card of CreateRecipientItemTemplate (.3).
+        /// A row of the users tab (a Recipient): the recipient card of CreateRecipientItemTemplate
+        /// (in MessageRecipientListView.RecipientItemTemplate).
         /// </summary>
         private object LoadUserItemTemplate() => CreateRecipientItemTemplate().CreateContent();
 
