@@ -14,7 +14,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
         private Button buttonClose;
 
         /// <summary>
-        /// Builds the code-built layout (MessageThreadView.2.xaml.cs).
+        /// Builds the code-built layout (MessageThreadView.InitializeComponent.xaml.cs).
         /// </summary>
         public MessageThreadView()
         {
@@ -22,8 +22,9 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
         }
 
         // The message templates InitializeComponent names, joined to the compiled row pieces: incoming messages have the
-        // one kept incoming row (.9); outgoing rows differ by their margins, as a run of a sender's messages is drawn:
-        // single (5 above and below, .11), first (5 above, .Pelratia...MessageThreadView), middle (none, .2.cs), last (5 below, .3).
+        // one kept incoming row (.IncomingMessageTemplate); outgoing rows differ by their margins, as a run of a sender's
+        // messages is drawn: single (5 above and below, .OutgoingSingleMessageTemplate), first (5 above,
+        // .OutgoingFirstMessageTemplate), middle (none, .OutgoingMiddleMessageTemplate), last (5 below, .OutgoingLastMessageTemplate).
         private object LoadIncomingSingleTextMessageTemplate() => new IncomingMessageTemplate { parentValues = new object[] { this } }.LoadDataTemplate();
         private object LoadIncomingFirstMessageTemplate() => new IncomingMessageTemplate { parentValues = new object[] { this } }.LoadDataTemplate();
         private object LoadIncomingMiddleTextMessageTemplate() => new IncomingMessageTemplate { parentValues = new object[] { this } }.LoadDataTemplate();
