@@ -6,7 +6,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2 {
 
     public partial class MessageThreadView {
 
-        private sealed partial class rp {
+        private sealed partial class OutgoingFirstMessageTemplate {
 
             internal object LoadDataTemplate() {
                 Grid messageGrid = new Grid {

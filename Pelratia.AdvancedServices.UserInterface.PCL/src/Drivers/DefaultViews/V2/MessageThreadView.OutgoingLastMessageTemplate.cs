@@ -4,7 +4,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
 {
     public partial class MessageThreadView : ContentView
     {
-        private sealed partial class rr
+        private sealed partial class OutgoingLastMessageTemplate
         {
             internal object LoadDataTemplate()
             {

@@ -5,7 +5,7 @@ using Xamarin.Forms.Xaml;
 
 namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2 {
 	public partial class MessageThreadView : ContentView {
-		private sealed partial class ro {
+		private sealed partial class OutgoingSingleMessageTemplate {
 			internal object LoadDataTemplate () {
 				var grid = new Grid {
 					RowSpacing = 0,

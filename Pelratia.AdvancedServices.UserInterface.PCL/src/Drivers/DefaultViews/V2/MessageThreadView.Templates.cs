@@ -29,15 +29,15 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
         private object LoadIncomingFirstMessageTemplate() => new IncomingMessageTemplate { parentValues = new object[] { this } }.LoadDataTemplate();
         private object LoadIncomingMiddleTextMessageTemplate() => new IncomingMessageTemplate { parentValues = new object[] { this } }.LoadDataTemplate();
         private object LoadIncomingLastTextMessageTemplate() => new IncomingMessageTemplate { parentValues = new object[] { this } }.LoadDataTemplate();
-        private object LoadOutgoingSingleTextMessageTemplate() => new ro { parentValues = new object[] { this } }.LoadDataTemplate();
-        private object LoadOutgoingFirstTextMessageTemplate() => new rp { parentValues = new object[] { this } }.LoadDataTemplate();
+        private object LoadOutgoingSingleTextMessageTemplate() => new OutgoingSingleMessageTemplate { parentValues = new object[] { this } }.LoadDataTemplate();
+        private object LoadOutgoingFirstTextMessageTemplate() => new OutgoingFirstMessageTemplate { parentValues = new object[] { this } }.LoadDataTemplate();
         private object LoadOutgoingMiddleTextMessageTemplate() => new OutgoingMessageTemplate { parentValues = new object[] { this } }.LoadDataTemplate();
-        private object LoadOutgoingLastTextMessageTemplate() => new rr { parentValues = new object[] { this } }.LoadDataTemplate();
+        private object LoadOutgoingLastTextMessageTemplate() => new OutgoingLastMessageTemplate { parentValues = new object[] { this } }.LoadDataTemplate();
 
         private sealed partial class IncomingMessageTemplate { internal object[] parentValues; }
         private sealed partial class OutgoingMessageTemplate { internal object[] parentValues; }
-        private sealed partial class ro { internal object[] parentValues; }
-        private sealed partial class rp { internal object[] parentValues; }
-        private sealed partial class rr { internal object[] parentValues; }
+        private sealed partial class OutgoingSingleMessageTemplate { internal object[] parentValues; }
+        private sealed partial class OutgoingFirstMessageTemplate { internal object[] parentValues; }
+        private sealed partial class OutgoingLastMessageTemplate { internal object[] parentValues; }
     }
 }
