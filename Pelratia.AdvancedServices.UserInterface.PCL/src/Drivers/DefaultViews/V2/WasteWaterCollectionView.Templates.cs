@@ -17,11 +17,11 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
         // (.WasteAndWaterItemTemplate). Each looks its resources up in this view, then the application.
         private object LoadNoneTemplate() => CreateCollectionItemTemplate().CreateContent();
         private object LoadWasteTemplate() => new CollectionItemTemplate { parentValues = new object[] { this } }.LoadDataTemplate();
-        private object LoadWaterTemplate() => new pz { parentValues = new object[] { this } }.LoadDataTemplate();
-        private object LoadWasteAndWaterTemplate() => new qa { parentValues = new object[] { this } }.LoadDataTemplate();
+        private object LoadWaterTemplate() => new WaterItemTemplate { parentValues = new object[] { this } }.LoadDataTemplate();
+        private object LoadWasteAndWaterTemplate() => new WasteAndWaterItemTemplate { parentValues = new object[] { this } }.LoadDataTemplate();
 
         private sealed partial class CollectionItemTemplate { internal object[] parentValues; }
-        private sealed partial class pz { internal object[] parentValues; }
-        private sealed partial class qa { internal object[] parentValues; }
+        private sealed partial class WaterItemTemplate { internal object[] parentValues; }
+        private sealed partial class WasteAndWaterItemTemplate { internal object[] parentValues; }
     }
 }

@@ -6,7 +6,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2 {
 
     public partial class WasteWaterCollectionView : ContentView {
 
-        private sealed partial class qa {
+        private sealed partial class WasteAndWaterItemTemplate {
             internal object LoadDataTemplate() {
                 IValueConverter languageConverter = FindStaticResource("languageConverter") as IValueConverter;
 

@@ -7,7 +7,7 @@ using Xamarin.Forms;
 namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2 {
 
 	public partial class WasteWaterCollectionView : ContentView {
-		private sealed partial class pz {
+		private sealed partial class WaterItemTemplate {
 			internal object LoadDataTemplate() {
 				// Resolved once and shared by every caption binding, so the lookup runs once per
 				// template load and not once per label.
