@@ -5,7 +5,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
 {
     public partial class SignaturesView : ContentView
     {
-        private sealed partial class rx
+        private sealed partial class DeliveryAndDriverSignatureTemplate
         {
             internal object LoadDataTemplate()
             {

@@ -5,7 +5,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
 {
 	public partial class SignaturesView : ContentView
 	{
-		private sealed partial class rv
+		private sealed partial class DeliverySignatureTemplate
 		{
 			/// <summary>
 			/// Builds one list cell per proof-of-delivery item: a two-column grid of label and
