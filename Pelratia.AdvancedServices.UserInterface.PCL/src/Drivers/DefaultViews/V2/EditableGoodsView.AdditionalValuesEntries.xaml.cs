@@ -11,7 +11,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
 	{
 		#region types
 
-		private sealed partial class qj
+		private sealed partial class GoodsItemTemplate
 		{
 			/// <summary>
 			/// Builds one list cell per goods line: a header row with the delete icon, caption and

@@ -5,7 +5,7 @@ using Xamarin.Forms.Internals;
 
 namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2 {
 	public partial class EditableGoodsView : ContentView {
-		private sealed partial class rb {
+		private sealed partial class GoodsItemTemplate {
 			/// <summary>
 			/// Builds one list row by hand. The cell gets its own name scope so the names
 			/// "imageCross" and "imageSearch" are registered per row and do not clash between rows.

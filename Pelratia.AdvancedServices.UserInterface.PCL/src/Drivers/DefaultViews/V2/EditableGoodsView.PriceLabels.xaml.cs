@@ -7,7 +7,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
 {
 	public partial class EditableGoodsView : ContentView
 	{
-		private sealed partial class qm
+		private sealed partial class GoodsItemTemplate
 		{
 			/// <summary>
 			/// Builds one list cell: a card that holds a 4-column grid. Columns 0 and 2 size to

@@ -5,7 +5,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
 
     public partial class EditableGoodsView : ContentView
     {
-        private sealed partial class qi
+        private sealed partial class GoodsItemTemplate
         {
             internal object LoadDataTemplate()
             {

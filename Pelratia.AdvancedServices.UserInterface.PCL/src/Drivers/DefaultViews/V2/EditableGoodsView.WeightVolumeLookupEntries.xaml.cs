@@ -7,7 +7,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
 {
     public partial class EditableGoodsView : ContentView
     {
-        private sealed partial class qk
+        private sealed partial class GoodsItemTemplate
         {
             /// <summary>
             /// Builds one manifest goods row: a header row (delete icon, caption, description
