@@ -526,7 +526,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
                     {
                         // The keys match the names EnterStatusPage reads. JobSelectionRule is null
                         // when the one-argument overload is used.
-                        var ntg = new NameValueItemCollection
+                        var parameters = new NameValueItemCollection
                                                                              {
                                                                                  new NameValueItem {Key = "JobSelectionRule", Value = jobSelectionRule},
                                                                                  new NameValueItem {Key = "DriverManifestCollection", Value = driverManifestCollection}
@@ -534,7 +534,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
 
                         // The push is not awaited, so this method returns before the page is
                         // shown.
-                        WindowManager.PushAsync<EnterStatusPage>(ntg);
+                        WindowManager.PushAsync<EnterStatusPage>(parameters);
                     }
                 }
             }
