@@ -19,15 +19,13 @@ public partial class ListAllManifestItemsView : ContentView
     static (SuspendableObservableCollection<Manifest> SourceCollection, bool ModelSpecified) GetSourceCollection(
       ListAllManifestItemsModel o)
     {
-      ListAllManifestItemsModel listAllManifestItemsModel = o;
-      // The cast reads SourceCollection through BaseModelList<Manifest>.
-      return listAllManifestItemsModel == null ? new ValueTuple<SuspendableObservableCollection<Manifest>, bool>() : new ValueTuple<SuspendableObservableCollection<Manifest>, bool>(((BaseModelList<Manifest>) listAllManifestItemsModel).SourceCollection, true);
+      return o == null ? new ValueTuple<SuspendableObservableCollection<Manifest>, bool>() : new ValueTuple<SuspendableObservableCollection<Manifest>, bool>(o.SourceCollection, true);
     }
 
     /// <summary>
     /// The model itself is handed back as the object that owns SourceCollection.
     /// </summary>
-    static object GetSourceCollectionSource(ListAllManifestItemsModel bindable) => (object) bindable;
+    static object GetSourceCollectionSource(ListAllManifestItemsModel bindable) => bindable;
 
     /// <summary>
     /// Same pattern: a null model yields (null, false) rather than throwing.
@@ -35,13 +33,12 @@ public partial class ListAllManifestItemsView : ContentView
     static (ICommand NavigateToProgressScreen, bool ModelSpecified) GetNavigateToProgressScreen(
       ListAllManifestItemsModel o)
     {
-      ListAllManifestItemsModel listAllManifestItemsModel = o;
-      if (listAllManifestItemsModel != null)
-        return new ValueTuple<ICommand, bool>(listAllManifestItemsModel.NavigateToProgressScreen, true);
+      if (o != null)
+        return new ValueTuple<ICommand, bool>(o.NavigateToProgressScreen, true);
       return new ValueTuple<ICommand, bool>();
     }
 
-    static object GetNavigateToProgressScreenSource(ListAllManifestItemsModel bindable) => (object) bindable;
+    static object GetNavigateToProgressScreenSource(ListAllManifestItemsModel bindable) => bindable;
 
     /// <summary>
     /// Unlike the other getters, the flag is always true, even when the model is null.
