@@ -422,7 +422,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
 				{
 					// The choice is matched by its display text rather than its index. These
 					// strings must stay equal to the ones added to the picker.
-					if ((string)pickerConformance.Items[pickerConformance.SelectedIndex] == NON_CONFORMED)
+					if (pickerConformance.Items[pickerConformance.SelectedIndex] == NON_CONFORMED)
 					{
 						CurrentView.Barcode.NonConformance = NON_CONFORMED_CODE;
 					}
