@@ -1,110 +1,109 @@
+using Pelratia.AdvancedServices.Core.ObjectModel;
+using Pelratia.AdvancedServices.Jobs;
+using Pelratia.AdvancedServices.Vehicles;
+using Pelratia.AdvancedServices.ViewModels.Jobs;
+using Pelratia.AdvancedServices.ViewModels.Tracking;
+using Pelratia.Base;
+using Pelratia.Base.ObjectModel;
+using Pelratia.Base.ViewModel;
+using Pelratia.Common.UI;
+using Telerik.XamarinForms.Input;
 using Xamarin.Forms;
-using Xamarin.Forms.Internals;
+using Xamarin.Forms.Xaml;
 
 namespace Pelratia.AdvancedServices.UserInterface.Tracking
 {
-    public partial class ManifestSearchResultsPage : global::Pelratia.Common.UI.BasicPage
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class ManifestSearchResultsPage : BasicPage
     {
-        private SearchBar searchBar;
-        private global::Pelratia.Common.UI.ImageButton searchOptions;
-        private ListView listViewManifests;
-
-        /// <summary>
-        /// Builds the page in code; names are registered before bindings resolve.
-        /// </summary>
-        private void InitializeComponent()
+        public ManifestSearchResultsModel CurrentView
         {
-            var searchBar = new SearchBar();
-            var searchOptions = new global::Pelratia.Common.UI.ImageButton();
-            var listViewManifests = new ListView(ListViewCachingStrategy.RecycleElement);
-
-            var nameScope = NameScope.GetNameScope(this) ?? new NameScope();
-            NameScope.SetNameScope(this, nameScope);
-            nameScope.RegisterName("searchBar", searchBar);
-            if (searchBar.StyleId == null)
-                searchBar.StyleId = "searchBar";
-            nameScope.RegisterName("searchOptions", searchOptions);
-            if (searchOptions.StyleId == null)
-                searchOptions.StyleId = "searchOptions";
-            nameScope.RegisterName("listViewManifests", listViewManifests);
-            if (listViewManifests.StyleId == null)
-                listViewManifests.StyleId = "listViewManifests";
-            this.searchBar = searchBar;
-            this.searchOptions = searchOptions;
-            this.listViewManifests = listViewManifests;
-
-            Title = "Manifest Search Results";
-            SetDynamicResource(VisualElement.BackgroundColorProperty, "contentBackgroundColor");
-
-            var grid = new Grid { RowSpacing = 0d };
-            grid.RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
-            grid.RowDefinitions.Add(new RowDefinition { Height = new GridLength(1, GridUnitType.Star) });
-            grid.RowDefinitions.Add(new RowDefinition { Height = new GridLength(1) });
-            grid.RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
-            grid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(1, GridUnitType.Star) });
-
-            var searchGrid = new Grid();
-            searchGrid.SetDynamicResource(VisualElement.BackgroundColorProperty, "titleBarColor");
-            searchGrid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(1, GridUnitType.Star) });
-            searchGrid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(44) });
-            searchGrid.RowDefinitions.Add(new RowDefinition { Height = new GridLength(1, GridUnitType.Star) });
-
-            searchBar.WidthRequest = 300d;
-            searchBar.SetBinding(SearchBar.TextProperty, "FilterString");
-            searchBar.SetBinding(SearchBar.PlaceholderProperty, "HintText");
-            searchBar.SetBinding(SearchBar.SearchCommandProperty, "Filter");
-            searchGrid.Children.Add(searchBar);
-
-            searchOptions.SetValue(Grid.ColumnProperty, 1);
-            searchOptions.SetValue(global::Pelratia.Common.UI.ImageButton.HasBackgroundProperty, false);
-            searchOptions.SetValue(global::Pelratia.Common.UI.ImageButton.SourceProperty, new global::Pelratia.Common.UI.ImageSourceConverter().ConvertFromInvariantString("settings.png"));
-            searchOptions.HeightRequest = 44d;
-            searchOptions.WidthRequest = 44d;
-            searchOptions.HorizontalOptions = LayoutOptions.Center;
-            searchGrid.Children.Add(searchOptions);
-
-            var topBorder = new BoxView();
-            topBorder.SetDynamicResource(BoxView.ColorProperty, "contentBorderColor");
-            topBorder.HeightRequest = 1d;
-            Grid.SetColumnSpan(topBorder, 2);
-            topBorder.VerticalOptions = LayoutOptions.Start;
-            searchGrid.Children.Add(topBorder);
-
-            var bottomBorder = new BoxView();
-            bottomBorder.SetDynamicResource(BoxView.ColorProperty, "contentBorderColor");
-            bottomBorder.HeightRequest = 1d;
-            Grid.SetColumnSpan(bottomBorder, 2);
-            bottomBorder.VerticalOptions = LayoutOptions.End;
-            searchGrid.Children.Add(bottomBorder);
-
-            grid.Children.Add(searchGrid);
-
-            listViewManifests.SetBinding(ItemsView<Cell>.ItemsSourceProperty, "SourceCollection");
-            listViewManifests.SetDynamicResource(VisualElement.BackgroundColorProperty, "contentBackgroundColor");
-            listViewManifests.RowHeight = 278;
-            Grid.SetRow(listViewManifests, 1);
-            listViewManifests.SeparatorVisibility = SeparatorVisibility.None;
-            listViewManifests.IsPullToRefreshEnabled = true;
-            listViewManifests.SetBinding(ListView.RefreshCommandProperty, "Refresh");
-            listViewManifests.SetBinding(ListView.IsRefreshingProperty, "IsRefreshing", BindingMode.TwoWay);
-
-            listViewManifests.ItemTemplate = new DataTemplate(CreateManifestCell);
-            grid.Children.Add(listViewManifests);
-
-            var accentLine = new BoxView();
-            accentLine.SetDynamicResource(BoxView.ColorProperty, "accentColor");
-            Grid.SetRow(accentLine, 2);
-            accentLine.HeightRequest = 1d;
-            grid.Children.Add(accentLine);
-
-            var statusLabel = new Label();
-            statusLabel.SetBinding(Label.TextProperty, "StatusLabel");
-            statusLabel.SetDynamicResource(VisualElement.BackgroundColorProperty, "titleBarTextColor");
-            Grid.SetRow(statusLabel, 3);
-            statusLabel.HorizontalTextAlignment = TextAlignment.End;
-            grid.Children.Add(statusLabel);
-
-            Content = grid;
+            get { return this.BindingContext as ManifestSearchResultsModel; }
         }
+
+        public ManifestSearchResultsPage()
+            : base()
+        {
+            InitializeComponent();
+            // Handlers are attached after InitializeComponent, which creates the named controls.
+            this.listViewManifests.ItemTapped += this.listViewManifests_ItemTapped;
+
+            this.searchOptions.Clicked += this.searchOptions_Clicked;
+        }
+
+        protected override void OnInitialize()
+        {
+            base.OnInitialize();
+
+            this.InitializeDataContextAsync<ManifestSearchResultsModel>();
+        }
+
+        private void searchOptions_Clicked(object sender, System.EventArgs e)
+        {
+            this.GetOptions();
+        }
+
+        private async void GetOptions()
+        {
+            var model = CurrentView;
+            // The current search type is passed as the preselected option, and whatever the picker
+            // returns is written back to the model.
+            var tmpSearchType = await OptionPage.GetItem<SearchType>("Select search type", CurrentView.SearchType);
+            model.SearchType = tmpSearchType;
+        }
+
+        public override void CurrentViewActionCompleted(object sender, ViewActionCompletedEventArgs e)
+        {
+            if (e.ActionType == ViewActionType.SearchCompleted)
+            {
+                // The notice is only shown for the "DataFetched" message of a completed search;
+                // other action types or messages go straight to the base handler.
+                if (e.Message == "DataFetched")
+                {
+                    if (CurrentView.SourceCollection.Count == 0)
+                    {
+                        WindowManager.ShowToast("No results found", ToastLength.Short);
+                    }
+                }
+            }
+
+            base.CurrentViewActionCompleted(sender, e);
+        }
+
+        private void listViewManifests_ItemTapped(object sender, ItemTappedEventArgs e)
+        {
+            // Hides the keyboard before navigating or showing a notice.
+            searchBar.Unfocus();
+
+            // The vehicle is looked up before the completion check, so the lookup also runs for
+            // completed manifests even though its result is unused there.
+            Vehicle vehicle = Vehicle.FetchRegistration((e.Item as Manifest).VehicleRegistration);
+
+            if (!((e.Item as Manifest).JobStatusDetails.IsCompleteStatus))
+            {
+                // An Id of zero or less is treated the same as no vehicle found, so only a
+                // positive Id is passed on as ObjectId.
+                if (vehicle != null && vehicle.Id > 0)
+                {
+                    NameValueItemCollection QueryProperties = new NameValueItemCollection();
+                    QueryProperties.Add(new NameValueItem() { Key = "ObjectId", Value = vehicle.Id });
+
+                    WindowManager.PushAsync<VehicleStatusDetailsPage>(QueryProperties);
+                }
+                else
+                {
+                    WindowManager.ShowToast("Assigned vehicle cannot be found", ToastLength.Short);
+                }
+            }
+            else
+            {
+                WindowManager.ShowToast("Manifest status is complete, cannot track further", ToastLength.Short);
+            }
+
+            // Clears the selection after every tap, whatever branch ran, so tapping the same
+            // manifest again raises ItemTapped again.
+            this.listViewManifests.SelectedItem = null;
+        }
+
     }
 }
