@@ -1,7 +1,7 @@
 #pragma warning disable 1591
 
 // The rest of the head's generated Resource class: the resources it ships (Resources/ and the ids the libraries
-// name) and the Styleable arrays that Resource.2.Designer.cs fills.
+// name) and the Styleable arrays that Resource.StyleableArrays.Designer.cs fills.
 namespace Pelratia.AdvancedServices.BehaviourHub.Android {
 	
 	
