@@ -255,7 +255,7 @@ namespace Pelratia.AdvancedServices.DataClient
 
                         BindingContextManager.Clear();
                         long notifyQueueId = 0;
-                        if (!long.TryParse((((NameValueItem)nameValueItemCollection["PullNotificationQueueId"]).Value).ToString(), out notifyQueueId))
+                        if (!long.TryParse(nameValueItemCollection["PullNotificationQueueId"].Value.ToString(), out notifyQueueId))
                         {
                             notifyQueueId = 0;
                         }
@@ -295,7 +295,7 @@ namespace Pelratia.AdvancedServices.DataClient
                     try
                     {
                         long pushNotifyQueueId = 0;
-                        if (!long.TryParse((((NameValueItem)nameValueItemCollection["PushNotificationQueueId"]).Value).ToString(), out pushNotifyQueueId))
+                        if (!long.TryParse(nameValueItemCollection["PushNotificationQueueId"].Value.ToString(), out pushNotifyQueueId))
                         {
                             pushNotifyQueueId = 0;
                         }
@@ -316,7 +316,7 @@ namespace Pelratia.AdvancedServices.DataClient
                     try
                     {
                         long pullNotifyQueueId = 0;
-                        if (!long.TryParse((((NameValueItem)nameValueItemCollection["PullNotificationQueueId"]).Value).ToString(), out pullNotifyQueueId))
+                        if (!long.TryParse(nameValueItemCollection["PullNotificationQueueId"].Value.ToString(), out pullNotifyQueueId))
                         {
                             pullNotifyQueueId = 0;
                         }
