@@ -98,12 +98,12 @@ namespace Pelratia.Base.Support
 
 			// The key holds every input to the drawing; colour channels are joined with no
 			// separator, so different colours can share a key, e.g. 1,11 and 11,1 both give "111".
-			var key = ((GradePolygon)Element).WidthRequest.ToString() + " " + ((GradePolygon)Element).HeightRequest.ToString() + " " +
-				((GradePolygon)Element).Fill.R.ToString()  + ((GradePolygon)Element).Fill.G.ToString()  + ((GradePolygon)Element).Fill.B.ToString() + ((GradePolygon)Element).Fill.A.ToString() + " " +
-						  ((GradePolygon)Element).TextColor.R.ToString()  + ((GradePolygon)Element).TextColor.G.ToString()  + ((GradePolygon)Element).TextColor.B.ToString()  + ((GradePolygon)Element).TextColor.A.ToString() + " " +
-						  ((GradePolygon)Element).Stroke.R.ToString()  + ((GradePolygon)Element).Stroke.G.ToString()  + ((GradePolygon)Element).Stroke.B.ToString()  + ((GradePolygon)Element).Stroke.A.ToString() + " " +
-							((GradePolygon)Element).PointCount.ToString() + " " + ((GradePolygon)Element).InnerRadius.ToString() + " " +
-							((GradePolygon)Element).Text.ToString() + " " + ((GradePolygon)Element).FontSize.ToString() + " ";
+			var key = Element.WidthRequest.ToString() + " " + Element.HeightRequest.ToString() + " " +
+				Element.Fill.R.ToString()  + Element.Fill.G.ToString()  + Element.Fill.B.ToString() + Element.Fill.A.ToString() + " " +
+						  Element.TextColor.R.ToString()  + Element.TextColor.G.ToString()  + Element.TextColor.B.ToString()  + Element.TextColor.A.ToString() + " " +
+						  Element.Stroke.R.ToString()  + Element.Stroke.G.ToString()  + Element.Stroke.B.ToString()  + Element.Stroke.A.ToString() + " " +
+							Element.PointCount.ToString() + " " + Element.InnerRadius.ToString() + " " +
+							Element.Text.ToString() + " " + Element.FontSize.ToString() + " ";
 
 
 			bool cacheAvailable = false;
