@@ -970,7 +970,7 @@ namespace Pelratia.Base.Support
             public SurfaceTextureListener(CameraViewRenderer renderer)
             {
                 this.Renderer = renderer;
-                cameraManager = (CameraManager)((Context)PelratiaEnvironment.Context).GetSystemService(Context.CameraService);
+                cameraManager = (CameraManager)PelratiaEnvironment.Context.GetSystemService(Context.CameraService);
                 cameraFacing = CameraCharacteristics.LensFacing;
                 OpenBackgroundThread();
             }
@@ -2021,7 +2021,7 @@ namespace Pelratia.Base.Support
                 }
                 // Calculate desired JPEG orientation relative to camera orientation to make
                 // the image upright relative to the device orientation
-                return (int)((sensorOrientation + deviceOrientation + 360) % 360);
+                return (sensorOrientation + deviceOrientation + 360) % 360;
             }
 
             public bool HitTimeoutLocked()
