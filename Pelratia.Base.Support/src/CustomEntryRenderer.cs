@@ -129,8 +129,7 @@ namespace Pelratia.Base.Support
         private async Task<Bitmap> GetBitmapAsync(ImageSource source)
         {
             var handler = GetHandler(source);
-            var returnValue = await handler.LoadImageAsync(source, Context);
-            return returnValue;
+            return await handler.LoadImageAsync(source, Context);
         }
 
         /// <summary>

@@ -394,8 +394,7 @@ namespace Pelratia.Base.Support
             // The arrow is rotated by the marker's rotation, in degrees; the result can be larger
             // than the source to fit the rotated corners.
             matrix.PostRotate(marker.Rotation);
-            Bitmap bmpFinal = Bitmap.CreateBitmap(cmappopup, 0, 0, cmappopup.Width, cmappopup.Height, matrix, true);
-            return bmpFinal;
+            return Bitmap.CreateBitmap(cmappopup, 0, 0, cmappopup.Width, cmappopup.Height, matrix, true);
         }
 
         static Bitmap GenerateDriverIcon(this MapMarker marker)

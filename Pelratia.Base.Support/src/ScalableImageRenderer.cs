@@ -58,8 +58,7 @@ namespace Pelratia.Base.Support
 
         private int ConvertPixelsToDp(float pixelValue)
         {
-            var dp = (int)(pixelValue / Resources.DisplayMetrics.Density);
-            return dp;
+            return (int)(pixelValue / Resources.DisplayMetrics.Density);
         }
 
         /// <summary>

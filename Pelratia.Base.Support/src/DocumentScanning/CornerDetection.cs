@@ -43,8 +43,7 @@ namespace Pelratia.Base.Support.DocumentScanning
 
         public static Mat GoodFeaturesToTrack(Mat raw, double qualityLevel, double minDistance, int blockSize, bool useHarrisDetector, double k, int maxCorners)
         {
-            Mat corners = raw.Clone();
-            return corners;
+            return raw.Clone();
         }
 
         public static Mat DrawGoodFeaturesToTrack(Mat raw, Mat corners)
