@@ -126,8 +126,7 @@ namespace Pelratia.Base
         {
             // FirstDay rule with Monday as first day: 1 January is always in week 1, so results
             // can differ from ISO 8601 week numbers.
-            var week = CultureInfo.CurrentCulture.Calendar.GetWeekOfYear(dateTime, CalendarWeekRule.FirstDay, DayOfWeek.Monday);
-            return week;
+            return CultureInfo.CurrentCulture.Calendar.GetWeekOfYear(dateTime, CalendarWeekRule.FirstDay, DayOfWeek.Monday);
         }
 
         public static int GetDaysInMonth(int month, int year)

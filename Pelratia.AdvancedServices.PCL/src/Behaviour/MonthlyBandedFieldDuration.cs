@@ -91,8 +91,7 @@ namespace Pelratia.AdvancedServices.Behaviour
         {
             // Matches the UnitID and MonthNumber filter in
             // MonthlyBandedFieldDurationCollection.Fill.
-            string retval = @"CREATE INDEX [IX_TR_MonthlyBandedFieldDurations_UnitId_MonthNumber] ON [TR_MonthlyBandedFieldDurations] ([UnitID] ASC, [MonthNumber] ASC);";
-            return retval;
+            return @"CREATE INDEX [IX_TR_MonthlyBandedFieldDurations_UnitId_MonthNumber] ON [TR_MonthlyBandedFieldDurations] ([UnitID] ASC, [MonthNumber] ASC);";
         }
 
         public static string ClearTableCommand()

@@ -80,8 +80,7 @@ namespace Pelratia.AdvancedServices.Behaviour
         {
             // Covers the UnitID and MonthNumber filter used by
             // MonthlyCalculatedStatisticCollection.Fill.
-            string retval = @"CREATE INDEX [IX_TR_MonthlyCalculatedStatistics_UnitId_MonthNumber] ON [TR_MonthlyCalculatedStatistics] ([UnitID] ASC, [MonthNumber] ASC);";
-            return retval;
+            return @"CREATE INDEX [IX_TR_MonthlyCalculatedStatistics_UnitId_MonthNumber] ON [TR_MonthlyCalculatedStatistics] ([UnitID] ASC, [MonthNumber] ASC);";
         }
 
         public static string ClearTableCommand()

@@ -72,8 +72,7 @@ namespace Pelratia.AdvancedServices.Behaviour
         public static string CreateTableIndexesCommand()
         {
             // Serves the UnitID and MonthNumber lookup in MonthlyEventCountCollection.Fill.
-            string retval = @"CREATE INDEX [IX_TR_MonthlyEventCounts_UnitId_MonthNumber] ON [TR_MonthlyEventCounts] ([UnitID] ASC, [MonthNumber] ASC);";
-            return retval;
+            return @"CREATE INDEX [IX_TR_MonthlyEventCounts_UnitId_MonthNumber] ON [TR_MonthlyEventCounts] ([UnitID] ASC, [MonthNumber] ASC);";
         }
 
         public static string ClearTableCommand()

@@ -136,8 +136,7 @@ namespace Pelratia.AdvancedServices.Behaviour
         public static string CreateTableIndexesCommand()
         {
             // Matches the UnitID and MonthNumber filter in Fetch.
-            string retval = @"CREATE INDEX [IX_TR_MonthlyMaxMins_UnitId_MonthNumber] ON [TR_MonthlyMaxMins] ([UnitID] ASC, [MonthNumber] ASC);";
-            return retval;
+            return @"CREATE INDEX [IX_TR_MonthlyMaxMins_UnitId_MonthNumber] ON [TR_MonthlyMaxMins] ([UnitID] ASC, [MonthNumber] ASC);";
         }
 
         public static string ClearTableCommand()

@@ -450,8 +450,7 @@ namespace Pelratia.AdvancedServices.Jobs
                 string[] strPath = mapImagePath.Split('/');
                 string strFilename = strPath[strPath.Length - 1];
                 // Split('.')[0] keeps only the text before the first dot, so "a.b.png" gives "a".
-                string strImageNameNoPath = strPath[strPath.Length - 1].Split('.')[0];
-                return strImageNameNoPath;
+                return strPath[strPath.Length - 1].Split('.')[0];
             }
         }
 

@@ -317,8 +317,7 @@ namespace Pelratia.AdvancedServices.PDAInspections
             typeDefinitions["SignOffTitle"] = typeof(String);
             typeDefinitions["SignOffMessage"] = typeof(String);
 
-            String returnValue = SqlHelper.GenerateInsert(defectMask, typeDefinitions);
-            return returnValue;
+            return SqlHelper.GenerateInsert(defectMask, typeDefinitions);
         }
 
         /// <summary>
@@ -371,16 +370,12 @@ namespace Pelratia.AdvancedServices.PDAInspections
         public static string CreateTableIndexesCommand()
         {
             // Indexed on company and value to serve lookups per company ordered by value.
-            string commandText = "CREATE INDEX [IX_DefectMask_CompanyId_Value] ON [PDA_DefectMasks] ([CompanyId] ASC, [Value] ASC);";
-
-            return commandText;
+            return "CREATE INDEX [IX_DefectMask_CompanyId_Value] ON [PDA_DefectMasks] ([CompanyId] ASC, [Value] ASC);";
         }
 
         public static string ClearTableCommand()
         {
-            string commandText = "DELETE FROM PDA_DefectMasks;";
-
-            return commandText;
+            return "DELETE FROM PDA_DefectMasks;";
         }
 
     }

@@ -560,12 +560,11 @@ namespace Pelratia.AdvancedServices.Tracking
         /// </summary>
         public string ToAndroidToolTip()
         {
-            string toolTip = 
+            return
                 "Date: " + eventTime.ToString() + Environment.NewLine + Environment.NewLine + 
                 atAddress.ToMultiLineString + Environment.NewLine + Environment.NewLine + 
                 "Duration: " + Duration.ToString() + Environment.NewLine +
                 "Speed: " + Speed.Mph.ToString() + "MPH";
-            return toolTip;
         }
 
         /// <summary>

@@ -300,8 +300,7 @@ namespace Pelratia.AdvancedServices.Vehicles
         {
             // Column order and types match InsertSql and Save; a column change must be made in all
             // three places and in LoadFromReader.
-            string command = "CREATE TABLE TR_Departments(Id BIGINT,CompanyId INTEGER,Name VARCHAR(50),LastAmended DATETIME,LastAmendedByUserId INTEGER,PRIMARY KEY (Id))";
-            return command;
+            return "CREATE TABLE TR_Departments(Id BIGINT,CompanyId INTEGER,Name VARCHAR(50),LastAmended DATETIME,LastAmendedByUserId INTEGER,PRIMARY KEY (Id))";
         }
 
         /// <summary>
@@ -309,8 +308,7 @@ namespace Pelratia.AdvancedServices.Vehicles
         /// </summary>
         public static string ClearTableCommand()
         {
-            string command = "DELETE FROM TR_Departments;";
-            return command;
+            return "DELETE FROM TR_Departments;";
         }
     }
 }

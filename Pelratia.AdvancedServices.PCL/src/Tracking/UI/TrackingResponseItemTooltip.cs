@@ -59,9 +59,7 @@ namespace Pelratia.AdvancedServices.Tracking.UI
         /// </summary>
         public static TrackingResponseItemTooltip FromManifest(int customerId, int haulierId, Manifest manifest, Core.Address address, JobStatus status)
         {
-            var tooltip = new TrackingResponseItemTooltip();
-
-            return tooltip;
+            return new TrackingResponseItemTooltip();
         }
     }
 }
