@@ -119,23 +119,23 @@ namespace Pelratia.AdvancedServices.Behaviour
         {
             // SingleOrDefault throws if the collection holds more than one entry for the same
             // band, and returns null if there is none.
-            get { return fieldDurationCollection.Where(o => o.BandNumber == BandedField.Speed).SingleOrDefault() as WeeklyBandedFieldDuration; }
+            get { return fieldDurationCollection.Where(o => o.BandNumber == BandedField.Speed).SingleOrDefault(); }
         }
         public BandedFieldDuration EngineSpeedFieldDuration
         {
-            get { return fieldDurationCollection.Where(o => o.BandNumber == BandedField.EngineSpeed).SingleOrDefault() as WeeklyBandedFieldDuration; }
+            get { return fieldDurationCollection.Where(o => o.BandNumber == BandedField.EngineSpeed).SingleOrDefault(); }
         }
         public BandedFieldDuration AcceleratorPositionFieldDuration
         {
-            get { return fieldDurationCollection.Where(o => o.BandNumber == BandedField.AcceleratorPosition).SingleOrDefault() as WeeklyBandedFieldDuration; }
+            get { return fieldDurationCollection.Where(o => o.BandNumber == BandedField.AcceleratorPosition).SingleOrDefault(); }
         }
         public BandedFieldDuration HarshAccelerationFieldDuration
         {
-            get { return fieldDurationCollection.Where(o => o.BandNumber == BandedField.Acceleration).SingleOrDefault() as WeeklyBandedFieldDuration; }
+            get { return fieldDurationCollection.Where(o => o.BandNumber == BandedField.Acceleration).SingleOrDefault(); }
         }
         public BandedFieldDuration HarshBrakingFieldDuration
         {
-            get { return fieldDurationCollection.Where(o => o.BandNumber == BandedField.Deceleration).SingleOrDefault() as WeeklyBandedFieldDuration; }
+            get { return fieldDurationCollection.Where(o => o.BandNumber == BandedField.Deceleration).SingleOrDefault(); }
         }
         public int EngineOnTime
         {

@@ -89,7 +89,7 @@ namespace Pelratia.AdvancedServices.Traffic
                 if (OnPropertyChanging(loadDate, value))
                 {
                     // LoadDate has no initialiser, so it stays null until it is set.
-                    loadDate = value as FixedDateTime;
+                    loadDate = value;
 
                     OnValidateProperty("LoadDate");
                     OnPropertyChanged("LoadDate");
@@ -110,7 +110,7 @@ namespace Pelratia.AdvancedServices.Traffic
             {
                 if (OnPropertyChanging(firstCollection, value))
                 {
-                    firstCollection = value as string;
+                    firstCollection = value;
 
                     OnValidateProperty("FirstCollection");
                     OnPropertyChanged("FirstCollection");
@@ -131,7 +131,7 @@ namespace Pelratia.AdvancedServices.Traffic
             {
                 if (OnPropertyChanging(lastDelivery, value))
                 {
-                    lastDelivery = value as string;
+                    lastDelivery = value;
 
                     OnValidateProperty("LastDelivery");
                     OnPropertyChanged("LastDelivery");
@@ -599,7 +599,7 @@ namespace Pelratia.AdvancedServices.Traffic
             {
                 if (OnPropertyChanging(partnerLoadNumber, value))
                 {
-                    partnerLoadNumber = value as string;
+                    partnerLoadNumber = value;
 
                     OnValidateProperty("PartnerLoadNumber");
                     OnPropertyChanged("PartnerLoadNumber");
@@ -621,7 +621,7 @@ namespace Pelratia.AdvancedServices.Traffic
                 if (OnPropertyChanging(partnerLoadDate, value))
                 {
                     // PartnerLoadDate stays nullable; null means the partner gave no date.
-                    partnerLoadDate = value as DateTime?;
+                    partnerLoadDate = value;
 
                     OnValidateProperty("PartnerLoadDate");
                     OnPropertyChanged("PartnerLoadDate");

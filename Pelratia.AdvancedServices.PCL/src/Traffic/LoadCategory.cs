@@ -31,7 +31,7 @@ namespace Pelratia.AdvancedServices.Traffic
                 {
                     // A null assignment is kept as null, so callers reading Code, Description or
                     // Color cannot rely on the empty-string default.
-                    code = value as string;
+                    code = value;
 
                     OnValidateProperty("Code");
                     OnPropertyChanged("Code");
@@ -52,7 +52,7 @@ namespace Pelratia.AdvancedServices.Traffic
             {
                 if (OnPropertyChanging(description, value))
                 {
-                    description = value as string;
+                    description = value;
 
                     OnValidateProperty("Description");
                     OnPropertyChanged("Description");
@@ -94,7 +94,7 @@ namespace Pelratia.AdvancedServices.Traffic
             {
                 if (OnPropertyChanging(color, value))
                 {
-                    color = value as string;
+                    color = value;
 
                     OnValidateProperty("Color");
                     OnPropertyChanged("Color");

@@ -104,7 +104,7 @@ namespace Pelratia.AdvancedServices.Traffic
             {
                 if (OnPropertyChanging(customerCode, value))
                 {
-                    customerCode = value as string;
+                    customerCode = value;
 
                     OnValidateProperty("CustomerCode");
                     OnPropertyChanged("CustomerCode");
@@ -122,7 +122,7 @@ namespace Pelratia.AdvancedServices.Traffic
             {
                 if (OnPropertyChanging(customerName, value))
                 {
-                    customerName = value as string;
+                    customerName = value;
 
                     OnValidateProperty("CustomerName");
                     OnPropertyChanged("CustomerName");
@@ -158,7 +158,7 @@ namespace Pelratia.AdvancedServices.Traffic
             {
                 if (OnPropertyChanging(invoiceDate, value))
                 {
-                    invoiceDate = value as FixedDateTime;
+                    invoiceDate = value;
 
                     OnValidateProperty("InvoiceDate");
                     OnPropertyChanged("InvoiceDate");
@@ -176,7 +176,7 @@ namespace Pelratia.AdvancedServices.Traffic
             {
                 if (OnPropertyChanging(orderNumber, value))
                 {
-                    orderNumber = value as string;
+                    orderNumber = value;
 
                     OnValidateProperty("OrderNumber");
                     OnPropertyChanged("OrderNumber");
@@ -194,7 +194,7 @@ namespace Pelratia.AdvancedServices.Traffic
             {
                 if (OnPropertyChanging(secondReference, value))
                 {
-                    secondReference = value as string;
+                    secondReference = value;
 
                     OnValidateProperty("SecondReference");
                     OnPropertyChanged("SecondReference");
@@ -212,7 +212,7 @@ namespace Pelratia.AdvancedServices.Traffic
             {
                 if (OnPropertyChanging(thirdReference, value))
                 {
-                    thirdReference = value as string;
+                    thirdReference = value;
 
                     OnValidateProperty("ThirdReference");
                     OnPropertyChanged("ThirdReference");
@@ -248,7 +248,7 @@ namespace Pelratia.AdvancedServices.Traffic
             {
                 if (OnPropertyChanging(depotCode, value))
                 {
-                    depotCode = value as string;
+                    depotCode = value;
 
                     OnValidateProperty("DepotCode");
                     OnPropertyChanged("DepotCode");
@@ -266,7 +266,7 @@ namespace Pelratia.AdvancedServices.Traffic
             {
                 if (OnPropertyChanging(depotDescription, value))
                 {
-                    depotDescription = value as string;
+                    depotDescription = value;
 
                     OnValidateProperty("DepotDescription");
                     OnPropertyChanged("DepotDescription");

@@ -75,7 +75,7 @@ namespace Pelratia.AdvancedServices.Traffic
             {
                 if (OnPropertyChanging(description, value))
                 {
-                    description = value as string;
+                    description = value;
 
                     OnValidateProperty("Description");
                     OnPropertyChanged("Description");
@@ -93,7 +93,7 @@ namespace Pelratia.AdvancedServices.Traffic
             {
                 if (OnPropertyChanging(eWCCode, value))
                 {
-                    eWCCode = value as string;
+                    eWCCode = value;
 
                     OnValidateProperty("EWCCode");
                     OnPropertyChanged("EWCCode");
@@ -278,7 +278,7 @@ namespace Pelratia.AdvancedServices.Traffic
             {
                 if (OnPropertyChanging(bSLNumber, value))
                 {
-                    bSLNumber = value as string;
+                    bSLNumber = value;
 
                     OnValidateProperty("BSLNumber");
                     OnPropertyChanged("BSLNumber");
@@ -296,7 +296,7 @@ namespace Pelratia.AdvancedServices.Traffic
             {
                 if (OnPropertyChanging(goodsCode, value))
                 {
-                    goodsCode = value as string;
+                    goodsCode = value;
 
                     OnValidateProperty("GoodsCode");
                     OnPropertyChanged("GoodsCode");
