@@ -96,7 +96,7 @@ namespace Pelratia.AdvancedServices.Core
 					DatabaseCommand.Add(databaseCommand.Parameters, "@Xml", SqlDbType.NVarChar, int.MaxValue).Value = xml;
 
 					// The id is set from ExecuteScalar's result of this plain INSERT.
-					Id = (int) DataField.GetValue<int>(DatabaseCommand.ExecuteScalar(databaseCommand, Transaction));
+					Id = DataField.GetValue<int>(DatabaseCommand.ExecuteScalar(databaseCommand, Transaction));
 				}
 			}
 			catch (Exception ex)
@@ -117,7 +117,7 @@ namespace Pelratia.AdvancedServices.Core
 					// Parameter is declared as 50 characters here but 255 in Save and Fetch.
 					DatabaseCommand.Add(databaseCommand.Parameters, "@ObjectName", SqlDbType.NVarChar, 50).Value = objectName;
 
-					Id = (int) DataField.GetValue<int>(DatabaseCommand.ExecuteScalar(databaseCommand, Transaction));
+					Id = DataField.GetValue<int>(DatabaseCommand.ExecuteScalar(databaseCommand, Transaction));
 				}
 			}
 			catch (Exception ex)

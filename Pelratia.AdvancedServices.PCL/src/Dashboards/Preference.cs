@@ -34,7 +34,7 @@ namespace Pelratia.AdvancedServices.Dashboards
 			{
 				cmd.CommandText = "SELECT * FROM USER_DashboardPreferences WHERE ID = @ID";
 				DatabaseCommand.Add(cmd.Parameters, "@ID", SqlDbType.BigInt).Value = id;
-				return (Preference)BaseObject.Fetch<Preference>(cmd);
+				return BaseObject.Fetch<Preference>(cmd);
 			}
 		}
 
@@ -48,7 +48,7 @@ namespace Pelratia.AdvancedServices.Dashboards
             {
                 cmd.CommandText = "SELECT * FROM USER_DashboardPreferences WHERE ModelName = @ModelName LIMIT 1";
                 DatabaseCommand.Add(cmd.Parameters, "@ModelName", SqlDbType.NVarChar, 50).Value = modelName;
-                var preference = (Preference)BaseObject.Fetch<Preference>(cmd);
+                var preference = BaseObject.Fetch<Preference>(cmd);
                 // The model name asked for is written back over the loaded one, so the returned
                 // object carries that name even when the row holds none.
                 preference.modelName = modelName;

@@ -633,7 +633,7 @@ namespace Pelratia.AdvancedServices.Drivers
             clone.SelectedConformance = this.selectedConformance != null ? (DisplayMenu)this.selectedConformance.Clone() : null;
             // This must stay after SelectedConformance. The traffic setter overwrites
             // SelectedConformance with ToDisplayMenu(0) whenever the copied value is not null.
-            clone.SelectedTrafficConformance = this.selectedTrafficConformance != null ? (ConformanceCode)this.selectedTrafficConformance.Clone() : null;
+            clone.SelectedTrafficConformance = this.selectedTrafficConformance != null ? this.selectedTrafficConformance.Clone() : null;
             clone.SicCode = this.sicCode;
             clone.StageGuid = this.stageGuid;
             clone.StageType = this.stageType;

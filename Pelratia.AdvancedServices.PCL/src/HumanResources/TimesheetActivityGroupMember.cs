@@ -126,12 +126,12 @@ namespace Pelratia.AdvancedServices.HumanResources
         {
             // Every column is read, including the nullable timestamps, so the reader must come
             // from a query returning all six columns.
-            Id = (long)reader["Id"].GetValue<long>();
-            CompanyId = (int)reader["CompanyId"].GetValue<int>();
-            GroupId = (long)reader["GroupId"].GetValue<long>();
-            ActivityId = (long)reader["ActivityId"].GetValue<long>();
-            DateTimeCreated = (DateTime)reader["DateTimeCreated"].GetValue<DateTime>();
-            DateTimeUpdated = (DateTime)reader["DateTimeUpdated"].GetValue<DateTime>();
+            Id = reader["Id"].GetValue<long>();
+            CompanyId = reader["CompanyId"].GetValue<int>();
+            GroupId = reader["GroupId"].GetValue<long>();
+            ActivityId = reader["ActivityId"].GetValue<long>();
+            DateTimeCreated = reader["DateTimeCreated"].GetValue<DateTime>();
+            DateTimeUpdated = reader["DateTimeUpdated"].GetValue<DateTime>();
         }
 
         # endregion

@@ -144,14 +144,14 @@ namespace Pelratia.AdvancedServices.Jobs
         /// </summary>
         public override void LoadFromReader(IDataReader reader)
         {
-            this.Id = (long)reader["Id"].GetValue<long>();
-            this.CompanyId = (int)reader["CompanyId"].GetValue<int>();
-            this.jobGuid = (string)reader["JobId"].GetValue<string>();
-            this.exRefOne = (string)reader["ExRef1"].GetValue<string>();
-            this.exRefTwo = (string)reader["ExRef2"].GetValue<string>();
-            this.referenceType = (string)reader["RefType"].GetValue<string>();
-            this.uniqueLineGuid = (string)reader["UniqueLineGUID"].GetValue<string>();
-            this.parentLineGuid = (string)reader["ParentLineGUID"].GetValue<string>();
+            this.Id = reader["Id"].GetValue<long>();
+            this.CompanyId = reader["CompanyId"].GetValue<int>();
+            this.jobGuid = reader["JobId"].GetValue<string>();
+            this.exRefOne = reader["ExRef1"].GetValue<string>();
+            this.exRefTwo = reader["ExRef2"].GetValue<string>();
+            this.referenceType = reader["RefType"].GetValue<string>();
+            this.uniqueLineGuid = reader["UniqueLineGUID"].GetValue<string>();
+            this.parentLineGuid = reader["ParentLineGUID"].GetValue<string>();
         }
 
         public override void Save()

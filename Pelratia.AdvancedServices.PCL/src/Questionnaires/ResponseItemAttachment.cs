@@ -219,7 +219,7 @@ namespace Pelratia.AdvancedServices.Questionnaires
             clone.Description = this.description;
             // FileInfo is cloned instead of shared, so changing the copy's upload details leaves
             // the source unchanged. A null FileInfo stays null.
-            clone.FileInfo = this.fileInfo == null ? null : (FileInfoDetails) this.fileInfo.Clone() ;
+            clone.FileInfo = this.fileInfo == null ? null : this.fileInfo.Clone() ;
             clone.FileName = this.FileName;
             clone.Id = this.Id;
 

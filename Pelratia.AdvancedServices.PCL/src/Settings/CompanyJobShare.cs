@@ -16,7 +16,7 @@ namespace Pelratia.AdvancedServices.Settings {
             // Defaults are set between BeginInitialize and EndInitialize, and MarkClean comes
             // last. A freshly built object is therefore new but not dirty.
             this.BeginInitialize();
-            accountToAccess = (int)0;
+            accountToAccess = 0;
             IsNew = true;
             MarkClean();
             EndInitialize();

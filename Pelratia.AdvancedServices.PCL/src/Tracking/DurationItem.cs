@@ -442,7 +442,7 @@ namespace Pelratia.AdvancedServices.Tracking
                 cmd.CommandText = "SELECT * FROM DurationItems WHERE ID=@ID";
                 DatabaseCommand.Add(cmd.Parameters, "@ID", SqlDbType.BigInt).Value = id;
                 // Returns whatever the base Fetch yields for a missing Id.
-                return (DurationItem)Fetch<DurationItem>(cmd);
+                return Fetch<DurationItem>(cmd);
             }
         }
 

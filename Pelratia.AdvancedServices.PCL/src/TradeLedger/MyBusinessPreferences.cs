@@ -2483,7 +2483,7 @@ namespace Pelratia.AdvancedServices.TradeLedger
 					// DefaultWarehouseJobTemplateId. No validation or change notification is
 					// raised for the id. A null job maps to id 0, which is used as "none".
 					if (this.standardJob == null) { this.defaultWarehouseJobTemplateId = 0; }
-					else { this.defaultWarehouseJobTemplateId = (long)this.standardJob.Id; }
+					else { this.defaultWarehouseJobTemplateId = this.standardJob.Id; }
 					OnPropertyChanged("StandardJob");
 				}
 			}			
@@ -2643,7 +2643,7 @@ namespace Pelratia.AdvancedServices.TradeLedger
 					// id field is written directly, so no notification is raised for
 					// DefaultGoodsStatusCodeId.
 					if (this.goodsStatusCode == null) { this.defaultGoodsStatusCodeId = 0; }
-					else { this.defaultGoodsStatusCodeId = (long)this.goodsStatusCode.Id; }
+					else { this.defaultGoodsStatusCodeId = this.goodsStatusCode.Id; }
 					OnPropertyChanged("GoodsStatusCode");
 				}
 			}			
@@ -2683,7 +2683,7 @@ namespace Pelratia.AdvancedServices.TradeLedger
 					// A null code maps to id 0 and any other code maps to its Id. The id field is
 					// written directly without notification.
 					if (this.defaultGoodsConformanceCode == null) { this.defaultGoodsConformanceCodeId = 0; }
-					else { this.defaultGoodsConformanceCodeId = (long)this.defaultGoodsConformanceCode.Id; }
+					else { this.defaultGoodsConformanceCodeId = this.defaultGoodsConformanceCode.Id; }
 					OnPropertyChanged("DefaultGoodsConformanceCode");
 				}
 			}			
@@ -2722,7 +2722,7 @@ namespace Pelratia.AdvancedServices.TradeLedger
 					// A null type maps to id 0 and any other type maps to its Id. The id field is
 					// written directly without notification.
 					if (this.defaultBarcodeType == null) { this.defaultBarcodeTypeId = 0; }
-					else { this.defaultBarcodeTypeId = (long)this.defaultBarcodeType.Id; }
+					else { this.defaultBarcodeTypeId = this.defaultBarcodeType.Id; }
 					OnPropertyChanged("DefaultBarcodeType");
 				}
 			}			

@@ -168,18 +168,18 @@ namespace Pelratia.AdvancedServices.Traffic
         public override void LoadFromReader(IDataReader reader)
         {
             // Columns are read by name, so the reader must return every column listed here.
-            this.Id = (long)DataField.GetValue<long>(reader["Id"]);
-            this.CompanyId = (int)DataField.GetValue<int>(reader["CompanyID"]);
-            this.description = (string)DataField.GetValue<string>(reader["Description"]);
-            this.order = (int)DataField.GetValue<int>(reader["Order"]);
+            this.Id = DataField.GetValue<long>(reader["Id"]);
+            this.CompanyId = DataField.GetValue<int>(reader["CompanyID"]);
+            this.description = DataField.GetValue<string>(reader["Description"]);
+            this.order = DataField.GetValue<int>(reader["Order"]);
             // DateTimeCreated and DateTimeUpdated are read as non-null DateTime, matching their
             // NOT NULL columns.
             this.DateTimeCreated = DataField.GetValue<DateTime>(reader["DateTimeCreated"]);
             this.DateTimeUpdated = DataField.GetValue<DateTime>(reader["DateTimeUpdated"]);
             // The waste flags are nullable columns read as bool, so a stored null comes back
             // through DataField.GetValue rather than a direct cast.
-            this.wasteContainer = (bool)DataField.GetValue<bool>(reader["WasteContainer"]);
-            this.defaultWasteContainer = (bool)DataField.GetValue<bool>(reader["DefaultWasteContainer"]);
+            this.wasteContainer = DataField.GetValue<bool>(reader["WasteContainer"]);
+            this.defaultWasteContainer = DataField.GetValue<bool>(reader["DefaultWasteContainer"]);
         }
 
         public static string CreateTableCommand()

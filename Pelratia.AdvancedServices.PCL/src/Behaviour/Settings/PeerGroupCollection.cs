@@ -31,7 +31,7 @@ namespace Pelratia.AdvancedServices.Behaviour.Settings
             using (System.Data.IDbCommand selectCommand = DatabaseCommand.Create())
             {
                 selectCommand.CommandText = "SELECT COUNT(ID) FROM TR_DriverPeerGroup";
-                if (((object)DatabaseCommand.ExecuteScalar(selectCommand, null)).GetValue<int>() > 0)
+                if (DatabaseCommand.ExecuteScalar(selectCommand, null).GetValue<int>() > 0)
                 {
                     return true;
                 }

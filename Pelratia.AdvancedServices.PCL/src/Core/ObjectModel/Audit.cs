@@ -203,7 +203,7 @@ namespace Pelratia.AdvancedServices.Core.ObjectModel
         {
             // Must be called before the audited object's own save clears IsNew, or an add is
             // recorded as Edit.
-            Audit.Log<T>(instance, (ObjectAction)(instance.IsNew ? ObjectAction.Add : ObjectAction.Edit));
+            Audit.Log<T>(instance, instance.IsNew ? ObjectAction.Add : ObjectAction.Edit);
         }
 
         /// <summary>
