@@ -16,7 +16,7 @@ namespace Pelratia.Base.Reports
             {
                 // Exact, case-sensitive name match. A duplicate name throws
                 // InvalidOperationException from SingleOrDefault, not KeyNotFoundException.
-                ReportParameter key = (ReportParameter)(from o in this where (o.Name == keyName) select o).SingleOrDefault();
+                ReportParameter key = (from o in this where (o.Name == keyName) select o).SingleOrDefault();
                 if (key == null)
                 {
                     throw new KeyNotFoundException();
@@ -30,7 +30,7 @@ namespace Pelratia.Base.Reports
         /// </summary>
         public bool Contains(string keyName)
         {
-            ReportParameter key = (ReportParameter)(from o in this where (o.Name == keyName) select o).SingleOrDefault();
+            ReportParameter key = (from o in this where (o.Name == keyName) select o).SingleOrDefault();
             if (key == null)
             {
                 return false;
@@ -43,7 +43,7 @@ namespace Pelratia.Base.Reports
         /// </summary>
         public int IndexOf(string keyName)
         {
-            ReportParameter key = (ReportParameter)(from o in this where (o.Name == keyName) select o).SingleOrDefault();
+            ReportParameter key = (from o in this where (o.Name == keyName) select o).SingleOrDefault();
             if (key == null)
             {
                 return -1;
