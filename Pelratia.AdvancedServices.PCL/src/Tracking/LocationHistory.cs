@@ -928,7 +928,7 @@ namespace Pelratia.AdvancedServices.Tracking
                     // columns by position, and missing ones are written as 0. For example, three
                     // axles fill CAN_AxleWeight1 to 3, and CAN_AxleWeight4 to 15 are stored as 0.
                     // Weights beyond the fifteenth have no column and are not written.
-                    for (int i = 1; i <= 15; i++)
+                    for (int i = 1; i <= CanDataAxleWeight.AxleMaximumLimit; i++)
                     {
                         if (i <= canData.AxleWeights.Count)
                         {
@@ -1065,7 +1065,7 @@ namespace Pelratia.AdvancedServices.Tracking
 		    canData.EngineTemp = DataField.GetValue<int>(reader["CAN_EngineTemp"]);
             // Each axle is labelled "AxleWeight" plus its number, and the same text, prefixed with
             // "CAN_", names its column. For example, axle 4 reads CAN_AxleWeight4.
-            for (int i = 1; i <= 15; i++)
+            for (int i = 1; i <= CanDataAxleWeight.AxleMaximumLimit; i++)
             {
                 string label = "AxleWeight" + i;
                 CanDataAxleWeight newAxleWeight = new CanDataAxleWeight();
