@@ -298,7 +298,7 @@ namespace Pelratia.AdvancedServices.Drivers
         {
             get
             {
-                if (StartPoint == null || StartPoint.CompanyId != 201)
+                if (StartPoint == null || StartPoint.CompanyId != CompanyLogic.Bravolin.COMPANY_ID)
                     return false;
                 else if (StartPoint.Category == "C/O")
                     return true;

@@ -1310,7 +1310,7 @@ namespace Pelratia.AdvancedServices.Drivers
                     // One company id, 30000293, gets its own format. When its first configuration
                     // integer is 7, it shows a time range from the collection due time to the time
                     // part of the first configuration date, for example "08:00-10:30".
-                    if (Core.Application.CompanyId == 30000293)
+                    if (Core.Application.CompanyId == CompanyLogic.EvteVan.COMPANY_ID)
                     {
                         if (ConfigurationIntegers[0].Value == 7)
                         {
@@ -1356,7 +1356,7 @@ namespace Pelratia.AdvancedServices.Drivers
                 {
                     // This mirrors CollectionTimeByTimeType but reads the second configuration
                     // integer and date, and strings 13 and 14.
-                    if (Core.Application.CompanyId == 30000293)
+                    if (Core.Application.CompanyId == CompanyLogic.EvteVan.COMPANY_ID)
                     {
                         if (ConfigurationIntegers[1].Value == 7)
                         {

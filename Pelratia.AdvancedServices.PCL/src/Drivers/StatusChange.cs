@@ -421,7 +421,7 @@ namespace Pelratia.AdvancedServices.Drivers
                     }
 
                     // For this company, a POD stage also needs ConfigStr1 on every goods line.
-                    if (CompanyId == 135271 && proofDocumentRequiredType == ProofType.POD && string.IsNullOrEmpty(goodsLine.ConfigStr1))
+                    if (CompanyId == CompanyLogic.RalveLio.COMPANY_ID && proofDocumentRequiredType == ProofType.POD && string.IsNullOrEmpty(goodsLine.ConfigStr1))
                     {
                         missing = true;
                         break;
@@ -990,11 +990,11 @@ namespace Pelratia.AdvancedServices.Drivers
                 // This one slot holds company-specific data: a delivery diary line, or the first
                 // delivery address line, or ReferenceTwo for every other company. The slot
                 // position stays the same in all three cases.
-                if (manifest.CompanyId == 65951)
+                if (manifest.CompanyId == CompanyLogic.MelteMex.COMPANY_ID)
                 {
                     index.EntryCollection.Add(manifest.GetDeliveryDiaryLine());
                 }
-                else if (manifest.CompanyId == 10001853)
+                else if (manifest.CompanyId == CompanyLogic.Evvarex.COMPANY_ID)
                 {
                     index.EntryCollection.Add(manifest.Delivery.Address.AddressLine1);
                 }

@@ -899,11 +899,11 @@ namespace Pelratia.AdvancedServices.Jobs
 				idx.EntryCollection.Add(job.Reference2);
 				// Only these two company ids add an extra entry here. For them every following
 				// entry moves one position later than for other companies.
-				if(CompanyId==65951)
+				if(CompanyId==CompanyLogic.MelteMex.COMPANY_ID)
 				{
 					idx.EntryCollection.Add(job.GetDeliveryDiaryLine());
 				}
-				else if(CompanyId==10001853)
+				else if(CompanyId==CompanyLogic.Evvarex.COMPANY_ID)
 				{
 					idx.EntryCollection.Add(job.ToAddress.AddressLine1);
 				}

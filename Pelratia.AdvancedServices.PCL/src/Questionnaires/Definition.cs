@@ -234,7 +234,7 @@ namespace Pelratia.AdvancedServices.Questionnaires
                         return "Trailer";
                     case TargetType.Manifest:
                         // Company 196 gets a different label for manifest questionnaires.
-                        if (CompanyId == 196)
+                        if (CompanyId == Evralor.COMPANY_ID)
                             return "Manifest Questionnaire";
                         return "Vehicle Damage";
                     case TargetType.Generic:
@@ -1341,7 +1341,7 @@ namespace Pelratia.AdvancedServices.Questionnaires
 
                 // Those two company ids use the company-specific summary logic. For everyone else
                 // a summary is shown only when some answer has a defect.
-                if (26360 == Application.CompanyId || 132079 == Application.CompanyId)
+                if (CyroRia.COMPANY_ID == Application.CompanyId || CyroRia.WEIGHTLIFTER_COMPANY_ID == Application.CompanyId)
                 {
                     display = Pelratia.AdvancedServices.CompanyLogic.CyroRia.DisplayQuestionnaireSummary(this);
                 }
@@ -1375,7 +1375,7 @@ namespace Pelratia.AdvancedServices.Questionnaires
                 try
                 {
                     //  Work out what company specific code we need and use it
-                    if (Application.CompanyId == 26360 || Application.CompanyId == 132079)
+                    if (Application.CompanyId == CyroRia.COMPANY_ID || Application.CompanyId == CyroRia.WEIGHTLIFTER_COMPANY_ID)
                     {
                         defect = Pelratia.AdvancedServices.CompanyLogic.CyroRia.GenerateQuestionnaireSummary(this);
                     }
