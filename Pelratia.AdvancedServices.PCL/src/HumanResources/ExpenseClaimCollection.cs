@@ -50,7 +50,7 @@ namespace Pelratia.AdvancedServices.HumanResources
 		/// <returns>The expense claims.</returns>
 		public static int TotalClaimsForDay (DateTime date)
 		{
-			int isClaims = 0;
+			int claimCount = 0;
 				
 			try
 			{
@@ -64,14 +64,14 @@ namespace Pelratia.AdvancedServices.HumanResources
 
                     // On any error the count stays 0, so a failure cannot be told apart from a day
                     // with no claims.
-                    isClaims = DataField.GetValue<int> (DatabaseCommand.ExecuteScalar (dbCommand, null));
+                    claimCount = DataField.GetValue<int> (DatabaseCommand.ExecuteScalar (dbCommand, null));
 				}
 			}
 			catch (Exception ex)
 			{
 				ErrorLogger.WriteLog (ex);
 			}
-			return isClaims;
+			return claimCount;
 		}
 
 		#endregion
