@@ -34,17 +34,17 @@ namespace Pelratia.AdvancedServices.PDAInspections
         Images = 8,
         Rating = 9,
         /// <summary>
-        /// Added in Manpack3 v30.1 Sprint 5
+        /// Added in Manpack3 v30.1
         /// </summary>
         DropDownExtended = 10,
 
         /// <summary>
-        /// Added in Manpack3 v30.1 Sprint 8
+        /// Added in Manpack3 v30.1
         /// </summary>
         Editor = 11,
 
         /// <summary>
-        /// Added in Manpack3 v30.1 Sprint 9
+        /// Added in Manpack3 v30.1
         /// </summary>
         MultiInputDynamic = 12
     }
