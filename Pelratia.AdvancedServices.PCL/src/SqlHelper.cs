@@ -299,7 +299,7 @@ namespace Pelratia.AdvancedServices
                     {
                         date = date.AddYears(1899);
                     }
-                    result = Convert.ToDateTime(date).ToString("yyyy-MM-dd HH:mm:ss");
+                    result = date.ToString("yyyy-MM-dd HH:mm:ss");
                 }
                 else
                 {

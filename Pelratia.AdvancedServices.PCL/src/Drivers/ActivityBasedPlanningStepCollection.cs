@@ -229,7 +229,7 @@ public class ActivityBasedPlanningStepCollection : BaseObjectCollection<Activity
                       "','" + EscapeSql(step.LoadId) +
                       "','" + step.LoadDate.ToString("yyyy-MM-dd HH:mm:ss") +
                       "','" + step.Index.ToString() +      
-                      "','" + EscapeSql(Convert.ToString(step.Address)) +                       
+                      "','" + EscapeSql(step.Address) +                       
                       "','" + step.DateTime.ToString("yyyy-MM-dd HH:mm:ss") +
                       "','" + EscapeSql(step.VehicleRegistration) +
                       "','" + EscapeSql(step.CollectionIds.ToCsv()) +
