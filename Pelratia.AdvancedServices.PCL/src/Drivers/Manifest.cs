@@ -1312,7 +1312,7 @@ namespace Pelratia.AdvancedServices.Drivers
                     // part of the first configuration date, for example "08:00-10:30".
                     if (Core.Application.CompanyId == CompanyLogic.EvteVan.COMPANY_ID)
                     {
-                        if (ConfigurationIntegers[0].Value == 7)
+                        if (ConfigurationIntegers[0].Value == (int)TimeType.TimeWindow)
                         {
                             timeString = collection.DueDate.ToString("HH:mm") + "-" +
                                   ConfigurationDates[0].Value.ToString("HH:mm");   
@@ -1327,7 +1327,7 @@ namespace Pelratia.AdvancedServices.Drivers
                         // For every other company, a value of 7 shows the text from configuration
                         // strings 11 and 12 joined with " to ". Any other value shows only the due
                         // time as HH:mm.
-                        if (ConfigurationIntegers[0].Value == 7)
+                        if (ConfigurationIntegers[0].Value == (int)TimeType.TimeWindow)
                         {
                             timeString = ConfigurationStrings[10]?.ToString() + " to " + ConfigurationStrings[11]?.ToString();
                         }
@@ -1358,7 +1358,7 @@ namespace Pelratia.AdvancedServices.Drivers
                     // integer and date, and strings 13 and 14.
                     if (Core.Application.CompanyId == CompanyLogic.EvteVan.COMPANY_ID)
                     {
-                        if (ConfigurationIntegers[1].Value == 7)
+                        if (ConfigurationIntegers[1].Value == (int)TimeType.TimeWindow)
                         {
                             timeString = delivery.DueDate.ToString("HH:mm") + "-" +
                                   ConfigurationDates[1].Value.ToString("HH:mm");     
@@ -1368,7 +1368,7 @@ namespace Pelratia.AdvancedServices.Drivers
                             timeString = delivery.DueDate.ToString("HH:mm");
                         }
                     }
-                    else if (ConfigurationIntegers[1].Value == 7)
+                    else if (ConfigurationIntegers[1].Value == (int)TimeType.TimeWindow)
                     {
                         timeString = ConfigurationStrings[12]?.ToString() + " to " + ConfigurationStrings[13]?.ToString();
                     }
