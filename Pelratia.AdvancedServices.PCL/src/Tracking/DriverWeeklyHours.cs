@@ -41,7 +41,7 @@ namespace Pelratia.AdvancedServices.Tracking
         /// <summary>
         /// Weekly threshold used by WeeklyBad, compared against the sum of all seven days.
         /// </summary>
-        TimeSpan fixtySixHours = new TimeSpan(56, 0, 0);
+        TimeSpan fiftySixHours = new TimeSpan(56, 0, 0);
 
         #endregion Members
 
@@ -599,7 +599,7 @@ namespace Pelratia.AdvancedServices.Tracking
             {
                 var WeeklyTotalsecondstimespan = TimeSpan.FromSeconds(WeeklyTotalSeconds);
 
-                if (WeeklyTotalsecondstimespan > fixtySixHours)
+                if (WeeklyTotalsecondstimespan > fiftySixHours)
                     return true;
                 else
                     return false;
