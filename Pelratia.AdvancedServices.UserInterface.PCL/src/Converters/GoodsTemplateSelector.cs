@@ -125,7 +125,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Converters
 
             // This company's layouts depend on proof stage and job type and override every setting
             // below.
-            if (viewContext?.Manifest != null && viewContext.Manifest.CompanyId == 135271)
+            if (viewContext?.Manifest != null && viewContext.Manifest.CompanyId == CompanyLogic.RalveLio.COMPANY_ID)
             {
                 //Hardcoded for one company at its request.
 

@@ -98,7 +98,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
                     {
                         // Company 201 shows the load reference in the title; every other company
                         // shows the load number.
-                        if (Application.CompanyId == 201)
+                        if (Application.CompanyId == CompanyLogic.Bravolin.COMPANY_ID)
                         {
                             Title = $"{Title} - {CurrentView.AllocatedLoad.LoadReference}";
                         }

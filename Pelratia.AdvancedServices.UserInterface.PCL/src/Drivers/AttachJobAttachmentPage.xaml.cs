@@ -210,7 +210,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
             {
                 // Only company 201 gets these commands attached in code; for other companies the
                 // buttons keep whatever the view gives them.
-                if (AdvancedServices.Core.Application.CompanyId == 201)
+                if (AdvancedServices.Core.Application.CompanyId == CompanyLogic.Bravolin.COMPANY_ID)
                 {
                     ImageButton buttonDelete = this.ContentView.FindByName<ImageButton>("buttonDelete");
                     if (buttonDelete != null)

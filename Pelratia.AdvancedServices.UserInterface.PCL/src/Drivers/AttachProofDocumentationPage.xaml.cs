@@ -378,7 +378,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
             {
                 // Only company 201 has its buttons wired directly to the model's commands. The
                 // scanner button is given the same Add command as the image button.
-                if (Core.Application.CompanyId == 201)
+                if (Core.Application.CompanyId == CompanyLogic.Bravolin.COMPANY_ID)
                 {
                     if (ContentView.FindByName<Common.UI.ImageButton>("buttonDelete") is Common.UI.ImageButton buttonDelete)
                     {

@@ -149,7 +149,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
         {
             try
             {
-                if(Core.Application.CompanyId == 201)
+                if(Core.Application.CompanyId == CompanyLogic.Bravolin.COMPANY_ID)
                 {
                     Pelratia.Common.UI.ImageButton _buttonImageComplete = this.ContentView.FindByName<Pelratia.Common.UI.ImageButton>("buttonComplete");
 

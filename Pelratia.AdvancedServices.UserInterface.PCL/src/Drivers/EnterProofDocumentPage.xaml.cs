@@ -100,7 +100,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
                             this.ConstructReferenceFields(gridProofSection, 4, 5, 1, 1);
                         }
 
-                        if (Application.CompanyId == 135271)
+                        if (Application.CompanyId == CompanyLogic.RalveLio.COMPANY_ID)
                         {
                             RalveLio.EnableProofDocumentViews(this.ContentView, this.CurrentView.DriverManifestCollection.FirstOrDefault(), this.CurrentView.SelectedStatus.ProofDocumentRequiredType);
                             this.CurrentView.RaisePropertyChanged("SelectedPaymentTypeIndex");

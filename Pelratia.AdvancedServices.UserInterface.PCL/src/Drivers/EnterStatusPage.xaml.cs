@@ -279,7 +279,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
                 // command of the view model is bound to the complete button, so this runs only for
                 // the default layout and after the view is found. Any failure here is swallowed,
                 // and the button keeps whatever command the view gave it.
-                if (Application.CompanyId == 201 || Application.CompanyId == 196 || Application.CompanyId == 130003047 || Application.CompanyId == 30000293)
+                if (Application.CompanyId == CompanyLogic.Bravolin.COMPANY_ID || Application.CompanyId == CompanyLogic.Evralor.COMPANY_ID || Application.CompanyId == CompanyLogic.Evralor.IRELAND_COMPANY_ID || Application.CompanyId == CompanyLogic.EvteVan.COMPANY_ID)
                 {
                     ImageButton button = this.ContentView.FindByName<ImageButton>("buttonComplete");
                     if (button != null)

@@ -724,7 +724,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
 				// Only these company ids get the ImageButton wiring. For any other company whose
 				// button is not a Button, the progress button stays unwired. Errors here are
 				// ignored so that page set-up can go on.
-				if (Pelratia.AdvancedServices.Core.Application.CompanyId == 196 || Pelratia.AdvancedServices.Core.Application.CompanyId == 130003047 || Pelratia.AdvancedServices.Core.Application.CompanyId == 9013 || Pelratia.AdvancedServices.Core.Application.CompanyId == 201 || Pelratia.AdvancedServices.Core.Application.CompanyId == 70001097 || Pelratia.AdvancedServices.Core.Application.CompanyId == 58550)
+				if (Pelratia.AdvancedServices.Core.Application.CompanyId == CompanyLogic.Evralor.COMPANY_ID || Pelratia.AdvancedServices.Core.Application.CompanyId == CompanyLogic.Evralor.IRELAND_COMPANY_ID || Pelratia.AdvancedServices.Core.Application.CompanyId == CompanyLogic.Ixvelio.COMPANY_ID || Pelratia.AdvancedServices.Core.Application.CompanyId == CompanyLogic.Bravolin.COMPANY_ID || Pelratia.AdvancedServices.Core.Application.CompanyId == 70001097 || Pelratia.AdvancedServices.Core.Application.CompanyId == 58550)
 				{
 					var buttonProgressLoad = ContentView.FindByName<Pelratia.Common.UI.ImageButton>("buttonProgressLoad");
 					if (buttonProgressLoad != null)

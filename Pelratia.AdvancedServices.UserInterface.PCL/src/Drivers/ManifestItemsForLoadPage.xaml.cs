@@ -178,7 +178,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
                         {
                             try
                             {
-                                if (201 == Application.CompanyId)
+                                if (CompanyLogic.Bravolin.COMPANY_ID == Application.CompanyId)
                                 {
                                     Title = $"{Title} - {Parameters["LoadReference"]}";
                                 }
@@ -1002,9 +1002,9 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
         {
             try
             {
-                if (Application.CompanyId == 196 || Application.CompanyId == 130003047 ||
-                    Application.CompanyId == 11586 || Application.CompanyId == 201 ||
-                    Application.CompanyId == 30000293 || Application.CompanyId == 60003636 || Application.CompanyId == 58550 || Application.CompanyId == 70001097)
+                if (Application.CompanyId == CompanyLogic.Evralor.COMPANY_ID || Application.CompanyId == CompanyLogic.Evralor.IRELAND_COMPANY_ID ||
+                    Application.CompanyId == 11586 || Application.CompanyId == CompanyLogic.Bravolin.COMPANY_ID ||
+                    Application.CompanyId == CompanyLogic.EvteVan.COMPANY_ID || Application.CompanyId == 60003636 || Application.CompanyId == 58550 || Application.CompanyId == 70001097)
                 {
                     Pelratia.Common.UI.ImageButton progressButton = ContentView.FindByName<Pelratia.Common.UI.ImageButton>("buttonProgressLoad");
 

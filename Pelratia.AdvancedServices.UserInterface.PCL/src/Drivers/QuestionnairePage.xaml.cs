@@ -66,7 +66,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
                         // A single questionnaire, or company 30000293 regardless of count, is
                         // shown inline; otherwise as a tappable list. OnAppearing applies the same
                         // test, so both places must change together.
-                        if (CurrentView.Questionnaires.Count == 1 || Core.Application.CompanyId == 30000293)
+                        if (CurrentView.Questionnaires.Count == 1 || Core.Application.CompanyId == CompanyLogic.EvteVan.COMPANY_ID)
                         {
                             GenerateSingleQuestionnaire();
                         }
@@ -124,7 +124,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
                     // Rebuilds the list on return from a questionnaire so it reflects its updated
                     // state. The flag skips this on first appearance, before InitializeCompleted
                     // has prepared the links.
-                    if (questionnairesInitialised && Core.Application.CompanyId != 30000293 && CurrentView.Questionnaires.Count > 1)
+                    if (questionnairesInitialised && Core.Application.CompanyId != CompanyLogic.EvteVan.COMPANY_ID && CurrentView.Questionnaires.Count > 1)
                     {
                         WindowManager.ShowWaitDialog();
 

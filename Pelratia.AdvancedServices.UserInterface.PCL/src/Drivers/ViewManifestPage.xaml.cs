@@ -868,7 +868,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers
             {
                 // Only for these company ids are the buttons below pointed at the view model
                 // navigation command. Every other company keeps whatever the view defines.
-                if (Application.CompanyId == 196 || Application.CompanyId == 130003047 || Application.CompanyId == 201 || Application.CompanyId == 30000293
+                if (Application.CompanyId == CompanyLogic.Evralor.COMPANY_ID || Application.CompanyId == CompanyLogic.Evralor.IRELAND_COMPANY_ID || Application.CompanyId == CompanyLogic.Bravolin.COMPANY_ID || Application.CompanyId == CompanyLogic.EvteVan.COMPANY_ID
                     || Application.CompanyId == 87310 || Application.CompanyId == 58550 || Application.CompanyId == 70001097 || Application.CompanyId == 9497)
                 {
                     var buttonAttachments = this.ContentView.FindByName<Pelratia.Common.UI.ImageButton>("buttonAttachments");

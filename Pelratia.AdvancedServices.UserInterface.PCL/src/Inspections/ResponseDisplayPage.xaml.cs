@@ -413,7 +413,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Inspections
         // the page is pushed.
         if (DataClient.MasApplication.Current.ApplicationIdentifier == "com.pelratia.advancedservices.inspectionshub")
         {
-          if (Core.Application.CompanyId == 26360 || Core.Application.CompanyId == 132079 || Core.Application.CompanyId == 104144)
+          if (Core.Application.CompanyId == CompanyLogic.CyroRia.COMPANY_ID || Core.Application.CompanyId == CompanyLogic.CyroRia.WEIGHTLIFTER_COMPANY_ID || Core.Application.CompanyId == 104144)
           {
             data.CurrentDefinition.AdditionalGroupCollection.Add(CyroRia.GenerateReInspectionAdditionalQuestions());
           }

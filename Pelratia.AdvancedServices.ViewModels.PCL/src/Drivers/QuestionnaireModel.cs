@@ -152,7 +152,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
         public override void PreSaveAction()
         {
             // Answer copying runs only for this one company id.
-            if (Application.CompanyId == 30000293)
+            if (Application.CompanyId == CompanyLogic.EvteVan.COMPANY_ID)
             {
                 CloneFirstAnswersForAllQuestionnaires();
             }

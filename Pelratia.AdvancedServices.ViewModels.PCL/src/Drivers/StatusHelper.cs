@@ -775,11 +775,11 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
 
 					// For company 201, vehicle allocation is forced when the first manifest's
 					// registration is "TBC" and the status code is at least 2.
-					if(requiresVehicleAllocation && selectedStatus.CompanyId == 201 && driverManifestCollection != null && driverManifestCollection.Count > 0 && driverManifestCollection.FirstOrDefault().VehicleRegistration == "TBC" && selectedStatus.StatusCode >= 2)
+					if(requiresVehicleAllocation && selectedStatus.CompanyId == CompanyLogic.Bravolin.COMPANY_ID && driverManifestCollection != null && driverManifestCollection.Count > 0 && driverManifestCollection.FirstOrDefault().VehicleRegistration == "TBC" && selectedStatus.StatusCode >= 2)
 					{
 						result = StatusType.VehicleAllocation;
 					}
-					else if(requiresVehicleAllocation && selectedStatus.CompanyId == 201 && selectedStatus.CollectTrailerInformation && ClientDataCache.GetCompanySettingToType<bool>("FetchLoadsByDriverManifests"))
+					else if(requiresVehicleAllocation && selectedStatus.CompanyId == CompanyLogic.Bravolin.COMPANY_ID && selectedStatus.CollectTrailerInformation && ClientDataCache.GetCompanySettingToType<bool>("FetchLoadsByDriverManifests"))
 					{
 						result = StatusType.VehicleAllocation;
 					}
@@ -841,7 +841,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
 							{
 								result = StatusType.TorvelinSummary;
 							}
-							else if(requiresShortages && selectedStatus.CompanyId == 201)
+							else if(requiresShortages && selectedStatus.CompanyId == CompanyLogic.Bravolin.COMPANY_ID)
 							{
 								result = StatusType.Shortages;
 							}
@@ -2629,11 +2629,11 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
 				// The third reference slot depends on the company id. Company 65951 uses the
 				// delivery diary line, company 10001853 uses delivery address line 1, and all
 				// others use ReferenceTwo.
-				if(stageStatusChange.Manifest.CompanyId == 65951)
+				if(stageStatusChange.Manifest.CompanyId == CompanyLogic.MelteMex.COMPANY_ID)
 				{
 					indexEntry.EntryCollection.Add(stageStatusChange.Manifest.GetDeliveryDiaryLine()); // DeliveryLineNumber
 				}
-				else if(stageStatusChange.Manifest.CompanyId == 10001853)
+				else if(stageStatusChange.Manifest.CompanyId == CompanyLogic.Evvarex.COMPANY_ID)
 				{
 					indexEntry.EntryCollection.Add(stageStatusChange.Manifest.Delivery.Address.AddressLine1); // Delivery Address Line 1
 				}

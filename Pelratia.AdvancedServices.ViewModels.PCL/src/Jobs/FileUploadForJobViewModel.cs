@@ -480,11 +480,11 @@ namespace Pelratia.AdvancedServices.ViewModels.Jobs
 					index.EntryCollection.Add(DateFunctions.DateTimeString(result2));
 					// For these two company ids this field slot holds a different value than
 					// Reference2; the position in the record stays the same.
-					if (SelectedJob.CompanyId == 65951)
+					if (SelectedJob.CompanyId == CompanyLogic.MelteMex.COMPANY_ID)
 					{
 						index.EntryCollection.Add(SelectedJob.GetDeliveryDiaryLine());
 					}
-					else if (SelectedJob.CompanyId == 10001853)
+					else if (SelectedJob.CompanyId == CompanyLogic.Evvarex.COMPANY_ID)
 					{
 						index.EntryCollection.Add(SelectedJob.ToAddress.AddressLine1);
 					}

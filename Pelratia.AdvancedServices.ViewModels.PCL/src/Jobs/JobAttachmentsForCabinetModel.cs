@@ -930,7 +930,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Jobs
                                 System.IO.Path.GetFileName(file.FileName),
                                 DateFunctions.DateTimeString(SelectedJob.DeliveryDateTime ??
                                 DateTime.Now),
-                                ((CompanyDataObject)SelectedJob).CompanyId == 65951 ? SelectedJob.GetDeliveryDiaryLine() : ((CompanyDataObject)SelectedJob).CompanyId == 10001853 ? ((Address)SelectedJob.ToAddress).AddressLine1 : SelectedJob.Reference2,
+                                ((CompanyDataObject)SelectedJob).CompanyId == CompanyLogic.MelteMex.COMPANY_ID ? SelectedJob.GetDeliveryDiaryLine() : ((CompanyDataObject)SelectedJob).CompanyId == CompanyLogic.Evvarex.COMPANY_ID ? ((Address)SelectedJob.ToAddress).AddressLine1 : SelectedJob.Reference2,
                                 SelectedJob.Reference3,
                                 SelectedJob.StageNumber.ToString(),
                                 SelectedJob.VehicleRegistration.ToString(),
