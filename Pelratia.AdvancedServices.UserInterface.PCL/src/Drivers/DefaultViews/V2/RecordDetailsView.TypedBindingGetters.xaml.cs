@@ -14,7 +14,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
         /// read. A null model gives (null, false) rather than throwing, so the binding can tell "no
         /// model" apart from "model present but command null".
         /// </summary>
-        private static (ICommand, bool) mza(EnterProofDocumentModel model)
+        private static (ICommand, bool) GetShowTemperatures(EnterProofDocumentModel model)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
@@ -25,10 +25,10 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
             return (null, false);
         }
         /// <summary>
-        /// Returns the model unchanged as an object. Every mzb, mze, mzi and similar helper has
+        /// Returns the model unchanged as an object. Every ShowTemperaturesSource, TemperaturesRefreshingSource, EnableSealNumbersSource and similar helper has
         /// this shape, and any of them may be handed null with no check.
         /// </summary>
-        private static object mzb(EnterProofDocumentModel model)
+        private static object ShowTemperaturesSource(EnterProofDocumentModel model)
         {
             return model;
         }
@@ -37,7 +37,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
         /// check the second item, because false alone cannot separate "not refreshing" from "no
         /// model".
         /// </summary>
-        private static (bool, bool) mzc(EnterProofDocumentModel model)
+        private static (bool, bool) GetTemperaturesRefreshing(EnterProofDocumentModel model)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
@@ -48,7 +48,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
         /// exception and no value stored. A refresh control that writes back while the model is
         /// detached is simply dropped.
         /// </summary>
-        private static void mzd(EnterProofDocumentModel model, bool value)
+        private static void SetTemperaturesRefreshing(EnterProofDocumentModel model, bool value)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
@@ -58,7 +58,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
                 return;
             }
         }
-        private static object mze(EnterProofDocumentModel model)
+        private static object TemperaturesRefreshingSource(EnterProofDocumentModel model)
         {
             return model;
         }
@@ -66,7 +66,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
         /// Always reports success, even when model is null. Unlike the property readers, this does
         /// not tell a caller that no model is present.
         /// </summary>
-        private static (EnterProofDocumentModel, bool) mzf(EnterProofDocumentModel model)
+        private static (EnterProofDocumentModel, bool) GetModelAfterTemperaturesRefreshing(EnterProofDocumentModel model)
         {
             return (model, true);
         }
@@ -74,7 +74,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
         /// Getter for EnableSealNumbers. A null model gives (false, false), the same pair a
         /// disabled section returns in its first item. Only the second item tells them apart.
         /// </summary>
-        private static (bool, bool) mzg(EnterProofDocumentModel model)
+        private static (bool, bool) GetEnableSealNumbers(EnterProofDocumentModel model)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
@@ -84,7 +84,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
         /// Setter for EnableSealNumbers. It writes only when a model is present; otherwise the
         /// value is discarded.
         /// </summary>
-        private static void mzh(EnterProofDocumentModel model, bool value)
+        private static void SetEnableSealNumbers(EnterProofDocumentModel model, bool value)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
@@ -94,7 +94,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
                 return;
             }
         }
-        private static object mzi(EnterProofDocumentModel model)
+        private static object EnableSealNumbersSource(EnterProofDocumentModel model)
         {
             return model;
         }
@@ -103,21 +103,21 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
         /// derive from BaseView or the code does not compile. A null model gives (0, false). Check
         /// the flag before using 0 as a width.
         /// </summary>
-        private static (int, bool) mzj(EnterProofDocumentModel model)
+        private static (int, bool) GetSealNumbersRequestedItemWidth(EnterProofDocumentModel model)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
             return EmbeddedPageModelNotNull ? (((BaseView)EmbeddedPageModel).RequestedItemWidth, true) : (0, false);
         }
-        private static object mzk(EnterProofDocumentModel model)
+        private static object SealNumbersRequestedItemWidthSource(EnterProofDocumentModel model)
         {
             return model;
         }
-        private static (EnterProofDocumentModel, bool) mzl(EnterProofDocumentModel model)
+        private static (EnterProofDocumentModel, bool) GetModelAfterSealNumbersRequestedItemWidth(EnterProofDocumentModel model)
         {
             return (model, true);
         }
-        private static (EnterProofDocumentModel, bool) mzm(EnterProofDocumentModel model)
+        private static (EnterProofDocumentModel, bool) GetModelBeforeSealNumbersColor(EnterProofDocumentModel model)
         {
             return (model, true);
         }
@@ -125,13 +125,13 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
         /// Getter for SealNumbersColor as a string. Null comes back both for a missing model, as
         /// (null, false), and for a model whose colour is null, as (null, true).
         /// </summary>
-        private static (string, bool) mzn(EnterProofDocumentModel model)
+        private static (string, bool) GetSealNumbersColor(EnterProofDocumentModel model)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
             return EmbeddedPageModelNotNull ? (EmbeddedPageModel.SealNumbersColor, true) : (null, false);
         }
-        private static object mzo(EnterProofDocumentModel model)
+        private static object SealNumbersColorSource(EnterProofDocumentModel model)
         {
             return model;
         }
@@ -139,7 +139,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
         /// Getter for SealNumbersRefreshing. The null model handling matches the other refreshing
         /// readers.
         /// </summary>
-        private static (bool, bool) mzp(EnterProofDocumentModel model)
+        private static (bool, bool) GetSealNumbersRefreshing(EnterProofDocumentModel model)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
@@ -148,7 +148,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
         /// <summary>
         /// Setter for SealNumbersRefreshing. It is ignored when no model is present.
         /// </summary>
-        private static void mzq(EnterProofDocumentModel model, bool value)
+        private static void SetSealNumbersRefreshing(EnterProofDocumentModel model, bool value)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
@@ -158,18 +158,18 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
                 return;
             }
         }
-        private static object mzr(EnterProofDocumentModel model)
+        private static object SealNumbersRefreshingSource(EnterProofDocumentModel model)
         {
             return model;
         }
-        private static (EnterProofDocumentModel, bool) mzs(EnterProofDocumentModel model)
+        private static (EnterProofDocumentModel, bool) GetModelAfterSealNumbersRefreshing(EnterProofDocumentModel model)
         {
             return (model, true);
         }
         /// <summary>
         /// Getter for EnableJobWeights. A null model gives (false, false).
         /// </summary>
-        private static (bool, bool) mzt(EnterProofDocumentModel model)
+        private static (bool, bool) GetEnableJobWeights(EnterProofDocumentModel model)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
@@ -178,7 +178,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
         /// <summary>
         /// Setter for EnableJobWeights. It is ignored when no model is present.
         /// </summary>
-        private static void mzu(EnterProofDocumentModel model, bool value)
+        private static void SetEnableJobWeights(EnterProofDocumentModel model, bool value)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
@@ -188,49 +188,49 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
                 return;
             }
         }
-        private static object mzv(EnterProofDocumentModel model)
+        private static object EnableJobWeightsSource(EnterProofDocumentModel model)
         {
             return model;
         }
         /// <summary>
-        /// Same BaseView width read as mzj. The copies are kept separate per section even though
+        /// Same BaseView width read as GetSealNumbersRequestedItemWidth. The copies are kept separate per section even though
         /// their bodies are identical.
         /// </summary>
-        private static (int, bool) mzw(EnterProofDocumentModel model)
+        private static (int, bool) GetJobWeightsRequestedItemWidth(EnterProofDocumentModel model)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
             return EmbeddedPageModelNotNull ? (((BaseView)EmbeddedPageModel).RequestedItemWidth, true) : (0, false);
         }
-        private static object mzx(EnterProofDocumentModel model)
+        private static object JobWeightsRequestedItemWidthSource(EnterProofDocumentModel model)
         {
             return model;
         }
-        private static (EnterProofDocumentModel, bool) mzy(EnterProofDocumentModel model)
+        private static (EnterProofDocumentModel, bool) GetModelAfterJobWeightsRequestedItemWidth(EnterProofDocumentModel model)
         {
             return (model, true);
         }
-        private static (EnterProofDocumentModel, bool) mzz(EnterProofDocumentModel model)
+        private static (EnterProofDocumentModel, bool) GetModelBeforeWeightsColor(EnterProofDocumentModel model)
         {
             return (model, true);
         }
         /// <summary>
         /// Getter for WeightsColor. A null model gives (null, false).
         /// </summary>
-        private static (string, bool) naa(EnterProofDocumentModel model)
+        private static (string, bool) GetWeightsColor(EnterProofDocumentModel model)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
             return EmbeddedPageModelNotNull ? (EmbeddedPageModel.WeightsColor, true) : (null, false);
         }
-        private static object nab(EnterProofDocumentModel model)
+        private static object WeightsColorSource(EnterProofDocumentModel model)
         {
             return model;
         }
         /// <summary>
         /// Getter for JobWeightsRefreshing. A null model gives (false, false).
         /// </summary>
-        private static (bool, bool) nac(EnterProofDocumentModel model)
+        private static (bool, bool) GetJobWeightsRefreshing(EnterProofDocumentModel model)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
@@ -239,7 +239,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
         /// <summary>
         /// Setter for JobWeightsRefreshing. It is ignored when no model is present.
         /// </summary>
-        private static void nad(EnterProofDocumentModel model, bool value)
+        private static void SetJobWeightsRefreshing(EnterProofDocumentModel model, bool value)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
@@ -249,18 +249,18 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
                 return;
             }
         }
-        private static object nae(EnterProofDocumentModel model)
+        private static object JobWeightsRefreshingSource(EnterProofDocumentModel model)
         {
             return model;
         }
-        private static (EnterProofDocumentModel, bool) naf(EnterProofDocumentModel model)
+        private static (EnterProofDocumentModel, bool) GetModelAfterJobWeightsRefreshing(EnterProofDocumentModel model)
         {
             return (model, true);
         }
         /// <summary>
         /// Getter for EnableJobVolumes. A null model gives (false, false).
         /// </summary>
-        private static (bool, bool) nag(EnterProofDocumentModel model)
+        private static (bool, bool) GetEnableJobVolumes(EnterProofDocumentModel model)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
@@ -269,7 +269,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
         /// <summary>
         /// Setter for EnableJobVolumes. It is ignored when no model is present.
         /// </summary>
-        private static void nah(EnterProofDocumentModel model, bool value)
+        private static void SetEnableJobVolumes(EnterProofDocumentModel model, bool value)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
@@ -279,48 +279,48 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
                 return;
             }
         }
-        private static object nai(EnterProofDocumentModel model)
+        private static object EnableJobVolumesSource(EnterProofDocumentModel model)
         {
             return model;
         }
         /// <summary>
-        /// Same BaseView width read as mzj, for the volumes section.
+        /// Same BaseView width read as GetSealNumbersRequestedItemWidth, for the volumes section.
         /// </summary>
-        private static (int, bool) naj(EnterProofDocumentModel model)
+        private static (int, bool) GetJobVolumesRequestedItemWidth(EnterProofDocumentModel model)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
             return EmbeddedPageModelNotNull ? (((BaseView)EmbeddedPageModel).RequestedItemWidth, true) : (0, false);
         }
-        private static object nak(EnterProofDocumentModel model)
+        private static object JobVolumesRequestedItemWidthSource(EnterProofDocumentModel model)
         {
             return model;
         }
-        private static (EnterProofDocumentModel, bool) nal(EnterProofDocumentModel model)
+        private static (EnterProofDocumentModel, bool) GetModelAfterJobVolumesRequestedItemWidth(EnterProofDocumentModel model)
         {
             return (model, true);
         }
-        private static (EnterProofDocumentModel, bool) nam(EnterProofDocumentModel model)
+        private static (EnterProofDocumentModel, bool) GetModelBeforeVolumesColor(EnterProofDocumentModel model)
         {
             return (model, true);
         }
         /// <summary>
         /// Getter for VolumesColor. A null model gives (null, false).
         /// </summary>
-        private static (string, bool) nan(EnterProofDocumentModel model)
+        private static (string, bool) GetVolumesColor(EnterProofDocumentModel model)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
             return EmbeddedPageModelNotNull ? (EmbeddedPageModel.VolumesColor, true) : (null, false);
         }
-        private static object nao(EnterProofDocumentModel model)
+        private static object VolumesColorSource(EnterProofDocumentModel model)
         {
             return model;
         }
         /// <summary>
         /// Getter for JobVolumesRefreshing. A null model gives (false, false).
         /// </summary>
-        private static (bool, bool) nap(EnterProofDocumentModel model)
+        private static (bool, bool) GetJobVolumesRefreshing(EnterProofDocumentModel model)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
@@ -329,7 +329,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
         /// <summary>
         /// Setter for JobVolumesRefreshing. It is ignored when no model is present.
         /// </summary>
-        private static void naq(EnterProofDocumentModel model, bool value)
+        private static void SetJobVolumesRefreshing(EnterProofDocumentModel model, bool value)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
@@ -339,18 +339,18 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
                 return;
             }
         }
-        private static object nar(EnterProofDocumentModel model)
+        private static object JobVolumesRefreshingSource(EnterProofDocumentModel model)
         {
             return model;
         }
-        private static (EnterProofDocumentModel, bool) nas(EnterProofDocumentModel model)
+        private static (EnterProofDocumentModel, bool) GetModelAfterJobVolumesRefreshing(EnterProofDocumentModel model)
         {
             return (model, true);
         }
         /// <summary>
         /// Getter for EnableJobInstructions. A null model gives (false, false).
         /// </summary>
-        private static (bool, bool) nat(EnterProofDocumentModel model)
+        private static (bool, bool) GetEnableJobInstructions(EnterProofDocumentModel model)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
@@ -359,7 +359,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
         /// <summary>
         /// Setter for EnableJobInstructions. It is ignored when no model is present.
         /// </summary>
-        private static void nau(EnterProofDocumentModel model, bool value)
+        private static void SetEnableJobInstructions(EnterProofDocumentModel model, bool value)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
@@ -369,48 +369,48 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
                 return;
             }
         }
-        private static object nav(EnterProofDocumentModel model)
+        private static object EnableJobInstructionsSource(EnterProofDocumentModel model)
         {
             return model;
         }
         /// <summary>
-        /// Same BaseView width read as mzj, for the instructions section.
+        /// Same BaseView width read as GetSealNumbersRequestedItemWidth, for the instructions section.
         /// </summary>
-        private static (int, bool) naw(EnterProofDocumentModel model)
+        private static (int, bool) GetInstructionsRequestedItemWidth(EnterProofDocumentModel model)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
             return EmbeddedPageModelNotNull ? (((BaseView)EmbeddedPageModel).RequestedItemWidth, true) : (0, false);
         }
-        private static object nax(EnterProofDocumentModel model)
+        private static object InstructionsRequestedItemWidthSource(EnterProofDocumentModel model)
         {
             return model;
         }
-        private static (EnterProofDocumentModel, bool) nay(EnterProofDocumentModel model)
+        private static (EnterProofDocumentModel, bool) GetModelAfterInstructionsRequestedItemWidth(EnterProofDocumentModel model)
         {
             return (model, true);
         }
-        private static (EnterProofDocumentModel, bool) naz(EnterProofDocumentModel model)
+        private static (EnterProofDocumentModel, bool) GetModelBeforeInstructionsColor(EnterProofDocumentModel model)
         {
             return (model, true);
         }
         /// <summary>
         /// Getter for InstructionsColor. A null model gives (null, false).
         /// </summary>
-        private static (string, bool) nba(EnterProofDocumentModel model)
+        private static (string, bool) GetInstructionsColor(EnterProofDocumentModel model)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
             return EmbeddedPageModelNotNull ? (EmbeddedPageModel.InstructionsColor, true) : (null, false);
         }
-        private static object nbb(EnterProofDocumentModel model)
+        private static object InstructionsColorSource(EnterProofDocumentModel model)
         {
             return model;
         }
         /// <summary>
         /// Getter for JobInstructionsRefreshing. A null model gives (false, false).
         /// </summary>
-        private static (bool, bool) nbc(EnterProofDocumentModel model)
+        private static (bool, bool) GetJobInstructionsRefreshing(EnterProofDocumentModel model)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
@@ -419,7 +419,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
         /// <summary>
         /// Setter for JobInstructionsRefreshing. It is ignored when no model is present.
         /// </summary>
-        private static void nbd(EnterProofDocumentModel model, bool value)
+        private static void SetJobInstructionsRefreshing(EnterProofDocumentModel model, bool value)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
@@ -429,18 +429,18 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
                 return;
             }
         }
-        private static object nbe(EnterProofDocumentModel model)
+        private static object JobInstructionsRefreshingSource(EnterProofDocumentModel model)
         {
             return model;
         }
-        private static (EnterProofDocumentModel, bool) nbf(EnterProofDocumentModel model)
+        private static (EnterProofDocumentModel, bool) GetModelAfterJobInstructionsRefreshing(EnterProofDocumentModel model)
         {
             return (model, true);
         }
         /// <summary>
         /// Getter for EnableBarcodeSummary. A null model gives (false, false).
         /// </summary>
-        private static (bool, bool) nbg(EnterProofDocumentModel model)
+        private static (bool, bool) GetEnableBarcodeSummary(EnterProofDocumentModel model)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
@@ -449,7 +449,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
         /// <summary>
         /// Setter for EnableBarcodeSummary. It is ignored when no model is present.
         /// </summary>
-        private static void nbh(EnterProofDocumentModel model, bool value)
+        private static void SetEnableBarcodeSummary(EnterProofDocumentModel model, bool value)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
@@ -459,48 +459,48 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
                 return;
             }
         }
-        private static object nbi(EnterProofDocumentModel model)
+        private static object EnableBarcodeSummarySource(EnterProofDocumentModel model)
         {
             return model;
         }
         /// <summary>
-        /// Same BaseView width read as mzj, for the barcode summary section.
+        /// Same BaseView width read as GetSealNumbersRequestedItemWidth, for the barcode summary section.
         /// </summary>
-        private static (int, bool) nbj(EnterProofDocumentModel model)
+        private static (int, bool) GetBarcodeSummaryRequestedItemWidth(EnterProofDocumentModel model)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
             return EmbeddedPageModelNotNull ? (((BaseView)EmbeddedPageModel).RequestedItemWidth, true) : (0, false);
         }
-        private static object nbk(EnterProofDocumentModel model)
+        private static object BarcodeSummaryRequestedItemWidthSource(EnterProofDocumentModel model)
         {
             return model;
         }
-        private static (EnterProofDocumentModel, bool) nbl(EnterProofDocumentModel model)
+        private static (EnterProofDocumentModel, bool) GetModelAfterBarcodeSummaryRequestedItemWidth(EnterProofDocumentModel model)
         {
             return (model, true);
         }
-        private static (EnterProofDocumentModel, bool) nbm(EnterProofDocumentModel model)
+        private static (EnterProofDocumentModel, bool) GetModelBeforeBarcodeSummaryColor(EnterProofDocumentModel model)
         {
             return (model, true);
         }
         /// <summary>
         /// Getter for BarcodeSummaryColor. A null model gives (null, false).
         /// </summary>
-        private static (string, bool) nbn(EnterProofDocumentModel model)
+        private static (string, bool) GetBarcodeSummaryColor(EnterProofDocumentModel model)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
             return EmbeddedPageModelNotNull ? (EmbeddedPageModel.BarcodeSummaryColor, true) : (null, false);
         }
-        private static object nbo(EnterProofDocumentModel model)
+        private static object BarcodeSummaryColorSource(EnterProofDocumentModel model)
         {
             return model;
         }
         /// <summary>
         /// Getter for BarcodeSummaryRefreshing. A null model gives (false, false).
         /// </summary>
-        private static (bool, bool) nbp(EnterProofDocumentModel model)
+        private static (bool, bool) GetBarcodeSummaryRefreshing(EnterProofDocumentModel model)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
@@ -509,7 +509,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
         /// <summary>
         /// Setter for BarcodeSummaryRefreshing. It is ignored when no model is present.
         /// </summary>
-        private static void nbq(EnterProofDocumentModel model, bool value)
+        private static void SetBarcodeSummaryRefreshing(EnterProofDocumentModel model, bool value)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
@@ -519,11 +519,11 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
                 return;
             }
         }
-        private static object nbr(EnterProofDocumentModel model)
+        private static object BarcodeSummaryRefreshingSource(EnterProofDocumentModel model)
         {
             return model;
         }
-        private static (EnterProofDocumentModel, bool) nbs(EnterProofDocumentModel model)
+        private static (EnterProofDocumentModel, bool) GetModelAfterBarcodeSummaryRefreshing(EnterProofDocumentModel model)
         {
             return (model, true);
         }
@@ -531,44 +531,44 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
         /// Getter for HasQuestionnaires. It has no matching setter here, so this value only flows
         /// from the model to the view.
         /// </summary>
-        private static (bool, bool) nbt(EnterProofDocumentModel model)
+        private static (bool, bool) GetHasQuestionnaires(EnterProofDocumentModel model)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
             return EmbeddedPageModelNotNull ? (EmbeddedPageModel.HasQuestionnaires, true) : (false, false);
         }
-        private static object nbu(EnterProofDocumentModel model)
+        private static object HasQuestionnairesSource(EnterProofDocumentModel model)
         {
             return model;
         }
         /// <summary>
-        /// Same BaseView width read as mzj, for the questionnaires section.
+        /// Same BaseView width read as GetSealNumbersRequestedItemWidth, for the questionnaires section.
         /// </summary>
-        private static (int, bool) nbv(EnterProofDocumentModel model)
+        private static (int, bool) GetQuestionnairesRequestedItemWidth(EnterProofDocumentModel model)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
             return EmbeddedPageModelNotNull ? (((BaseView)EmbeddedPageModel).RequestedItemWidth, true) : (0, false);
         }
-        private static object nbw(EnterProofDocumentModel model)
+        private static object QuestionnairesRequestedItemWidthSource(EnterProofDocumentModel model)
         {
             return model;
         }
         /// <summary>
-        /// Getter for QuestionnaireTitleText. nca reads the same property, so two bindings share
+        /// Getter for QuestionnaireTitleText. GetQuestionnaireTitleTextBeforeColor reads the same property, so two bindings share
         /// one value. A write through either setter is seen by both.
         /// </summary>
-        private static (string, bool) nbx(EnterProofDocumentModel model)
+        private static (string, bool) GetQuestionnaireTitleTextAfterRequestedItemWidth(EnterProofDocumentModel model)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
             return EmbeddedPageModelNotNull ? (EmbeddedPageModel.QuestionnaireTitleText, true) : (null, false);
         }
         /// <summary>
-        /// Setter for QuestionnaireTitleText. It is ignored when no model is present. ncb writes
+        /// Setter for QuestionnaireTitleText. It is ignored when no model is present. SetQuestionnaireTitleTextBeforeColor writes
         /// the same property.
         /// </summary>
-        private static void nby(EnterProofDocumentModel model, string value)
+        private static void SetQuestionnaireTitleTextAfterRequestedItemWidth(EnterProofDocumentModel model, string value)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
@@ -578,24 +578,24 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
                 return;
             }
         }
-        private static object nbz(EnterProofDocumentModel model)
+        private static object QuestionnaireTitleTextAfterRequestedItemWidthSource(EnterProofDocumentModel model)
         {
             return model;
         }
         /// <summary>
-        /// Second reader of QuestionnaireTitleText, identical to nbx.
+        /// Second reader of QuestionnaireTitleText, identical to GetQuestionnaireTitleTextAfterRequestedItemWidth.
         /// </summary>
-        private static (string, bool) nca(EnterProofDocumentModel model)
+        private static (string, bool) GetQuestionnaireTitleTextBeforeColor(EnterProofDocumentModel model)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
             return EmbeddedPageModelNotNull ? (EmbeddedPageModel.QuestionnaireTitleText, true) : (null, false);
         }
         /// <summary>
-        /// Second writer of QuestionnaireTitleText, identical to nby. The last write from either
+        /// Second writer of QuestionnaireTitleText, identical to SetQuestionnaireTitleTextAfterRequestedItemWidth. The last write from either
         /// binding wins.
         /// </summary>
-        private static void ncb(EnterProofDocumentModel model, string value)
+        private static void SetQuestionnaireTitleTextBeforeColor(EnterProofDocumentModel model, string value)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
@@ -605,27 +605,27 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
                 return;
             }
         }
-        private static object ncc(EnterProofDocumentModel model)
+        private static object QuestionnaireTitleTextBeforeColorSource(EnterProofDocumentModel model)
         {
             return model;
         }
         /// <summary>
         /// Getter for QuestionnairesColor. A null model gives (null, false).
         /// </summary>
-        private static (string, bool) ncd(EnterProofDocumentModel model)
+        private static (string, bool) GetQuestionnairesColor(EnterProofDocumentModel model)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
             return EmbeddedPageModelNotNull ? (EmbeddedPageModel.QuestionnairesColor, true) : (null, false);
         }
-        private static object nce(EnterProofDocumentModel model)
+        private static object QuestionnairesColorSource(EnterProofDocumentModel model)
         {
             return model;
         }
         /// <summary>
         /// Getter for QuestionnairesRefreshing. A null model gives (false, false).
         /// </summary>
-        private static (bool, bool) ncf(EnterProofDocumentModel model)
+        private static (bool, bool) GetQuestionnairesRefreshing(EnterProofDocumentModel model)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
@@ -634,7 +634,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
         /// <summary>
         /// Setter for QuestionnairesRefreshing. It is ignored when no model is present.
         /// </summary>
-        private static void ncg(EnterProofDocumentModel model, bool value)
+        private static void SetQuestionnairesRefreshing(EnterProofDocumentModel model, bool value)
         {
             var EmbeddedPageModel = model;
             var EmbeddedPageModelNotNull = !(EmbeddedPageModel is null);
