@@ -2,7 +2,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
 {
     public partial class EditableGoodsView : global::Xamarin.Forms.ContentView
     {
-        private sealed partial class qg
+        private sealed partial class GoodsItemTemplate
         {
             internal object LoadDataTemplate()
             {
