@@ -108,9 +108,9 @@ namespace Pelratia.Base.Support
                     // The file name is the second segment of the package name plus a timestamp
                     // with second resolution, so two captures within the same second share the
                     // same file.
-                    File dolder = new File(Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryPictures) + "/" + PelratiaEnvironment.Context.PackageName.Split('.')[1] + "_" + DateTime.Now.ToString("yyyy-MM-dd_HH-mm-ss") + ".jpg");
+                    File photoFile = new File(Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryPictures) + "/" + PelratiaEnvironment.Context.PackageName.Split('.')[1] + "_" + DateTime.Now.ToString("yyyy-MM-dd_HH-mm-ss") + ".jpg");
 
-                    outputFileUri = Android.Net.Uri.FromFile(dolder);
+                    outputFileUri = Android.Net.Uri.FromFile(photoFile);
 
                     if (!cameraOnly)
                     {
