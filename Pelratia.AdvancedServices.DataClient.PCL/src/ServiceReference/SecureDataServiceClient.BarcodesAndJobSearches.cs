@@ -18,7 +18,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         private void OnFetchAlertKeywordCollectionCompleted(object state) {
             if ((this.FetchAlertKeywordCollectionCompleted != null)) {
                 System.ServiceModel.ClientBase<ISecureDataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISecureDataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FetchAlertKeywordCollectionCompleted(this, new FetchAlertKeywordCollectionCompletedEventArgs(((object[])(e.Results)), e.Error, e.Cancelled, e.UserState));
+                this.FetchAlertKeywordCollectionCompleted(this, new FetchAlertKeywordCollectionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -68,7 +68,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         private void OnFetchBarcodeTransactionsCompleted(object state) {
             if ((this.FetchBarcodeTransactionsCompleted != null)) {
                 System.ServiceModel.ClientBase<ISecureDataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISecureDataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FetchBarcodeTransactionsCompleted(this, new FetchBarcodeTransactionsCompletedEventArgs(((object[])(e.Results)), e.Error, e.Cancelled, e.UserState));
+                this.FetchBarcodeTransactionsCompleted(this, new FetchBarcodeTransactionsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -118,7 +118,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         private void OnFetchBarcodeLinksCompleted(object state) {
             if ((this.FetchBarcodeLinksCompleted != null)) {
                 System.ServiceModel.ClientBase<ISecureDataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISecureDataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FetchBarcodeLinksCompleted(this, new FetchBarcodeLinksCompletedEventArgs(((object[])(e.Results)), e.Error, e.Cancelled, e.UserState));
+                this.FetchBarcodeLinksCompleted(this, new FetchBarcodeLinksCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -169,7 +169,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         private void OnFetchJobsByCompanyAndDateCompleted(object state) {
             if ((this.FetchJobsByCompanyAndDateCompleted != null)) {
                 System.ServiceModel.ClientBase<ISecureDataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISecureDataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FetchJobsByCompanyAndDateCompleted(this, new FetchJobsByCompanyAndDateCompletedEventArgs(((object[])(e.Results)), e.Error, e.Cancelled, e.UserState));
+                this.FetchJobsByCompanyAndDateCompleted(this, new FetchJobsByCompanyAndDateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -221,7 +221,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         private void OnFetchJobsByCompanyRangeAndDateCompleted(object state) {
             if ((this.FetchJobsByCompanyRangeAndDateCompleted != null)) {
                 System.ServiceModel.ClientBase<ISecureDataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISecureDataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FetchJobsByCompanyRangeAndDateCompleted(this, new FetchJobsByCompanyRangeAndDateCompletedEventArgs(((object[])(e.Results)), e.Error, e.Cancelled, e.UserState));
+                this.FetchJobsByCompanyRangeAndDateCompleted(this, new FetchJobsByCompanyRangeAndDateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -276,7 +276,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         private void OnFetchJobsByReportRangeCompleted(object state) {
             if ((this.FetchJobsByReportRangeCompleted != null)) {
                 System.ServiceModel.ClientBase<ISecureDataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISecureDataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FetchJobsByReportRangeCompleted(this, new FetchJobsByReportRangeCompletedEventArgs(((object[])(e.Results)), e.Error, e.Cancelled, e.UserState));
+                this.FetchJobsByReportRangeCompleted(this, new FetchJobsByReportRangeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -330,7 +330,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         private void OnFetchCustomerRefFromViewCompleted(object state) {
             if ((this.FetchCustomerRefFromViewCompleted != null)) {
                 System.ServiceModel.ClientBase<ISecureDataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISecureDataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FetchCustomerRefFromViewCompleted(this, new FetchCustomerRefFromViewCompletedEventArgs(((object[])(e.Results)), e.Error, e.Cancelled, e.UserState));
+                this.FetchCustomerRefFromViewCompleted(this, new FetchCustomerRefFromViewCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -380,7 +380,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         private void OnFetchGUIDFromJobCompleted(object state) {
             if ((this.FetchGUIDFromJobCompleted != null)) {
                 System.ServiceModel.ClientBase<ISecureDataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISecureDataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FetchGUIDFromJobCompleted(this, new FetchGUIDFromJobCompletedEventArgs(((object[])(e.Results)), e.Error, e.Cancelled, e.UserState));
+                this.FetchGUIDFromJobCompleted(this, new FetchGUIDFromJobCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -431,7 +431,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         private void OnFetchGUIDFromStageCompleted(object state) {
             if ((this.FetchGUIDFromStageCompleted != null)) {
                 System.ServiceModel.ClientBase<ISecureDataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISecureDataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FetchGUIDFromStageCompleted(this, new FetchGUIDFromStageCompletedEventArgs(((object[])(e.Results)), e.Error, e.Cancelled, e.UserState));
+                this.FetchGUIDFromStageCompleted(this, new FetchGUIDFromStageCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -482,7 +482,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         private void OnFetchManifestByStageCompleted(object state) {
             if ((this.FetchManifestByStageCompleted != null)) {
                 System.ServiceModel.ClientBase<ISecureDataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISecureDataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FetchManifestByStageCompleted(this, new FetchManifestByStageCompletedEventArgs(((object[])(e.Results)), e.Error, e.Cancelled, e.UserState));
+                this.FetchManifestByStageCompleted(this, new FetchManifestByStageCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -55,7 +55,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
                 // Results, Error, Cancelled and the caller's userState are passed on unchanged.
                 // Every call to this operation raises this one event, so overlapping calls can
                 // only be told apart by the userState that was passed in.
-                this.FetchUsersTreeMenuCollectionCompleted(this, new FetchUsersTreeMenuCollectionCompletedEventArgs(((object[])(e.Results)), e.Error, e.Cancelled, e.UserState));
+                this.FetchUsersTreeMenuCollectionCompleted(this, new FetchUsersTreeMenuCollectionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -135,7 +135,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         private void OnFetchUsersMenuFavoritesCompleted(object state) {
             if ((this.FetchUsersMenuFavoritesCompleted != null)) {
                 System.ServiceModel.ClientBase<ISecureDataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISecureDataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FetchUsersMenuFavoritesCompleted(this, new FetchUsersMenuFavoritesCompletedEventArgs(((object[])(e.Results)), e.Error, e.Cancelled, e.UserState));
+                this.FetchUsersMenuFavoritesCompleted(this, new FetchUsersMenuFavoritesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -276,7 +276,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         private void OnSaveJobQuickSearchCriteriaCompleted(object state) {
             if ((this.SaveJobQuickSearchCriteriaCompleted != null)) {
                 System.ServiceModel.ClientBase<ISecureDataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISecureDataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.SaveJobQuickSearchCriteriaCompleted(this, new SaveJobQuickSearchCriteriaCompletedEventArgs(((object[])(e.Results)), e.Error, e.Cancelled, e.UserState));
+                this.SaveJobQuickSearchCriteriaCompleted(this, new SaveJobQuickSearchCriteriaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -352,7 +352,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         private void OnFetchFuelDropItemCollectionCompleted(object state) {
             if ((this.FetchFuelDropItemCollectionCompleted != null)) {
                 System.ServiceModel.ClientBase<ISecureDataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISecureDataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FetchFuelDropItemCollectionCompleted(this, new FetchFuelDropItemCollectionCompletedEventArgs(((object[])(e.Results)), e.Error, e.Cancelled, e.UserState));
+                this.FetchFuelDropItemCollectionCompleted(this, new FetchFuelDropItemCollectionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -429,7 +429,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         private void OnFetchFuelDropTrackingEventsCompleted(object state) {
             if ((this.FetchFuelDropTrackingEventsCompleted != null)) {
                 System.ServiceModel.ClientBase<ISecureDataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISecureDataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FetchFuelDropTrackingEventsCompleted(this, new FetchFuelDropTrackingEventsCompletedEventArgs(((object[])(e.Results)), e.Error, e.Cancelled, e.UserState));
+                this.FetchFuelDropTrackingEventsCompleted(this, new FetchFuelDropTrackingEventsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -500,7 +500,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         private void OnFetchLoadJobDailyCountsCompleted(object state) {
             if ((this.FetchLoadJobDailyCountsCompleted != null)) {
                 System.ServiceModel.ClientBase<ISecureDataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISecureDataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FetchLoadJobDailyCountsCompleted(this, new FetchLoadJobDailyCountsCompletedEventArgs(((object[])(e.Results)), e.Error, e.Cancelled, e.UserState));
+                this.FetchLoadJobDailyCountsCompleted(this, new FetchLoadJobDailyCountsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -572,7 +572,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
         private void OnFetchDailyJobStatisticsCompleted(object state) {
             if ((this.FetchDailyJobStatisticsCompleted != null)) {
                 System.ServiceModel.ClientBase<ISecureDataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISecureDataService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FetchDailyJobStatisticsCompleted(this, new FetchDailyJobStatisticsCompletedEventArgs(((object[])(e.Results)), e.Error, e.Cancelled, e.UserState));
+                this.FetchDailyJobStatisticsCompleted(this, new FetchDailyJobStatisticsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -650,7 +650,7 @@ namespace Pelratia.AdvancedServices.DataClient.ServiceReference {
                 System.ServiceModel.ClientBase<ISecureDataService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISecureDataService>.InvokeAsyncCompletedEventArgs)(state));
                 // Raised for each status change on the context captured when the change was
                 // requested.
-                this.StatusChangeLoadCompleted(this, new StatusChangeLoadCompletedEventArgs(((object[])(e.Results)), e.Error, e.Cancelled, e.UserState));
+                this.StatusChangeLoadCompleted(this, new StatusChangeLoadCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
     }
