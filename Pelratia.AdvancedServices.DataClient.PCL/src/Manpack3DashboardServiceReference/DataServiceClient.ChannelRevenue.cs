@@ -32,11 +32,11 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
             public System.IAsyncResult BeginFetchCustomerDailyRevenueCollectionByCollectionDateRangeDepot(System.DateTime fromDate, System.DateTime toDate, int top, int worstOrBest, string depot, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[5];
-                _args[0] = ((System.DateTime)(fromDate));
-                _args[1] = ((System.DateTime)(toDate));
-                _args[2] = ((int)(top));
-                _args[3] = ((int)(worstOrBest));
-                _args[4] = ((string)(depot));
+                _args[0] = fromDate;
+                _args[1] = toDate;
+                _args[2] = top;
+                _args[3] = worstOrBest;
+                _args[4] = depot;
                 return base.BeginInvoke("FetchCustomerDailyRevenueCollectionByCollectionDateRangeDepot", _args, callback, asyncState);
             }
 
@@ -47,11 +47,11 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
             public System.IAsyncResult BeginFetchCustomerDailyRevenueCollectionByDeliveryDateRangeDepot(System.DateTime fromDate, System.DateTime toDate, int top, int worstOrBest, string depot, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[5];
-                _args[0] = ((System.DateTime)(fromDate));
-                _args[1] = ((System.DateTime)(toDate));
-                _args[2] = ((int)(top));
-                _args[3] = ((int)(worstOrBest));
-                _args[4] = ((string)(depot));
+                _args[0] = fromDate;
+                _args[1] = toDate;
+                _args[2] = top;
+                _args[3] = worstOrBest;
+                _args[4] = depot;
                 return base.BeginInvoke("FetchCustomerDailyRevenueCollectionByDeliveryDateRangeDepot", _args, callback, asyncState);
             }
 
@@ -62,12 +62,12 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
             public System.IAsyncResult BeginFetchCustomerAccountRevenueCollectionByAccountsDateRangeDepot(int searchType, System.DateTime fromDate, System.DateTime toDate, string selectedCustomers, string depot, bool includeZeroValueJobs, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[6];
-                _args[0] = ((int)(searchType));
-                _args[1] = ((System.DateTime)(fromDate));
-                _args[2] = ((System.DateTime)(toDate));
-                _args[3] = ((string)(selectedCustomers));
-                _args[4] = ((string)(depot));
-                _args[5] = ((bool)(includeZeroValueJobs));
+                _args[0] = searchType;
+                _args[1] = fromDate;
+                _args[2] = toDate;
+                _args[3] = selectedCustomers;
+                _args[4] = depot;
+                _args[5] = includeZeroValueJobs;
                 return base.BeginInvoke("FetchCustomerAccountRevenueCollectionByAccountsDateRangeDepot", _args, callback, asyncState);
             }
 
@@ -78,12 +78,12 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
             public System.IAsyncResult BeginFetchCustomerAccountRevenueCollectionByTopDateRangeDepot(int searchType, System.DateTime fromDate, System.DateTime toDate, int top, string depot, bool includeZeroValueJobs, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[6];
-                _args[0] = ((int)(searchType));
-                _args[1] = ((System.DateTime)(fromDate));
-                _args[2] = ((System.DateTime)(toDate));
-                _args[3] = ((int)(top));
-                _args[4] = ((string)(depot));
-                _args[5] = ((bool)(includeZeroValueJobs));
+                _args[0] = searchType;
+                _args[1] = fromDate;
+                _args[2] = toDate;
+                _args[3] = top;
+                _args[4] = depot;
+                _args[5] = includeZeroValueJobs;
                 return base.BeginInvoke("FetchCustomerAccountRevenueCollectionByTopDateRangeDepot", _args, callback, asyncState);
             }
 
@@ -94,13 +94,13 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
             public System.IAsyncResult BeginFetchCustomerAccountRevenueCollectionByJobTypeDateRangeDepot(int searchType, System.DateTime fromDate, System.DateTime toDate, int top, string jobType, string depot, bool includeZeroValueJobs, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[7];
-                _args[0] = ((int)(searchType));
-                _args[1] = ((System.DateTime)(fromDate));
-                _args[2] = ((System.DateTime)(toDate));
-                _args[3] = ((int)(top));
-                _args[4] = ((string)(jobType));
-                _args[5] = ((string)(depot));
-                _args[6] = ((bool)(includeZeroValueJobs));
+                _args[0] = searchType;
+                _args[1] = fromDate;
+                _args[2] = toDate;
+                _args[3] = top;
+                _args[4] = jobType;
+                _args[5] = depot;
+                _args[6] = includeZeroValueJobs;
                 return base.BeginInvoke("FetchCustomerAccountRevenueCollectionByJobTypeDateRangeDepot", _args, callback, asyncState);
             }
 
@@ -111,13 +111,13 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
             public System.IAsyncResult BeginFetchCustomerAccountRevenueCollectionByWorkTypeDateRangeDepot(int searchType, System.DateTime fromDate, System.DateTime toDate, int top, string workType, string depot, bool includeZeroValueJobs, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[7];
-                _args[0] = ((int)(searchType));
-                _args[1] = ((System.DateTime)(fromDate));
-                _args[2] = ((System.DateTime)(toDate));
-                _args[3] = ((int)(top));
-                _args[4] = ((string)(workType));
-                _args[5] = ((string)(depot));
-                _args[6] = ((bool)(includeZeroValueJobs));
+                _args[0] = searchType;
+                _args[1] = fromDate;
+                _args[2] = toDate;
+                _args[3] = top;
+                _args[4] = workType;
+                _args[5] = depot;
+                _args[6] = includeZeroValueJobs;
                 return base.BeginInvoke("FetchCustomerAccountRevenueCollectionByWorkTypeDateRangeDepot", _args, callback, asyncState);
             }
 
@@ -128,13 +128,13 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
             public System.IAsyncResult BeginFetchCustomerAccountRevenueCollectionByDeliveryTypeDateRangeDepot(int searchType, System.DateTime fromDate, System.DateTime toDate, int top, string deliveryType, string depot, bool includeZeroValueJobs, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[7];
-                _args[0] = ((int)(searchType));
-                _args[1] = ((System.DateTime)(fromDate));
-                _args[2] = ((System.DateTime)(toDate));
-                _args[3] = ((int)(top));
-                _args[4] = ((string)(deliveryType));
-                _args[5] = ((string)(depot));
-                _args[6] = ((bool)(includeZeroValueJobs));
+                _args[0] = searchType;
+                _args[1] = fromDate;
+                _args[2] = toDate;
+                _args[3] = top;
+                _args[4] = deliveryType;
+                _args[5] = depot;
+                _args[6] = includeZeroValueJobs;
                 return base.BeginInvoke("FetchCustomerAccountRevenueCollectionByDeliveryTypeDateRangeDepot", _args, callback, asyncState);
             }
 
@@ -145,12 +145,12 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
             public System.IAsyncResult BeginFetchCustomerAccountRevenueCollectionByJobDepotDateRange(int searchType, System.DateTime fromDate, System.DateTime toDate, int top, string jobDepot, bool includeZeroValueJobs, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[6];
-                _args[0] = ((int)(searchType));
-                _args[1] = ((System.DateTime)(fromDate));
-                _args[2] = ((System.DateTime)(toDate));
-                _args[3] = ((int)(top));
-                _args[4] = ((string)(jobDepot));
-                _args[5] = ((bool)(includeZeroValueJobs));
+                _args[0] = searchType;
+                _args[1] = fromDate;
+                _args[2] = toDate;
+                _args[3] = top;
+                _args[4] = jobDepot;
+                _args[5] = includeZeroValueJobs;
                 return base.BeginInvoke("FetchCustomerAccountRevenueCollectionByJobDepotDateRange", _args, callback, asyncState);
             }
 
@@ -161,13 +161,13 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
             public System.IAsyncResult BeginFetchCustomerAccountRevenueCollectionByDeliveryAreaDateRangeDepot(int searchType, System.DateTime fromDate, System.DateTime toDate, int top, string deliveryArea, string depot, bool includeZeroValueJobs, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[7];
-                _args[0] = ((int)(searchType));
-                _args[1] = ((System.DateTime)(fromDate));
-                _args[2] = ((System.DateTime)(toDate));
-                _args[3] = ((int)(top));
-                _args[4] = ((string)(deliveryArea));
-                _args[5] = ((string)(depot));
-                _args[6] = ((bool)(includeZeroValueJobs));
+                _args[0] = searchType;
+                _args[1] = fromDate;
+                _args[2] = toDate;
+                _args[3] = top;
+                _args[4] = deliveryArea;
+                _args[5] = depot;
+                _args[6] = includeZeroValueJobs;
                 return base.BeginInvoke("FetchCustomerAccountRevenueCollectionByDeliveryAreaDateRangeDepot", _args, callback, asyncState);
             }
 
@@ -178,13 +178,13 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
             public System.IAsyncResult BeginFetchCustomerAccountRevenueCollectionByCollectionAreaDateRangeDepot(int searchType, System.DateTime fromDate, System.DateTime toDate, int top, string collectionArea, string depot, bool includeZeroValueJobs, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[7];
-                _args[0] = ((int)(searchType));
-                _args[1] = ((System.DateTime)(fromDate));
-                _args[2] = ((System.DateTime)(toDate));
-                _args[3] = ((int)(top));
-                _args[4] = ((string)(collectionArea));
-                _args[5] = ((string)(depot));
-                _args[6] = ((bool)(includeZeroValueJobs));
+                _args[0] = searchType;
+                _args[1] = fromDate;
+                _args[2] = toDate;
+                _args[3] = top;
+                _args[4] = collectionArea;
+                _args[5] = depot;
+                _args[6] = includeZeroValueJobs;
                 return base.BeginInvoke("FetchCustomerAccountRevenueCollectionByCollectionAreaDateRangeDepot", _args, callback, asyncState);
             }
 
@@ -195,7 +195,7 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
             public System.IAsyncResult BeginFetchCustomerAccountRevenueCollectionExtended(string selectedCustomers, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
-                _args[0] = ((string)(selectedCustomers));
+                _args[0] = selectedCustomers;
                 return base.BeginInvoke("FetchCustomerAccountRevenueCollectionExtended", _args, callback, asyncState);
             }
 
@@ -206,12 +206,12 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
             public System.IAsyncResult BeginFetchJobTypeRevenueCollectionByJobTypeDateRangeDepot(int searchType, System.DateTime fromDate, System.DateTime toDate, string jobTypes, string depot, bool includeZeroValueJobs, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[6];
-                _args[0] = ((int)(searchType));
-                _args[1] = ((System.DateTime)(fromDate));
-                _args[2] = ((System.DateTime)(toDate));
-                _args[3] = ((string)(jobTypes));
-                _args[4] = ((string)(depot));
-                _args[5] = ((bool)(includeZeroValueJobs));
+                _args[0] = searchType;
+                _args[1] = fromDate;
+                _args[2] = toDate;
+                _args[3] = jobTypes;
+                _args[4] = depot;
+                _args[5] = includeZeroValueJobs;
                 return base.BeginInvoke("FetchJobTypeRevenueCollectionByJobTypeDateRangeDepot", _args, callback, asyncState);
             }
 
@@ -222,12 +222,12 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
             public System.IAsyncResult BeginFetchJobTypeRevenueCollectionByAccountDateRangeDepot(int searchType, System.DateTime fromDate, System.DateTime toDate, string account, string depot, bool includeZeroValueJobs, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[6];
-                _args[0] = ((int)(searchType));
-                _args[1] = ((System.DateTime)(fromDate));
-                _args[2] = ((System.DateTime)(toDate));
-                _args[3] = ((string)(account));
-                _args[4] = ((string)(depot));
-                _args[5] = ((bool)(includeZeroValueJobs));
+                _args[0] = searchType;
+                _args[1] = fromDate;
+                _args[2] = toDate;
+                _args[3] = account;
+                _args[4] = depot;
+                _args[5] = includeZeroValueJobs;
                 return base.BeginInvoke("FetchJobTypeRevenueCollectionByAccountDateRangeDepot", _args, callback, asyncState);
             }
 
@@ -238,12 +238,12 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
             public System.IAsyncResult BeginFetchWorkTypeRevenueCollectionByWorkTypeDateRangeDepot(int searchType, System.DateTime fromDate, System.DateTime toDate, string workTypes, string depot, bool includeZeroValueJobs, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[6];
-                _args[0] = ((int)(searchType));
-                _args[1] = ((System.DateTime)(fromDate));
-                _args[2] = ((System.DateTime)(toDate));
-                _args[3] = ((string)(workTypes));
-                _args[4] = ((string)(depot));
-                _args[5] = ((bool)(includeZeroValueJobs));
+                _args[0] = searchType;
+                _args[1] = fromDate;
+                _args[2] = toDate;
+                _args[3] = workTypes;
+                _args[4] = depot;
+                _args[5] = includeZeroValueJobs;
                 return base.BeginInvoke("FetchWorkTypeRevenueCollectionByWorkTypeDateRangeDepot", _args, callback, asyncState);
             }
 
@@ -254,12 +254,12 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
             public System.IAsyncResult BeginFetchWorkTypeRevenueCollectionByAccountDateRangeDepot(int searchType, System.DateTime fromDate, System.DateTime toDate, string account, string depot, bool includeZeroValueJobs, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[6];
-                _args[0] = ((int)(searchType));
-                _args[1] = ((System.DateTime)(fromDate));
-                _args[2] = ((System.DateTime)(toDate));
-                _args[3] = ((string)(account));
-                _args[4] = ((string)(depot));
-                _args[5] = ((bool)(includeZeroValueJobs));
+                _args[0] = searchType;
+                _args[1] = fromDate;
+                _args[2] = toDate;
+                _args[3] = account;
+                _args[4] = depot;
+                _args[5] = includeZeroValueJobs;
                 return base.BeginInvoke("FetchWorkTypeRevenueCollectionByAccountDateRangeDepot", _args, callback, asyncState);
             }
 
@@ -270,12 +270,12 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
             public System.IAsyncResult BeginFetchDeliveryTypeRevenueCollectionByDelTypeDateRangeDepot(int searchType, System.DateTime fromDate, System.DateTime toDate, string delTypes, string depot, bool includeZeroValueJobs, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[6];
-                _args[0] = ((int)(searchType));
-                _args[1] = ((System.DateTime)(fromDate));
-                _args[2] = ((System.DateTime)(toDate));
-                _args[3] = ((string)(delTypes));
-                _args[4] = ((string)(depot));
-                _args[5] = ((bool)(includeZeroValueJobs));
+                _args[0] = searchType;
+                _args[1] = fromDate;
+                _args[2] = toDate;
+                _args[3] = delTypes;
+                _args[4] = depot;
+                _args[5] = includeZeroValueJobs;
                 return base.BeginInvoke("FetchDeliveryTypeRevenueCollectionByDelTypeDateRangeDepot", _args, callback, asyncState);
             }
 
@@ -286,12 +286,12 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
             public System.IAsyncResult BeginFetchDeliveryTypeRevenueCollectionByAccountDateRangeDepot(int searchType, System.DateTime fromDate, System.DateTime toDate, string account, string depot, bool includeZeroValueJobs, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[6];
-                _args[0] = ((int)(searchType));
-                _args[1] = ((System.DateTime)(fromDate));
-                _args[2] = ((System.DateTime)(toDate));
-                _args[3] = ((string)(account));
-                _args[4] = ((string)(depot));
-                _args[5] = ((bool)(includeZeroValueJobs));
+                _args[0] = searchType;
+                _args[1] = fromDate;
+                _args[2] = toDate;
+                _args[3] = account;
+                _args[4] = depot;
+                _args[5] = includeZeroValueJobs;
                 return base.BeginInvoke("FetchDeliveryTypeRevenueCollectionByAccountDateRangeDepot", _args, callback, asyncState);
             }
 
@@ -302,11 +302,11 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
             public System.IAsyncResult BeginFetchJobDepotRevenueCollectionByDepotDateRange(int searchType, System.DateTime fromDate, System.DateTime toDate, string depots, bool includeZeroValueJobs, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[5];
-                _args[0] = ((int)(searchType));
-                _args[1] = ((System.DateTime)(fromDate));
-                _args[2] = ((System.DateTime)(toDate));
-                _args[3] = ((string)(depots));
-                _args[4] = ((bool)(includeZeroValueJobs));
+                _args[0] = searchType;
+                _args[1] = fromDate;
+                _args[2] = toDate;
+                _args[3] = depots;
+                _args[4] = includeZeroValueJobs;
                 return base.BeginInvoke("FetchJobDepotRevenueCollectionByDepotDateRange", _args, callback, asyncState);
             }
 
@@ -317,11 +317,11 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
             public System.IAsyncResult BeginFetchJobDepotRevenueCollectionByAccountDateRange(int searchType, System.DateTime fromDate, System.DateTime toDate, string account, bool includeZeroValueJobs, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[5];
-                _args[0] = ((int)(searchType));
-                _args[1] = ((System.DateTime)(fromDate));
-                _args[2] = ((System.DateTime)(toDate));
-                _args[3] = ((string)(account));
-                _args[4] = ((bool)(includeZeroValueJobs));
+                _args[0] = searchType;
+                _args[1] = fromDate;
+                _args[2] = toDate;
+                _args[3] = account;
+                _args[4] = includeZeroValueJobs;
                 return base.BeginInvoke("FetchJobDepotRevenueCollectionByAccountDateRange", _args, callback, asyncState);
             }
 
@@ -332,12 +332,12 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
             public System.IAsyncResult BeginFetchDeliveryAreaRevenueCollectionByAreaDateRangeDepot(int searchType, System.DateTime fromDate, System.DateTime toDate, string areas, string depot, bool includeZeroValueJobs, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[6];
-                _args[0] = ((int)(searchType));
-                _args[1] = ((System.DateTime)(fromDate));
-                _args[2] = ((System.DateTime)(toDate));
-                _args[3] = ((string)(areas));
-                _args[4] = ((string)(depot));
-                _args[5] = ((bool)(includeZeroValueJobs));
+                _args[0] = searchType;
+                _args[1] = fromDate;
+                _args[2] = toDate;
+                _args[3] = areas;
+                _args[4] = depot;
+                _args[5] = includeZeroValueJobs;
                 return base.BeginInvoke("FetchDeliveryAreaRevenueCollectionByAreaDateRangeDepot", _args, callback, asyncState);
             }
 
@@ -348,12 +348,12 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
             public System.IAsyncResult BeginFetchDeliveryAreaRevenueCollectionByAccountDateRangeDepot(int searchType, System.DateTime fromDate, System.DateTime toDate, string account, string depot, bool includeZeroValueJobs, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[6];
-                _args[0] = ((int)(searchType));
-                _args[1] = ((System.DateTime)(fromDate));
-                _args[2] = ((System.DateTime)(toDate));
-                _args[3] = ((string)(account));
-                _args[4] = ((string)(depot));
-                _args[5] = ((bool)(includeZeroValueJobs));
+                _args[0] = searchType;
+                _args[1] = fromDate;
+                _args[2] = toDate;
+                _args[3] = account;
+                _args[4] = depot;
+                _args[5] = includeZeroValueJobs;
                 return base.BeginInvoke("FetchDeliveryAreaRevenueCollectionByAccountDateRangeDepot", _args, callback, asyncState);
             }
 
@@ -364,12 +364,12 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
             public System.IAsyncResult BeginFetchCollectionAreaRevenueCollectionByAreaDateRangeDepot(int searchType, System.DateTime fromDate, System.DateTime toDate, string areas, string depot, bool includeZeroValueJobs, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[6];
-                _args[0] = ((int)(searchType));
-                _args[1] = ((System.DateTime)(fromDate));
-                _args[2] = ((System.DateTime)(toDate));
-                _args[3] = ((string)(areas));
-                _args[4] = ((string)(depot));
-                _args[5] = ((bool)(includeZeroValueJobs));
+                _args[0] = searchType;
+                _args[1] = fromDate;
+                _args[2] = toDate;
+                _args[3] = areas;
+                _args[4] = depot;
+                _args[5] = includeZeroValueJobs;
                 return base.BeginInvoke("FetchCollectionAreaRevenueCollectionByAreaDateRangeDepot", _args, callback, asyncState);
             }
 
@@ -380,12 +380,12 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
             public System.IAsyncResult BeginFetchCollectionAreaRevenueCollectionByAccountDateRangeDepot(int searchType, System.DateTime fromDate, System.DateTime toDate, string account, string depot, bool includeZeroValueJobs, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[6];
-                _args[0] = ((int)(searchType));
-                _args[1] = ((System.DateTime)(fromDate));
-                _args[2] = ((System.DateTime)(toDate));
-                _args[3] = ((string)(account));
-                _args[4] = ((string)(depot));
-                _args[5] = ((bool)(includeZeroValueJobs));
+                _args[0] = searchType;
+                _args[1] = fromDate;
+                _args[2] = toDate;
+                _args[3] = account;
+                _args[4] = depot;
+                _args[5] = includeZeroValueJobs;
                 return base.BeginInvoke("FetchCollectionAreaRevenueCollectionByAccountDateRangeDepot", _args, callback, asyncState);
             }
 
@@ -396,11 +396,11 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
             public System.IAsyncResult BeginFetchJobNotConformedCollectionByConformanceDateRangeDepot(int searchType, System.DateTime fromDate, System.DateTime toDate, string conformance, string depot, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[5];
-                _args[0] = ((int)(searchType));
-                _args[1] = ((System.DateTime)(fromDate));
-                _args[2] = ((System.DateTime)(toDate));
-                _args[3] = ((string)(conformance));
-                _args[4] = ((string)(depot));
+                _args[0] = searchType;
+                _args[1] = fromDate;
+                _args[2] = toDate;
+                _args[3] = conformance;
+                _args[4] = depot;
                 return base.BeginInvoke("FetchJobNotConformedCollectionByConformanceDateRangeDepot", _args, callback, asyncState);
             }
 
@@ -411,8 +411,8 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
             public System.IAsyncResult BeginFetchJobDetailsCollectionByJobNumberDepot(string jobNumbers, string depot, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[2];
-                _args[0] = ((string)(jobNumbers));
-                _args[1] = ((string)(depot));
+                _args[0] = jobNumbers;
+                _args[1] = depot;
                 return base.BeginInvoke("FetchJobDetailsCollectionByJobNumberDepot", _args, callback, asyncState);
             }
 
@@ -423,14 +423,14 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
             public System.IAsyncResult BeginFetchDeliveryStageDetails(int searchType, System.DateTime fromDate, System.DateTime toDate, string customers, string drivers, string depot, string statusType, bool includeZeroValueJobs, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[8];
-                _args[0] = ((int)(searchType));
-                _args[1] = ((System.DateTime)(fromDate));
-                _args[2] = ((System.DateTime)(toDate));
-                _args[3] = ((string)(customers));
-                _args[4] = ((string)(drivers));
-                _args[5] = ((string)(depot));
-                _args[6] = ((string)(statusType));
-                _args[7] = ((bool)(includeZeroValueJobs));
+                _args[0] = searchType;
+                _args[1] = fromDate;
+                _args[2] = toDate;
+                _args[3] = customers;
+                _args[4] = drivers;
+                _args[5] = depot;
+                _args[6] = statusType;
+                _args[7] = includeZeroValueJobs;
                 return base.BeginInvoke("FetchDeliveryStageDetails", _args, callback, asyncState);
             }
 
@@ -441,12 +441,12 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
             public System.IAsyncResult BeginFetchPodReturnCollection(int searchType, System.DateTime fromDate, System.DateTime toDate, string drivers, string depot, bool includeZeroValueJobs, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[6];
-                _args[0] = ((int)(searchType));
-                _args[1] = ((System.DateTime)(fromDate));
-                _args[2] = ((System.DateTime)(toDate));
-                _args[3] = ((string)(drivers));
-                _args[4] = ((string)(depot));
-                _args[5] = ((bool)(includeZeroValueJobs));
+                _args[0] = searchType;
+                _args[1] = fromDate;
+                _args[2] = toDate;
+                _args[3] = drivers;
+                _args[4] = depot;
+                _args[5] = includeZeroValueJobs;
                 return base.BeginInvoke("FetchPodReturnCollection", _args, callback, asyncState);
             }
 
@@ -457,10 +457,10 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
             public System.IAsyncResult BeginFetchEmptyMilageCollection(System.DateTime fromDate, System.DateTime toDate, string depot, string loadCategories, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[4];
-                _args[0] = ((System.DateTime)(fromDate));
-                _args[1] = ((System.DateTime)(toDate));
-                _args[2] = ((string)(depot));
-                _args[3] = ((string)(loadCategories));
+                _args[0] = fromDate;
+                _args[1] = toDate;
+                _args[2] = depot;
+                _args[3] = loadCategories;
                 return base.BeginInvoke("FetchEmptyMilageCollection", _args, callback, asyncState);
             }
 
@@ -471,9 +471,9 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
             public System.IAsyncResult BeginFetchLoadFillCollection(System.DateTime fromDate, System.DateTime toDate, string depot, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[3];
-                _args[0] = ((System.DateTime)(fromDate));
-                _args[1] = ((System.DateTime)(toDate));
-                _args[2] = ((string)(depot));
+                _args[0] = fromDate;
+                _args[1] = toDate;
+                _args[2] = depot;
                 return base.BeginInvoke("FetchLoadFillCollection", _args, callback, asyncState);
             }
 
@@ -484,8 +484,8 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
             public System.IAsyncResult BeginFetchTurnAroundTimeCollection(System.DateTime fromDate, System.DateTime toDate, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[2];
-                _args[0] = ((System.DateTime)(fromDate));
-                _args[1] = ((System.DateTime)(toDate));
+                _args[0] = fromDate;
+                _args[1] = toDate;
                 return base.BeginInvoke("FetchTurnAroundTimeCollection", _args, callback, asyncState);
             }
 
@@ -496,11 +496,11 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
             public System.IAsyncResult BeginFetchDriverRevenueDistanceCollection(System.DateTime fromDate, System.DateTime toDate, int sourceType, string selectedSourceItems, string depot, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[5];
-                _args[0] = ((System.DateTime)(fromDate));
-                _args[1] = ((System.DateTime)(toDate));
-                _args[2] = ((int)(sourceType));
-                _args[3] = ((string)(selectedSourceItems));
-                _args[4] = ((string)(depot));
+                _args[0] = fromDate;
+                _args[1] = toDate;
+                _args[2] = sourceType;
+                _args[3] = selectedSourceItems;
+                _args[4] = depot;
                 return base.BeginInvoke("FetchDriverRevenueDistanceCollection", _args, callback, asyncState);
             }
 
@@ -511,10 +511,10 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
             public System.IAsyncResult BeginFetchLoadsThroughLocationCollection(System.DateTime fromDate, System.DateTime toDate, string activityBasedPlanningStartAddress, string depot, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[4];
-                _args[0] = ((System.DateTime)(fromDate));
-                _args[1] = ((System.DateTime)(toDate));
-                _args[2] = ((string)(activityBasedPlanningStartAddress));
-                _args[3] = ((string)(depot));
+                _args[0] = fromDate;
+                _args[1] = toDate;
+                _args[2] = activityBasedPlanningStartAddress;
+                _args[3] = depot;
                 return base.BeginInvoke("FetchLoadsThroughLocationCollection", _args, callback, asyncState);
             }
 
@@ -525,9 +525,9 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
             public System.IAsyncResult BeginFetchLoadRevenueByDepotCollection(System.DateTime fromDate, System.DateTime toDate, string depot, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[3];
-                _args[0] = ((System.DateTime)(fromDate));
-                _args[1] = ((System.DateTime)(toDate));
-                _args[2] = ((string)(depot));
+                _args[0] = fromDate;
+                _args[1] = toDate;
+                _args[2] = depot;
                 return base.BeginInvoke("FetchLoadRevenueByDepotCollection", _args, callback, asyncState);
             }
 
@@ -538,9 +538,9 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
             public System.IAsyncResult BeginFetchJobConfirmedCollection(System.DateTime fromDate, System.DateTime toDate, string depot, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[3];
-                _args[0] = ((System.DateTime)(fromDate));
-                _args[1] = ((System.DateTime)(toDate));
-                _args[2] = ((string)(depot));
+                _args[0] = fromDate;
+                _args[1] = toDate;
+                _args[2] = depot;
                 return base.BeginInvoke("FetchJobConfirmedCollection", _args, callback, asyncState);
             }
 
@@ -551,11 +551,11 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
             public System.IAsyncResult BeginFetchJobConformanceByCustomerCollection(int searchType, System.DateTime fromDate, System.DateTime toDate, string customers, string depot, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[5];
-                _args[0] = ((int)(searchType));
-                _args[1] = ((System.DateTime)(fromDate));
-                _args[2] = ((System.DateTime)(toDate));
-                _args[3] = ((string)(customers));
-                _args[4] = ((string)(depot));
+                _args[0] = searchType;
+                _args[1] = fromDate;
+                _args[2] = toDate;
+                _args[3] = customers;
+                _args[4] = depot;
                 return base.BeginInvoke("FetchJobConformanceByCustomerCollection", _args, callback, asyncState);
             }
 
@@ -566,10 +566,10 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
             public System.IAsyncResult BeginFetchVehicleStageRevenueCollection(System.DateTime fromDate, System.DateTime toDate, string vehicles, string depot, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[4];
-                _args[0] = ((System.DateTime)(fromDate));
-                _args[1] = ((System.DateTime)(toDate));
-                _args[2] = ((string)(vehicles));
-                _args[3] = ((string)(depot));
+                _args[0] = fromDate;
+                _args[1] = toDate;
+                _args[2] = vehicles;
+                _args[3] = depot;
                 return base.BeginInvoke("FetchVehicleStageRevenueCollection", _args, callback, asyncState);
             }
 
@@ -580,9 +580,9 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
             public System.IAsyncResult BeginFetchSubcontractorStageNoCostCollection(System.DateTime fromDate, System.DateTime toDate, string depot, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[3];
-                _args[0] = ((System.DateTime)(fromDate));
-                _args[1] = ((System.DateTime)(toDate));
-                _args[2] = ((string)(depot));
+                _args[0] = fromDate;
+                _args[1] = toDate;
+                _args[2] = depot;
                 return base.BeginInvoke("FetchSubcontractorStageNoCostCollection", _args, callback, asyncState);
             }
 
@@ -593,10 +593,10 @@ namespace Pelratia.AdvancedServices.DataClient.Manpack3DashboardServiceReference
 
             public System.IAsyncResult BeginFetchJobsWithNoRevenueCollection(int searchType, System.DateTime fromDate, System.DateTime toDate, string depot, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[4];
-                _args[0] = ((int)(searchType));
-                _args[1] = ((System.DateTime)(fromDate));
-                _args[2] = ((System.DateTime)(toDate));
-                _args[3] = ((string)(depot));
+                _args[0] = searchType;
+                _args[1] = fromDate;
+                _args[2] = toDate;
+                _args[3] = depot;
                 return base.BeginInvoke("FetchJobsWithNoRevenueCollection", _args, callback, asyncState);
             }
 
