@@ -42,10 +42,6 @@ namespace Pelratia.AdvancedServices.Geofencing
             }
         }
 
-        /// <summary>
-        /// The property name passed to validation and notification is "JobId", while the property
-        /// itself is named JobID. Listeners that filter by name must use "JobId".
-        /// </summary>
         public string JobID
         {
             get
@@ -58,9 +54,9 @@ namespace Pelratia.AdvancedServices.Geofencing
                 {
                     this.jobId = value;
 
-                    OnValidateProperty("JobId");
+                    OnValidateProperty("JobID");
 
-                    OnPropertyChanged("JobId");
+                    OnPropertyChanged("JobID");
                 }
             }
         }
