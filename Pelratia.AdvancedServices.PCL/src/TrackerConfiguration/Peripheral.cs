@@ -85,14 +85,11 @@ namespace Pelratia.AdvancedServices.TrackerConfiguration
             set
             {
 
-                // Validation and the change notification for this property use the name
-                // "FromSoftware", not the property's own name. Anything listening for this
-                // property must match that string.
                 if (this.OnPropertyChanging(this.fromSoftwareVersion, value))
                 {
                     this.fromSoftwareVersion = value;
-                    this.OnValidateProperty("FromSoftware");
-                    this.OnPropertyChanged("FromSoftware");
+                    this.OnValidateProperty("FromSoftwareVersion");
+                    this.OnPropertyChanged("FromSoftwareVersion");
                 }
             }
         }
