@@ -315,14 +315,11 @@ namespace Pelratia.AdvancedServices.Tracking.UI
 			get {
 				return this.fullDetailMapScale;
 			}
-			// Validation and change notification use the name "VehicleDetailMapScale" rather than
-			// "FullDetailMapScale". Bindings and validators must listen for that name to see this
-			// property change.
 			set {
 				if (this.OnPropertyChanging (this.fullDetailMapScale, value)) {
 					this.fullDetailMapScale = value;
-					this.OnValidateProperty ("VehicleDetailMapScale");
-					this.OnPropertyChanged ("VehicleDetailMapScale");
+					this.OnValidateProperty ("FullDetailMapScale");
+					this.OnPropertyChanged ("FullDetailMapScale");
 				}
 			}
 		}
