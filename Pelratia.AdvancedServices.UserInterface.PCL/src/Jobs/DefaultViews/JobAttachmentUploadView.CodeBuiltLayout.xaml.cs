@@ -2,6 +2,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs.DefaultViews
 {
   using Pelratia.Common.UI;
   using Xamarin.Forms;
+  using Xamarin.Forms.Internals;
   using Xamarin.Forms.Xaml;
 
   public partial class JobAttachmentUploadView : ContentView
@@ -108,6 +109,13 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs.DefaultViews
       buttonBar.Children.Add(buttonGetImage);
 
       gridRoot.Children.Add(buttonBar);
+
+      // JobAttachmentUploadPage finds the list and the label by name: it sets the list's row
+      // template and tap handler and shows the label.
+      INameScope nameScope = NameScope.GetNameScope(this) ?? new NameScope();
+      NameScope.SetNameScope(this, nameScope);
+      nameScope.RegisterName("listViewItems", listViewItems);
+      nameScope.RegisterName("labelPendingUploads", labelPendingUploads);
 
       Content = gridRoot;
     }
