@@ -1,5 +1,6 @@
 using Pelratia.Common.UI;
 using Xamarin.Forms;
+using Xamarin.Forms.Internals;
 using Xamarin.Forms.Xaml;
 
 namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
@@ -45,6 +46,16 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
 			entryConformanceNotes2 = new Entry();
 			entryConformanceNotes3 = new Entry();
 			buttonComplete = new Button();
+
+			// EnterConformancePage finds these by name: it fills the picker with the conformance codes
+			// and passes the chosen one to the model, limits the notes and sets the read-only sub-header.
+			INameScope nameScope = NameScope.GetNameScope(this) ?? new NameScope();
+			NameScope.SetNameScope(this, nameScope);
+			nameScope.RegisterName("pickerConformance", pickerConformance);
+			nameScope.RegisterName("labelSubHeader", labelSubHeader);
+			nameScope.RegisterName("entryConformanceNotes1", entryConformanceNotes1);
+			nameScope.RegisterName("entryConformanceNotes2", entryConformanceNotes2);
+			nameScope.RegisterName("entryConformanceNotes3", entryConformanceNotes3);
 
 			// Header shown by the hosting page
 			Grid backdropHeader = new Grid
