@@ -2078,11 +2078,13 @@ namespace Pelratia.AdvancedServices.UserInterface.Inspections
 
                 innerGridContentView.Children.Add(statusBorder);
 
+                var photoShown = false;
                 // The photo view is used only when an attachment exists and the text is not the
                 // no-photo marker. Other photo questions fall through to a plain text label.
                 if (question.InputType == InputType.Photo && question.ResponseItem != null && question.ResponseItem.TextResponse != Definition.NO_PHOTO_TEXT && question.ResponseItem.ResponseItemAttachments != null && question.ResponseItem.ResponseItemAttachments.Count > 0)
                 {
                     var photoGrid = GetReadOnlyPhotoGrid(question);
+                    photoShown = true;
                     Grid.SetColumn(photoGrid, 1);
                     Grid.SetRow(photoGrid, 1);
                     innerGridContentView.Children.Add(photoGrid);
@@ -2123,9 +2125,9 @@ namespace Pelratia.AdvancedServices.UserInterface.Inspections
                 AdditionalOptionsType displayOptions = AdditionalOptionsType.None;
 
                 var comment = GetLabel(question.ResponseItem.Comment, Application.Current.Resources["labelMediumMainStyle"] as Style);
-                // The count is read after GetReadOnlyPhotoGrid has removed the first attachment,
-                // so for a photo question it excludes the photo itself.
-                var attCount = GetLabel(question.ResponseItem.ResponseItemAttachments.Count.ToString(), Application.Current.Resources["labelMediumMainStyle"] as Style);
+                // For a photo question shown as a photo, the first attachment is the photo itself
+                // and is not counted.
+                var attCount = GetLabel((question.ResponseItem.ResponseItemAttachments.Count - (photoShown ? 1 : 0)).ToString(), Application.Current.Resources["labelMediumMainStyle"] as Style);
 
                 var manageAttachmentButton = new SmallImageButton()
                 {
@@ -2336,8 +2338,8 @@ namespace Pelratia.AdvancedServices.UserInterface.Inspections
 
         /// <summary>
         /// The first attachment's file name is joined to the external storage directory to form the
-        /// image path. That attachment is then removed from the list, so each call consumes one
-        /// attachment.
+        /// image path. The response's text and attachments are left as they are, so the photo shows
+        /// the same each time the summary is built.
         /// </summary>
         public static Grid GetReadOnlyPhotoGrid(Question question)
         {
@@ -2358,8 +2360,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Inspections
 
             try
             {
-                question.ResponseItem.TextResponse = DependencyService.Get<IFileHelper>().GetExternalStoragePublicDirectory() + question.ResponseItem.ResponseItemAttachments[0].FileName;
-                question.ResponseItem.ResponseItemAttachments.RemoveAt(0);
+                var photoPath = DependencyService.Get<IFileHelper>().GetExternalStoragePublicDirectory() + question.ResponseItem.ResponseItemAttachments[0].FileName;
                 var loadingView = new ActivityIndicator
                 {
                     HeightRequest = 100,
@@ -2382,7 +2383,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Inspections
                     BindingContext = question
                 };
 
-                image.SetBinding(Image.SourceProperty, new Binding(nameof(question.ResponseItem) + "." + nameof(question.ResponseItem.TextResponse)));
+                image.Source = photoPath;
 
                 grid.Children.Add(loadingView);
                 grid.Children.Add(image);
