@@ -876,7 +876,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Drivers.DefaultViews.V2
 								{
 									if (await Application.Current.MainPage.DisplayAlert("Delete Attachment", "Are you sure you want to delete this attachment.", "Yes", "No"))
 									{
-										ct.DeleteSealNumbers(_item.i_id, _item.i_error_code, _item.s_message, _item.s_weight);
+										ct.DeleteJobWeights(_item.i_id, _item.i_error_code, _item.s_message, _item.s_weight);
 
 										proofDataV2.JobWeights.Remove(_item);
 										this.ParentModel.DisplayMessage($"Job Weight {_item.i_id} deleted", "Job Weight Delete", Color.LightBlue);
