@@ -34,7 +34,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs.DefaultViews
 
 	        radListView.SetBinding(RadListView.ItemsSourceProperty, nameof(JobResultModel.SourceCollection));
 
-	        buttonClose.SetBinding(Button.TextProperty, nameof(JobResultModel.StatusLabel));
+	        buttonClose.Text = "Done";
 	        buttonClose.SetBinding(Button.CommandProperty, nameof(JobResultModel.Navigate));
 	    }
 	}  
