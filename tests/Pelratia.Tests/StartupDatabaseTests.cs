@@ -39,6 +39,21 @@ namespace Pelratia.Tests
         }
 
         [Fact]
+        public void ExtraFieldsAmendedOnAJobAreEachStoredUnderTheirOwnId()
+        {
+            TestDevice.Start();
+            var amendment = new Pelratia.AdvancedServices.Drivers.ExtraFieldAmendment { JobId = "JOB-EXTRA-1", CompanyId = 1 };
+            amendment.FieldsToAmend.Add(new Pelratia.Base.ObjectModel.NameValueItem { Key = "Bay", Value = "4" });
+            amendment.FieldsToAmend.Add(new Pelratia.Base.ObjectModel.NameValueItem { Key = "Seal", Value = "S-118" });
+            amendment.Save();
+
+            var stored = Pelratia.AdvancedServices.Jobs.ExtraFieldCollection.Fill("JOB-EXTRA-1");
+            Assert.Equal(2, stored.Count);
+            Assert.All(stored, f => Assert.NotEqual(0, f.Id));
+            Assert.NotEqual(stored[0].Id, stored[1].Id);
+        }
+
+        [Fact]
         public void ADatabaseLeftAtTheOldPathBesideTheNewOneDoesNotStopTheStart()
         {
             TestDevice.Start();

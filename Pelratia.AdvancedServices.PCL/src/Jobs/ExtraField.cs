@@ -112,9 +112,9 @@ namespace Pelratia.AdvancedServices.Jobs
 			{
 				using (IDbCommand command = DatabaseCommand.Create())
 				{
-                    // ID is left out of the column list, so the row's ID is whatever the database
-                    // supplies for it.
-                    command.CommandText = "INSERT INTO JB_JobExtraFields (JobID, CompanyID, JobExtraFieldName, JobExtraFieldValue) VALUES (@JobID, @CompanyID, @JobExtraFieldName, @JobExtraFieldValue)";
+                    // ID is left out of the column list, so the database numbers the row, and
+                    // last_insert_rowid() hands that number back as the field's Id.
+                    command.CommandText = "INSERT INTO JB_JobExtraFields (JobID, CompanyID, JobExtraFieldName, JobExtraFieldValue) VALUES (@JobID, @CompanyID, @JobExtraFieldName, @JobExtraFieldValue); SELECT last_insert_rowid();";
 
                     DatabaseCommand.Add(command.Parameters, "@JobID", SqlDbType.VarChar, 50).Value = jobGuid;
                     DatabaseCommand.Add(command.Parameters, "@CompanyID", SqlDbType.Int).Value = CompanyId;
@@ -122,7 +122,7 @@ namespace Pelratia.AdvancedServices.Jobs
 					DatabaseCommand.Add(command.Parameters, "@JobExtraFieldName", SqlDbType.NVarChar, 255).Value = name;
 					DatabaseCommand.Add(command.Parameters, "@JobExtraFieldValue", SqlDbType.NVarChar, 255).Value = _value;
 
-					DatabaseCommand.ExecuteNonQuery(command, Transaction);
+					Id = DataField.GetValue<long>(DatabaseCommand.ExecuteScalar(command, Transaction));
 				}
 			}
 			catch (Exception ex)
@@ -186,8 +186,8 @@ namespace Pelratia.AdvancedServices.Jobs
 		/// </summary>
 		public static string CreateTableCommand()
 		{
-			// Every column allows null, and ID is the primary key.
-			return "CREATE TABLE [JB_JobExtraFields]([ID] [int] NULL,[JobID] [varchar](50) NULL,[CompanyID] [int] NULL,[JobExtraFieldName] [nvarchar](255) NULL,[JobExtraFieldValue] [nvarchar](255) NULL,PRIMARY KEY (ID))";
+			// ID is the primary key, numbered by the database; every other column allows null.
+			return "CREATE TABLE [JB_JobExtraFields]([ID] INTEGER NULL,[JobID] [varchar](50) NULL,[CompanyID] [int] NULL,[JobExtraFieldName] [nvarchar](255) NULL,[JobExtraFieldValue] [nvarchar](255) NULL,PRIMARY KEY (ID))";
 		}
 		
 		/// <summary>
