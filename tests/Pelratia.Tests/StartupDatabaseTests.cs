@@ -54,6 +54,23 @@ namespace Pelratia.Tests
         }
 
         [Fact]
+        public void NavigationPlacesAreStoredWhenTheStartupInformationsSaveReturns()
+        {
+            TestDevice.Start();
+            var information = new Pelratia.AdvancedServices.Navigation.NavigationStartupInformation { ObjectsCompressed = true };
+            information.NavigationPlaceCollection = new Pelratia.AdvancedServices.Navigation.NavigationPlaceCollection { new Pelratia.AdvancedServices.Navigation.NavigationPlace { CompanyId = 1, Description = "North depot", AddressGeopoint = new Pelratia.Base.Spatial.GeoPoint { Lat = 53.8, Long = -1.55 } } };
+
+            // Saved and read back on the main thread, one step after the other.
+            int placesAfterSave = -1;
+            Android.OS.Looper.MainLooper.Invoke(() =>
+            {
+                information.Save();
+                placesAfterSave = Pelratia.AdvancedServices.Navigation.NavigationPlaceCollection.Fill().Count;
+            });
+            Assert.Equal(1, placesAfterSave);
+        }
+
+        [Fact]
         public void ADatabaseLeftAtTheOldPathBesideTheNewOneDoesNotStopTheStart()
         {
             TestDevice.Start();

@@ -43,26 +43,20 @@ namespace Pelratia.AdvancedServices.Navigation
         /// <exclude />
         public override void Save()
         {
-            // The save runs later on the dispatcher, so this method returns before the data is
-            // written, and the exception rethrown below goes to the dispatcher, not to the caller
-            // of Save.
-            CurrentDispatcher.BeginInvoke(() =>
+            try
             {
-                try
-                {
-                    base.Save();
+                base.Save();
 
-                    // The place cache is refreshed only after the base save succeeds and only when
-                    // a collection was assigned.
-                    if(navigationPlaceCollection != null)
-                        navigationPlaceCollection.RefreshCache();
-                } 
-                catch (Exception exc)
-                {
-                    ErrorLogger.WriteLog(exc);
-                    throw;
-                }
-            });
+                // The place cache is refreshed only after the base save succeeds and only when
+                // a collection was assigned.
+                if(navigationPlaceCollection != null)
+                    navigationPlaceCollection.RefreshCache();
+            } 
+            catch (Exception exc)
+            {
+                ErrorLogger.WriteLog(exc);
+                throw;
+            }
         }
     }
 }
