@@ -511,10 +511,10 @@ namespace Pelratia.AdvancedServices.Tracking
                     DatabaseCommand.Add(cmd.Parameters, "@DateTimeStart", SqlDbType.DateTime).Value = startDate;
                     DatabaseCommand.Add(cmd.Parameters, "@DateTimeEnd", SqlDbType.DateTime).Value = endTime;
                     DatabaseCommand.Add(cmd.Parameters, "@Duration", SqlDbType.Int).Value = durationInSeconds;
-                    // The address objects are passed as they are; the table holds at most 50
-                    // characters for each address.
-                    DatabaseCommand.Add(cmd.Parameters, "@FromAddress", SqlDbType.NVarChar, 50).Value = fromAddress;
-                    DatabaseCommand.Add(cmd.Parameters, "@ToAddress", SqlDbType.NVarChar, 50).Value = toAddress;
+                    // Each address is stored as its lines joined by '|', as LoadFromReader splits
+                    // them; the table holds at most 50 characters for each address.
+                    DatabaseCommand.Add(cmd.Parameters, "@FromAddress", SqlDbType.NVarChar, 50).Value = fromAddress.ToPipedString();
+                    DatabaseCommand.Add(cmd.Parameters, "@ToAddress", SqlDbType.NVarChar, 50).Value = toAddress.ToPipedString();
                     DatabaseCommand.Add(cmd.Parameters, "@FromLat", SqlDbType.Float).Value = fromAddress.GeoPoint.Lat;
                     DatabaseCommand.Add(cmd.Parameters, "@FromLong", SqlDbType.Float).Value = fromAddress.GeoPoint.Long;
                     DatabaseCommand.Add(cmd.Parameters, "@ToLat", SqlDbType.Float).Value = toAddress.GeoPoint.Lat;
