@@ -518,7 +518,7 @@ namespace Pelratia.AdvancedServices.Tracking
 					DatabaseCommand.Add(command.Parameters, "@Band5Interval", SqlDbType.Int).Value = bandInterval5;
 					DatabaseCommand.Add(command.Parameters, "@LocationHistoryId", SqlDbType.BigInt).Value = locationhistoryId;
 					DatabaseCommand.Add(command.Parameters, "@EventTime", SqlDbType.DateTime).Value = eventTime;
-					DatabaseCommand.Add(command.Parameters, "@AtAddress", SqlDbType.NVarChar, 50).Value = atAddress;
+					DatabaseCommand.Add(command.Parameters, "@AtAddress", SqlDbType.NVarChar, 50).Value = atAddress.ToPipedString();
 					DatabaseCommand.Add(command.Parameters, "@AtLat", SqlDbType.Float).Value = atAddress.GeoPoint.Lat;
 					DatabaseCommand.Add(command.Parameters, "@AtLong", SqlDbType.Float).Value = atAddress.GeoPoint.Long;
 					DatabaseCommand.Add(command.Parameters, "@Driver1Name", SqlDbType.NVarChar, 50).Value = driverOne;
