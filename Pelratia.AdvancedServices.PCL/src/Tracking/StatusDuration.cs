@@ -450,9 +450,8 @@ namespace Pelratia.AdvancedServices.Tracking
                     DatabaseCommand.Add(cmd.Parameters, "@LocationHistoryIDStart", SqlDbType.BigInt).Value = locationHistoryIdStart;
                     DatabaseCommand.Add(cmd.Parameters, "@DateTimeEnd", SqlDbType.DateTime).Value = toEventTime;
                     DatabaseCommand.Add(cmd.Parameters, "@LocationHistoryIDEnd", SqlDbType.BigInt).Value = locationHistoryIdEnd;
-                    // The Address object itself is passed as the value; how it is stored depends
-                    // on the data provider's conversion of that object.
-                    DatabaseCommand.Add(cmd.Parameters, "@FromAddress", SqlDbType.NVarChar, 50).Value = fromAddress;
+                    // The address lines are stored joined by '|', as LoadFromReader splits them.
+                    DatabaseCommand.Add(cmd.Parameters, "@FromAddress", SqlDbType.NVarChar, 50).Value = fromAddress.ToPipedString();
                     DatabaseCommand.Add(cmd.Parameters, "@FromPostcode", SqlDbType.NVarChar, 50).Value = fromAddress.Postcode;
                     DatabaseCommand.Add(cmd.Parameters, "@FromLat", SqlDbType.Float).Value = fromAddress.GeoPoint.Lat;
                     DatabaseCommand.Add(cmd.Parameters, "@FromLong", SqlDbType.Float).Value = fromAddress.GeoPoint.Long;
