@@ -71,6 +71,20 @@ namespace Pelratia.Tests
         }
 
         [Fact]
+        public void AStatusDurationsAddressesAreStoredAsTheirLinesAndReadBack()
+        {
+            TestDevice.Start();
+            var duration = new Pelratia.AdvancedServices.Tracking.StatusDuration { Id = 8301, CompanyId = 1, UnitId = 12 };
+            duration.FromAddress = new Pelratia.AdvancedServices.Core.Address(new[] { "Unit 4", "Leeds Road", "Bradford" }) { GeoPoint = new Pelratia.Base.Spatial.GeoPoint { Lat = 53.79, Long = -1.75 } };
+            duration.ToAddress = new Pelratia.AdvancedServices.Core.Address(new[] { "Dock Street", "Hull" }) { GeoPoint = new Pelratia.Base.Spatial.GeoPoint { Lat = 53.74, Long = -0.33 } };
+            duration.Save();
+
+            var stored = Pelratia.AdvancedServices.Tracking.StatusDuration.Fetch(8301);
+            Assert.Equal("Leeds Road", stored.FromAddress.AddressLine2);
+            Assert.Equal("Hull", stored.ToAddress.AddressLine2);
+        }
+
+        [Fact]
         public void ADatabaseLeftAtTheOldPathBesideTheNewOneDoesNotStopTheStart()
         {
             TestDevice.Start();

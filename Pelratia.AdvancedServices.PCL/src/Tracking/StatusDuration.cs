@@ -455,7 +455,7 @@ namespace Pelratia.AdvancedServices.Tracking
                     DatabaseCommand.Add(cmd.Parameters, "@FromPostcode", SqlDbType.NVarChar, 50).Value = fromAddress.Postcode;
                     DatabaseCommand.Add(cmd.Parameters, "@FromLat", SqlDbType.Float).Value = fromAddress.GeoPoint.Lat;
                     DatabaseCommand.Add(cmd.Parameters, "@FromLong", SqlDbType.Float).Value = fromAddress.GeoPoint.Long;
-                    DatabaseCommand.Add(cmd.Parameters, "@ToAddress", SqlDbType.NVarChar, 50).Value = ToAddress;
+                    DatabaseCommand.Add(cmd.Parameters, "@ToAddress", SqlDbType.NVarChar, 50).Value = ToAddress.ToPipedString();
                     DatabaseCommand.Add(cmd.Parameters, "@ToPostcode", SqlDbType.NVarChar, 50).Value = ToAddress.Postcode;
                     DatabaseCommand.Add(cmd.Parameters, "@ToLat", SqlDbType.Float).Value = toAddress.GeoPoint.Lat;
                     DatabaseCommand.Add(cmd.Parameters, "@ToLong", SqlDbType.Float).Value = toAddress.GeoPoint.Long;
