@@ -85,6 +85,17 @@ namespace Pelratia.Tests
         }
 
         [Fact]
+        public void ALocationReportingOneUnitSwitchShowsThatSwitchAlone()
+        {
+            TestDevice.Start();
+            var location = new Pelratia.AdvancedServices.Tracking.LocationHistory();
+            location.UnitSwitches.Add(new Pelratia.AdvancedServices.Tracking.UnitSwitch { Value = 1 });
+            var vehicle = new Pelratia.AdvancedServices.Vehicles.UI.VehicleWithManifests { Location = location };
+
+            Assert.Single(vehicle.UnitSwitches);
+        }
+
+        [Fact]
         public void ADatabaseLeftAtTheOldPathBesideTheNewOneDoesNotStopTheStart()
         {
             TestDevice.Start();

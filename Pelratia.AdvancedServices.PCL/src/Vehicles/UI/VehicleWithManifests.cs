@@ -231,12 +231,22 @@ namespace Pelratia.AdvancedServices.Vehicles.UI
 
                     if (tempLocation != null && tempLocation.UnitSwitches.Count > 0)
                     {
-                        // Four entries are built, for switch indexes 0 to 3. Each label and value
-                        // comes from the vehicle's temperature input at the same index.
+                        // An entry is built for each switch the location reports, up to four, for
+                        // switch indexes 0 to 3. Each label and value comes from the vehicle's
+                        // temperature input at the same index.
                         temperatureSwitches.Add(new UnitSwitchView { Label = GetSwitchLabel(0), Value = GetSwitchValue(tempLocation.UnitSwitches[0].Value, 0) });
-                        temperatureSwitches.Add(new UnitSwitchView { Label = GetSwitchLabel(1), Value = GetSwitchValue(tempLocation.UnitSwitches[1].Value, 1) });
-                        temperatureSwitches.Add(new UnitSwitchView { Label = GetSwitchLabel(2), Value = GetSwitchValue(tempLocation.UnitSwitches[2].Value, 2) });
-                        temperatureSwitches.Add(new UnitSwitchView { Label = GetSwitchLabel(3), Value = GetSwitchValue(tempLocation.UnitSwitches[3].Value, 3) });
+                        if (tempLocation.UnitSwitches.Count > 1)
+                        {
+                            temperatureSwitches.Add(new UnitSwitchView { Label = GetSwitchLabel(1), Value = GetSwitchValue(tempLocation.UnitSwitches[1].Value, 1) });
+                        }
+                        if (tempLocation.UnitSwitches.Count > 2)
+                        {
+                            temperatureSwitches.Add(new UnitSwitchView { Label = GetSwitchLabel(2), Value = GetSwitchValue(tempLocation.UnitSwitches[2].Value, 2) });
+                        }
+                        if (tempLocation.UnitSwitches.Count > 3)
+                        {
+                            temperatureSwitches.Add(new UnitSwitchView { Label = GetSwitchLabel(3), Value = GetSwitchValue(tempLocation.UnitSwitches[3].Value, 3) });
+                        }
                     }
                 }
 
