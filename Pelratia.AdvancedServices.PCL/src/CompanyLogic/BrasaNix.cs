@@ -559,6 +559,9 @@ namespace Pelratia.AdvancedServices.CompanyLogic
                             BatchItem.QueueSyncEntry(pendingUpdates, txn.Transaction);
 
                             txn.Commit();
+                            // Cleared only once the commit succeeds. After a rollback the edits
+                            // stay queued, so the next commit writes them again.
+                            pendingUpdates = null;
                         }
                         catch (Exception ex)
                         {
@@ -570,10 +573,6 @@ namespace Pelratia.AdvancedServices.CompanyLogic
                         finally
                         {
                             txn.Finish();
-                            // Cleared whether the commit succeeds or fails. After a rollback the
-                            // edits are gone from the queue, while the screen still shows them as
-                            // saved.
-                            pendingUpdates = null;
                         }
                     }
                 }
