@@ -10,11 +10,11 @@ namespace Pelratia.Base
     /// </summary>
     public interface IFtpProcessHelper
     {
-        List<FileInfo> RemoteListing(List<string> extensions, string endpoint, string userName, string password, EventHandler FtpError);
+        List<FileInfo> RemoteListing(List<string> extensions, string endpoint, string userName, string password, bool enableSsl, EventHandler FtpError);
 
         List<FileInfo> LocalListing(List<string> extensions, string localDirectory);
 
-        void DownloadFile(FileInfo fileInfo, string localDirectory, string endpoint, string userName, string password, FtpTransferMethod transferMethod, EventHandler FileDownloaded, EventHandler FtpError);
+        void DownloadFile(FileInfo fileInfo, string localDirectory, string endpoint, string userName, string password, bool enableSsl, FtpTransferMethod transferMethod, EventHandler FileDownloaded, EventHandler FtpError);
 
         void UploadFile(FileInfo fileInfo, string localDirectory, string endpoint, string userName, string password, bool usePassive, bool enableSsl, FtpTransferMethod transferMethod, EventHandler FileUploaded, EventHandler FtpError);
 

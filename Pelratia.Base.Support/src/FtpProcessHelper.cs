@@ -10,7 +10,7 @@ namespace Pelratia.Base.Support
 
     public class FtpProcessHelper : IFtpProcessHelper
     {
-        public List<FileInfo> RemoteListing(List<string> extensions, string endpoint, string userName, string password, EventHandler FtpError)
+        public List<FileInfo> RemoteListing(List<string> extensions, string endpoint, string userName, string password, bool enableSsl, EventHandler FtpError)
         {
             if (extensions == null)
             {
@@ -33,6 +33,7 @@ namespace Pelratia.Base.Support
                         request.KeepAlive = false;
                         request.UseBinary = true;
                         request.Method = WebRequestMethods.Ftp.ListDirectoryDetails;
+                        request.EnableSsl = enableSsl;
 
                         FtpWebResponse response = null;
                         try
@@ -126,7 +127,7 @@ namespace Pelratia.Base.Support
         /// <param name="userName">The username.</param>
         /// <param name="password">The password.</param>
         /// <param name="transferMethod">What to do with the source FileInfo after download.NONE or DELETE.</param>
-        public void DownloadFile(FileInfo fileInfo, string localDirectory, string endpoint, string userName, string password, FtpTransferMethod transferMethod, EventHandler FileDownloaded, EventHandler FtpError)
+        public void DownloadFile(FileInfo fileInfo, string localDirectory, string endpoint, string userName, string password, bool enableSsl, FtpTransferMethod transferMethod, EventHandler FileDownloaded, EventHandler FtpError)
         {
             // The local path is checked before any request is made, so an unsafe name never
             // reaches the server.
@@ -137,6 +138,7 @@ namespace Pelratia.Base.Support
             downloadRequest.KeepAlive = false;
             downloadRequest.UseBinary = true;
             downloadRequest.Method = WebRequestMethods.Ftp.DownloadFile;
+            downloadRequest.EnableSsl = enableSsl;
 
             // Exceptions from these requests are not caught in this method and reach the caller
             // instead of FtpError.
@@ -190,6 +192,7 @@ namespace Pelratia.Base.Support
                     deleteRequest.KeepAlive = false;
                     deleteRequest.UseBinary = true;
                     deleteRequest.Method = WebRequestMethods.Ftp.DeleteFile;
+                    deleteRequest.EnableSsl = enableSsl;
 
                     FtpWebResponse deleteResponse = (FtpWebResponse)deleteRequest.GetResponse();
 

@@ -1,11 +1,16 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Threading.Tasks;
 using Pelratia.AdvancedServices.Core.AspBridge;
 using Pelratia.AdvancedServices.DataClient.ServiceReference;
 using Pelratia.AdvancedServices.HumanResources;
 using Pelratia.AdvancedServices.Vehicles;
 using Pelratia.Base;
+using Pelratia.Base.Ftp;
 using Xunit;
 using CoreApplication = Pelratia.AdvancedServices.Core.Application;
 
@@ -46,6 +51,27 @@ namespace Pelratia.Tests
             hr.FetchLeaveDescriptionCollectionAsync(1);
             Assert.True(leave.Task.Wait(TimeSpan.FromSeconds(30)));
             Assert.NotEmpty(CompressionManager.ObjectCollectionFromCompressedXml<LeaveDescriptionCollection>(leave.Task.Result));
+        }
+
+        [Fact]
+        public void AnFtpListingWithSslEnabledAsksTheServerForTlsBeforeTheCredentials()
+        {
+            TestDevice.Start();
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            // An FTP server that greets and keeps the client's first command.
+            var first = Task.Run(() =>
+            {
+                using (var client = listener.AcceptTcpClient())
+                {
+                    var stream = client.GetStream();
+                    new StreamWriter(stream) { AutoFlush = true }.Write("220 ready\r\n");
+                    return new StreamReader(stream).ReadLine();
+                }
+            });
+            new FtpProcess { Endpoint = "127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port, UserName = "user", Password = "secret", EnableSsl = true }.RemoteListing(new List<string> { "in" });
+            listener.Stop();
+            Assert.Equal("AUTH TLS", first.Result);
         }
     }
 }

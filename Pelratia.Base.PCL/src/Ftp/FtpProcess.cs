@@ -52,18 +52,18 @@ namespace Pelratia.Base.Ftp
 		public override List<FileInfo> RemoteListing(List<string> extensions)
 		{
 			// The error event is passed so listing failures raise FtpError.
-			return DependencyService.Get<IFtpProcessHelper>().RemoteListing(extensions, Endpoint, UserName, Password, FtpErrorHandler);
+			return DependencyService.Get<IFtpProcessHelper>().RemoteListing(extensions, Endpoint, UserName, Password, enableSsl, FtpErrorHandler);
 		}
 
 		protected override void DownloadFile(FileInfo fileInfo)
 		{ 
-			DependencyService.Get<IFtpProcessHelper>().DownloadFile(fileInfo, LocalDirectory, Endpoint, UserName, Password, TransferMethod, FileDownloadedHandler, FtpErrorHandler);
+			DependencyService.Get<IFtpProcessHelper>().DownloadFile(fileInfo, LocalDirectory, Endpoint, UserName, Password, enableSsl, TransferMethod, FileDownloadedHandler, FtpErrorHandler);
 		}
 
 		protected override void UploadFile(FileInfo fileInfo)
 		{
-			// Only uploads receive UsePassive and EnableSsl; downloads and listings are not given
-			// them.
+			// Only uploads receive UsePassive; downloads and listings keep the request's own passive
+			// mode.
 			DependencyService.Get<IFtpProcessHelper>().UploadFile(fileInfo, LocalDirectory, Endpoint, UserName, Password, usePassive, enableSsl, TransferMethod, FileUploadedHandler, FtpErrorHandler);
 		}
 	}
