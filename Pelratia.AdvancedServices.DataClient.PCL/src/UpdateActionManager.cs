@@ -109,6 +109,9 @@ namespace Pelratia.AdvancedServices.DataClient
                 {
                     processed.Add(new NameValueItem { Key = "Message", Value = joinedMessages });
                 }
+                // The queue is cleared before processing, so a merged collection that is re-queued
+                // during processing stays for the next drain.
+                queue.Clear();
                 if (processed.Count > 0)
                 {
                     NameValueItemCollection nvic = new NameValueItemCollection();
@@ -120,9 +123,6 @@ namespace Pelratia.AdvancedServices.DataClient
                     // collection. That collection can then go down the full wipe path.
                     ProcessNameValueItemCollection(nvic);
                 }
-                // The queue is cleared after processing. If the merged collection is re-queued
-                // during processing, this clear also removes it.
-                queue.Clear();
             }
         }
 

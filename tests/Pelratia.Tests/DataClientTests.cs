@@ -4,13 +4,17 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading.Tasks;
 using Pelratia.AdvancedServices.Core.AspBridge;
+using Pelratia.AdvancedServices.DataClient;
 using Pelratia.AdvancedServices.DataClient.ServiceReference;
 using Pelratia.AdvancedServices.HumanResources;
+using Pelratia.AdvancedServices.Synchronisation;
 using Pelratia.AdvancedServices.Vehicles;
 using Pelratia.Base;
 using Pelratia.Base.Ftp;
+using Pelratia.Base.ObjectModel;
 using Xunit;
 using CoreApplication = Pelratia.AdvancedServices.Core.Application;
 
@@ -72,6 +76,24 @@ namespace Pelratia.Tests
             new FtpProcess { Endpoint = "127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port, UserName = "user", Password = "secret", EnableSsl = true }.RemoteListing(new List<string> { "in" });
             listener.Stop();
             Assert.Equal("AUTH TLS", first.Result);
+        }
+
+        [Fact]
+        public void AFirstTimeSetupHeldBackAwayFromTheMenuStaysQueuedWhenTheNextNotificationDrainsTheQueue()
+        {
+            TestDevice.Start();
+            var queue = (List<NameValueItemCollection>)typeof(UpdateActionManager).GetField("queue", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(UpdateActionManager.Current);
+            try
+            {
+                // The program is not on its menu, so the setup waits in the queue; the next notification drains the queue first.
+                UpdateActionManager.Current.Process(new PullNotification { MessageData = new NameValueItemCollection { new NameValueItem { Key = "FirstTimeInitialisation", Value = "" }, new NameValueItem { Key = "PullNotificationQueueId", Value = "7" } } });
+                UpdateActionManager.Current.Process(new PullNotification { MessageData = new NameValueItemCollection() });
+                Assert.Contains(queue, c => c.ContainsKey("FirstTimeInitialisation"));
+            }
+            finally
+            {
+                queue.Clear();
+            }
         }
     }
 }
