@@ -79,6 +79,22 @@ namespace Pelratia.Tests
         }
 
         [Fact]
+        public void ScoreCardsOfADateRangeEndTheirRefreshOnceLoaded()
+        {
+            BehaviourScoreTests.SignedInAndStarted();
+            var model = new BehaviourViewModel();
+            TestDevice.WaitFor(() => false, 2);
+            model.Parameters.DateRangeMethod = DateRangeMethod.FixedDateRange;
+            model.Parameters.FromDate = new DateTime(2026, 12, 7);
+            model.Parameters.ToDate = new DateTime(2026, 12, 9);
+            model.SelectUnits("1001,1002,1003");
+            model.Fetch();
+            Assert.True(TestDevice.WaitFor(() => model.ScoreCardItemCollection.Count == 3));
+            // A range has no earlier periods to fetch, so no card is left refreshing (the history page waits on them).
+            Assert.All(model.ScoreCardItemCollection, card => Assert.False(card.IsBusy));
+        }
+
+        [Fact]
         public void DriverLimitsShowTheOneDriverLeftAfterTheThirdWasShown()
         {
             BehaviourScoreTests.SignedInAndStarted();

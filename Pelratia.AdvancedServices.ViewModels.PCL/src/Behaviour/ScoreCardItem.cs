@@ -747,10 +747,11 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
 				case Frequency.Monthly:
 					client.FetchPreviousMonthlyScoreCardAsync(Application.CompanyId, Application.UserId, scoreCard.UnitId, (scoreCard as MonthlyScoreCard).MonthNumber);
 					break;
-                // DailyRange has no earlier-period request and reports no action, but BeginRefresh
-                // has already run above with no completion event to call Finished.
+                // DailyRange has no earlier-period request and reports no action, so the refresh
+                // begun above ends here, as no completion event will end it.
                 case Frequency.DayRange:
                     actionRequired = false;
+                    Finished();
                     break;
                 default:
                     break;
