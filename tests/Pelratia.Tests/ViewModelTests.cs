@@ -95,6 +95,14 @@ namespace Pelratia.Tests
         }
 
         [Fact]
+        public void AMonthNotYetChosenIsTheCurrentMonth()
+        {
+            // A score card's period as the month's cards are labelled.
+            var parameters = new ScoreCardParameters { Frequency = 2 };
+            Assert.Equal(DateFunctions.MonthName(DateTime.Now.Month) + " " + DateTime.Now.Year, parameters.FetchDescription());
+        }
+
+        [Fact]
         public void DriverLimitsShowTheOneDriverLeftAfterTheThirdWasShown()
         {
             BehaviourScoreTests.SignedInAndStarted();

@@ -20,10 +20,10 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
         private PerformanceMatrix selectedMatrix = new PerformanceMatrix();
         private DateTime selectedDate = DateTime.Now;
         /// <summary>
-        /// Stored one below the calendar month (January is 0) by this default, while the
-        /// CurrentMonth and PriorMonth presets store the calendar month itself (January is 1).
+        /// Stored as the calendar month (January is 1), as the CurrentMonth and PriorMonth presets
+        /// store it.
         /// </summary>
-        private int selectedMonth = DateTime.Now.Month - 1;
+        private int selectedMonth = DateTime.Now.Month;
         private int selectedYear = DateTime.Now.Year;
 
         private DateTime fromDate = DateTime.Now;
@@ -402,8 +402,8 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
                     return "Week " + selectedWeek;
 
                 case 2:
-                    // MonthName gets the stored selectedMonth as it is, so its output depends on
-                    // which numbering set the month (see the field).
+                    // MonthName gets the stored selectedMonth as it is, a calendar month (see the
+                    // field).
                     return DateFunctions.MonthName(this.selectedMonth) + " " + selectedYear;
 
                 case 3:
