@@ -3,8 +3,10 @@ using System.Linq;
 using System.Threading.Tasks;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.DataClient.ServiceReference;
+using Pelratia.AdvancedServices.Jobs;
 using Pelratia.AdvancedServices.Vehicles;
 using Pelratia.AdvancedServices.ViewModels.Behaviour;
+using Pelratia.AdvancedServices.ViewModels.Subcontractors;
 using Pelratia.Base;
 using Pelratia.Base.DataAccess;
 using Xunit;
@@ -121,6 +123,19 @@ namespace Pelratia.Tests
             model.SelectUnits("1002");
 
             Assert.Equal(1002, model.SelectedDriver.Id);
+        }
+
+        [Fact]
+        public void ALoadsJobsAreListedInLoadSequenceOrder()
+        {
+            TestDevice.Start();
+            TestServer.Start();
+            // The load list hands the jobs page its load's jobs; hiding and locking completed jobs are off.
+            var model = new MyLoadJobCollectionModel { HideCompletedJobs = false, PreventCompletedJobsFromProgressing = false };
+
+            model.AllocatedJobCollection = new[] { "2", "10", "1" }.Select(s => new AllocatedJob { Job = new Job { LoadSequence = s } }).ToList();
+
+            Assert.Equal(new[] { "1", "2", "10" }, model.OriginalCollection.Select(o => o.Job.LoadSequence));
         }
     }
 }

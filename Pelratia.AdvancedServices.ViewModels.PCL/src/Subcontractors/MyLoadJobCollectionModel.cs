@@ -187,10 +187,10 @@ namespace Pelratia.AdvancedServices.ViewModels.Subcontractors
             {
                 if (allocatedJobCollection != null)
                 {
-                    // The list is rebuilt from the assigned jobs in the order they were given,
-                    // which undoes the load-sequence ordering.
+                    // The list is rebuilt from the assigned jobs in load-sequence order, as the
+                    // setter orders them.
                     base.OriginalCollection.Clear();
-                    base.OriginalCollection.AddRange(allocatedJobCollection);
+                    base.OriginalCollection.AddRange(allocatedJobCollection.OrderBy(x => Int32.Parse(x.Job.LoadSequence)));
                 }
 
                 if (hideCompletedJobs == null || !hideCompletedJobs.HasValue)
