@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Threading.Tasks;
+using Pelratia.AdvancedServices.Behaviour;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.DataClient.ServiceReference;
 using Pelratia.AdvancedServices.Jobs;
@@ -136,6 +137,18 @@ namespace Pelratia.Tests
             model.AllocatedJobCollection = new[] { "2", "10", "1" }.Select(s => new AllocatedJob { Job = new Job { LoadSequence = s } }).ToList();
 
             Assert.Equal(new[] { "1", "2", "10" }, model.OriginalCollection.Select(o => o.Job.LoadSequence));
+        }
+        [Fact]
+        public void AScoreCardsDaysAlreadyLoadedEndItsRefreshWithoutAFetch()
+        {
+            TestDevice.Start();
+            TestServer.Start();
+            var day = new DateTime(2026, 12, 7);
+            var card = new ScoreCardItem { ScoreCard = new DailyScoreCard { UnitId = 1001, Date = day }, ScoreCardLevel = Frequency.DayRange };
+            card.CurrentPeriodBreakdownScoreCards.Add(new DailyScoreCard { UnitId = 1001, Date = day });
+
+            Assert.False(card.DownloadRangePeriods(day, day));
+            Assert.False(card.IsBusy);
         }
     }
 }

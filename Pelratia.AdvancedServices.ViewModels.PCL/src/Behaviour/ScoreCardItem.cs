@@ -638,8 +638,8 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
         /// <summary>
         /// Queues one daily fetch for each day from fromDate to toDate inclusive that has no card
         /// in the breakdown yet, matching on the day parsed from PeriodDescription. Returns false
-        /// when every day is already present, and then no completion event will call Finished for
-        /// the BeginRefresh above.
+        /// when every day is already present, and then ends the refresh it began itself, as no
+        /// completion event will call Finished.
         /// </summary>
         public bool DownloadRangePeriods(DateTime fromDate, DateTime toDate)
 		{
@@ -668,6 +668,9 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
 
                 processDate = processDate.AddDays(1);
 			}
+
+			if (!actionRequired)
+				Finished();
 
 			return actionRequired;
 		}
@@ -753,7 +756,10 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
                     actionRequired = false;
                     Finished();
                     break;
+                // Yearly has no earlier-period request either, so its refresh ends here too.
                 default:
+                    actionRequired = false;
+                    Finished();
                     break;
 				}
 			}
