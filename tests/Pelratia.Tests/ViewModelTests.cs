@@ -150,5 +150,22 @@ namespace Pelratia.Tests
             Assert.False(card.DownloadRangePeriods(day, day));
             Assert.False(card.IsBusy);
         }
+        [Fact]
+        public void ResumedSettingsTickTheSavedDriverAndNotAVehicleOfTheSameId()
+        {
+            BehaviourScoreTests.SignedInAndStarted();
+            var model = new BehaviourViewModel();
+            TestDevice.WaitFor(() => false, 2);
+            // A vehicle whose id is also Tom Baker's; only Tom Baker is ticked.
+            model.VehicleCollection.Add(new Vehicle { Id = 1001, Registration = "NW23 GHI" });
+            model.DriverCollection.Single(d => d.Id == 1001).CheckState = true;
+            var settings = new Pelratia.Base.ObjectModel.NameValueItemCollection();
+            model.OnSuspend(settings);
+
+            model.OnResume(settings);
+
+            Assert.Equal(new long[] { 1001 }, model.SelectedUnitIdCollection);
+            Assert.DoesNotContain(model.VehicleCollection, v => v.CheckState == true);
+        }
     }
 }

@@ -428,16 +428,20 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
                 }
             }
             // Checks are cleared first so that restored ids replace any selection left from
-            // before. Both lists go through SelectUnits, which marks matching drivers and vehicles
-            // alike.
+            // before. Driver ids mark only drivers and unit ids only vehicles, as a driver and a
+            // vehicle may share an id.
             UnCheckAll();
             if (settings.FindItem("DriverIdCollection").Value != null)
             {
-                SelectUnits(DataField.GetValue<String>(settings.FindItem("DriverIdCollection").Value));
+                var driverIdCollection = CsvParser.ParseIdCollection(DataField.GetValue<String>(settings.FindItem("DriverIdCollection").Value));
+                foreach (var driver in DriverCollection.Where(o => driverIdCollection.Contains(o.Id)))
+                    driver.CheckState = true;
             }
             if (settings.FindItem("UnitIdCollection").Value != null)
             {
-                SelectUnits(DataField.GetValue<String>(settings.FindItem("UnitIdCollection").Value));
+                var unitIdCollection = CsvParser.ParseIdCollection(DataField.GetValue<String>(settings.FindItem("UnitIdCollection").Value));
+                foreach (var vehicle in VehicleCollection.Where(o => unitIdCollection.Contains(o.Id)))
+                    vehicle.CheckState = true;
             }
             if (settings.FindItem("SelectedPerformanceMatrixId").Value != null)
             {
