@@ -5,6 +5,7 @@ using Pelratia.AdvancedServices.Behaviour;
 using Pelratia.AdvancedServices.Core;
 using Pelratia.AdvancedServices.DataClient.ServiceReference;
 using Pelratia.AdvancedServices.Jobs;
+using Pelratia.AdvancedServices.Settings;
 using Pelratia.AdvancedServices.Vehicles;
 using Pelratia.AdvancedServices.ViewModels.Behaviour;
 using Pelratia.AdvancedServices.ViewModels.Subcontractors;
@@ -166,6 +167,39 @@ namespace Pelratia.Tests
 
             Assert.Equal(new long[] { 1001 }, model.SelectedUnitIdCollection);
             Assert.DoesNotContain(model.VehicleCollection, v => v.CheckState == true);
+        }
+
+        /// <summary>Stores a job of load LD71 on 7 Dec 2026 as the device's job table holds it, with its latest status code.</summary>
+        private static AllocatedJob StoredLoadJob(int id, string sequence, string statusCode)
+        {
+            using (var command = DatabaseCommand.Create())
+            {
+                command.CommandText = "DELETE FROM GlobalJobStatusView WHERE JBJobID = @Id; INSERT INTO GlobalJobStatusView (JBJobID, JBCompanyID, JBLoadSequence, JBLoadRef, JBLoadDate, MIStatusCode) VALUES (@Id, 71, @Sequence, 'LD71', @LoadDate, @StatusCode)";
+                command.Parameters.Add("@Id", System.Data.SqlDbType.Int).Value = id;
+                command.Parameters.Add("@Sequence", System.Data.SqlDbType.VarChar).Value = sequence;
+                command.Parameters.Add("@LoadDate", System.Data.SqlDbType.DateTime).Value = new DateTime(2026, 12, 7);
+                command.Parameters.Add("@StatusCode", System.Data.SqlDbType.VarChar).Value = statusCode;
+                command.ExecuteNonQuery(null);
+            }
+            return AllocatedLoadCollection.Fill(71, new DateTime(2026, 12, 7)).Single().JobCollection.Single(o => o.Job.Id == id);
+        }
+
+        [Fact]
+        public void ShowingCompletedJobsAfterAStatusChangeShowsTheReloadedJobs()
+        {
+            TestDevice.Start();
+            TestServer.Start();
+            var model = new MyLoadJobCollectionModel { HideCompletedJobs = true, PreventCompletedJobsFromProgressing = false,
+                Partner = new SubcontractorPartnerDetail.Partner { CompanyId = 71 }, LoadReference = "LD71", LoadDate = new DateTime(2026, 12, 7) };
+            model.AllocatedJobCollection = new[] { StoredLoadJob(7101, "1", "1"), StoredLoadJob(7102, "2", "1") }.ToList();
+            // The first job moves on elsewhere, and the status change reloads the load.
+            StoredLoadJob(7101, "1", "2");
+            model.RefreshSourceCollectionAsync();
+            Assert.True(TestDevice.WaitFor(() => model.OriginalCollection.Any(o => o.Job.LatestStatus.StatusCode == "2")));
+
+            model.ToggleCompletedJobs.Execute(null);
+
+            Assert.Equal(new[] { "2", "1" }, model.OriginalCollection.Select(o => o.Job.LatestStatus.StatusCode));
         }
     }
 }

@@ -168,6 +168,9 @@ namespace Pelratia.AdvancedServices.ViewModels.Subcontractors
 
                         }
 
+                        // The reloaded jobs replace the assigned ones, which ValidateCollection
+                        // rebuilds the list from.
+                        allocatedJobCollection = load.JobCollection;
                         base.OriginalCollection.AddRange(load.JobCollection.OrderBy(x => Int32.Parse(x.Job.LoadSequence)));
                         base.FilterSourceCollection();
                         break;
