@@ -201,5 +201,28 @@ namespace Pelratia.Tests
 
             Assert.Equal(new[] { "2", "1" }, model.OriginalCollection.Select(o => o.Job.LatestStatus.StatusCode));
         }
+        [Fact]
+        public void AJobCompletedElsewhereStaysHiddenWhenItsLoadIsReloaded()
+        {
+            TestDevice.Start();
+            TestServer.Start();
+            // Status 3 completes a job of the partner's company.
+            using (var command = DatabaseCommand.Create())
+            {
+                command.CommandText = "DELETE FROM JB_Statuses WHERE ID = 7103; INSERT INTO JB_Statuses (ID, CompanyID, StatusCode, StatusExtra, IsCompleteStatus) VALUES (7103, 71, 3, '', 1)";
+                command.ExecuteNonQuery(null);
+            }
+            var model = new MyLoadJobCollectionModel { HideCompletedJobs = true, PreventCompletedJobsFromProgressing = false,
+                Partner = new SubcontractorPartnerDetail.Partner { CompanyId = 71 }, LoadReference = "LD71", LoadDate = new DateTime(2026, 12, 7) };
+            model.AllocatedJobCollection = new[] { StoredLoadJob(7101, "1", "1"), StoredLoadJob(7102, "2", "1") }.ToList();
+            Assert.True(TestDevice.WaitFor(() => model.SourceCollection.Count == 2));
+
+            // The first job is completed elsewhere, and the status change reloads the load.
+            StoredLoadJob(7101, "1", "3");
+            model.RefreshSourceCollectionAsync();
+
+            TestDevice.WaitFor(() => model.SourceCollection.Count == 1, 10);
+            Assert.Equal(new long[] { 7102 }, model.SourceCollection.Select(o => o.Job.Id));
+        }
     }
 }

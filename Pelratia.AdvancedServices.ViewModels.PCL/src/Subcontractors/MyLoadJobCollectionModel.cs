@@ -172,6 +172,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Subcontractors
                         // rebuilds the list from.
                         allocatedJobCollection = load.JobCollection;
                         base.OriginalCollection.AddRange(load.JobCollection.OrderBy(x => Int32.Parse(x.Job.LoadSequence)));
+                        ValidateCollection();
                         base.FilterSourceCollection();
                         break;
                     }
