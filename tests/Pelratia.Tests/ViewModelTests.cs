@@ -9,8 +9,10 @@ using Pelratia.AdvancedServices.Settings;
 using Pelratia.AdvancedServices.Vehicles;
 using Pelratia.AdvancedServices.ViewModels.Behaviour;
 using Pelratia.AdvancedServices.ViewModels.Subcontractors;
+using Pelratia.AdvancedServices.ViewModels.Tracking;
 using Pelratia.Base;
 using Pelratia.Base.DataAccess;
+using Pelratia.Base.ViewModel;
 using Xunit;
 using CoreApplication = Pelratia.AdvancedServices.Core.Application;
 
@@ -223,6 +225,25 @@ namespace Pelratia.Tests
 
             TestDevice.WaitFor(() => model.SourceCollection.Count == 1, 10);
             Assert.Equal(new long[] { 7102 }, model.SourceCollection.Select(o => o.Job.Id));
+        }
+
+        [Fact]
+        public void SpeedingEventsWhoseMaxMinRequestFailsEndTheRefreshWithTheError()
+        {
+            LogInAndCacheDrivers();
+            // As the speeding page does: a vehicle is chosen and the list is pulled to refresh.
+            var model = new UnitEventEnquiryModel();
+            TestDevice.WaitFor(() => false, 2);
+            string error = null;
+            model.ActionCompleted += (s, e) => { if (e.ActionType == ViewActionType.Error) error = e.Message; };
+            model.DataType = TrackingEventDataType.Speeding;
+            model.SelectedVehicle = new Vehicle { Id = 2001, Registration = "NW21 ABC" };
+
+            model.Refresh.Execute(null);
+
+            // The stand-in server does not answer the max/min request: its fault ends the refresh and is reported.
+            Assert.True(TestDevice.WaitFor(() => !model.IsRefreshing, 20));
+            Assert.NotNull(error);
         }
     }
 }

@@ -193,6 +193,11 @@ namespace Pelratia.AdvancedServices.ViewModels.Tracking
                 // new rows to those already shown.
                 client.FetchEventLocationCollectionAsync(Application.CompanyId, Application.UserId, selectedVehicle.Id, BandedField.None, fromDate, toDate);
             }
+            else
+            {
+                NotifyError(e.Error, "FetchLocationHistoryMaxMinsForUnit");
+                IsRefreshing = false;
+            }
         }
 
         /// <summary>
