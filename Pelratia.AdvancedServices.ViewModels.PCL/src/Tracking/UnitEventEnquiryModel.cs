@@ -183,10 +183,9 @@ namespace Pelratia.AdvancedServices.ViewModels.Tracking
 
                 foreach (EventLocation eventItem in sourceCollection)
                 {
-                    // This assumes every row has exactly one matching max/min entry. No match
-                    // makes SingleOrDefault return null and the property read throws; more than
-                    // one match throws as well.
-                    eventItem.Speed = locationHistoryMaxMinCollection.Where(o => o.LocationHistoryId == eventItem.LocationhistoryId).SingleOrDefault().SpeedMax;
+                    // Each row takes the maximum speed of its max/min entry; a row with no
+                    // entry keeps its own speed. More than one match throws.
+                    eventItem.Speed = locationHistoryMaxMinCollection.Where(o => o.LocationHistoryId == eventItem.LocationhistoryId).SingleOrDefault()?.SpeedMax ?? eventItem.Speed;
                 }
 
                 // This second request completes in the event location handler, which appends the
