@@ -9,6 +9,10 @@ using Pelratia.AdvancedServices.Settings;
 using Pelratia.AdvancedServices.Vehicles;
 using Pelratia.AdvancedServices.ViewModels.Behaviour;
 using Pelratia.AdvancedServices.ViewModels.Subcontractors;
+using Pelratia.AdvancedServices.Questionnaires;
+using Pelratia.AdvancedServices.Vehicles;
+using Pelratia.AdvancedServices.ViewModels.Behaviour;
+using Pelratia.AdvancedServices.ViewModels.Inspections;
 using Pelratia.AdvancedServices.ViewModels.Tracking;
 using Pelratia.Base;
 using Pelratia.Base.DataAccess;
@@ -244,6 +248,23 @@ namespace Pelratia.Tests
             // The stand-in server does not answer the max/min request: its fault ends the refresh and is reported.
             Assert.True(TestDevice.WaitFor(() => !model.IsRefreshing, 20));
             Assert.NotNull(error);
+        }
+
+        [Fact]
+        public void AnInspectionWhosePhotoCannotBeReadIsNotReportedAsSaved()
+        {
+            LogInAndCacheDrivers();
+            // An inspection of one photo question, as the sign-off page holds it; the photo taken is no longer on the device.
+            var question = new Question { Label = "Load area", InputType = InputType.Images };
+            var group = new QuestionGroup();
+            group.QuestionCollection.Add(question);
+            var definition = new Definition();
+            definition.GroupCollection.Add(group);
+            definition.InitializeResponse();
+            question.ResponseItem.TextResponse = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "missing-" + Guid.NewGuid() + ".jpg");
+            var model = new SignOffModel { InspectionData = new InspectionDataWrapper { CurrentDefinition = definition } };
+
+            Assert.Equal("Error saving data to device ...", model.ProcessAndSave());
         }
     }
 }

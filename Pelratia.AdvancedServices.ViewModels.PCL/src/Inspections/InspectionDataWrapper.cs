@@ -366,6 +366,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Inspections
             catch (Exception ex)
             {
                 ErrorLogger.WriteLog(ex);
+                throw;
             }
         }
 
