@@ -232,9 +232,9 @@ namespace Pelratia.AdvancedServices.ViewModels.Inspections
                         case InputType.Boolean:
                             break;
                         case InputType.Integer:
-                            // An optional integer question still fails when the response is empty.
-                            // Any null NumericResponse is reported as "only numbers are allowed".
-                            if (q.ResponseItem.NumericResponse == null)
+                            // An optional integer question may be left empty; a text response that
+                            // gives no NumericResponse is reported as "only numbers are allowed".
+                            if (!string.IsNullOrEmpty(q.ResponseItem.TextResponse) && q.ResponseItem.NumericResponse == null)
                             {
                                 q.AddBrokenBusinessRule(new BusinessError(q.ResponseItem, "Response", String.Format("{0} - only numbers are allowed", q.Label)));
                             }
