@@ -95,5 +95,18 @@ namespace Pelratia.Tests
                 queue.Clear();
             }
         }
+
+        [Fact]
+        public void AnActionRunInATransactionOnAGivenConnectionStringIsStored()
+        {
+            TestDevice.Start();
+            var duration = new Pelratia.AdvancedServices.Tracking.StatusDuration { Id = 8302, CompanyId = 1, UnitId = 12 };
+            duration.FromAddress = new Pelratia.AdvancedServices.Core.Address(new[] { "Unit 4", "Leeds Road" }) { GeoPoint = new Pelratia.Base.Spatial.GeoPoint { Lat = 53.79, Long = -1.75 } };
+            duration.ToAddress = new Pelratia.AdvancedServices.Core.Address(new[] { "Dock Street", "Hull" }) { GeoPoint = new Pelratia.Base.Spatial.GeoPoint { Lat = 53.74, Long = -0.33 } };
+
+            Pelratia.Base.DataAccess.TransactionCoordinator.ExecuteActionInTransaction(duration, duration.Save, "Data Source=" + CoreApplication.DatabasePath);
+
+            Assert.Equal("Hull", Pelratia.AdvancedServices.Tracking.StatusDuration.Fetch(8302).ToAddress.AddressLine2);
+        }
     }
 }

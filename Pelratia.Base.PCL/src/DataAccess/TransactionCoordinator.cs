@@ -199,14 +199,15 @@ namespace Pelratia.Base.DataAccess
         /// </summary>
         public static TransactionCoordinator NewTransactionCoordinator(string connectionString, ConnectionProvider provider)
         {
-            // This overload never sets a connection. BeginTransaction on the returned coordinator
-            // throws NullReferenceException.
             TransactionCoordinator transactionCoordinator = new TransactionCoordinator();
 
             if (provider != ConnectionProvider.SqlLite)
             {
                 throw new Exception("Only SQL Lite is supported.");
             }
+
+            transactionCoordinator.connection = ConnectionManager.Connection;
+            transactionCoordinator.connection.ConnectionString = connectionString;
 
             return transactionCoordinator;
         }
@@ -255,9 +256,7 @@ namespace Pelratia.Base.DataAccess
         /// </summary>
         public static void ExecuteActionInTransaction<T>(T instance, Action action, string connectionString) where T : BaseObject
         {
-            // The MicroSoftSql provider is rejected by NewTransactionCoordinator, so this overload
-            // always throws before reaching the try block.
-            using (TransactionCoordinator tc = TransactionCoordinator.NewTransactionCoordinator(connectionString, ConnectionProvider.MicroSoftSql))
+            using (TransactionCoordinator tc = TransactionCoordinator.NewTransactionCoordinator(connectionString, ConnectionProvider.SqlLite))
             {
                 try
                 {
