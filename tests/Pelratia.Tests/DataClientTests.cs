@@ -108,5 +108,14 @@ namespace Pelratia.Tests
 
             Assert.Equal("Hull", Pelratia.AdvancedServices.Tracking.StatusDuration.Fetch(8302).ToAddress.AddressLine2);
         }
+
+        [Fact]
+        public void AnAttributesNumberAndFlagAreReadAsTheirTypes()
+        {
+            var job = System.Xml.Linq.XElement.Parse("<Job Pallets=\"12\" Urgent=\"true\" />");
+
+            Assert.Equal(12, Pelratia.Base.DataAccess.DataField.GetValue<int>(job.Attribute("Pallets")));
+            Assert.True(Pelratia.Base.DataAccess.DataField.GetValue<bool>(job.Attribute("Urgent")));
+        }
     }
 }

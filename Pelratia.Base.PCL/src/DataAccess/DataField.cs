@@ -417,8 +417,7 @@ namespace Pelratia.Base.DataAccess
         /// </summary>
         public static T GetValue<T>(XAttribute element)
         {
-            // Attributes are not converted. Any T other than string or object fails the final cast
-            // unless the text is empty.
+            // Attribute text is converted with the invariant culture, as numbers in XML elements are.
             if (element == null)
             {
                 if (typeof(T) == typeof(string))
@@ -444,7 +443,7 @@ namespace Pelratia.Base.DataAccess
             if (typeof(T) != typeof(string) && String.IsNullOrEmpty(value.ToString()))
                 return default(T);
 
-            return (T)value;
+            return (T)Convert.ChangeType(value, Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T), CultureInfo.InvariantCulture);
         }
 
         /// <summary>
