@@ -65,12 +65,11 @@ namespace Pelratia.Base.Support
                     // changes, and the guard makes the later calls do nothing.
                     Android.Gms.Maps.MapsInitializer.Initialize(PelratiaEnvironment.Context);                                                                                      // Ensures the correct map version is used (replacement for google play services)
                     NativeMap.CameraChange += NativeMap_CameraChange;                                                                                                           // Handles position of map change (this is used to rotate the app)
+                    markerPopupAdapter = new MarkerPopupAdapter(PelratiaEnvironment.Context);
                     NativeMap.SetInfoWindowAdapter(markerPopupAdapter);                                                         // Sets the bubble to be shown when a map icon/marker has been clicked on
                     NativeMap.MapLongClick += NativeMap_MapLongClick;                                                                                                           // Handles being able to long press on a map for additional information (if set in the control)
                     NativeMap.MarkerDragEnd += NativeMap_MarkerDragEnd;
                     NativeMap.UiSettings.ZoomControlsEnabled = false;
-
-                    markerPopupAdapter = new MarkerPopupAdapter(PelratiaEnvironment.Context);
 
                     // Collection listeners
                     map = Element as Map;
