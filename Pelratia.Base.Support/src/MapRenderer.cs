@@ -250,6 +250,7 @@ namespace Pelratia.Base.Support
                 this.RemoveAllViews();
             }
 
+            base.Dispose(disposing);
 
             GC.SuppressFinalize(this);
 
