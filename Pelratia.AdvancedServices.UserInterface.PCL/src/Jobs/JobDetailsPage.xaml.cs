@@ -327,8 +327,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Jobs
                 nameValues.Add(new NameValueItem() { Key = "CustomerReference", Value = CurrentView.BoundObject.CustomerReference });
                 nameValues.Add(new NameValueItem() { Key = "Reference2", Value = CurrentView.BoundObject.Reference2 });
                 nameValues.Add(new NameValueItem() { Key = "Reference3", Value = CurrentView.BoundObject.Reference3 });
-                nameValues.Add(new NameValueItem() { Key = "Reference3", Value = CurrentView.BoundObject.Reference1 });
-                nameValues.Add(new NameValueItem() { Key = "Reference3", Value = CurrentView.BoundObject.Reference3 });
+                nameValues.Add(new NameValueItem() { Key = "Reference1", Value = CurrentView.BoundObject.Reference1 });
 
 
                 WindowManager.PushAsync<JobAttachmentsForCabinetPage>(nameValues);
