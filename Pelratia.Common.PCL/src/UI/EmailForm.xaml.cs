@@ -37,6 +37,13 @@ namespace Pelratia.Common.UI
 
         private void buttonSend_Clicked(object sender, EventArgs e)
         {
+            // Only the recipients are checked: no account list is filled, so no sender can be picked.
+            if (String.IsNullOrEmpty(DataContext.Recipients))
+            {
+                WindowManager.ShowToast(Pelratia.Common.Language.Resources.EmailFormRecipientNotBlank, ToastLength.Long);
+                return;
+            }
+
             // Environment.NewLine sequences become <br/> tags before sending; other line endings
             // stay unchanged.
             if (DataContext.MessageBody.Contains(Environment.NewLine))
