@@ -275,7 +275,7 @@ namespace Pelratia.AdvancedServices.PDAInspections
                     DatabaseCommand.Add(command.Parameters, "@Recipients", System.Data.SqlDbType.VarChar, 500).Value = recipients;
                     // The field is 64-bit but is sent as a 32-bit Int to match the INT column.
                     DatabaseCommand.Add(command.Parameters, "@AutoLoginUserId", System.Data.SqlDbType.Int).Value = autoLoginUserId;
-                    // Depot is sent as up to 6 characters while the created table column holds 5.
+                    // Depot is sent as up to 6 characters, as wide as the created table column.
                     DatabaseCommand.Add(command.Parameters, "@Depot", System.Data.SqlDbType.NVarChar, 6).Value = depot;
                     DatabaseCommand.Add(command.Parameters, "@SignOffTitle", System.Data.SqlDbType.NVarChar, 100).Value = signOffTitle;
                     DatabaseCommand.Add(command.Parameters, "@SignOffMessage", System.Data.SqlDbType.NVarChar, 500).Value = signOffMessage;
@@ -358,7 +358,7 @@ namespace Pelratia.AdvancedServices.PDAInspections
                                          "MessageText NVARCHAR," +
                                          "Recipients VARCHAR(500)," +
                                          "AutoLoginUserId INT," +
-                                         "Depot VARCHAR(5)," +
+                                         "Depot VARCHAR(6)," +
                                          "SignoffTitle NVARCHAR(100)," +
                                          "SignoffMessage NVARCHAR(500)," +
                                          "PRIMARY KEY (Id))";
