@@ -88,8 +88,8 @@ namespace Pelratia.AdvancedServices.Synchronisation
         }
 
         /// <summary>
-        /// Inserts an Outstanding row with UploadCount 0. All errors are swallowed, so a failed
-        /// insert is silent to the caller and will not roll back a surrounding transaction.
+        /// Inserts an Outstanding row with UploadCount 0. A failed insert is thrown to the caller,
+        /// so a surrounding transaction rolls back.
         /// </summary>
         private static void QueueSyncEntry(string fullyQualifiedName, string value, int haulierCompanyId, IDbTransaction transaction)
         {
@@ -127,6 +127,7 @@ namespace Pelratia.AdvancedServices.Synchronisation
              }
             catch (Exception)
             {
+                throw;
             }
         }
 
