@@ -343,7 +343,7 @@ namespace Pelratia.AdvancedServices
             {
                 data.Append(generateInsert(xml));
             }
-            if (data.Length > 0)
+            if (data.Length > 0 || !string.IsNullOrEmpty(sqlClearTable))
             {
                 using (var command = DatabaseCommand.Create())
                 {
@@ -353,8 +353,11 @@ namespace Pelratia.AdvancedServices
                         commandText.Append(sqlClearTable);
                         commandText.Append(" ");
                     }
-                    commandText.Append(GenerateInsertBlocks(sqlInsertHeader, data.ToString().Split(RowSeparator)));
-                    commandText.Append(";");
+                    if (data.Length > 0)
+                    {
+                        commandText.Append(GenerateInsertBlocks(sqlInsertHeader, data.ToString().Split(RowSeparator)));
+                        commandText.Append(";");
+                    }
                     command.CommandText = commandText.ToString();
                     if (!string.IsNullOrEmpty(command.CommandText))
                     {

@@ -111,5 +111,18 @@ namespace Pelratia.Tests
                 System.IO.File.Delete(legacy);
             }
         }
+
+        [Fact]
+        public void AnEmptyCollectionInTheCompressedStartupDataClearsItsTable()
+        {
+            TestDevice.Start();
+            // A claim cached by an earlier start; the server now holds none for the staff member.
+            new Pelratia.AdvancedServices.HumanResources.ExpenseClaimCollection { new Pelratia.AdvancedServices.HumanResources.ExpenseClaim { Id = 8501, CompanyId = 1, StaffId = 201, ClaimId = "EC-8501", DateTimeCreated = System.DateTime.Now, DateTimeUpdated = System.DateTime.Now } }.RefreshCache();
+            var information = new Pelratia.AdvancedServices.Core.HumanResourcesStartupInformation { ObjectsCompressed = true };
+            information.CompressedObjects = new System.Collections.Generic.List<Pelratia.Base.ObjectModel.NameValueItem> { new Pelratia.Base.ObjectModel.NameValueItem { Key = "ExpenseClaims", Value = CompressionManager.ToCompressedString(new Pelratia.AdvancedServices.HumanResources.ExpenseClaimCollection()) } };
+            information.Save();
+
+            Assert.Empty(Pelratia.AdvancedServices.HumanResources.ExpenseClaimCollection.Fill());
+        }
     }
 }
