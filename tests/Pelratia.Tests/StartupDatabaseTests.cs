@@ -124,5 +124,24 @@ namespace Pelratia.Tests
 
             Assert.Empty(Pelratia.AdvancedServices.HumanResources.ExpenseClaimCollection.Fill());
         }
+
+        [Fact]
+        public void AManifestRefreshedFromItsObjectsIsStoredWithItsGoods()
+        {
+            TestDevice.Start();
+            var day = new System.DateTime(2026, 12, 14);
+            var manifest = new Pelratia.AdvancedServices.Drivers.Manifest { StageId = "STAGE-8601", JobId = "JOB-8601", LoadReference = "LOAD-8601", VehicleRegistration = "NW21 ABC", LoadDate = day, CompanyId = 1, IsLicenced = true, MessageDateTime = day };
+            manifest.Initialize();
+            manifest.Collection.ActiveFrom = manifest.Collection.ActiveTo = manifest.Delivery.ActiveFrom = manifest.Delivery.ActiveTo = day;
+            manifest.GoodsCollection.Add(new Pelratia.AdvancedServices.Drivers.ManifestGoods { StageId = "STAGE-8601", Reference = "Pallets" });
+#pragma warning disable CS0618
+            // Refreshed twice, as a driver does: the second refresh finds the stored stage.
+            Pelratia.AdvancedServices.Drivers.ManifestCollection.RefreshForVehicle("NW21 ABC", "NW21 ABC", "", day, new[] { manifest });
+            Pelratia.AdvancedServices.Drivers.ManifestCollection.RefreshForVehicle("NW21 ABC", "NW21 ABC", "", day, new[] { manifest });
+#pragma warning restore CS0618
+
+            Assert.Single(Pelratia.AdvancedServices.Drivers.ManifestCollection.FillByStageIds(new[] { "STAGE-8601" }));
+            Assert.Equal("Pallets", Pelratia.AdvancedServices.Drivers.ManifestGoodsCollection.Fill("STAGE-8601").Single().Reference);
+        }
     }
 }

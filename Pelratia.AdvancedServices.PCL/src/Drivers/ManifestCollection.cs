@@ -297,9 +297,9 @@ namespace Pelratia.AdvancedServices.Drivers {
         /// <returns>A filled <see cref="ManifestCollection"/> object.</returns>
         public static ManifestCollection FillByStageIds(IEnumerable<string> stageIds, IDbTransaction transaction) {
             using (IDbCommand cmd = DatabaseCommand.Create()) {
-                // Only Id and TraceID are read, so the manifests returned carry little beyond
-                // their keys.
-                cmd.CommandText = "SELECT Id, TraceID FROM Manifests WHERE ID IN (";
+                // Only Id, LoadID and TraceID are read, so the manifests returned carry little
+                // beyond their keys.
+                cmd.CommandText = "SELECT Id, LoadID, TraceID FROM Manifests WHERE ID IN (";
                 int i = 0;
                 foreach (string id in stageIds) {
                     // The IDs are embedded as quoted literals with their quotes doubled, not as
@@ -1352,12 +1352,62 @@ namespace Pelratia.AdvancedServices.Drivers {
                         EscapeSqlText(goods.Description) + "',"
                     );
                     if (goods.OnInvoice) {
-                        goodsSql.Append("'Y'");
+                        goodsSql.Append("'Y',");
                     }
                     else {
-                        goodsSql.Append("'N'");
+                        goodsSql.Append("'N',");
                     }
-                    goodsSql.Append(")");
+                    goodsSql.Append(
+                        "'" + goods.CompanyId.ToString() + "','" +
+                        Convert.ToInt32(goods.Hazardous).ToString() + "','" +
+                        goods.Quantity.ToString() + "','" +
+                        goods.AdditionalOne.ToString() + "','" +
+                        goods.AdditionalTwo.ToString() + "','" +
+                        goods.AdditionalThree.ToString() + "','" +
+                        EscapeSqlText(goods.GoodsChargeLinkGuid) + "','" +
+                        goods.ChargeBy.ToString() + "','" +
+                        goods.Rate.ToString() + "','" +
+                        goods.Value.ToString() + "','" +
+                        goods.VatCodeId.ToString() + "','" +
+                        Convert.ToInt32(goods.ApplySurcharge).ToString() + "','" +
+                        goods.RevenueAnalysisId.ToString() + "','" +
+                        goods.CurrencyValue.ToString() + "','" +
+                        goods.CurrencyRate.ToString() + "','" +
+                        goods.ExchangeRate.ToString() + "','" +
+                        Convert.ToInt32(goods.RateTableCharge).ToString() + "','" +
+                        EscapeSqlText(goods.EwcCode) + "','" +
+                        goods.GoodsDescriptionId.ToString() + "','" +
+                        goods.ExtraChargeId.ToString() + "','" +
+                        goods.ChargeUnitId.ToString() + "','" +
+                        EscapeSqlText(goods.ProductCode) + "','" +
+                        EscapeSqlText(goods.ConfigStr1) + "','" +
+                        EscapeSqlText(goods.ConfigStr2) + "','" +
+                        EscapeSqlText(goods.ConfigStr3) + "','" +
+                        EscapeSqlText(goods.ConfigStr4) + "','" +
+                        EscapeSqlText(goods.ConfigStr5) + "','" +
+                        EscapeSqlText(goods.ConfigStr6) + "','" +
+                        EscapeSqlText(goods.ConfigStr7) + "','" +
+                        EscapeSqlText(goods.ConfigStr8) + "','" +
+                        EscapeSqlText(goods.ConfigStr9) + "','" +
+                        EscapeSqlText(goods.ConfigStr10) + "','" +
+                        goods.ConfigInt1.ToString() + "','" +
+                        goods.ConfigInt2.ToString() + "','" +
+                        goods.ConfigInt3.ToString() + "','" +
+                        goods.ConfigInt4.ToString() + "','" +
+                        goods.ConfigInt5.ToString() + "','" +
+                        goods.ConfigDbl1.ToString() + "','" +
+                        goods.ConfigDbl2.ToString() + "','" +
+                        goods.ConfigDbl3.ToString() + "','" +
+                        goods.ConfigDbl4.ToString() + "','" +
+                        goods.ConfigDbl5.ToString() + "','" +
+                        EscapeSqlText(goods.Description2) + "','" +
+                        EscapeSqlText(goods.Description3) + "','" +
+                        EscapeSqlText(goods.LineGuid) + "','" +
+                        EscapeSqlText(goods.Description4) + "','" +
+                        EscapeSqlText(goods.Description5) + "','" +
+                        EscapeSqlText(goods.Description6) + "','" +
+                        EscapeSqlText(goods.Description7) + "')"
+                    );
                 }
             }
 
@@ -1514,7 +1564,33 @@ namespace Pelratia.AdvancedServices.Drivers {
             }
             manifestSql.Append(
                 "'" + Convert.ToInt32(manifest.State).ToString() + "','" +
-                manifest.ManifestGroupSequence.ToString() + "')"
+                manifest.ManifestGroupSequence.ToString() + "','" +
+                manifest.POCRequiredCount.ToString() + "','" +
+                manifest.PODRequiredCount.ToString() + "','" +
+                EscapeSqlText(manifest.CustomerOwnPaperworkRequired) + "','" +
+                EscapeSqlText(manifest.ElectronicProofOfDelivery) + "','" +
+                EscapeSqlText(manifest.CustomerEmailAddress) + "','" +
+                manifest.LoadOrder.ToString() + "','" +
+                EscapeSqlText(manifest.CustomerName) + "','" +
+                EscapeSqlText(manifest.CollectionInstructions) + "','" +
+                EscapeSqlText(manifest.JobCollectionAddress.AddressLine1) + "','" +
+                EscapeSqlText(manifest.JobCollectionAddress.AddressLine2) + "','" +
+                EscapeSqlText(manifest.JobCollectionAddress.AddressLine3) + "','" +
+                EscapeSqlText(manifest.JobCollectionAddress.AddressLine4) + "','" +
+                EscapeSqlText(manifest.JobCollectionAddress.AddressLine5) + "','" +
+                EscapeSqlText(manifest.JobCollectionAddress.AddressLine6) + "','" +
+                EscapeSqlText(manifest.JobCollectionAddress.Postcode) + "','" +
+                EscapeSqlText(manifest.JobDeliveryAddress.AddressLine1) + "','" +
+                EscapeSqlText(manifest.JobDeliveryAddress.AddressLine2) + "','" +
+                EscapeSqlText(manifest.JobDeliveryAddress.AddressLine3) + "','" +
+                EscapeSqlText(manifest.JobDeliveryAddress.AddressLine4) + "','" +
+                EscapeSqlText(manifest.JobDeliveryAddress.AddressLine5) + "','" +
+                EscapeSqlText(manifest.JobDeliveryAddress.AddressLine6) + "','" +
+                EscapeSqlText(manifest.JobDeliveryAddress.Postcode) + "','" +
+                ((DateTime)manifest.JobDeliveryDate.ToManpack3DateTimeFormat().DatePart).ToString("yyyy-MM-dd HH:mm:ss") + "','" +
+                ((DateTime)manifest.JobDeliveryDate.ToManpack3DateTimeFormat().TimePart).ToString("yyyy-MM-dd HH:mm:ss") + "','" +
+                ((DateTime)manifest.JobCollectionDate.ToManpack3DateTimeFormat().DatePart).ToString("yyyy-MM-dd HH:mm:ss") + "','" +
+                ((DateTime)manifest.JobCollectionDate.ToManpack3DateTimeFormat().TimePart).ToString("yyyy-MM-dd HH:mm:ss") + "')"
             );
         }
 
