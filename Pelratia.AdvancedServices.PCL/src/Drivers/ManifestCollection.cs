@@ -1425,11 +1425,11 @@ namespace Pelratia.AdvancedServices.Drivers {
                 "DELETE FROM STORAGE_XD_BarcodeAssets WHERE StageId = '" + EscapeSqlText(manifest.StageId) + "';"
             ); 
             if ((manifest.BarcodeCollection != null) && (manifest.BarcodeCollection.Count > 0)) {
-                if (!isFirstBarcode) {
-                    barcodesSql.Append(",");
-                }
-                isFirstBarcode = false;
                 foreach (ManifestBarcode barcode in manifest.BarcodeCollection) {
+                    if (!isFirstBarcode) {
+                        barcodesSql.Append(",");
+                    }
+                    isFirstBarcode = false;
                     barcodesSql.Append("('" +
                         barcode.Id.ToString() + "','" +
                         EscapeSqlText(barcode.JobId) + "','" +
