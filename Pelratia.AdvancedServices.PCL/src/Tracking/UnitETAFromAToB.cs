@@ -424,10 +424,6 @@ namespace Pelratia.AdvancedServices.Tracking
             }
         }
 
-        /// <summary>
-        /// The notification name here is "LastUnitStatuses", not the property name, so a binding on
-        /// LastUnitStatus only updates if that name is what listeners expect.
-        /// </summary>
         long lastUnitStatus;
         public long LastUnitStatus
         {
@@ -440,8 +436,8 @@ namespace Pelratia.AdvancedServices.Tracking
                 if (OnPropertyChanging(lastUnitStatus, value))
                 {
                     lastUnitStatus = value;
-                    OnValidateProperty("LastUnitStatuses");
-                    OnPropertyChanged("LastUnitStatuses");
+                    OnValidateProperty("LastUnitStatus");
+                    OnPropertyChanged("LastUnitStatus");
                 }
             }
         }
