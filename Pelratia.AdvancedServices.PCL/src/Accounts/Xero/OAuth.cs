@@ -201,17 +201,17 @@ namespace Pelratia.AdvancedServices.Accounts.Xero
             accessTokenRequest.ContentType = "application/x-www-form-urlencoded";
             accessTokenRequest.ContentLength = body.Length;
 
-            using (var stream = accessTokenRequest.GetRequestStream())
-            {
-                stream.Write(body, 0, body.Length);
-            }
-
             try
             {
+                using (var stream = accessTokenRequest.GetRequestStream())
+                {
+                    stream.Write(body, 0, body.Length);
+                }
+
                 using (WebResponse tokenResponse = accessTokenRequest.GetResponse())
                 {
-                    // Any failure, including an HTTP error status, is swallowed and reported as a
-                    // null result.
+                    // Any failure, including an HTTP error status or a failed connection, is
+                    // swallowed and reported as a null result.
                     return JObject.Parse(new Response((HttpWebResponse)tokenResponse).Body);
                 }
             }
