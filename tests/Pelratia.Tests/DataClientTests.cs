@@ -117,5 +117,12 @@ namespace Pelratia.Tests
             Assert.Equal(12, Pelratia.Base.DataAccess.DataField.GetValue<int>(job.Attribute("Pallets")));
             Assert.True(Pelratia.Base.DataAccess.DataField.GetValue<bool>(job.Attribute("Urgent")));
         }
+
+        [Fact]
+        public void PalletDataForAStatusWithoutAManifestFailsInsteadOfLeavingTheDeliveryOut()
+        {
+            TestDevice.Start();
+            Assert.ThrowsAny<Exception>(() => Pelratia.AdvancedServices.Torvelin.PalletData.GeneratePalletData(new List<Pelratia.AdvancedServices.Drivers.StatusChange> { new Pelratia.AdvancedServices.Drivers.StatusChange() }));
+        }
     }
 }

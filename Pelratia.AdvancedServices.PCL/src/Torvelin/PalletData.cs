@@ -140,6 +140,7 @@ namespace Pelratia.AdvancedServices.Torvelin
                     }
                     catch (Exception)
                     {
+                        throw;
                     }
                 }
             }
