@@ -126,7 +126,7 @@ namespace Pelratia.Tests
         }
 
         [Fact]
-        public void AManifestRefreshedFromItsObjectsIsStoredWithItsGoods()
+        public void AManifestRefreshedFromItsObjectsIsStoredWithItsGoodsAndEachBarcode()
         {
             TestDevice.Start();
             var day = new System.DateTime(2026, 12, 14);
@@ -134,6 +134,8 @@ namespace Pelratia.Tests
             manifest.Initialize();
             manifest.Collection.ActiveFrom = manifest.Collection.ActiveTo = manifest.Delivery.ActiveFrom = manifest.Delivery.ActiveTo = day;
             manifest.GoodsCollection.Add(new Pelratia.AdvancedServices.Drivers.ManifestGoods { StageId = "STAGE-8601", Reference = "Pallets" });
+            manifest.BarcodeCollection.Add(new Pelratia.AdvancedServices.Drivers.ManifestBarcode { Id = 8601, StageId = "STAGE-8601", Barcode = "PAL-1", Assets = new Pelratia.AdvancedServices.Drivers.BarcodeAssetCollection() });
+            manifest.BarcodeCollection.Add(new Pelratia.AdvancedServices.Drivers.ManifestBarcode { Id = 8602, StageId = "STAGE-8601", Barcode = "PAL-2", Assets = new Pelratia.AdvancedServices.Drivers.BarcodeAssetCollection() });
 #pragma warning disable CS0618
             // Refreshed twice, as a driver does: the second refresh finds the stored stage.
             Pelratia.AdvancedServices.Drivers.ManifestCollection.RefreshForVehicle("NW21 ABC", "NW21 ABC", "", day, new[] { manifest });
@@ -142,23 +144,7 @@ namespace Pelratia.Tests
 
             Assert.Single(Pelratia.AdvancedServices.Drivers.ManifestCollection.FillByStageIds(new[] { "STAGE-8601" }));
             Assert.Equal("Pallets", Pelratia.AdvancedServices.Drivers.ManifestGoodsCollection.Fill("STAGE-8601").Single().Reference);
-        }
-
-        [Fact]
-        public void AManifestRefreshedFromItsObjectsKeepsEachOfItsBarcodes()
-        {
-            TestDevice.Start();
-            var day = new System.DateTime(2026, 12, 15);
-            var manifest = new Pelratia.AdvancedServices.Drivers.Manifest { StageId = "STAGE-8701", JobId = "JOB-8701", LoadReference = "LOAD-8701", VehicleRegistration = "NW21 ABD", LoadDate = day, CompanyId = 1, IsLicenced = true, MessageDateTime = day };
-            manifest.Initialize();
-            manifest.Collection.ActiveFrom = manifest.Collection.ActiveTo = manifest.Delivery.ActiveFrom = manifest.Delivery.ActiveTo = day;
-            manifest.BarcodeCollection.Add(new Pelratia.AdvancedServices.Drivers.ManifestBarcode { Id = 8701, StageId = "STAGE-8701", Barcode = "PAL-1", Assets = new Pelratia.AdvancedServices.Drivers.BarcodeAssetCollection() });
-            manifest.BarcodeCollection.Add(new Pelratia.AdvancedServices.Drivers.ManifestBarcode { Id = 8702, StageId = "STAGE-8701", Barcode = "PAL-2", Assets = new Pelratia.AdvancedServices.Drivers.BarcodeAssetCollection() });
-#pragma warning disable CS0618
-            Pelratia.AdvancedServices.Drivers.ManifestCollection.RefreshForVehicle("NW21 ABD", "NW21 ABD", "", day, new[] { manifest });
-#pragma warning restore CS0618
-
-            Assert.Equal(new[] { "PAL-1", "PAL-2" }, Pelratia.AdvancedServices.Drivers.ManifestBarcodeCollection.Fill("STAGE-8701").Select(b => b.Barcode).OrderBy(b => b));
+            Assert.Equal(new[] { "PAL-1", "PAL-2" }, Pelratia.AdvancedServices.Drivers.ManifestBarcodeCollection.Fill("STAGE-8601").Select(b => b.Barcode).OrderBy(b => b));
         }
     }
 }

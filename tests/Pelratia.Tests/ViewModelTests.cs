@@ -145,6 +145,7 @@ namespace Pelratia.Tests
 
             Assert.Equal(new[] { "1", "2", "10" }, model.OriginalCollection.Select(o => o.Job.LoadSequence));
         }
+
         [Fact]
         public void AScoreCardsDaysAlreadyLoadedEndItsRefreshWithoutAFetch()
         {
@@ -157,6 +158,7 @@ namespace Pelratia.Tests
             Assert.False(card.DownloadRangePeriods(day, day));
             Assert.False(card.IsBusy);
         }
+
         [Fact]
         public void ResumedSettingsTickTheSavedDriverAndNotAVehicleOfTheSameId()
         {
@@ -207,6 +209,7 @@ namespace Pelratia.Tests
 
             Assert.Equal(new[] { "2", "1" }, model.OriginalCollection.Select(o => o.Job.LatestStatus.StatusCode));
         }
+
         [Fact]
         public void AJobCompletedElsewhereStaysHiddenWhenItsLoadIsReloaded()
         {
