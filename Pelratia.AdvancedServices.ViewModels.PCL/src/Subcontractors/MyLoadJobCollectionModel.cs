@@ -168,12 +168,9 @@ namespace Pelratia.AdvancedServices.ViewModels.Subcontractors
 
                         }
 
-                        // The reloaded jobs replace the assigned ones, which ValidateCollection
-                        // rebuilds the list from.
-                        allocatedJobCollection = load.JobCollection;
-                        base.OriginalCollection.AddRange(load.JobCollection.OrderBy(x => Int32.Parse(x.Job.LoadSequence)));
-                        ValidateCollection();
-                        base.FilterSourceCollection();
+                        // The reloaded jobs replace the assigned ones, and the setter orders,
+                        // validates and filters them as it does the jobs first handed over.
+                        AllocatedJobCollection = load.JobCollection;
                         break;
                     }
                 }
