@@ -750,13 +750,9 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
 				case Frequency.Monthly:
 					client.FetchPreviousMonthlyScoreCardAsync(Application.CompanyId, Application.UserId, scoreCard.UnitId, (scoreCard as MonthlyScoreCard).MonthNumber);
 					break;
-                // DailyRange has no earlier-period request and reports no action, so the refresh
-                // begun above ends here, as no completion event will end it.
+                // DailyRange and Yearly have no earlier-period request and report no action, so the
+                // refresh begun above ends here, as no completion event will end it.
                 case Frequency.DayRange:
-                    actionRequired = false;
-                    Finished();
-                    break;
-                // Yearly has no earlier-period request either, so its refresh ends here too.
                 default:
                     actionRequired = false;
                     Finished();
