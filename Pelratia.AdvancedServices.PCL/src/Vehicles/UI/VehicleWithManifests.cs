@@ -234,18 +234,9 @@ namespace Pelratia.AdvancedServices.Vehicles.UI
                         // An entry is built for each switch the location reports, up to four, for
                         // switch indexes 0 to 3. Each label and value comes from the vehicle's
                         // temperature input at the same index.
-                        temperatureSwitches.Add(new UnitSwitchView { Label = GetSwitchLabel(0), Value = GetSwitchValue(tempLocation.UnitSwitches[0].Value, 0) });
-                        if (tempLocation.UnitSwitches.Count > 1)
+                        for (int i = 0; i < Math.Min(tempLocation.UnitSwitches.Count, 4); i++)
                         {
-                            temperatureSwitches.Add(new UnitSwitchView { Label = GetSwitchLabel(1), Value = GetSwitchValue(tempLocation.UnitSwitches[1].Value, 1) });
-                        }
-                        if (tempLocation.UnitSwitches.Count > 2)
-                        {
-                            temperatureSwitches.Add(new UnitSwitchView { Label = GetSwitchLabel(2), Value = GetSwitchValue(tempLocation.UnitSwitches[2].Value, 2) });
-                        }
-                        if (tempLocation.UnitSwitches.Count > 3)
-                        {
-                            temperatureSwitches.Add(new UnitSwitchView { Label = GetSwitchLabel(3), Value = GetSwitchValue(tempLocation.UnitSwitches[3].Value, 3) });
+                            temperatureSwitches.Add(new UnitSwitchView { Label = GetSwitchLabel(i), Value = GetSwitchValue(tempLocation.UnitSwitches[i].Value, i) });
                         }
                     }
                 }
