@@ -38,7 +38,7 @@ namespace Pelratia.Common.UI
         private void buttonSend_Clicked(object sender, EventArgs e)
         {
             // Only the recipients are checked: no account list is filled, so no sender can be picked.
-            if (String.IsNullOrEmpty(DataContext.Recipients))
+            if (!DataContext.ValidateReipients())
             {
                 WindowManager.ShowToast(Pelratia.Common.Language.Resources.EmailFormRecipientNotBlank, ToastLength.Long);
                 return;

@@ -184,7 +184,7 @@ namespace Pelratia.Common.UI
         /// Ensures that the recipients is not empty.
         /// </summary>
         /// <returns>True or false depending if valid or not</returns>
-        private bool ValidateReipients()
+        internal bool ValidateReipients()
         {
             bool valid = true;
             // Cleared first so a stale "not blank" rule disappears once recipients are entered.
