@@ -146,5 +146,16 @@ namespace Pelratia.Tests
             Assert.Equal("Pallets", Pelratia.AdvancedServices.Drivers.ManifestGoodsCollection.Fill("STAGE-8601").Single().Reference);
             Assert.Equal(new[] { "PAL-1", "PAL-2" }, Pelratia.AdvancedServices.Drivers.ManifestBarcodeCollection.Fill("STAGE-8601").Select(b => b.Barcode).OrderBy(b => b));
         }
+
+        [Fact]
+        public void APlanningStepThatCannotBeStoredIsNotTakenAsSaved()
+        {
+            TestDevice.Start();
+            // A step with no address, which its table does not allow.
+            var step = new Pelratia.AdvancedServices.Drivers.ActivityBasedPlanningStep { CompanyId = 1, LoadId = "LOAD-8701", LoadDate = new System.DateTime(2026, 12, 14), Index = 1, DateTime = new System.DateTime(2026, 12, 14, 9, 0, 0), VehicleRegistration = "NW21 ABC" };
+
+            Assert.ThrowsAny<System.Exception>(() => step.Save());
+            Assert.False(Pelratia.AdvancedServices.Drivers.ActivityBasedPlanningStepCollection.HasActivityBasedPlanningSteps("NW21 ABC", new System.DateTime(2026, 12, 14), "LOAD-8701"));
+        }
     }
 }

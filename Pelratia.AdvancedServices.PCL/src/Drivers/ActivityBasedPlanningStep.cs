@@ -367,8 +367,8 @@ namespace Pelratia.AdvancedServices.Drivers
 
         internal const string INSERT_SQL = "INSERT INTO [ActivityBasedPlanningSteps] ([CompanyId], [LoadId], [LoadDate], [Index], [Address], [DateTime], [VehicleRegistration], [CollectionIds], [DeliveryIds]) VALUES ";
         /// <summary>
-        /// Always inserts a new row; there is no update path. The returned id becomes Id. Failures
-        /// are only logged, so the caller cannot detect a failed save.
+        /// Always inserts a new row; there is no update path. The returned id becomes Id. A failure
+        /// is logged and thrown to the caller, so a surrounding transaction rolls back.
         /// </summary>
         public override void Save()
         {
@@ -398,6 +398,7 @@ namespace Pelratia.AdvancedServices.Drivers
             catch (Exception ex)
             {
                 Application.WriteLog(ex);
+                throw;
             }
         }
 
