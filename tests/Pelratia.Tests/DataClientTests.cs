@@ -124,5 +124,18 @@ namespace Pelratia.Tests
             TestDevice.Start();
             Assert.ThrowsAny<Exception>(() => Pelratia.AdvancedServices.Torvelin.PalletData.GeneratePalletData(new List<Pelratia.AdvancedServices.Drivers.StatusChange> { new Pelratia.AdvancedServices.Drivers.StatusChange() }));
         }
+
+        [Fact]
+        public void AFilterOnAPlainTimeOrDateColumnComparesItsTimeOfDayOrDate()
+        {
+            var filter = new Pelratia.AdvancedServices.Core.UI.Filter();
+            filter.FilterLines[0].GridColumnDefinition = new Pelratia.Base.ViewModel.GridColumnDefinition { BindingPath = "ArrivalTime", TypeAsString = "System.DateTime", DataFormatString = "HH:mm" };
+            filter.FilterLines[0].Value = "08:30";
+            filter.FilterLines.Add(new Pelratia.Base.UI.FilterLine { GridColumnDefinition = new Pelratia.Base.ViewModel.GridColumnDefinition { BindingPath = "LoadDate", TypeAsString = "System.DateTime" }, Value = "2026-12-14" });
+
+            string applied = filter.GetFilterToApply();
+            Assert.Contains("Convert.ToDateTime(ArrivalTime).TimeOfDay = TimeSpan.Parse(\"08:30\")", applied);
+            Assert.Contains("Convert.ToDateTime(LoadDate).Date = Convert.ToDateTime(\"2026-12-14\").Date", applied);
+        }
     }
 }

@@ -257,6 +257,15 @@ namespace Pelratia.Base.UI
                     filter += fieldName.Replace("[", "[\"").Replace("]", "\"]");
                 }
             }
+            else if (this.gridColumnDefinition.DataFormatString == "HH:mm")
+            {
+                filter += "Convert.ToDateTime(" + fieldName + ").TimeOfDay";
+            }
+            else if (this.gridColumnDefinition.TypeAsString == "System.Nullable`1[System.DateTime]" ||
+                this.gridColumnDefinition.TypeAsString == "System.DateTime")
+            {
+                filter += "Convert.ToDateTime(" + fieldName + ").Date";
+            }
             else
             {
                 filter += fieldName; 
