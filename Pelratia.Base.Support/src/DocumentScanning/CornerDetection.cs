@@ -49,14 +49,11 @@ namespace Pelratia.Base.Support.DocumentScanning
         public static Mat DrawGoodFeaturesToTrack(Mat raw, Mat corners)
         {
             Mat rawClone = raw.Clone();
+            // Each row holds one corner's float x and y, read as GetCornersFromGoodFeaturesToTrack reads them.
             for (int row = 0; row < corners.Rows; row++)
             {
-                for (int col = 0; col < corners.Cols; col++)
-                {
-                    CvInvoke.Circle(rawClone, new Point(col, row),
-                        5, new MCvScalar(0), 2, LineType.AntiAlias);
-
-                }
+                CvInvoke.Circle(rawClone, ReadPoint(corners, row),
+                    5, new MCvScalar(0), 2, LineType.AntiAlias);
             }
             return rawClone;
         }
