@@ -124,5 +124,25 @@ namespace Pelratia.Tests
             Assert.Contains("The user name or password is not correct.", screen);
             Assert.DoesNotContain("TEAM ADMIN", screen);
         }
+
+        [Fact]
+        public void ReopenedInspectionKeepsItsSavedNumberAnswer()
+        {
+            TestDevice.Start();
+            if (Xamarin.Forms.Application.Current == null)
+            {
+                new Android.OS.Handler(Android.OS.Looper.MainLooper).Post(() => { Xamarin.Forms.Application.Current = new Xamarin.Forms.Application(); Pelratia.Common.Styles.ThemeManager.Apply(); });
+                Assert.True(TestDevice.WaitFor(() => Xamarin.Forms.Application.Current != null && Xamarin.Forms.Application.Current.Resources.ContainsKey("labelHeaderMainStyle")));
+            }
+            var question = new Pelratia.AdvancedServices.Questionnaires.Question { InputType = Pelratia.AdvancedServices.Questionnaires.InputType.Number, RangeMin = 1, RangeMax = 10,
+                ResponseItem = new Pelratia.AdvancedServices.Questionnaires.ResponseItem { NumericResponse = 7 } };
+            var group = new Pelratia.AdvancedServices.Questionnaires.QuestionGroup { Text = "Tyres" };
+            group.QuestionCollection.Add(question);
+            var definition = new Pelratia.AdvancedServices.Questionnaires.Definition { Response = new Pelratia.AdvancedServices.Questionnaires.Response() };
+            definition.GroupCollection.Add(group);
+            var data = new Pelratia.AdvancedServices.ViewModels.Inspections.InspectionDataWrapper { CurrentDefinition = definition };
+            var layout = Pelratia.AdvancedServices.UserInterface.Inspections.UIHelper.GenerateLayout(data, Pelratia.AdvancedServices.ViewModels.Inspections.InspectionWorkflowMode.PlanningQuestionnaire, false);
+            Assert.Equal(7, question.ResponseItem.NumericResponse);
+        }
     }
 }

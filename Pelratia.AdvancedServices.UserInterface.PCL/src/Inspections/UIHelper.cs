@@ -183,10 +183,13 @@ namespace Pelratia.AdvancedServices.UserInterface.Inspections
                         innerGridContentView.Children.Add(buttonGroup);
                         break;
                     case InputType.Number:
-                        // Each build starts the numeric answer at RangeMin before the stepper
-                        // binds. A value stored earlier is replaced, and the stepper's Minimum
-                        // accepts the starting value.
-                        question.ResponseItem.NumericResponse = question.RangeMin;
+                        // An unanswered question starts at RangeMin before the stepper binds, so
+                        // the stepper's Minimum accepts the starting value. A value stored earlier
+                        // is kept.
+                        if (!question.ResponseItem.NumericResponse.HasValue)
+                        {
+                            question.ResponseItem.NumericResponse = question.RangeMin;
+                        }
 
                         var stepperGrid = new Grid()
                         {
@@ -1464,7 +1467,7 @@ namespace Pelratia.AdvancedServices.UserInterface.Inspections
 
         /// <summary>
         /// Builds a stepper with a text label of NumericResponseString. Like the Number case, it
-        /// resets the value to RangeMin first.
+        /// starts an unanswered value at RangeMin first.
         /// </summary>
         public static Grid GetStepperGrid(Question q)
         {
@@ -1473,7 +1476,10 @@ namespace Pelratia.AdvancedServices.UserInterface.Inspections
                 throw new System.NullReferenceException();
             }
 
-            q.ResponseItem.NumericResponse = q.RangeMin;
+            if (!q.ResponseItem.NumericResponse.HasValue)
+            {
+                q.ResponseItem.NumericResponse = q.RangeMin;
+            }
 
             var grid = new Grid()
             {
