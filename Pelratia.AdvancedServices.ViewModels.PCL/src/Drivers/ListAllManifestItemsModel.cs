@@ -780,7 +780,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
                                         OmmittedJobSelectionRules.Add(ruleToBeRemoved);
                                     }
 
-                                    //Enable manifests that match all the active Rules and disable the reset
+                                    //Enable manifests that match an active rule and disable the rest
                                     foreach (Manifest manifest in OriginalCollection)
                                     {
                                         // Rows already disabled stay disabled; this pass only
@@ -809,6 +809,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
                                                         SetManifestSelectionState(manifest, true);
                                                     else
                                                         SetManifestSelectionState(manifest, false);
+                                                    break;
                                             }
                                            
                                         }
@@ -934,6 +935,7 @@ namespace Pelratia.AdvancedServices.ViewModels.Drivers
                                                 SetManifestSelectionState(manifest, true);
                                             else
                                                 SetManifestSelectionState(manifest, false);
+                                            break;
                                     }
                                 }
                             }
