@@ -269,5 +269,18 @@ namespace Pelratia.Tests
 
             Assert.Equal("Error saving data to device ...", model.ProcessAndSave());
         }
+
+        [Fact]
+        public void MovingThroughNoStatusChangesLeavesNoneSelected()
+        {
+            TestDevice.Start();
+            // The proof paperwork page of a status change list that holds nothing yet.
+            var model = new AttachProofDocumentationModel();
+
+            model.MoveNext.Execute(null);
+            model.MovePrevious.Execute(null);
+
+            Assert.Null(model.SelectedStatusChange);
+        }
     }
 }

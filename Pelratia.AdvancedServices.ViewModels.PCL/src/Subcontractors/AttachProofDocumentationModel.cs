@@ -252,12 +252,13 @@ namespace Pelratia.AdvancedServices.ViewModels.Subcontractors
 		private void executeMovePrevious(object arg)
 		{
 			selectedIndex--;
-			// Clamps at the first item, so MovePrevious on the first entry stays there.
+			// Clamps at the first item, so MovePrevious on the first entry stays there; an empty
+			// collection leaves the selection empty.
 			if (selectedIndex <= 0)
 			{
 				selectedIndex = 0;
 			}
-			SelectedStatusChange = statusChangeCollection[selectedIndex];
+			SelectedStatusChange = statusChangeCollection.ElementAtOrDefault(selectedIndex);
 		}
 
 		private DelegateCommand<object> moveNext;
@@ -275,13 +276,13 @@ namespace Pelratia.AdvancedServices.ViewModels.Subcontractors
 		private void executeMoveNext(object arg)
 		{
 			selectedIndex++;
-			// Clamps at the last item; on an empty collection the index becomes -1 and the indexer
-			// throws.
+			// Clamps at the last item; on an empty collection the index becomes -1 and the
+			// selection stays empty.
 			if (selectedIndex >= statusChangeCollection.Count)
 			{
 				selectedIndex = statusChangeCollection.Count - 1;
 			}
-			SelectedStatusChange = statusChangeCollection[selectedIndex];
+			SelectedStatusChange = statusChangeCollection.ElementAtOrDefault(selectedIndex);
 		}
 
 		private bool canGetUpload = true;
