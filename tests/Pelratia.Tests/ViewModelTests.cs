@@ -282,5 +282,27 @@ namespace Pelratia.Tests
 
             Assert.Null(model.SelectedStatusChange);
         }
+
+        [Fact]
+        public void ALoadReloadedWithASequenceThatIsNoWholeNumberReportsTheFailure()
+        {
+            TestDevice.Start();
+            TestServer.Start();
+            // Load LD72's one job carries the sequence "1A".
+            using (var command = DatabaseCommand.Create())
+            {
+                command.CommandText = "DELETE FROM GlobalJobStatusView WHERE JBJobID = 7201; INSERT INTO GlobalJobStatusView (JBJobID, JBCompanyID, JBLoadSequence, JBLoadRef, JBLoadDate, MIStatusCode) VALUES (7201, 72, '1A', 'LD72', @LoadDate, '1')";
+                command.Parameters.Add("@LoadDate", System.Data.SqlDbType.DateTime).Value = new DateTime(2026, 12, 7);
+                command.ExecuteNonQuery(null);
+            }
+            var model = new MyLoadJobCollectionModel { HideCompletedJobs = false, PreventCompletedJobsFromProgressing = false,
+                Partner = new SubcontractorPartnerDetail.Partner { CompanyId = 72 }, LoadReference = "LD72", LoadDate = new DateTime(2026, 12, 7) };
+            string error = null;
+            model.ActionCompleted += (s, e) => { if (e.ActionType == ViewActionType.Error) error = e.Message; };
+
+            model.RefreshSourceCollectionAsync();
+
+            Assert.True(TestDevice.WaitFor(() => error != null, 10));
+        }
     }
 }

@@ -140,9 +140,11 @@ namespace Pelratia.AdvancedServices.ViewModels.Subcontractors
         {
             WindowManager.ShowWaitDialog();
 
-            // The reload runs on a worker thread, so the wait dialog is hidden from there, and any
-            // exception on the way leaves the dialog showing.
+            // The reload runs on a worker thread, so the wait dialog is hidden from there, also
+            // after a failure on the way, which is reported.
             Task.Factory.StartNew(() => {
+                try
+                {
 
                 base.OriginalCollection.Clear();
 
@@ -175,7 +177,15 @@ namespace Pelratia.AdvancedServices.ViewModels.Subcontractors
                     }
                 }
 
-                WindowManager.HideWaitDialog();
+                }
+                catch (Exception ex)
+                {
+                    NotifyError(ex, "AllocatedLoadCollection");
+                }
+                finally
+                {
+                    WindowManager.HideWaitDialog();
+                }
             });       
         }
         /// <summary>
