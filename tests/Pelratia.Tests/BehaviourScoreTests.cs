@@ -167,5 +167,20 @@ namespace Pelratia.Tests
             Assert.Equal(50, ScoreCardHelper.CalculateBand(0, matrix, bands).Percentile);
             Assert.Equal(75, ScoreCardHelper.CalculateBand(1, matrix, bands).Percentile);
         }
+
+        [Fact]
+        public void AComparisonCardSetWhileNoMatrixIsSelectedLeavesTheComparisonChartEmpty()
+        {
+            SignedInAndStarted();
+            // A resumed page whose saved matrix no longer exists has no matrix selected.
+            var model = new BehaviourViewModel();
+            model.Parameters.SelectedMatrix = null;
+
+            model.Comparison = new ScoreCardItem { ScoreCard = new WeeklyScoreCard() };
+
+            Assert.True(model.HasComparison);
+            Assert.Empty(model.ChartItemSourceCompare);
+        }
+
     }
 }

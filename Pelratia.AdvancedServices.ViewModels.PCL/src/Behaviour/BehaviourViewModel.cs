@@ -787,14 +787,14 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour
 
         /// <summary>
         /// Builds the comparison chart with the same layout as the flat list: one item per matrix
-        /// column and then "Overall". It needs a selected matrix whenever a comparison card is set.
+        /// column and then "Overall". It stays empty when there is no comparison card or no matrix.
         /// </summary>
         private void UpdateItemCompareCollection()
         {
             ChartItemSourceCompare.BeginInit();
             ChartItemSourceCompare.Clear();
 
-            if (comparison!=null)
+            if (comparison!=null && Parameters.SelectedMatrix != null)
             {
                 int index = 0;
                 foreach (MatrixColumn matrix in Parameters.SelectedMatrix.MatrixColumnCollection)
