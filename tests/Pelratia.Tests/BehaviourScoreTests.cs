@@ -4,6 +4,7 @@ using System.Linq;
 using Pelratia.AdvancedServices.Behaviour;
 using Pelratia.AdvancedServices.Behaviour.Settings;
 using System.Threading.Tasks;
+using Pelratia.AdvancedServices.DataClient;
 using Pelratia.AdvancedServices.DataClient.ServiceReference;
 using Pelratia.AdvancedServices.Vehicles;
 using Pelratia.Base;
@@ -182,5 +183,45 @@ namespace Pelratia.Tests
             Assert.Empty(model.ChartItemSourceCompare);
         }
 
+        [Fact]
+        public void PeerReviewListsAndAveragesTheKpisOfTheSelectedMatrix()
+        {
+            SignedInAndStarted();
+            // As the start-up stores them: the peer group (all three drivers, scored by the standard matrix) and its matrix.
+            var client = ServiceFactory.Create();
+            var matrices = new TaskCompletionSource<string>();
+            var groups = new TaskCompletionSource<string>();
+            client.FetchPeformanceMatrixCollectionCompleted += (s, e) => matrices.SetResult(e.Result);
+            client.FetchPeerGroupCollectionCompleted += (s, e) => groups.SetResult(e.Result);
+            client.FetchPeformanceMatrixCollectionAsync(CoreApplication.CompanyId);
+            client.FetchPeerGroupCollectionAsync(CoreApplication.CompanyId);
+            Assert.True(Task.WaitAll(new Task[] { matrices.Task, groups.Task }, TimeSpan.FromSeconds(30)));
+            var stored = CompressionManager.ObjectCollectionFromCompressedXml<PerformanceMatrixCollection>(matrices.Task.Result);
+            stored.RefreshCache();
+            CompressionManager.ObjectCollectionFromCompressedXml<PeerGroupCollection>(groups.Task.Result).RefreshCache();
+
+            // Tom Baker, a driver of the group, reviews week 50 on a matrix of only its first two columns (Speeding and Idling).
+            var user = MasApplication.Current.UserDetails;
+            string username = user.Username;
+            user.Username = "tom.driver@northway.example";
+            try
+            {
+                var selected = stored.Copy().Single();
+                selected.MatrixColumnCollection.RemoveAt(2);
+                var parameters = new ScoreCardParameters { Frequency = 1, SelectedYear = 2026, SelectedMatrix = selected };
+                parameters.SelectedWeek = parameters.Weeks.First(w => w.WeekNumber == 50);
+                var model = new PeerReviewModel { Parameters = parameters };
+                TestDevice.WaitFor(() => false, 2);
+                model.Initialize();
+
+                Assert.True(TestDevice.WaitFor(() => model.SourceCollection.Count == 3, 60));
+                Assert.Equal(new[] { "Speeding", "Idling", "Overall" }, model.KpiCollection.Select(k => k.Description));
+                Assert.NotEqual("0.00 %", model.KpiCollection.Last().Average);
+            }
+            finally
+            {
+                user.Username = username;
+            }
+        }
     }
 }

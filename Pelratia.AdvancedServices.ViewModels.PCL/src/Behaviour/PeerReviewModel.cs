@@ -34,43 +34,9 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour {
 
         private ScoringTotal total = new ScoringTotal();
 
-        /// <summary>
-        /// Builds one selectable entry per matrix column, in column order, followed by a final
-        /// "Overall" entry, so an entry's Index matches its column position.
-        /// </summary>
         public PeerReviewModel() {
 
             kpiCollection = new SuspendableObservableCollection<SelectedableKpi>();
-
-            int index = 0;
-            foreach (MatrixColumn mcol in DriverSettings.Current.Matrix.MatrixColumnCollection) {
-                kpiCollection.Add(new SelectedableKpi() {
-                    Index = index,
-                    MatrixColumn = mcol,
-                    Description = mcol.Description,
-                    ColorString = mcol.ColumnColor,
-                    Target = mcol.Target.ToString("############0.00;############0.00-") + " %",
-                    Average = "0.00 %",
-                    IsSelected = false
-                });
-                ++index;
-            }
-
-            // Index -1 marks the overall entry; GenerateSummary checks for it instead of indexing
-            // the component collection.
-            kpiCollection.Add(new SelectedableKpi() {
-                Index = -1,
-                MatrixColumn = new MatrixColumn() { PerformanceIndicatorNumber = -1 },
-                Description = "Overall",
-                ColorString = DriverSettings.Current.Matrix.OverallTotalColour,
-                Target = DriverSettings.Current.Matrix.OverallTarget.ToString("############0.00;############0.00-") + " %",
-                Average = "0.00 %",
-                IsSelected = true
-            });
-
-            // Starts on "Overall", which is the last entry and the only one created with
-            // IsSelected true.
-            selectedKpi = kpiCollection.LastOrDefault();
 
             // Handlers are attached once here; each completed fetch raises exactly one of them.
             this.client.FetchDailyScoreCardCollectionCompleted += new EventHandler<FetchDailyScoreCardCollectionCompletedEventArgs>(client_FetchDailyScoreCardCollectionCompleted);
@@ -110,9 +76,41 @@ namespace Pelratia.AdvancedServices.ViewModels.Behaviour {
 
         /// <summary>
         /// Expects Parameters to be set before it is called; the reply arrives later through one of
-        /// the completed handlers.
+        /// the completed handlers. Builds one selectable entry per column of the selected matrix,
+        /// in column order, followed by a final "Overall" entry, so an entry's Index matches its
+        /// column position in the scores of that matrix.
         /// </summary>
         public override void Initialize() {
+
+            int index = 0;
+            foreach (MatrixColumn mcol in Parameters.SelectedMatrix.MatrixColumnCollection) {
+                kpiCollection.Add(new SelectedableKpi() {
+                    Index = index,
+                    MatrixColumn = mcol,
+                    Description = mcol.Description,
+                    ColorString = mcol.ColumnColor,
+                    Target = mcol.Target.ToString("############0.00;############0.00-") + " %",
+                    Average = "0.00 %",
+                    IsSelected = false
+                });
+                ++index;
+            }
+
+            // Index -1 marks the overall entry; GenerateSummary checks for it instead of indexing
+            // the component collection.
+            kpiCollection.Add(new SelectedableKpi() {
+                Index = -1,
+                MatrixColumn = new MatrixColumn() { PerformanceIndicatorNumber = -1 },
+                Description = "Overall",
+                ColorString = Parameters.SelectedMatrix.OverallTotalColour,
+                Target = Parameters.SelectedMatrix.OverallTarget.ToString("############0.00;############0.00-") + " %",
+                Average = "0.00 %",
+                IsSelected = true
+            });
+
+            // Starts on "Overall", which is the last entry and the only one created with
+            // IsSelected true.
+            selectedKpi = kpiCollection.LastOrDefault();
 
             BeginRefresh();
 
