@@ -239,36 +239,26 @@ namespace Pelratia.Base.UI
             }
 
             // We need to add the dictionary parameter "" if field name is bound in the binding path
+            string field = fieldName;
             if (fieldName.Contains("[") && fieldName.Contains("]") && !fieldName.Contains("\""))
             {
-                // The "HH:mm" format takes precedence over the column type, so a DateTime column
-                // shown as a time is compared on its time of day.
-                if (this.gridColumnDefinition.DataFormatString == "HH:mm")
-                {
-                    filter += "Convert.ToDateTime(" + fieldName.Replace("[", "[\"").Replace("]", "\"]") + ").TimeOfDay";
-                }
-                else if (this.gridColumnDefinition.TypeAsString == "System.Nullable`1[System.DateTime]" ||
-                    this.gridColumnDefinition.TypeAsString == "System.DateTime")
-                {
-                    filter += "Convert.ToDateTime(" + fieldName.Replace("[", "[\"").Replace("]", "\"]") + ").Date";
-                }
-                else
-                {
-                    filter += fieldName.Replace("[", "[\"").Replace("]", "\"]");
-                }
+                field = fieldName.Replace("[", "[\"").Replace("]", "\"]");
             }
-            else if (this.gridColumnDefinition.DataFormatString == "HH:mm")
+
+            // The "HH:mm" format takes precedence over the column type, so a DateTime column
+            // shown as a time is compared on its time of day.
+            if (this.gridColumnDefinition.DataFormatString == "HH:mm")
             {
-                filter += "Convert.ToDateTime(" + fieldName + ").TimeOfDay";
+                filter += "Convert.ToDateTime(" + field + ").TimeOfDay";
             }
             else if (this.gridColumnDefinition.TypeAsString == "System.Nullable`1[System.DateTime]" ||
                 this.gridColumnDefinition.TypeAsString == "System.DateTime")
             {
-                filter += "Convert.ToDateTime(" + fieldName + ").Date";
+                filter += "Convert.ToDateTime(" + field + ").Date";
             }
             else
             {
-                filter += fieldName; 
+                filter += field;
             }
             
             if (this.gridColumnDefinition.DataFormatString == "HH:mm")
